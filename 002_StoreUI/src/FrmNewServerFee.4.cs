@@ -1,0 +1,300 @@
+namespace StoreUI
+{
+    using BaseClient;
+    using MasterLogic;
+    using MyControls;
+    using StoreLogic;
+    using System;
+    using System.Data;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    public partial class FrmNewServerFee : FrmSizeBase
+    {
+        private void RevList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Red marks a receivable row whose attribute is "-". The check calls ToString on the
+            // value, so a null cell value would throw here.
+            if (((DataGridView)RevList).Columns[e.ColumnIndex].Name == "attrno" && (e.Value.ToString() == "-"))
+            {
+                e.CellStyle.ForeColor = Color.Red;
+                e.CellStyle.SelectionForeColor = Color.Red;
+            }
+        }
+
+        private void PayList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // The match is on the formatted text "0.00", so a zero shown in another format is not
+            // painted red.
+            if ((((DataGridView)PayList).Columns[e.ColumnIndex].Name == "feeamt") && (e.Value.ToString() == "0.00"))
+            {
+                e.CellStyle.ForeColor = Color.Red;
+                e.CellStyle.SelectionForeColor = Color.Red;
+            }
+            // A fee name is shown in blue when its row has notesetnum "1".
+            if ((((DataGridView)PayList).Columns[e.ColumnIndex].Name == "feename") && (((DataGridView)PayList)["notesetnum", e.RowIndex].Value.ToString() == "1"))
+            {
+                e.CellStyle.ForeColor = Color.Blue;
+                e.CellStyle.SelectionForeColor = Color.Blue;
+            }
+        }
+
+        private void RevList_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            // Header cells raise this event with RowIndex -1, and those have no row to read.
+            if (e.RowIndex >= 0)
+            {
+                string name = ((DataGridView)RevList).Columns[e.ColumnIndex].Name;
+                // Only edits to price, ratio or rate recompute the amounts. Writing the amount
+                // columns raises this event again, but those names fail this test, so it does not
+                // loop.
+                if (((name == "notesetprice") || (name == "feratiox")) || (name == "exchangerate"))
+                {
+                    try
+                    {
+                        double num = (((DataGridView)RevList)["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["notesetprice", e.RowIndex].Value);
+                        double num2 = (((DataGridView)RevList)["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["feratiox", e.RowIndex].Value);
+                        double num3 = (((DataGridView)RevList)["exchangerate", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["exchangerate", e.RowIndex].Value);
+                        // A blank or zero exchange rate counts as 1, so a row with no rate keeps
+                        // its local amount instead of dropping to zero. Example: price 50, ratio
+                        // 2, rate blank gives 100.
+                        if (num3 == 0.0)
+                        {
+                            num3 = 1.0;
+                        }
+                        ((DataGridView)RevList)["refeamt", e.RowIndex].Value = num * num2 * num3;
+                        ((DataGridView)RevList)["schoolfeeamt", e.RowIndex].Value = num * num2 * num3;
+                        ((DataGridView)RevList)["updateflag", e.RowIndex].Value = "0";
+                        this.ShowSum();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Grid data errors are ignored, so a bad typed value does not pop up the default error
+        /// dialog.
+        /// </summary>
+        private void Dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+        }
+
+        private void RevList_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            // The handler is removed before it is added, because the grid reuses its editing
+            // control. Without this, each new edit would attach another handler and one pick would
+            // run the lookup many times.
+            if (e.Control is DataWindow)
+            {
+                ((e.Control as DataWindow).AfterSelector -= new DataWindow.AfterSelectorEventHandler(this.RfterSelector));
+                ((e.Control as DataWindow).AfterSelector += new DataWindow.AfterSelectorEventHandler(this.RfterSelector));
+            }
+        }
+
+        private void RfterSelector(object sender, DataWindow.AfterSelectorEventArgs e)
+        {
+            string str = ((DataGridView)RevList).Columns[((DataGridView)RevList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            if (str == "chargename")
+            {
+                DataRowView row = e.Row;
+                int currentRowIndex = ((DataGridView)RevList).CurrentRow.Index;
+                string str2 = row["rev"].ToString();
+                // The selector value may carry an escaped dollar sign; it is unescaped before the
+                // duplicate check and the lookup, so both see the same fee name.
+                str2 = str2.Replace(@"\$", "$");
+                // A fee already present in another row is rejected. Clearing the id and moving the
+                // current cell away and back puts the user back on the same cell to pick again.
+                if (BaseOp.Repetion((DataGridView)RevList, "chargeid", currentRowIndex, str2))
+                {
+                    ((DataGridView)RevList)["chargeid", currentRowIndex].Value = "";
+                    ((DataGridView)RevList).CurrentCell = ((DataGridView)RevList)["notesetprice", currentRowIndex];
+                    ((DataGridView)RevList).CurrentCell = ((DataGridView)RevList)["chargeid", currentRowIndex];
+                }
+                else
+                {
+                    ((DataGridView)RevList)["notesetprice", currentRowIndex].Value = row["noteprice"];
+                    ((DataGridView)RevList)["feettypeno", currentRowIndex].Value = row["feecurrency"];
+                    ((DataGridView)RevList)["updateflag", currentRowIndex].Value = row["feeattr"];
+                    if (str2.Length > 0)
+                    {
+                        // The lookup runs only for a non-empty fee name. Type "1" marks the
+                        // receivable grid; the payable grid passes "0" for the same lookup.
+                        this.SetFeeamt((DataGridView)RevList, "1", str2, currentRowIndex);
+                    }
+                }
+            }
+            if (str == "payobjname")
+            {
+                int num2 = ((DataGridView)RevList).CurrentRow.Index;
+                // The bound DataRow is written directly so that both the code and the name of the
+                // payment object change together.
+                DataRow row2 = ((DataRowView)((DataGridView)RevList).Rows[num2].DataBoundItem).Row;
+                row2["objectcode"] = e.Row["objectcode"];
+                row2["payobjname"] = e.Row["payobjname"];
+            }
+        }
+
+        /// <summary>
+        /// Looks up fee defaults for one grid row, keyed by the row's payment object, the store and
+        /// the fee type. If nothing is found, the row is left as it is.
+        /// </summary>
+        private void SetFeeamt(DataGridView arg_Dgv, string arg_Feetype, string arg_feename, int arg_rowindex)
+        {
+            CallCommonService service = new CallCommonService();
+            try
+            {
+                DataTable table = null;
+                int rowindex = 0;
+                rowindex = arg_rowindex;
+                string feename = arg_feename;
+                DataRow row = ((DataRowView)arg_Dgv.Rows[rowindex].DataBoundItem).Row;
+                // The pending edit is committed first, so the values set below are not overwritten
+                // when the grid ends its edit.
+                row.EndEdit();
+                // The store number is read from the first row of the form's first table and must
+                // parse as a long. A parse failure is swallowed, so no defaults are filled.
+                string storeno = MySet.Tables[0].Rows[0]["storeno"].ToString();
+                // A row with no payment object looks up with user code 0.
+                long usercode = (row["objectcode"] == DBNull.Value) ? 0L : Convert.ToInt64(row["objectcode"]);
+                table = service.GetFeeAmt(usercode, long.Parse(storeno), arg_Feetype, feename).Tables[0];
+                if (table.Rows.Count > 0)
+                {
+                    row["rev"] = feename;
+                    row["notesetprice"] = table.Rows[0]["notesetprice"];
+                    row["refeamt"] = table.Rows[0]["notesetprice"];
+                    row["feeamt"] = table.Rows[0]["feeamt"];
+                    row["feratiox"] = table.Rows[0]["feratiox"];
+                    row["noteprice"] = table.Rows[0]["noteprice"];
+                    row["payobjname"] = table.Rows[0]["payobjname"];
+                    row["feettypeno"] = table.Rows[0]["feettypeno"];
+                    row["attrno"] = table.Rows[0]["attrno"];
+
+                    this.ShowSum();
+                }
+            }
+            catch (Exception exp)
+            {
+
+            }
+        }
+
+        private void PayList_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            if (e.Control is DataWindow)
+            {
+                ((e.Control as DataWindow).AfterSelector -= new DataWindow.AfterSelectorEventHandler(this.PfterSelector));
+                ((e.Control as DataWindow).AfterSelector += new DataWindow.AfterSelectorEventHandler(this.PfterSelector));
+            }
+        }
+
+        private void PfterSelector(object sender, DataWindow.AfterSelectorEventArgs e)
+        {
+            string str = ((DataGridView)PayList).Columns[((DataGridView)PayList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            if (str == "feename")
+            {
+                DataRowView row = e.Row;
+                int currentRowIndex = ((DataGridView)PayList).CurrentRow.Index;
+                string str2 = row["rev"].ToString();
+                str2 = str2.Replace(@"\$", "$");
+                if (BaseOp.Repetion((DataGridView)PayList, "feename", currentRowIndex, str2))
+                {
+                    ((DataGridView)PayList)["feename", currentRowIndex].Value = "";
+                    ((DataGridView)PayList).CurrentCell = ((DataGridView)PayList)["notesetprice", currentRowIndex];
+                    ((DataGridView)PayList).CurrentCell = ((DataGridView)PayList)["feename", currentRowIndex];
+                }
+                else
+                {
+                    ((DataGridView)PayList)["notesetprice", currentRowIndex].Value = row["noteprice"];
+                    ((DataGridView)PayList)["feettypeno", currentRowIndex].Value = row["feecurrency"];
+                    ((DataGridView)PayList)["updateflag", currentRowIndex].Value = row["feeattr"];
+                    if (str2.Length > 0)
+                    {
+                        this.SetFeeamt((DataGridView)PayList, "0", str2, currentRowIndex);
+                    }
+                }
+            }
+            if (str == "payobjname")
+            {
+                int num2 = ((DataGridView)PayList).CurrentRow.Index;
+                DataRow row2 = ((DataRowView)((DataGridView)PayList).Rows[num2].DataBoundItem).Row;
+                row2["objectcode"] = e.Row["objectcode"];
+                row2["payobjname"] = e.Row["payobjname"];
+            }
+        }
+
+        private void PayList_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                string name = ((DataGridView)PayList).Columns[e.ColumnIndex].Name;
+                if (((name == "notesetprice") || (name == "feratiox")) || (name == "exchangerate"))
+                {
+                    try
+                    {
+                        double num = (((DataGridView)PayList)["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["notesetprice", e.RowIndex].Value);
+                        double num2 = (((DataGridView)PayList)["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["feratiox", e.RowIndex].Value);
+                        double num3 = ((DataGridView)PayList)["exchangerate", e.RowIndex].Value == DBNull.Value ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["exchangerate", e.RowIndex].Value);
+                        // A blank or zero rate counts as 1, as in the receivable grid. Example:
+                        // price 12.5, ratio 4, no rate gives 50.
+                        if (num3 == 0.0)
+                        {
+                            num3 = 1.0;
+                        }
+                        ((DataGridView)PayList)["refeeamt", e.RowIndex].Value = num * num2 * num3;
+                        ((DataGridView)PayList)["feeamt", e.RowIndex].Value = num * num2 * num3;
+                        ((DataGridView)PayList)["updateflag", e.RowIndex].Value = "0";
+                        this.ShowSum();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }
+        }
+
+        private void Btn_Findcmname_Click(object sender, EventArgs e)
+        {
+            // A null result means nothing was chosen, and the form is left unchanged. Only the
+            // first picked row is used.
+            DataRow[] rowArray = BaseOp.SelectUseCs("0", "0");
+            if (rowArray != null)
+            {
+                this.MySet.Tables[0].Rows[0]["beganclass"] = rowArray[0]["objectcode"];
+                this.cmname.Text = rowArray[0]["payobjname"].ToString();
+            }
+        }
+
+        /// <summary>
+        /// Lays out the fee tab by permission: "0" hides a section and "1" shows it. With both at
+        /// "0" the whole tab is taken off the form. With one at "1", the other section is hidden
+        /// and the remaining one grows to fill the space.
+        /// </summary>
+        private void SetFeeRole()
+        {
+            if (BaseOp.YsFee == "0" && BaseOp.YfFee == "0")
+            {
+                this.tabFee.Parent = null;
+            }
+            if (BaseOp.YsFee == "0" && BaseOp.YfFee == "1")
+            {
+                this.RevGroup.Visible = false;
+                this.RevPanel.Visible = false;
+                this.PayGroup.Location = new Point(0, 4);
+                this.PayGroup.Size = new Size(1077, 485);
+                this.PayList.Size = new Size(1070, 463);
+            }
+            if (BaseOp.YsFee == "1" && BaseOp.YfFee == "0")
+            {
+                this.PayGroup.Visible = false;
+                this.PayPanel.Visible = false;
+                this.RevGroup.Size = new Size(1077, 485);
+                this.RevList.Size = new Size(1070, 463);
+                // The receivable totals panel takes the place of the hidden payable panel.
+                this.RevPanel.Location = new Point(this.PayPanel.Location.X, this.PayPanel.Location.Y);
+            }
+        }
+    }
+}

@@ -1,0 +1,515 @@
+namespace StoreUI
+{
+    partial class FrmstorageFreezeList
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmstorageFreezeList));
+            this.MainList = new MyControls.MyDataGridView();
+            this.Auditing = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.billno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.freezedatetime = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.whsname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.sumqty = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.freezesumqty = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Oparater = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.creater = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.memo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.WhsFreeze_Mid = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.isdel = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.MyWork = new System.ComponentModel.BackgroundWorker();
+            this.MyPrintWork = new System.ComponentModel.BackgroundWorker();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
+            this.MainTool = new System.Windows.Forms.ToolStrip();
+            this.Btn_Close = new MyControls.MyToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.Btn_Out = new MyControls.MyToolStripButton();
+            this.Btn_Print = new MyControls.MyToolStripButton();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.Btn_NotApprove = new MyControls.MyToolStripButton();
+            this.Btn_Approve = new MyControls.MyToolStripButton();
+            this.Btn_Del = new MyControls.MyToolStripButton();
+            this.Btn_Modify = new MyControls.MyToolStripButton();
+            this.Btn_New = new MyControls.MyToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
+            this.当天数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.一个月内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();
+            this.MainTool.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lbl_Title
+            // 
+            this.lbl_Title.Location = new System.Drawing.Point(0, 498);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.MainList);
+            // 
+            // MainList
+            // 
+            this.MainList.AllowUserToAddRows = false;
+            this.MainList.AllowUserToOrderColumns = true;
+            this.MainList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.MainList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.MainList.BackgroundColor = System.Drawing.Color.White;
+            this.MainList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.MainList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(235)))), ((int)(((byte)(243)))));
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.MainList.ColumnHeadersHeight = 22;
+            this.MainList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.MainList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Auditing,
+            this.csname,
+            this.billno,
+            this.freezedatetime,
+            this.whsname,
+            this.sumqty,
+            this.freezesumqty,
+            this.Oparater,
+            this.creater,
+            this.memo,
+            this.WhsFreeze_Mid,
+            this.isdel});
+            this.MainList.GridColor = System.Drawing.Color.Silver;
+            this.MainList.HighlightSelectedColumnHeaders = false;
+            this.MainList.Location = new System.Drawing.Point(1, 7);
+            this.MainList.MultiSelect = false;
+            this.MainList.Name = "MainList";
+            this.MainList.PaintEnhancedSelection = false;
+            this.MainList.ReadOnly = true;
+            this.MainList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.MainList.RowHeadersWidth = 40;
+            this.MainList.Roworder = true;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(213)))), ((int)(((byte)(141)))));
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.Black;
+            this.MainList.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.MainList.RowTemplate.Height = 21;
+            this.MainList.SelectColName = "";
+            this.MainList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.MainList.Size = new System.Drawing.Size(877, 490);
+            this.MainList.TabIndex = 11;
+            this.MainList.DoubleClick += new System.EventHandler(this.MainList_DoubleClick);
+            this.MainList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.MainList_CellFormatting);
+            // 
+            // Auditing
+            // 
+            this.Auditing.DataPropertyName = "Auditing";
+            this.Auditing.FillWeight = 125.6345F;
+            this.Auditing.HeaderText = "审核";
+            this.Auditing.Name = "Auditing";
+            this.Auditing.ReadOnly = true;
+            this.Auditing.Width = 45;
+            // 
+            // csname
+            // 
+            this.csname.DataPropertyName = "csname";
+            this.csname.HeaderText = "供应商";
+            this.csname.Name = "csname";
+            this.csname.ReadOnly = true;
+            this.csname.Width = 76;
+            // 
+            // billno
+            // 
+            this.billno.DataPropertyName = "billno";
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.billno.DefaultCellStyle = dataGridViewCellStyle4;
+            this.billno.FillWeight = 56.58207F;
+            this.billno.HeaderText = "单据编号";
+            this.billno.Name = "billno";
+            this.billno.ReadOnly = true;
+            // 
+            // freezedatetime
+            // 
+            this.freezedatetime.DataPropertyName = "freezedatetime";
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.freezedatetime.DefaultCellStyle = dataGridViewCellStyle5;
+            this.freezedatetime.FillWeight = 56.58207F;
+            this.freezedatetime.HeaderText = "冻结日期";
+            this.freezedatetime.Name = "freezedatetime";
+            this.freezedatetime.ReadOnly = true;
+            this.freezedatetime.Width = 86;
+            // 
+            // whsname
+            // 
+            this.whsname.DataPropertyName = "whsname";
+            this.whsname.FillWeight = 47.15172F;
+            this.whsname.HeaderText = "仓库";
+            this.whsname.Name = "whsname";
+            this.whsname.ReadOnly = true;
+            this.whsname.Width = 80;
+            // 
+            // sumqty
+            // 
+            this.sumqty.DataPropertyName = "sumqty";
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.sumqty.DefaultCellStyle = dataGridViewCellStyle6;
+            this.sumqty.FillWeight = 47.15172F;
+            this.sumqty.HeaderText = "总库存数";
+            this.sumqty.Name = "sumqty";
+            this.sumqty.ReadOnly = true;
+            this.sumqty.Width = 80;
+            // 
+            // freezesumqty
+            // 
+            this.freezesumqty.DataPropertyName = "freezesumqty";
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.freezesumqty.DefaultCellStyle = dataGridViewCellStyle7;
+            this.freezesumqty.FillWeight = 47.15172F;
+            this.freezesumqty.HeaderText = "冻结总数";
+            this.freezesumqty.Name = "freezesumqty";
+            this.freezesumqty.ReadOnly = true;
+            this.freezesumqty.Width = 80;
+            // 
+            // Oparater
+            // 
+            this.Oparater.DataPropertyName = "Oparater";
+            this.Oparater.HeaderText = "审核人";
+            this.Oparater.Name = "Oparater";
+            this.Oparater.ReadOnly = true;
+            this.Oparater.Width = 68;
+            // 
+            // creater
+            // 
+            this.creater.DataPropertyName = "creater";
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.creater.DefaultCellStyle = dataGridViewCellStyle8;
+            this.creater.FillWeight = 37.72137F;
+            this.creater.HeaderText = "制单人";
+            this.creater.Name = "creater";
+            this.creater.ReadOnly = true;
+            this.creater.Width = 68;
+            // 
+            // memo
+            // 
+            this.memo.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.memo.DataPropertyName = "memo";
+            this.memo.FillWeight = 132.0248F;
+            this.memo.HeaderText = "备注";
+            this.memo.Name = "memo";
+            this.memo.ReadOnly = true;
+            // 
+            // WhsFreeze_Mid
+            // 
+            this.WhsFreeze_Mid.DataPropertyName = "WhsFreeze_Mid";
+            this.WhsFreeze_Mid.HeaderText = "WhsFreeze_Mid";
+            this.WhsFreeze_Mid.Name = "WhsFreeze_Mid";
+            this.WhsFreeze_Mid.ReadOnly = true;
+            this.WhsFreeze_Mid.Visible = false;
+            // 
+            // isdel
+            // 
+            this.isdel.DataPropertyName = "isdel";
+            this.isdel.HeaderText = "isdel";
+            this.isdel.Name = "isdel";
+            this.isdel.ReadOnly = true;
+            this.isdel.Visible = false;
+            // 
+            // MyWork
+            // 
+            this.MyWork.DoWork += new System.ComponentModel.DoWorkEventHandler(this.MyWork_DoWork);
+            this.MyWork.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.MyWork_RunWorkerCompleted);
+            // 
+            // MyPrintWork
+            // 
+            this.MyPrintWork.DoWork += new System.ComponentModel.DoWorkEventHandler(this.MyPrintWork_DoWork);
+            this.MyPrintWork.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.MyPrintWork_RunWorkerCompleted);
+            // 
+            // TxtSearch
+            // 
+            this.TxtSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.TxtSearch.BorderColor = System.Drawing.Color.LightGray;
+            this.TxtSearch.DropDownButtonBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.TxtSearch.EmptyTextTip = "结算单位";
+            this.TxtSearch.EmptyTextTipColor = System.Drawing.Color.Gray;
+            this.TxtSearch.Image = ((System.Drawing.Image)(resources.GetObject("TxtSearch.Image")));
+            this.TxtSearch.Location = new System.Drawing.Point(0, 0);
+            this.TxtSearch.Name = "TxtSearch";
+            this.TxtSearch.Size = new System.Drawing.Size(200, 24);
+            this.TxtSearch.TabIndex = 71;
+            this.TxtSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtSearch_KeyDown);
+            // 
+            // MainTool
+            // 
+            this.MainTool.AutoSize = false;
+            this.MainTool.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.MainTool.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.MainTool.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.MainTool.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Btn_Close,
+            this.toolStripSeparator1,
+            this.Btn_Out,
+            this.Btn_Print,
+            this.toolStripSeparator3,
+            this.Btn_NotApprove,
+            this.Btn_Approve,
+            this.Btn_Del,
+            this.Btn_Modify,
+            this.Btn_New,
+            this.toolStripSeparator2,
+            this.Btn_Qry});
+            this.MainTool.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            this.MainTool.Location = new System.Drawing.Point(0, 0);
+            this.MainTool.Name = "mToolStrip";
+            this.MainTool.Size = new System.Drawing.Size(880, 27);
+            this.MainTool.TabIndex = 72;
+            // 
+            // Btn_Close
+            // 
+            this.Btn_Close.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Close.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Close.Image")));
+            this.Btn_Close.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Close.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Close.Name = "Btn_Close";
+            this.Btn_Close.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Close.Size = new System.Drawing.Size(68, 24);
+            this.Btn_Close.Text = "关  闭";
+            this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 27);
+            // 
+            // Btn_Out
+            // 
+            this.Btn_Out.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Out.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Out.Image")));
+            this.Btn_Out.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Out.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Out.Name = "Btn_Out";
+            this.Btn_Out.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Out.Size = new System.Drawing.Size(68, 24);
+            this.Btn_Out.Text = "导出到表";
+            this.Btn_Out.Click += new System.EventHandler(this.Btn_Out_Click);
+            // 
+            // Btn_Print
+            // 
+            this.Btn_Print.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Print.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Print.Image")));
+            this.Btn_Print.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Print.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Print.Name = "Btn_Print";
+            this.Btn_Print.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Print.Size = new System.Drawing.Size(68, 24);
+            this.Btn_Print.Text = "打  印";
+            this.Btn_Print.Click += new System.EventHandler(this.Btn_Print_Click);
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(6, 27);
+            // 
+            // Btn_NotApprove
+            // 
+            this.Btn_NotApprove.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_NotApprove.Image = ((System.Drawing.Image)(resources.GetObject("Btn_NotApprove.Image")));
+            this.Btn_NotApprove.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_NotApprove.Margin = new System.Windows.Forms.Padding(0, 0, 0, 1);
+            this.Btn_NotApprove.Name = "Btn_NotApprove";
+            this.Btn_NotApprove.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_NotApprove.Size = new System.Drawing.Size(68, 26);
+            this.Btn_NotApprove.Text = "取消审核";
+            this.Btn_NotApprove.ToolTipText = "取消审核";
+            this.Btn_NotApprove.Click += new System.EventHandler(this.Btn_NotApprove_Click);
+            // 
+            // Btn_Approve
+            // 
+            this.Btn_Approve.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Approve.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Approve.Image")));
+            this.Btn_Approve.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Approve.Margin = new System.Windows.Forms.Padding(0, 0, 0, 1);
+            this.Btn_Approve.Name = "Btn_Approve";
+            this.Btn_Approve.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Approve.Size = new System.Drawing.Size(68, 26);
+            this.Btn_Approve.Text = "审  核";
+            this.Btn_Approve.ToolTipText = "审核";
+            this.Btn_Approve.Click += new System.EventHandler(this.Btn_Approve_Click);
+            // 
+            // Btn_Del
+            // 
+            this.Btn_Del.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Del.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Del.Image")));
+            this.Btn_Del.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Del.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Del.Name = "Btn_Del";
+            this.Btn_Del.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Del.Size = new System.Drawing.Size(68, 24);
+            this.Btn_Del.Text = "删  除";
+            this.Btn_Del.Click += new System.EventHandler(this.Btn_Del_Click);
+            // 
+            // Btn_Modify
+            // 
+            this.Btn_Modify.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Modify.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Modify.Image")));
+            this.Btn_Modify.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Modify.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Modify.Name = "Btn_Modify";
+            this.Btn_Modify.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Modify.Size = new System.Drawing.Size(68, 24);
+            this.Btn_Modify.Text = "修  改";
+            this.Btn_Modify.Click += new System.EventHandler(this.Btn_Modify_Click);
+            // 
+            // Btn_New
+            // 
+            this.Btn_New.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_New.Image = ((System.Drawing.Image)(resources.GetObject("Btn_New.Image")));
+            this.Btn_New.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_New.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_New.Name = "Btn_New";
+            this.Btn_New.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_New.Size = new System.Drawing.Size(68, 24);
+            this.Btn_New.Text = "新  增";
+            this.Btn_New.Click += new System.EventHandler(this.Btn_New_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 27);
+            // 
+            // Btn_Qry
+            // 
+            this.Btn_Qry.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Qry.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.当天数据ToolStripMenuItem,
+            this.一个月内数据ToolStripMenuItem});
+            this.Btn_Qry.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Qry.Image")));
+            this.Btn_Qry.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Qry.Margin = new System.Windows.Forms.Padding(2, 1, 2, 2);
+            this.Btn_Qry.Name = "Btn_Qry";
+            this.Btn_Qry.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Qry.Size = new System.Drawing.Size(80, 24);
+            this.Btn_Qry.Text = "查  询";
+            this.Btn_Qry.ButtonClick += new System.EventHandler(this.Btn_Qry_Click);
+            // 
+            // 当天数据ToolStripMenuItem
+            // 
+            this.当天数据ToolStripMenuItem.Name = "当天数据ToolStripMenuItem";
+            this.当天数据ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.当天数据ToolStripMenuItem.Text = "一个月前数据";
+            this.当天数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Now_Click);
+            // 
+            // 一个月内数据ToolStripMenuItem
+            // 
+            this.一个月内数据ToolStripMenuItem.Name = "一个月内数据ToolStripMenuItem";
+            this.一个月内数据ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.一个月内数据ToolStripMenuItem.Text = "一年前数据";
+            this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rbt_Three_Click);
+            // 
+            // FrmstorageFreezeList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Billtype = "IX_WhsFreeze";
+            this.ClientSize = new System.Drawing.Size(880, 523);
+            this.Controls.Add(this.TxtSearch);
+            this.Controls.Add(this.MainTool);
+            this.Name = "FrmstorageFreezeList";
+            this.Text = "库存冻结单";
+            this.Load += new System.EventHandler(this.FrmAuditingList_Load);
+            this.Controls.SetChildIndex(this.groupBox1, 0);
+            this.Controls.SetChildIndex(this.lbl_Title, 0);
+            this.Controls.SetChildIndex(this.PicTitle, 0);
+            this.Controls.SetChildIndex(this.MainTool, 0);
+            this.Controls.SetChildIndex(this.TxtSearch, 0);
+            this.groupBox1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();
+            this.MainTool.ResumeLayout(false);
+            this.MainTool.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        private MyControls.MyDataGridView MainList;
+        private System.ComponentModel.BackgroundWorker MyWork;
+        private System.ComponentModel.BackgroundWorker MyPrintWork;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private System.Windows.Forms.ToolStrip MainTool;
+        private MyControls.MyToolStripButton Btn_Close;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private MyControls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Print;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private MyControls.MyToolStripButton Btn_Del;
+        private MyControls.MyToolStripButton Btn_Modify;
+        private MyControls.MyToolStripButton Btn_New;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
+        private System.Windows.Forms.ToolStripMenuItem 当天数据ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 一个月内数据ToolStripMenuItem;
+        private MyControls.MyToolStripButton Btn_Approve;
+        private MyControls.MyToolStripButton Btn_NotApprove;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Auditing;
+        private System.Windows.Forms.DataGridViewTextBoxColumn csname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn billno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn freezedatetime;
+        private System.Windows.Forms.DataGridViewTextBoxColumn whsname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sumqty;
+        private System.Windows.Forms.DataGridViewTextBoxColumn freezesumqty;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Oparater;
+        private System.Windows.Forms.DataGridViewTextBoxColumn creater;
+        private System.Windows.Forms.DataGridViewTextBoxColumn memo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn WhsFreeze_Mid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn isdel;
+    }
+}

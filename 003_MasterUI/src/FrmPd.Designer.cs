@@ -1,0 +1,988 @@
+namespace MasterUI
+{
+    partial class FrmPd
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.Btn_Close = new MyControls.MyButton();
+            this.Btn_SaveAs = new MyControls.MyButton();
+            this.Btn_Save = new MyControls.MyButton();
+            this.Btn_New = new MyControls.MyButton();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.ciqno = new MyControls.MyTextBox();
+            this.supervise = new MyControls.MyTextBox();
+            this.packtype2 = new MyControls.MyTextBox();
+            this.pdtype = new MyControls.MyComBox();
+            this.myLabel15 = new MyControls.MyLabel();
+            this.editionno = new MyControls.MyTextBox();
+            this.prc = new MyControls.MyTextBox();
+            this.myLabel18 = new MyControls.MyLabel();
+            this.shoppingmark = new MyControls.MyTextBox();
+            this.myLabel10 = new MyControls.MyLabel();
+            this.myLabel16 = new MyControls.MyLabel();
+            this.unitvol = new MyControls.MyTextBox();
+            this.myLabel7 = new MyControls.MyLabel();
+            this.myLabel13 = new MyControls.MyLabel();
+            this.lawpacktype = new MyControls.MyTextBox();
+            this.unitgrossweight = new MyControls.MyTextBox();
+            this.myLabel6 = new MyControls.MyLabel();
+            this.pdno = new MyControls.MyTextBox();
+            this.spec = new MyControls.MyTextBox();
+            this.myLabel22 = new MyControls.MyLabel();
+            this.myLabel5 = new MyControls.MyLabel();
+            this.myLabel8 = new MyControls.MyLabel();
+            this.pdname = new MyControls.MyTextBox();
+            this.unitnetweight = new MyControls.MyTextBox();
+            this.memo = new MyControls.MyTextBox();
+            this.myLabel20 = new MyControls.MyLabel();
+            this.myLabel21 = new MyControls.MyLabel();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.myLabel14 = new MyControls.MyLabel();
+            this.myLabel3 = new MyControls.MyLabel();
+            this.country = new MyControls.MyComBox();
+            this.myLabel17 = new MyControls.MyLabel();
+            this.cur = new MyControls.MyComBox();
+            this.pdpacktype = new MyControls.MyComBox();
+            this.myLabel11 = new MyControls.MyLabel();
+            this.packtype = new MyControls.MyComBox();
+            this.myLabel12 = new MyControls.MyLabel();
+            this.myLabel2 = new MyControls.MyLabel();
+            this.MyTab = new MyControls.MyTab();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.Btn_Down = new MyControls.MyFlatButton();
+            this.Btn_Delpic = new MyControls.MyFlatButton();
+            this.Btn_Addpic = new MyControls.MyFlatButton();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.PicShow = new System.Windows.Forms.PictureBox();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.MainList = new MyControls.MyDataGridView();
+            this.filesname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.createtime = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Dgvmemo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.localpath = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.serverpath = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.filetype = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.pdpicid = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PanrentPanel.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.MyTab.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PicShow)).BeginInit();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // PanrentPanel
+            // 
+            this.PanrentPanel.Controls.Add(this.MyTab);
+            this.PanrentPanel.Controls.Add(this.Btn_Close);
+            this.PanrentPanel.Controls.Add(this.Btn_SaveAs);
+            this.PanrentPanel.Controls.Add(this.Btn_Save);
+            this.PanrentPanel.Controls.Add(this.Btn_New);
+            this.PanrentPanel.Size = new System.Drawing.Size(886, 479);
+            // 
+            // Btn_Close
+            // 
+            this.Btn_Close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Close.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Close.Location = new System.Drawing.Point(799, 438);
+            this.Btn_Close.Name = "Btn_Close";
+            this.Btn_Close.Size = new System.Drawing.Size(58, 25);
+            this.Btn_Close.TabIndex = 180;
+            this.Btn_Close.Text = "关闭(&C)";
+            this.Btn_Close.UseVisualStyleBackColor = false;
+            this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+            // 
+            // Btn_SaveAs
+            // 
+            this.Btn_SaveAs.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_SaveAs.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_SaveAs.Location = new System.Drawing.Point(737, 438);
+            this.Btn_SaveAs.Name = "Btn_SaveAs";
+            this.Btn_SaveAs.Size = new System.Drawing.Size(58, 25);
+            this.Btn_SaveAs.TabIndex = 170;
+            this.Btn_SaveAs.Text = "另存(&L)";
+            this.Btn_SaveAs.UseVisualStyleBackColor = false;
+            this.Btn_SaveAs.Click += new System.EventHandler(this.Btn_SaveAs_Click);
+            // 
+            // Btn_Save
+            // 
+            this.Btn_Save.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Save.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Save.Location = new System.Drawing.Point(675, 438);
+            this.Btn_Save.Name = "Btn_Save";
+            this.Btn_Save.Size = new System.Drawing.Size(58, 25);
+            this.Btn_Save.TabIndex = 150;
+            this.Btn_Save.Text = "保存(&S)";
+            this.Btn_Save.UseVisualStyleBackColor = false;
+            this.Btn_Save.Click += new System.EventHandler(this.Btn_Save_Click);
+            // 
+            // Btn_New
+            // 
+            this.Btn_New.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_New.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_New.Location = new System.Drawing.Point(613, 438);
+            this.Btn_New.Name = "Btn_New";
+            this.Btn_New.Size = new System.Drawing.Size(58, 25);
+            this.Btn_New.TabIndex = 160;
+            this.Btn_New.Text = "新增(&N)";
+            this.Btn_New.UseVisualStyleBackColor = false;
+            this.Btn_New.Click += new System.EventHandler(this.Btn_New_Click);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.ciqno);
+            this.groupBox1.Controls.Add(this.supervise);
+            this.groupBox1.Controls.Add(this.packtype2);
+            this.groupBox1.Controls.Add(this.pdtype);
+            this.groupBox1.Controls.Add(this.myLabel15);
+            this.groupBox1.Controls.Add(this.editionno);
+            this.groupBox1.Controls.Add(this.prc);
+            this.groupBox1.Controls.Add(this.myLabel18);
+            this.groupBox1.Controls.Add(this.shoppingmark);
+            this.groupBox1.Controls.Add(this.myLabel10);
+            this.groupBox1.Controls.Add(this.myLabel16);
+            this.groupBox1.Controls.Add(this.unitvol);
+            this.groupBox1.Controls.Add(this.myLabel7);
+            this.groupBox1.Controls.Add(this.myLabel13);
+            this.groupBox1.Controls.Add(this.lawpacktype);
+            this.groupBox1.Controls.Add(this.unitgrossweight);
+            this.groupBox1.Controls.Add(this.myLabel6);
+            this.groupBox1.Controls.Add(this.pdno);
+            this.groupBox1.Controls.Add(this.spec);
+            this.groupBox1.Controls.Add(this.myLabel22);
+            this.groupBox1.Controls.Add(this.myLabel5);
+            this.groupBox1.Controls.Add(this.myLabel8);
+            this.groupBox1.Controls.Add(this.pdname);
+            this.groupBox1.Controls.Add(this.unitnetweight);
+            this.groupBox1.Controls.Add(this.memo);
+            this.groupBox1.Controls.Add(this.myLabel20);
+            this.groupBox1.Controls.Add(this.myLabel21);
+            this.groupBox1.Controls.Add(this.myLabel1);
+            this.groupBox1.Controls.Add(this.myLabel14);
+            this.groupBox1.Controls.Add(this.myLabel3);
+            this.groupBox1.Controls.Add(this.country);
+            this.groupBox1.Controls.Add(this.myLabel17);
+            this.groupBox1.Controls.Add(this.cur);
+            this.groupBox1.Controls.Add(this.pdpacktype);
+            this.groupBox1.Controls.Add(this.myLabel11);
+            this.groupBox1.Controls.Add(this.packtype);
+            this.groupBox1.Controls.Add(this.myLabel12);
+            this.groupBox1.Controls.Add(this.myLabel2);
+            this.groupBox1.Location = new System.Drawing.Point(8, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(842, 386);
+            this.groupBox1.TabIndex = 266;
+            this.groupBox1.TabStop = false;
+            // 
+            // ciqno
+            // 
+            this.ciqno.Border.Class = "TextBoxBorder";
+            this.ciqno.Location = new System.Drawing.Point(692, 20);
+            this.ciqno.MaxLength = 10;
+            this.ciqno.Name = "ciqno";
+            this.ciqno.Number = true;
+            this.ciqno.Size = new System.Drawing.Size(137, 21);
+            this.ciqno.TabIndex = 30;
+            this.ciqno.WatermarkText = "输入10位海关编码";
+            // 
+            // supervise
+            // 
+            this.supervise.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.supervise.Border.Class = "TextBoxBorder";
+            this.supervise.Location = new System.Drawing.Point(69, 119);
+            this.supervise.Name = "supervise";
+            this.supervise.Number = false;
+            this.supervise.ReadOnly = true;
+            this.supervise.Size = new System.Drawing.Size(137, 21);
+            this.supervise.TabIndex = 90;
+            this.supervise.TabStop = false;
+            // 
+            // packtype2
+            // 
+            this.packtype2.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.packtype2.Border.Class = "TextBoxBorder";
+            this.packtype2.Location = new System.Drawing.Point(277, 119);
+            this.packtype2.Name = "packtype2";
+            this.packtype2.Number = false;
+            this.packtype2.ReadOnly = true;
+            this.packtype2.Size = new System.Drawing.Size(137, 21);
+            this.packtype2.TabIndex = 100;
+            this.packtype2.TabStop = false;
+            // 
+            // pdtype
+            // 
+            this.pdtype.DisplayField = "code_no,code_name";
+            this.pdtype.DisplayMember = "Text";
+            this.pdtype.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.pdtype.Dt = null;
+            this.pdtype.FormattingEnabled = true;
+            this.pdtype.IsExists = false;
+            this.pdtype.ItemHeight = 15;
+            this.pdtype.Location = new System.Drawing.Point(484, 20);
+            this.pdtype.Name = "pdtype";
+            this.pdtype.PopAutosize = true;
+            this.pdtype.SetColName = "code_name";
+            this.pdtype.SetFilterCol = "code_no,code_name,sjm";
+            this.pdtype.Size = new System.Drawing.Size(137, 21);
+            this.pdtype.TabIndex = 20;
+            // 
+            // myLabel15
+            // 
+            this.myLabel15.AutoSize = true;
+            this.myLabel15.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel15.Location = new System.Drawing.Point(423, 23);
+            this.myLabel15.Name = "myLabel15";
+            this.myLabel15.ShowBordColor = false;
+            this.myLabel15.Size = new System.Drawing.Size(59, 12);
+            this.myLabel15.TabIndex = 0;
+            this.myLabel15.Text = "物品类别:";
+            this.myLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // editionno
+            // 
+            this.editionno.Border.Class = "TextBoxBorder";
+            this.editionno.Location = new System.Drawing.Point(693, 119);
+            this.editionno.Name = "editionno";
+            this.editionno.Number = true;
+            this.editionno.Size = new System.Drawing.Size(137, 21);
+            this.editionno.TabIndex = 120;
+            this.editionno.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // prc
+            // 
+            this.prc.Border.Class = "TextBoxBorder";
+            this.prc.Location = new System.Drawing.Point(485, 86);
+            this.prc.Name = "prc";
+            this.prc.Number = true;
+            this.prc.Size = new System.Drawing.Size(137, 21);
+            this.prc.TabIndex = 70;
+            this.prc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.prc.Leave += new System.EventHandler(this.Txt_Leave);
+            // 
+            // myLabel18
+            // 
+            this.myLabel18.AutoSize = true;
+            this.myLabel18.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel18.Location = new System.Drawing.Point(632, 123);
+            this.myLabel18.Name = "myLabel18";
+            this.myLabel18.ShowBordColor = false;
+            this.myLabel18.Size = new System.Drawing.Size(59, 12);
+            this.myLabel18.TabIndex = 0;
+            this.myLabel18.Text = "版 本 号:";
+            this.myLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // shoppingmark
+            // 
+            this.shoppingmark.Border.Class = "TextBoxBorder";
+            this.shoppingmark.Location = new System.Drawing.Point(69, 187);
+            this.shoppingmark.Name = "shoppingmark";
+            this.shoppingmark.Number = false;
+            this.shoppingmark.Size = new System.Drawing.Size(761, 21);
+            this.shoppingmark.TabIndex = 170;
+            // 
+            // myLabel10
+            // 
+            this.myLabel10.AutoSize = true;
+            this.myLabel10.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel10.Location = new System.Drawing.Point(424, 89);
+            this.myLabel10.Name = "myLabel10";
+            this.myLabel10.ShowBordColor = false;
+            this.myLabel10.Size = new System.Drawing.Size(59, 12);
+            this.myLabel10.TabIndex = 0;
+            this.myLabel10.Text = "单\u3000\u3000价:";
+            this.myLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel16
+            // 
+            this.myLabel16.AutoSize = true;
+            this.myLabel16.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel16.Location = new System.Drawing.Point(629, 23);
+            this.myLabel16.Name = "myLabel16";
+            this.myLabel16.ShowBordColor = false;
+            this.myLabel16.Size = new System.Drawing.Size(59, 12);
+            this.myLabel16.TabIndex = 0;
+            this.myLabel16.Text = "海关编码:";
+            this.myLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // unitvol
+            // 
+            this.unitvol.Border.Class = "TextBoxBorder";
+            this.unitvol.Location = new System.Drawing.Point(693, 153);
+            this.unitvol.Name = "unitvol";
+            this.unitvol.Number = true;
+            this.unitvol.Size = new System.Drawing.Size(137, 21);
+            this.unitvol.TabIndex = 160;
+            this.unitvol.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.unitvol.Leave += new System.EventHandler(this.Txt_Leave);
+            // 
+            // myLabel7
+            // 
+            this.myLabel7.AutoSize = true;
+            this.myLabel7.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel7.Location = new System.Drawing.Point(632, 156);
+            this.myLabel7.Name = "myLabel7";
+            this.myLabel7.ShowBordColor = false;
+            this.myLabel7.Size = new System.Drawing.Size(59, 12);
+            this.myLabel7.TabIndex = 0;
+            this.myLabel7.Text = "体    积:";
+            this.myLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel13
+            // 
+            this.myLabel13.AutoSize = true;
+            this.myLabel13.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel13.Location = new System.Drawing.Point(9, 190);
+            this.myLabel13.Name = "myLabel13";
+            this.myLabel13.ShowBordColor = false;
+            this.myLabel13.Size = new System.Drawing.Size(59, 12);
+            this.myLabel13.TabIndex = 0;
+            this.myLabel13.Text = "唛    头:";
+            this.myLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lawpacktype
+            // 
+            this.lawpacktype.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.lawpacktype.Border.Class = "TextBoxBorder";
+            this.lawpacktype.Location = new System.Drawing.Point(277, 86);
+            this.lawpacktype.Name = "lawpacktype";
+            this.lawpacktype.Number = false;
+            this.lawpacktype.ReadOnly = true;
+            this.lawpacktype.Size = new System.Drawing.Size(137, 21);
+            this.lawpacktype.TabIndex = 60;
+            this.lawpacktype.TabStop = false;
+            // 
+            // unitgrossweight
+            // 
+            this.unitgrossweight.Border.Class = "TextBoxBorder";
+            this.unitgrossweight.Location = new System.Drawing.Point(277, 153);
+            this.unitgrossweight.Name = "unitgrossweight";
+            this.unitgrossweight.Number = true;
+            this.unitgrossweight.Size = new System.Drawing.Size(137, 21);
+            this.unitgrossweight.TabIndex = 140;
+            this.unitgrossweight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.unitgrossweight.Leave += new System.EventHandler(this.Txt_Leave);
+            // 
+            // myLabel6
+            // 
+            this.myLabel6.AutoSize = true;
+            this.myLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel6.Location = new System.Drawing.Point(214, 156);
+            this.myLabel6.Name = "myLabel6";
+            this.myLabel6.ShowBordColor = false;
+            this.myLabel6.Size = new System.Drawing.Size(59, 12);
+            this.myLabel6.TabIndex = 0;
+            this.myLabel6.Text = "毛    重:";
+            this.myLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // pdno
+            // 
+            this.pdno.Border.Class = "TextBoxBorder";
+            this.pdno.Location = new System.Drawing.Point(69, 20);
+            this.pdno.Name = "pdno";
+            this.pdno.Number = false;
+            this.pdno.Size = new System.Drawing.Size(137, 21);
+            this.pdno.TabIndex = 0;
+            // 
+            // spec
+            // 
+            this.spec.Border.Class = "TextBoxBorder";
+            this.spec.Location = new System.Drawing.Point(69, 53);
+            this.spec.Name = "spec";
+            this.spec.Number = false;
+            this.spec.ReadOnly = true;
+            this.spec.Size = new System.Drawing.Size(761, 21);
+            this.spec.TabIndex = 40;
+            this.spec.TabStop = false;
+            this.spec.DoubleClick += new System.EventHandler(this.spec_DoubleClick);
+            // 
+            // myLabel22
+            // 
+            this.myLabel22.AutoSize = true;
+            this.myLabel22.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel22.Location = new System.Drawing.Point(424, 123);
+            this.myLabel22.Name = "myLabel22";
+            this.myLabel22.ShowBordColor = false;
+            this.myLabel22.Size = new System.Drawing.Size(59, 12);
+            this.myLabel22.TabIndex = 0;
+            this.myLabel22.Text = "产    地:";
+            this.myLabel22.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel5
+            // 
+            this.myLabel5.AutoSize = true;
+            this.myLabel5.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel5.Location = new System.Drawing.Point(8, 89);
+            this.myLabel5.Name = "myLabel5";
+            this.myLabel5.ShowBordColor = false;
+            this.myLabel5.Size = new System.Drawing.Size(59, 12);
+            this.myLabel5.TabIndex = 0;
+            this.myLabel5.Text = "成交单位:";
+            this.myLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel8
+            // 
+            this.myLabel8.AutoSize = true;
+            this.myLabel8.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel8.Location = new System.Drawing.Point(8, 156);
+            this.myLabel8.Name = "myLabel8";
+            this.myLabel8.ShowBordColor = false;
+            this.myLabel8.Size = new System.Drawing.Size(59, 12);
+            this.myLabel8.TabIndex = 0;
+            this.myLabel8.Text = "净    重:";
+            this.myLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // pdname
+            // 
+            this.pdname.Border.Class = "TextBoxBorder";
+            this.pdname.Location = new System.Drawing.Point(277, 20);
+            this.pdname.Name = "pdname";
+            this.pdname.Number = false;
+            this.pdname.Size = new System.Drawing.Size(137, 21);
+            this.pdname.TabIndex = 10;
+            // 
+            // unitnetweight
+            // 
+            this.unitnetweight.Border.Class = "TextBoxBorder";
+            this.unitnetweight.Location = new System.Drawing.Point(69, 153);
+            this.unitnetweight.Name = "unitnetweight";
+            this.unitnetweight.Number = true;
+            this.unitnetweight.Size = new System.Drawing.Size(137, 21);
+            this.unitnetweight.TabIndex = 130;
+            this.unitnetweight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.unitnetweight.Leave += new System.EventHandler(this.Txt_Leave);
+            // 
+            // memo
+            // 
+            this.memo.Border.Class = "TextBoxBorder";
+            this.memo.Location = new System.Drawing.Point(69, 224);
+            this.memo.Multiline = true;
+            this.memo.Name = "memo";
+            this.memo.Number = false;
+            this.memo.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.memo.Size = new System.Drawing.Size(761, 147);
+            this.memo.TabIndex = 300;
+            // 
+            // myLabel20
+            // 
+            this.myLabel20.AutoSize = true;
+            this.myLabel20.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel20.Location = new System.Drawing.Point(214, 89);
+            this.myLabel20.Name = "myLabel20";
+            this.myLabel20.ShowBordColor = false;
+            this.myLabel20.Size = new System.Drawing.Size(59, 12);
+            this.myLabel20.TabIndex = 0;
+            this.myLabel20.Text = "法定单位:";
+            this.myLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel21
+            // 
+            this.myLabel21.AutoSize = true;
+            this.myLabel21.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel21.Location = new System.Drawing.Point(214, 123);
+            this.myLabel21.Name = "myLabel21";
+            this.myLabel21.ShowBordColor = false;
+            this.myLabel21.Size = new System.Drawing.Size(59, 12);
+            this.myLabel21.TabIndex = 0;
+            this.myLabel21.Text = "第二单位:";
+            this.myLabel21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel1
+            // 
+            this.myLabel1.AutoSize = true;
+            this.myLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel1.Location = new System.Drawing.Point(8, 23);
+            this.myLabel1.Name = "myLabel1";
+            this.myLabel1.ShowBordColor = false;
+            this.myLabel1.Size = new System.Drawing.Size(59, 12);
+            this.myLabel1.TabIndex = 0;
+            this.myLabel1.Text = "物品编号:";
+            this.myLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel14
+            // 
+            this.myLabel14.AutoSize = true;
+            this.myLabel14.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel14.Location = new System.Drawing.Point(8, 123);
+            this.myLabel14.Name = "myLabel14";
+            this.myLabel14.ShowBordColor = false;
+            this.myLabel14.Size = new System.Drawing.Size(59, 12);
+            this.myLabel14.TabIndex = 0;
+            this.myLabel14.Text = "监管条件:";
+            this.myLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel3
+            // 
+            this.myLabel3.AutoSize = true;
+            this.myLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel3.Location = new System.Drawing.Point(8, 57);
+            this.myLabel3.Name = "myLabel3";
+            this.myLabel3.ShowBordColor = false;
+            this.myLabel3.Size = new System.Drawing.Size(59, 12);
+            this.myLabel3.TabIndex = 0;
+            this.myLabel3.Text = "申报规格:";
+            this.myLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // country
+            // 
+            this.country.DisplayField = "code_no,code_name";
+            this.country.DisplayMember = "Text";
+            this.country.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.country.Dt = null;
+            this.country.FormattingEnabled = true;
+            this.country.IsExists = false;
+            this.country.ItemHeight = 15;
+            this.country.Location = new System.Drawing.Point(485, 119);
+            this.country.Name = "country";
+            this.country.PopAutosize = true;
+            this.country.SetColName = "code_name";
+            this.country.SetFilterCol = "code_no,code_name,sjm";
+            this.country.Size = new System.Drawing.Size(137, 21);
+            this.country.TabIndex = 110;
+            // 
+            // myLabel17
+            // 
+            this.myLabel17.AutoSize = true;
+            this.myLabel17.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel17.Location = new System.Drawing.Point(632, 89);
+            this.myLabel17.Name = "myLabel17";
+            this.myLabel17.ShowBordColor = false;
+            this.myLabel17.Size = new System.Drawing.Size(59, 12);
+            this.myLabel17.TabIndex = 0;
+            this.myLabel17.Text = "币    种:";
+            this.myLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // cur
+            // 
+            this.cur.DisplayField = "code_no,code_name";
+            this.cur.DisplayMember = "Text";
+            this.cur.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cur.Dt = null;
+            this.cur.FormattingEnabled = true;
+            this.cur.IsExists = false;
+            this.cur.ItemHeight = 15;
+            this.cur.Location = new System.Drawing.Point(693, 86);
+            this.cur.Name = "cur";
+            this.cur.PopAutosize = true;
+            this.cur.SetColName = "code_name";
+            this.cur.SetFilterCol = "code_no,code_name,sjm";
+            this.cur.Size = new System.Drawing.Size(137, 21);
+            this.cur.TabIndex = 80;
+            // 
+            // pdpacktype
+            // 
+            this.pdpacktype.DisplayField = "code_no,code_name";
+            this.pdpacktype.DisplayMember = "Text";
+            this.pdpacktype.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.pdpacktype.Dt = null;
+            this.pdpacktype.FormattingEnabled = true;
+            this.pdpacktype.IsExists = false;
+            this.pdpacktype.ItemHeight = 15;
+            this.pdpacktype.Location = new System.Drawing.Point(485, 153);
+            this.pdpacktype.Name = "pdpacktype";
+            this.pdpacktype.PopAutosize = true;
+            this.pdpacktype.SetColName = "code_name";
+            this.pdpacktype.SetFilterCol = "code_no,code_name,sjm";
+            this.pdpacktype.Size = new System.Drawing.Size(137, 21);
+            this.pdpacktype.TabIndex = 150;
+            // 
+            // myLabel11
+            // 
+            this.myLabel11.AutoSize = true;
+            this.myLabel11.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel11.Location = new System.Drawing.Point(424, 156);
+            this.myLabel11.Name = "myLabel11";
+            this.myLabel11.ShowBordColor = false;
+            this.myLabel11.Size = new System.Drawing.Size(59, 12);
+            this.myLabel11.TabIndex = 0;
+            this.myLabel11.Text = "包装单位:";
+            this.myLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // packtype
+            // 
+            this.packtype.DisplayField = "code_no,code_name";
+            this.packtype.DisplayMember = "Text";
+            this.packtype.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.packtype.Dt = null;
+            this.packtype.FormattingEnabled = true;
+            this.packtype.IsExists = false;
+            this.packtype.ItemHeight = 15;
+            this.packtype.Location = new System.Drawing.Point(69, 86);
+            this.packtype.Name = "packtype";
+            this.packtype.PopAutosize = true;
+            this.packtype.SetColName = "code_name";
+            this.packtype.SetFilterCol = "code_no,code_name,sjm";
+            this.packtype.Size = new System.Drawing.Size(137, 21);
+            this.packtype.TabIndex = 50;
+            // 
+            // myLabel12
+            // 
+            this.myLabel12.AutoSize = true;
+            this.myLabel12.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel12.Location = new System.Drawing.Point(6, 227);
+            this.myLabel12.Name = "myLabel12";
+            this.myLabel12.ShowBordColor = false;
+            this.myLabel12.Size = new System.Drawing.Size(59, 12);
+            this.myLabel12.TabIndex = 0;
+            this.myLabel12.Text = "备注说明:";
+            this.myLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // myLabel2
+            // 
+            this.myLabel2.AutoSize = true;
+            this.myLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel2.Location = new System.Drawing.Point(214, 23);
+            this.myLabel2.Name = "myLabel2";
+            this.myLabel2.ShowBordColor = false;
+            this.myLabel2.Size = new System.Drawing.Size(59, 12);
+            this.myLabel2.TabIndex = 0;
+            this.myLabel2.Text = "物品名称:";
+            this.myLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // MyTab
+            // 
+            this.MyTab.ArrowColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(79)))), ((int)(((byte)(125)))));
+            this.MyTab.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.MyTab.BaseColor = System.Drawing.Color.Gainsboro;
+            this.MyTab.BorderColor = System.Drawing.Color.Silver;
+            this.MyTab.Controls.Add(this.tabPage1);
+            this.MyTab.Controls.Add(this.tabPage2);
+            this.MyTab.ItemSize = new System.Drawing.Size(72, 24);
+            this.MyTab.Location = new System.Drawing.Point(12, 5);
+            this.MyTab.Name = "MyTab";
+            this.MyTab.SelectedIndex = 0;
+            this.MyTab.Size = new System.Drawing.Size(863, 424);
+            this.MyTab.TabIndex = 267;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.groupBox1);
+            this.tabPage1.Location = new System.Drawing.Point(4, 28);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(855, 392);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "基本信息";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.Btn_Down);
+            this.tabPage2.Controls.Add(this.Btn_Delpic);
+            this.tabPage2.Controls.Add(this.Btn_Addpic);
+            this.tabPage2.Controls.Add(this.groupBox3);
+            this.tabPage2.Controls.Add(this.groupBox2);
+            this.tabPage2.Location = new System.Drawing.Point(4, 26);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(192, 70);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "图片";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // Btn_Down
+            // 
+            this.Btn_Down.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Down.AlwaysShowBorder = true;
+            this.Btn_Down.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.Btn_Down.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(66)))), ((int)(((byte)(204)))), ((int)(((byte)(255)))));
+            this.Btn_Down.BaseColorEnd = System.Drawing.Color.PowderBlue;
+            this.Btn_Down.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(179)))), ((int)(((byte)(199)))), ((int)(((byte)(225)))));
+            this.Btn_Down.Location = new System.Drawing.Point(108, 366);
+            this.Btn_Down.Name = "Btn_Down";
+            this.Btn_Down.RoundStyl = MyControls.MyFlatButton.RoundStyle.None;
+            this.Btn_Down.Size = new System.Drawing.Size(45, 20);
+            this.Btn_Down.TabIndex = 414;
+            this.Btn_Down.TabStop = false;
+            this.Btn_Down.Text = "下载";
+            this.Btn_Down.UseVisualStyleBackColor = false;
+            this.Btn_Down.Click += new System.EventHandler(this.Btn_Down_Click);
+            // 
+            // Btn_Delpic
+            // 
+            this.Btn_Delpic.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Delpic.AlwaysShowBorder = true;
+            this.Btn_Delpic.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.Btn_Delpic.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(66)))), ((int)(((byte)(204)))), ((int)(((byte)(255)))));
+            this.Btn_Delpic.BaseColorEnd = System.Drawing.Color.PowderBlue;
+            this.Btn_Delpic.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(179)))), ((int)(((byte)(199)))), ((int)(((byte)(225)))));
+            this.Btn_Delpic.Location = new System.Drawing.Point(58, 366);
+            this.Btn_Delpic.Name = "Btn_Delpic";
+            this.Btn_Delpic.RoundStyl = MyControls.MyFlatButton.RoundStyle.None;
+            this.Btn_Delpic.Size = new System.Drawing.Size(45, 20);
+            this.Btn_Delpic.TabIndex = 414;
+            this.Btn_Delpic.TabStop = false;
+            this.Btn_Delpic.Text = "-";
+            this.Btn_Delpic.UseVisualStyleBackColor = false;
+            this.Btn_Delpic.Click += new System.EventHandler(this.Btn_Delpic_Click);
+            // 
+            // Btn_Addpic
+            // 
+            this.Btn_Addpic.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Addpic.AlwaysShowBorder = true;
+            this.Btn_Addpic.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.Btn_Addpic.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(66)))), ((int)(((byte)(204)))), ((int)(((byte)(255)))));
+            this.Btn_Addpic.BaseColorEnd = System.Drawing.Color.PowderBlue;
+            this.Btn_Addpic.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(179)))), ((int)(((byte)(199)))), ((int)(((byte)(225)))));
+            this.Btn_Addpic.Location = new System.Drawing.Point(10, 366);
+            this.Btn_Addpic.Name = "Btn_Addpic";
+            this.Btn_Addpic.RoundStyl = MyControls.MyFlatButton.RoundStyle.None;
+            this.Btn_Addpic.Size = new System.Drawing.Size(45, 20);
+            this.Btn_Addpic.TabIndex = 414;
+            this.Btn_Addpic.TabStop = false;
+            this.Btn_Addpic.Text = "+";
+            this.Btn_Addpic.UseVisualStyleBackColor = false;
+            this.Btn_Addpic.Click += new System.EventHandler(this.Btn_Addpic_Click);
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.BackColor = System.Drawing.Color.White;
+            this.groupBox3.Controls.Add(this.PicShow);
+            this.groupBox3.Location = new System.Drawing.Point(516, 3);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(336, 361);
+            this.groupBox3.TabIndex = 24;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "显示图片";
+            // 
+            // PicShow
+            // 
+            this.PicShow.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PicShow.Location = new System.Drawing.Point(3, 17);
+            this.PicShow.Name = "PicShow";
+            this.PicShow.Size = new System.Drawing.Size(330, 341);
+            this.PicShow.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.PicShow.TabIndex = 1;
+            this.PicShow.TabStop = false;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.MainList);
+            this.groupBox2.Location = new System.Drawing.Point(8, 3);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(502, 361);
+            this.groupBox2.TabIndex = 23;
+            this.groupBox2.TabStop = false;
+            // 
+            // MainList
+            // 
+            this.MainList.AllowUserToAddRows = false;
+            this.MainList.AllowUserToOrderColumns = true;
+            this.MainList.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.MainList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.MainList.BackgroundColor = System.Drawing.Color.White;
+            this.MainList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.MainList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(235)))), ((int)(((byte)(243)))));
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.MainList.ColumnHeadersHeight = 22;
+            this.MainList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.MainList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.filesname,
+            this.createtime,
+            this.Dgvmemo,
+            this.localpath,
+            this.serverpath,
+            this.filetype,
+            this.pdpicid});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.MainList.DefaultCellStyle = dataGridViewCellStyle2;
+            this.MainList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.MainList.GridColor = System.Drawing.Color.Silver;
+            this.MainList.HighlightSelectedColumnHeaders = false;
+            this.MainList.Location = new System.Drawing.Point(1, 7);
+            this.MainList.MultiSelect = false;
+            this.MainList.Name = "MainList";
+            this.MainList.PaintEnhancedSelection = false;
+            this.MainList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.MainList.RowHeadersWidth = 40;
+            this.MainList.Roworder = true;
+            dataGridViewCellStyle4.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(213)))), ((int)(((byte)(141)))));
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.Black;
+            this.MainList.RowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.MainList.RowTemplate.Height = 21;
+            this.MainList.SelectColName = "";
+            this.MainList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.MainList.Size = new System.Drawing.Size(498, 350);
+            this.MainList.TabIndex = 18;
+            this.MainList.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.MainList_RowEnter);
+            // 
+            // filesname
+            // 
+            this.filesname.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.filesname.DataPropertyName = "filesname";
+            this.filesname.HeaderText = "图片名称";
+            this.filesname.Name = "filesname";
+            this.filesname.ReadOnly = true;
+            this.filesname.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.filesname.Width = 158;
+            // 
+            // createtime
+            // 
+            this.createtime.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.createtime.DataPropertyName = "createtime";
+            this.createtime.HeaderText = "上传日期";
+            this.createtime.Name = "createtime";
+            this.createtime.ReadOnly = true;
+            this.createtime.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.createtime.Width = 120;
+            // 
+            // Dgvmemo
+            // 
+            this.Dgvmemo.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.Dgvmemo.DataPropertyName = "memo";
+            this.Dgvmemo.HeaderText = "备注";
+            this.Dgvmemo.Name = "Dgvmemo";
+            this.Dgvmemo.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            // 
+            // localpath
+            // 
+            this.localpath.DataPropertyName = "localpath_cw";
+            this.localpath.HeaderText = "localpath";
+            this.localpath.Name = "localpath";
+            this.localpath.Visible = false;
+            // 
+            // serverpath
+            // 
+            this.serverpath.DataPropertyName = "serverpath";
+            this.serverpath.HeaderText = "serverpath";
+            this.serverpath.Name = "serverpath";
+            this.serverpath.Visible = false;
+            // 
+            // filetype
+            // 
+            this.filetype.DataPropertyName = "filetype";
+            this.filetype.HeaderText = "isdel";
+            this.filetype.Name = "filetype";
+            this.filetype.Visible = false;
+            // 
+            // pdpicid
+            // 
+            this.pdpicid.DataPropertyName = "pdpicid";
+            this.pdpicid.HeaderText = "pdpicid";
+            this.pdpicid.Name = "pdpicid";
+            this.pdpicid.Visible = false;
+            // 
+            // FrmPd
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(888, 506);
+            this.Name = "FrmPd";
+            this.Text = "物品资料";
+            this.Load += new System.EventHandler(this.FrmPd_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_FormClosing);
+            this.PanrentPanel.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.MyTab.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage2.ResumeLayout(false);
+            this.groupBox3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.PicShow)).EndInit();
+            this.groupBox2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private MyControls.MyButton Btn_Close;
+        private MyControls.MyButton Btn_SaveAs;
+        private MyControls.MyButton Btn_Save;
+        private MyControls.MyButton Btn_New;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private MyControls.MyTextBox ciqno;
+        private MyControls.MyTextBox supervise;
+        private MyControls.MyTextBox packtype2;
+        private MyControls.MyTextBox prc;
+        private MyControls.MyTextBox shoppingmark;
+        private MyControls.MyLabel myLabel10;
+        private MyControls.MyLabel myLabel16;
+        private MyControls.MyTextBox unitvol;
+        private MyControls.MyLabel myLabel7;
+        private MyControls.MyLabel myLabel13;
+        private MyControls.MyTextBox lawpacktype;
+        private MyControls.MyTextBox unitgrossweight;
+        private MyControls.MyLabel myLabel6;
+        private MyControls.MyTextBox pdno;
+        private MyControls.MyTextBox spec;
+        private MyControls.MyComBox pdtype;
+        private MyControls.MyLabel myLabel5;
+        private MyControls.MyLabel myLabel8;
+        private MyControls.MyTextBox pdname;
+        private MyControls.MyTextBox unitnetweight;
+        private MyControls.MyTextBox memo;
+        private MyControls.MyLabel myLabel20;
+        private MyControls.MyLabel myLabel21;
+        private MyControls.MyLabel myLabel1;
+        private MyControls.MyLabel myLabel14;
+        private MyControls.MyLabel myLabel15;
+        private MyControls.MyLabel myLabel3;
+        private MyControls.MyComBox packtype;
+        private MyControls.MyLabel myLabel12;
+        private MyControls.MyLabel myLabel2;
+        private MyControls.MyLabel myLabel22;
+        private MyControls.MyComBox country;
+        private MyControls.MyLabel myLabel17;
+        private MyControls.MyComBox cur;
+        private MyControls.MyTextBox editionno;
+        private MyControls.MyLabel myLabel18;
+        private MyControls.MyTab MyTab;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.PictureBox PicShow;
+        private System.Windows.Forms.GroupBox groupBox2;
+        public MyControls.MyDataGridView MainList;
+        private MyControls.MyFlatButton Btn_Addpic;
+        private MyControls.MyFlatButton Btn_Down;
+        private MyControls.MyFlatButton Btn_Delpic;
+        private System.Windows.Forms.DataGridViewTextBoxColumn filesname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn createtime;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Dgvmemo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn localpath;
+        private System.Windows.Forms.DataGridViewTextBoxColumn serverpath;
+        private System.Windows.Forms.DataGridViewTextBoxColumn filetype;
+        private System.Windows.Forms.DataGridViewTextBoxColumn pdpicid;
+        private MyControls.MyComBox pdpacktype;
+        private MyControls.MyLabel myLabel11;
+    }
+}

@@ -1,0 +1,483 @@
+namespace BaseClient
+{
+    partial class FrmFindcs
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.TreeNode treeNode1 = new System.Windows.Forms.TreeNode("父节点", 2, 2);
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmFindcs));
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.Btn_Qry = new MyControls.MyButton();
+            this.txt_link = new MyControls.MyTextBox();
+            this.Btn_Close = new MyControls.MyButton();
+            this.myLabel3 = new MyControls.MyLabel();
+            this.Btn_Ok = new MyControls.MyButton();
+            this.txt_csname = new MyControls.MyTextBox();
+            this.myLabel2 = new MyControls.MyLabel();
+            this.txtsjm = new MyControls.MyTextBox();
+            this.myLabel4 = new MyControls.MyLabel();
+            this.txt_csno = new MyControls.MyTextBox();
+            this.myLabel1 = new MyControls.MyLabel();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.Btn_Select = new MyControls.MyCheckBox();
+            this.MainList = new MyControls.MyDataGridView();
+            this.selec = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.fullname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Link = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cssubtypes = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ifcs = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.ifpv = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.MyWork = new System.ComponentModel.BackgroundWorker();
+            this.TVwList = new System.Windows.Forms.TreeView();
+            this.imageList1 = new System.Windows.Forms.ImageList(this.components);
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.PanrentPanel.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();
+            this.groupBox3.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // PanrentPanel
+            // 
+            this.PanrentPanel.Controls.Add(this.groupBox3);
+            this.PanrentPanel.Controls.Add(this.groupBox2);
+            this.PanrentPanel.Controls.Add(this.groupBox1);
+            this.PanrentPanel.Size = new System.Drawing.Size(1102, 640);
+            this.PanrentPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.PanrentPanel_Paint);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.Btn_Qry);
+            this.groupBox1.Controls.Add(this.txt_link);
+            this.groupBox1.Controls.Add(this.Btn_Close);
+            this.groupBox1.Controls.Add(this.myLabel3);
+            this.groupBox1.Controls.Add(this.Btn_Ok);
+            this.groupBox1.Controls.Add(this.txt_csname);
+            this.groupBox1.Controls.Add(this.myLabel2);
+            this.groupBox1.Controls.Add(this.txtsjm);
+            this.groupBox1.Controls.Add(this.myLabel4);
+            this.groupBox1.Controls.Add(this.txt_csno);
+            this.groupBox1.Controls.Add(this.myLabel1);
+            this.groupBox1.Location = new System.Drawing.Point(197, 3);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(897, 48);
+            this.groupBox1.TabIndex = 0;
+            this.groupBox1.TabStop = false;
+            // 
+            // Btn_Qry
+            // 
+            this.Btn_Qry.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Qry.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Qry.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_Qry.Location = new System.Drawing.Point(705, 15);
+            this.Btn_Qry.Name = "Btn_Qry";
+            this.Btn_Qry.Size = new System.Drawing.Size(58, 25);
+            this.Btn_Qry.TabIndex = 2;
+            this.Btn_Qry.Text = "查询";
+            this.Btn_Qry.UseVisualStyleBackColor = false;
+            this.Btn_Qry.Click += new System.EventHandler(this.Btn_Qry_Click);
+            // 
+            // txt_link
+            // 
+            this.txt_link.Border.Class = "TextBoxBorder";
+            this.txt_link.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txt_link.Location = new System.Drawing.Point(533, 18);
+            this.txt_link.Name = "txt_link";
+            this.txt_link.Number = false;
+            this.txt_link.Size = new System.Drawing.Size(155, 21);
+            this.txt_link.TabIndex = 1;
+            // 
+            // Btn_Close
+            // 
+            this.Btn_Close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Close.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_Close.Location = new System.Drawing.Point(829, 15);
+            this.Btn_Close.Name = "Btn_Close";
+            this.Btn_Close.Size = new System.Drawing.Size(58, 25);
+            this.Btn_Close.TabIndex = 4;
+            this.Btn_Close.Text = "关闭";
+            this.Btn_Close.UseVisualStyleBackColor = false;
+            this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+            // 
+            // myLabel3
+            // 
+            this.myLabel3.AutoSize = true;
+            this.myLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel3.Location = new System.Drawing.Point(490, 22);
+            this.myLabel3.Name = "myLabel3";
+            this.myLabel3.ShowBordColor = false;
+            this.myLabel3.Size = new System.Drawing.Size(41, 12);
+            this.myLabel3.TabIndex = 0;
+            this.myLabel3.Text = "联系人";
+            this.myLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Btn_Ok
+            // 
+            this.Btn_Ok.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Ok.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Ok.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_Ok.Location = new System.Drawing.Point(767, 15);
+            this.Btn_Ok.Name = "Btn_Ok";
+            this.Btn_Ok.Size = new System.Drawing.Size(58, 25);
+            this.Btn_Ok.TabIndex = 3;
+            this.Btn_Ok.Text = "确定";
+            this.Btn_Ok.UseVisualStyleBackColor = false;
+            this.Btn_Ok.Click += new System.EventHandler(this.Btn_Ok_Click);
+            // 
+            // txt_csname
+            // 
+            this.txt_csname.Border.Class = "TextBoxBorder";
+            this.txt_csname.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txt_csname.Location = new System.Drawing.Point(340, 18);
+            this.txt_csname.Name = "txt_csname";
+            this.txt_csname.Number = false;
+            this.txt_csname.Size = new System.Drawing.Size(143, 21);
+            this.txt_csname.TabIndex = 1;
+            // 
+            // myLabel2
+            // 
+            this.myLabel2.AutoSize = true;
+            this.myLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel2.Location = new System.Drawing.Point(305, 22);
+            this.myLabel2.Name = "myLabel2";
+            this.myLabel2.ShowBordColor = false;
+            this.myLabel2.Size = new System.Drawing.Size(29, 12);
+            this.myLabel2.TabIndex = 0;
+            this.myLabel2.Text = "名称";
+            this.myLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txtsjm
+            // 
+            this.txtsjm.Border.Class = "TextBoxBorder";
+            this.txtsjm.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txtsjm.Location = new System.Drawing.Point(53, 18);
+            this.txtsjm.Name = "txtsjm";
+            this.txtsjm.Number = false;
+            this.txtsjm.Size = new System.Drawing.Size(99, 21);
+            this.txtsjm.TabIndex = 0;
+            // 
+            // myLabel4
+            // 
+            this.myLabel4.AutoSize = true;
+            this.myLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel4.Location = new System.Drawing.Point(6, 22);
+            this.myLabel4.Name = "myLabel4";
+            this.myLabel4.ShowBordColor = false;
+            this.myLabel4.Size = new System.Drawing.Size(41, 12);
+            this.myLabel4.TabIndex = 0;
+            this.myLabel4.Text = "首简码";
+            this.myLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // txt_csno
+            // 
+            this.txt_csno.Border.Class = "TextBoxBorder";
+            this.txt_csno.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.txt_csno.Location = new System.Drawing.Point(195, 18);
+            this.txt_csno.Name = "txt_csno";
+            this.txt_csno.Number = false;
+            this.txt_csno.Size = new System.Drawing.Size(101, 21);
+            this.txt_csno.TabIndex = 0;
+            // 
+            // myLabel1
+            // 
+            this.myLabel1.AutoSize = true;
+            this.myLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel1.Location = new System.Drawing.Point(160, 22);
+            this.myLabel1.Name = "myLabel1";
+            this.myLabel1.ShowBordColor = false;
+            this.myLabel1.Size = new System.Drawing.Size(29, 12);
+            this.myLabel1.TabIndex = 0;
+            this.myLabel1.Text = "编号";
+            this.myLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.Btn_Select);
+            this.groupBox2.Controls.Add(this.MainList);
+            this.groupBox2.Location = new System.Drawing.Point(197, 52);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(898, 580);
+            this.groupBox2.TabIndex = 1;
+            this.groupBox2.TabStop = false;
+            // 
+            // Btn_Select
+            // 
+            this.Btn_Select.AutoSize = true;
+            this.Btn_Select.BaseColor = System.Drawing.Color.CornflowerBlue;
+            this.Btn_Select.Location = new System.Drawing.Point(50, 10);
+            this.Btn_Select.Name = "Btn_Select";
+            this.Btn_Select.Size = new System.Drawing.Size(15, 14);
+            this.Btn_Select.TabIndex = 17;
+            this.Btn_Select.UseVisualStyleBackColor = true;
+            this.Btn_Select.CheckedChanged += new System.EventHandler(this.Btn_Select_CheckedChanged);
+            // 
+            // MainList
+            // 
+            this.MainList.AllowUserToAddRows = false;
+            this.MainList.AllowUserToOrderColumns = true;
+            this.MainList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.MainList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.MainList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.MainList.BackgroundColor = System.Drawing.Color.White;
+            this.MainList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.MainList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(235)))), ((int)(((byte)(243)))));
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.MainList.ColumnHeadersHeight = 22;
+            this.MainList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.MainList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.selec,
+            this.dataGridViewTextBoxColumn1,
+            this.csname,
+            this.fullname,
+            this.Link,
+            this.cssubtypes,
+            this.ifcs,
+            this.ifpv});
+            this.MainList.GridColor = System.Drawing.Color.Silver;
+            this.MainList.HighlightSelectedColumnHeaders = false;
+            this.MainList.Location = new System.Drawing.Point(1, 7);
+            this.MainList.MultiSelect = false;
+            this.MainList.Name = "MainList";
+            this.MainList.PaintEnhancedSelection = false;
+            this.MainList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.MainList.RowHeadersWidth = 40;
+            this.MainList.Roworder = true;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(213)))), ((int)(((byte)(141)))));
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.Black;
+            this.MainList.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.MainList.RowTemplate.Height = 21;
+            this.MainList.SelectColName = "";
+            this.MainList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.MainList.Size = new System.Drawing.Size(895, 569);
+            this.MainList.StandardTab = true;
+            this.MainList.TabIndex = 2;
+            this.MainList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.MainList_CellContentClick);
+            this.MainList.DoubleClick += new System.EventHandler(this.MainList_DoubleClick);
+            this.MainList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MainList_KeyDown);
+            // 
+            // selec
+            // 
+            this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.selec.DataPropertyName = "selec";
+            this.selec.FillWeight = 20F;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.HeaderText = "";
+            this.selec.Name = "selec";
+            this.selec.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.selec.Width = 35;
+            // 
+            // dataGridViewTextBoxColumn1
+            // 
+            this.dataGridViewTextBoxColumn1.DataPropertyName = "客户编号";
+            this.dataGridViewTextBoxColumn1.FillWeight = 40F;
+            this.dataGridViewTextBoxColumn1.HeaderText = "编号";
+            this.dataGridViewTextBoxColumn1.Name = "客户编号";
+            this.dataGridViewTextBoxColumn1.ReadOnly = true;
+            // 
+            // csname
+            // 
+            this.csname.DataPropertyName = "客户名称";
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.csname.DefaultCellStyle = dataGridViewCellStyle4;
+            this.csname.FillWeight = 60F;
+            this.csname.HeaderText = "名称";
+            this.csname.Name = "客户名称";
+            this.csname.ReadOnly = true;
+            // 
+            // fullname
+            // 
+            this.fullname.DataPropertyName = "客户全名";
+            this.fullname.FillWeight = 110F;
+            this.fullname.HeaderText = "客户全名";
+            this.fullname.Name = "客户全名";
+            this.fullname.ReadOnly = true;
+            // 
+            // Link
+            // 
+            this.Link.DataPropertyName = "联系人";
+            this.Link.FillWeight = 60F;
+            this.Link.HeaderText = "联系人";
+            this.Link.Name = "联系人";
+            // 
+            // cssubtypes
+            // 
+            this.cssubtypes.DataPropertyName = "客户分类";
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.cssubtypes.DefaultCellStyle = dataGridViewCellStyle5;
+            this.cssubtypes.FillWeight = 35F;
+            this.cssubtypes.HeaderText = "客户分类";
+            this.cssubtypes.Name = "客户分类";
+            this.cssubtypes.ReadOnly = true;
+            // 
+            // ifcs
+            // 
+            this.ifcs.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.ifcs.DataPropertyName = "是否客户";
+            this.ifcs.FalseValue = "0";
+            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifcs.HeaderText = "客户";
+            this.ifcs.Name = "是否客户";
+            this.ifcs.ReadOnly = true;
+            this.ifcs.TrueValue = "1";
+            this.ifcs.Width = 50;
+            // 
+            // ifpv
+            // 
+            this.ifpv.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.ifpv.DataPropertyName = "是否供应商";
+            this.ifpv.FalseValue = "0";
+            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifpv.HeaderText = "供应商";
+            this.ifpv.Name = "是否供应商";
+            this.ifpv.ReadOnly = true;
+            this.ifpv.TrueValue = "1";
+            this.ifpv.Width = 50;
+            // 
+            // MyWork
+            // 
+            this.MyWork.DoWork += new System.ComponentModel.DoWorkEventHandler(this.MyWork_DoWork);
+            this.MyWork.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.MyWork_RunWorkerCompleted);
+            // 
+            // TVwList
+            // 
+            this.TVwList.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.TVwList.BackColor = System.Drawing.Color.White;
+            this.TVwList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TVwList.ImageIndex = 0;
+            this.TVwList.ImageList = this.imageList1;
+            this.TVwList.Location = new System.Drawing.Point(1, 8);
+            this.TVwList.Name = "TVwList";
+            treeNode1.BackColor = System.Drawing.Color.White;
+            treeNode1.ForeColor = System.Drawing.Color.Black;
+            treeNode1.ImageIndex = 2;
+            treeNode1.Name = "父节点";
+            treeNode1.SelectedImageIndex = 2;
+            treeNode1.Tag = "";
+            treeNode1.Text = "父节点";
+            this.TVwList.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
+            treeNode1});
+            this.TVwList.SelectedImageIndex = 0;
+            this.TVwList.Size = new System.Drawing.Size(178, 616);
+            this.TVwList.TabIndex = 7;
+            this.TVwList.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.TVwList_AfterSelect);
+            // 
+            // imageList1
+            // 
+            this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.SetKeyName(0, "mouth01.ico");
+            this.imageList1.Images.SetKeyName(1, "element.ico");
+            this.imageList1.Images.SetKeyName(2, "chr.gif");
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.TVwList);
+            this.groupBox3.Location = new System.Drawing.Point(8, 3);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(184, 628);
+            this.groupBox3.TabIndex = 7;
+            this.groupBox3.TabStop = false;
+            // 
+            // FrmFindcs
+            // 
+            this.AcceptButton = this.Btn_Qry;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(1104, 667);
+            this.MinimizeBox = false;
+            this.Name = "FrmFindcs";
+            this.Text = "选择客户窗口";
+            this.Load += new System.EventHandler(this.FrmSelectcs_Load);
+            this.PanrentPanel.ResumeLayout(false);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();
+            this.groupBox3.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBox1;
+        private MyControls.MyLabel myLabel1;
+        protected MyControls.MyTextBox txt_csname;
+        private MyControls.MyLabel myLabel2;
+        protected MyControls.MyTextBox txt_csno;
+        private MyControls.MyButton Btn_Close;
+        private MyControls.MyButton Btn_Qry;
+        private System.Windows.Forms.GroupBox groupBox2;
+        public MyControls.MyDataGridView MainList;
+        private MyControls.MyButton Btn_Ok;
+        protected System.ComponentModel.BackgroundWorker MyWork;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.TreeView TVwList;
+        protected MyControls.MyTextBox txt_link;
+        private MyControls.MyLabel myLabel3;
+        private System.Windows.Forms.ImageList imageList1;
+        protected MyControls.MyTextBox txtsjm;
+        private MyControls.MyLabel myLabel4;
+        private MyControls.MyCheckBox Btn_Select;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn selec;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn csname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fullname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Link;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cssubtypes;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn ifcs;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn ifpv;
+    }
+}

@@ -1,0 +1,460 @@
+namespace EldeRen
+{
+    using BaseClient;
+    using CyrivexLogic;
+    using MyControls;
+    using System;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Windows.Forms;
+
+    public partial class FrmInpay : FrmSizeBase
+    {
+        #region 预收用程序
+        //预收余额程序
+        private bool SubsStill(DataRow Row)
+        {
+            // Returns true only when the offset dialog is cancelled (neither OK nor No), and in
+            // that case the row's subsamt is cleared; OK and No both leave it false.
+            bool flag = false;
+            string xcsid = MySet.Tables[0].Rows[0]["CsId"].ToString();
+            string strMID = MySet.Tables[0].Rows[0]["OwId"].ToString();
+            double num = 0.0, num2 = 0.0, d = 0.0, num4 = 0.0;
+            DataTable table = Logic.StillSubs(xcsid, strMID);
+            if (table.Rows.Count > 0)
+            {
+                // A row already linked to a prepaid receipt (sCyrivex_MID set) is not offered the
+                // dialog again, so one row can only be offset once.
+                if (Row["sCyrivex_MID"].ToString() != "")
+                {
+                    return flag;
+                }
+                using (FrmStillSubs subs = new FrmStillSubs(table))
+                {
+                    DialogResult res = subs.ShowDialog();
+                    if (res == DialogResult.OK)
+                    {
+                        num = Convert.ToDouble(Row["Amt"]);
+                        d = Row["subsamt"] == DBNull.Value ? 0.0 : Convert.ToDouble(Row["subsamt"]);
+                        // Offset base is Amt minus subsamt, falling back to subsamt when that is
+                        // zero or negative. Example: Amt 100, subsamt 30 gives 70; Amt 20, subsamt
+                        // 30 gives 30.
+                        num4 = num - d;
+                        if (num4 <= 0.0)
+                        {
+                            num4 = d;
+                        }
+                        // StillAmt is capped at the prepaid balance chosen in the dialog: base 70
+                        // with balance 50 stores 50, balance 90 stores 70.
+                        if (num4 >= subs.Subsamt)
+                        {
+                            num2 = subs.Subsamt;
+                        }
+                        else
+                        {
+                            num2 = num4;
+                        }
+                        Row["StillAmt"] = num2;
+                        Row["sCyrivex_MID"] = subs.SubsCyrivex_Mid;
+                    }
+                    else if (res == DialogResult.No)
+                    {
+                        flag = false;
+                    }
+                    else
+                    {
+                        Row["subsamt"] = DBNull.Value;
+                        flag = true;
+                    }
+                }
+            }
+            return flag;
+        }
+        #endregion
+
+        private void Btn_Save_Click(object sender, EventArgs e)
+        {
+            if (csname.Text.Trim() == "")
+            {
+                BaseOp.Msg("Please Select Client");
+                base.ActiveControl = csname;
+            }
+            else if (bankuser.Text.Trim() == "")
+            {
+                BaseOp.Msg("Please Select Customer Account");
+                base.ActiveControl = bankuser;
+            }
+            else if (owname.Text.Trim() == "")
+            {
+                BaseOp.Msg("Please Select The Owner");
+                base.ActiveControl = owname;
+            }
+            else if (paytype.Text.Trim() == "")
+            {
+                BaseOp.Msg("Please Select Receipute Type");
+                base.ActiveControl = paytype;
+            }
+            else if (PayGridList.Rows.Count == 0)
+            {
+                BaseOp.Msg("Please Insert Detail Job Data");
+            }
+            else
+            {
+                // amt is read before SumAmt runs here, so the zero check uses the totals from the
+                // last recalculation.
+                decimal num = MySet.Tables[0].Rows[0]["amt"] == DBNull.Value ? 0M : Convert.ToDecimal(MySet.Tables[0].Rows[0]["amt"]);
+                if (num == 0M)
+                {
+                    BaseOp.Msg("Total Amt Is Equale Zero");
+                }
+                else
+                {
+                    if (accbillno.Text == "")
+                    {
+                        MySet.Tables[0].Rows[0]["accbillno"] = BaseOp.GetBillNo("I");
+                    }
+                    // Everything below runs only when AccDate falls in the current month;
+                    // otherwise focus returns to the date field and nothing is saved.
+                    if (PublicClass.IsCurrenMonth(MySet.Tables[0].Rows[0], "AccDate", Lbl_Date.Text.Replace("Date-", "")))
+                    {
+                        SumAmt();
+                        string str = MySet.Tables[0].Rows[0]["Flag"].ToString();
+                        decimal num2 = MySet.Tables[0].Rows[0]["paidamt"] == DBNull.Value ? 0M : Convert.ToDecimal(MySet.Tables[0].Rows[0]["paidamt"]);
+                        // Flag "01" with paidamt above zero means all-paid: bank and paid date
+                        // must be filled, the flag moves to "02", and every row must carry a
+                        // nonzero dfeeamt before saving.
+                        if ((num2 > 0M) && (str == "01"))
+                        {
+                            if (selfbank.Text == "")
+                            {
+                                BaseOp.Msg("Please Select All Paid Bank On The Top");
+                                base.ActiveControl = selfbank;
+                                return;
+                            }
+                            else if (saccdate.Text == "")
+                            {
+                                BaseOp.Msg("Please Insert All Paid Date Value On The Top");
+                                base.ActiveControl = saccdate;
+                                return;
+                            }
+                            else
+                            {
+                                // Flag and bank code are set before the dfeeamt loop, so an early
+                                // return on a zero fee leaves the header row already changed.
+                                MySet.Tables[0].Rows[0]["eSelfBankCode"] = "0";
+                                MySet.Tables[0].Rows[0]["Flag"] = "02";
+                                for (int i = 0; i < PayGridList.Rows.Count; i++)
+                                {
+                                    double num4 = PayGridList["dfeeamt", i].Value == DBNull.Value ? 0.0 : Convert.ToDouble(PayGridList["dfeeamt", i].Value);
+                                    if (num4 == 0.0)
+                                    {
+                                        BaseOp.Msg("The Inter Paid Date");
+                                        return;
+                                    }
+                                }
+                            }
+                        }
+                        GetBillNoList();
+                        // Row 0 of PayGridList must exist here; the empty-grid check at the top
+                        // guarantees it.
+                        MySet.Tables[0].Rows[0]["usr"] = PayGridList["InpayCurrency", 0].Value;
+                        MySet.Tables[0].Rows[0]["ownName"] = PayGridList["JobOw", 0].Value;
+                        MyBinding.EndCurrentEdit();
+                        // SaveData returning -1 means the record is locked and nothing after it
+                        // (store update, fee conversion, sharing) runs.
+                        if (Logic.SaveData(MySet, Itemtype) == -1)
+                        {
+                            BaseOp.Msg("The Data Lock!");
+                        }
+                        else
+                        {
+                            UpdateStore();
+                            //执行预收语句
+                            if (saccdate.Text != "")
+                            {
+                                string scyrivex_mid = MySet.Tables[0].Rows[0]["MID"].ToString();
+                                Logic.BeComeFee(scyrivex_mid);
+                            }
+                            this.isDataChanged = false;
+                            // TableList is the caller's list, refreshed only when this form was
+                            // opened with one.
+                            if (TableList != null)
+                            {
+                                BaseOp.ShareData(TableList, MySet.Tables[1], "MID");
+                                BaseOp.ShareData(TableList, MySet.Tables[0], "Accid");
+                            }
+                            Btn_Submit.Enabled = true;
+                            Btn_Print.Enabled = true;
+                        }
+                    }
+                    else
+                    {
+                        base.ActiveControl = accdate;
+                    }
+                }
+            }
+        }
+
+        private void GetBillNoList()
+        {
+            string str = "";
+            string str2 = "";
+            string str3 = "";
+            for (int i = 0; i < RevGridList.Rows.Count; i++)
+            {
+                string str4 = RevGridList["InvoiceNo", i].Value.ToString();
+                string str5 = RevGridList["FWBNo", i].Value.ToString();
+                string str6 = RevGridList["HWBNo", i].Value.ToString();
+                // Joins invoice and waybill numbers with "、"; an empty value in a later row still
+                // adds a separator, giving e.g. "A、、C". HWBNo is collected but not written.
+                if (str == "")
+                {
+                    str = str4;
+                }
+                else
+                {
+                    str = str + "、" + str4;
+                }
+                if (str2 == "")
+                {
+                    str2 = str5;
+                }
+                else
+                {
+                    str2 = str2 + "、" + str5;
+                }
+                if (str3 == "")
+                {
+                    str3 = str6;
+                }
+                else
+                {
+                    str3 = str3 + "、" + str6;
+                }
+            }
+            MySet.Tables[0].Rows[0]["InvoiceNo"] = str;
+            MySet.Tables[0].Rows[0]["FWBNo"] = str2;
+            // The note is only generated when the user left noteno blank, so a typed note is kept.
+            if (noteno.Text.Trim() == "")
+            {
+                MySet.Tables[0].Rows[0]["note"] = "#FWB:" + str2 + "#IvoNo:" + str;
+            }
+        }
+
+        private void IniDDW()
+        {
+            DataTable dataInput = null;
+            // Only accounts with Stop='N' are offered; both bank pickers share the same filtered
+            // table.
+            DataView dataView = new DataView(BaseOp.Account) { RowFilter = "Stop='N'" };
+            dataInput = dataView.ToTable();
+            this.selfbank.DisplayField = "Code";
+            this.selfbank.SetColName = "bankdesc";
+            selfbank.SetFilterCol = "cs";
+            selfbank.PopAutosize = false;
+            selfbank.Dt = dataInput;
+            this.bankuser.DisplayField = "Code";
+            this.bankuser.SetColName = "csbank";
+            bankuser.SetFilterCol = "cs";
+            bankuser.PopAutosize = false;
+            bankuser.Dt = dataInput;
+            dataInput = BaseOp.CodeView("'收付类型'").ToTable();
+            this.paytype.Dt = dataInput;
+        }
+
+        private void Btn_Close_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void Btn_Add_Click(object sender, EventArgs e)
+        {
+            // accbill_MID comes from the header MID and is the key the new detail rows are
+            // attached to.
+            accbill_MID = long.Parse(MySet.Tables[0].Rows[0]["MID"].ToString());
+            long num = MySet.Tables[0].Rows[0]["CsId"] == DBNull.Value ? 0L : long.Parse(MySet.Tables[0].Rows[0]["CsId"].ToString());
+            if (num == 0L)
+            {
+                BaseOp.Msg("Please Select The Customer");
+                base.ActiveControl = this.csname;
+            }
+            else
+            {
+                long num2 = MySet.Tables[0].Rows[0]["OwId"] == DBNull.Value ? 0L : long.Parse(MySet.Tables[0].Rows[0]["OwId"].ToString());
+                if (num2 == 0L)
+                {
+                    BaseOp.Msg("Please Select The Shareholder Records");
+                    base.ActiveControl = this.owname;
+                }
+                else
+                {
+                    using (FrmSelectJob job = new FrmSelectJob(num, this.Itemtype))
+                    {
+                        DialogResult result = job.ShowDialog();
+                        if (result == DialogResult.OK)
+                        {
+                            if (job.SelectRow != null)
+                            {
+                                MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(Frm_ColumnChanged);
+                                MySet.Tables[1].ColumnChanged -= new DataColumnChangeEventHandler(this.Frm_DetailColumnChanged);
+                                this.Logic.AddJob(MySet.Tables[1], accbill_MID, job.SelectRow);
+                                int index = this.PayGridList.Rows.Count;
+                                if (index >= 1)
+                                {
+                                    index--;
+                                    this.PayGridList.Focus();
+                                    // Focus column 5 of the last row so the newly added job is
+                                    // ready for editing.
+                                    this.PayGridList.CurrentCell = this.PayGridList[5, index];
+                                    this.SumAmt();
+                                }
+                                MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
+                                // Re-attach here, inside the SelectRow branch only, so each
+                                // unsubscribe is paired with exactly one subscribe and the
+                                // handlers are never doubled.
+                                MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(this.Frm_DetailColumnChanged);
+                                // Any change to the details disables Submit and Print until the
+                                // next successful save.
+                                this.Btn_Submit.Enabled = false;
+                                this.Btn_Print.Enabled = false;
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private void Btn_PdDel_Click(object sender, EventArgs e)
+        {
+            // Deleting a detail row is blocked while prepaid fees exist for this receipt's Accid.
+            accbill_MID = long.Parse(MySet.Tables[0].Rows[0]["Accid"].ToString());
+            if (Logic.isRevFee(accbill_MID) > 0)
+            {
+                BaseOp.Msg("抱歉,请先删除预收款!");
+            }
+            else
+            {
+                BaseOp.DeleteRow(PayGridList);
+                SumAmt();
+                this.Btn_Submit.Enabled = false;
+                this.Btn_Print.Enabled = false;
+            }
+        }
+
+        private void GridList_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+        }
+
+        private void FrmInpay_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            MyBinding.EndCurrentEdit();
+            // Only prompts when something changed and saving is still allowed; Yes saves, Cancel
+            // keeps the form open, No closes without saving.
+            if (isDataChanged && Btn_Save.Enabled)
+            {
+                DialogResult result = BaseOp.Msg("是否保存？", MessageBoxButtons.YesNoCancel);
+                if (result == DialogResult.Yes)
+                {
+                    this.Btn_Save_Click(sender, e);
+                }
+                if (result == DialogResult.Cancel)
+                {
+                    e.Cancel = true;
+                }
+            }
+        }
+
+        //点击行PayGrid_CellClick
+        private void GridList_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (this.PayGridList.ReadOnly)
+            {
+                return;
+            }
+            else
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                {
+                    return;
+                }
+                try
+                {
+                    string Name = this.PayGridList.Columns[e.ColumnIndex].Name;
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+        //核心运算--合计金额
+        private void SumAmt()
+        {
+            // Commit pending grid edits first so the totals read the values just typed.
+            this.BindingContext[this.MySet.Tables[1]].EndCurrentEdit();
+            decimal d = 0M;
+            decimal num2 = 0M;
+            decimal num3 = 0M;
+            decimal num4 = 0M;
+            //金额计算
+            for (int i = 0; i < this.PayGridList.Rows.Count; i++)
+            {
+                // Empty cells count as zero. InpayAmt per row is dfeeamt + cfeeamt + contain; Amt
+                // and subsamt are summed separately.
+                decimal num6 = this.PayGridList["Amt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["Amt", i].Value);
+                decimal num7 = this.PayGridList["subsamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["subsamt", i].Value);
+                decimal num8 = this.PayGridList["dfeeamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["dfeeamt", i].Value);
+                decimal num9 = this.PayGridList["cfeeamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["cfeeamt", i].Value);
+                decimal num10 = this.PayGridList["contain", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["contain", i].Value);
+                decimal num11 = num8 + num9 + num10;
+                this.PayGridList["InpayAmt", i].Value = num11.ToString("0.00");
+                d += num7;
+                num2 = ((num2 + num8) + num9) + num10;
+                num4 += num6;
+                // Every detail row is stamped with the header currency, so Btn_Save_Click can copy
+                // row 0's InpayCurrency into the header usr field.
+                this.PayGridList["InpayCurrency", i].Value = this.MySet.Tables[0].Rows[0]["Currency"];
+            }
+            // Header amt is the sum of subsamt, paidamt the sum of Amt, revamt the sum of fee
+            // columns; Btn_Save_Click relies on amt being nonzero and paidamt for the all-paid
+            // check.
+            this.MySet.Tables[0].Rows[0]["amt"] = d;
+            MySet.Tables[0].Rows[0]["paidamt"] = num4;
+            MySet.Tables[0].Rows[0]["revamt"] = num2;
+            //收入计算
+            for (int j = 0; j < this.RevGridList.Rows.Count; j++)
+            {
+                decimal num14 = this.RevGridList["Income", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["Income", j].Value);
+                decimal num15 = this.RevGridList["Cost", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["Cost", j].Value);
+                decimal num16 = this.RevGridList["freigh", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["freigh", j].Value);
+                decimal num17 = (num14 + num15) + num16;
+                this.RevGridList["Total", j].Value = num17.ToString("0.00");
+                num3 = ((num3 + num14) + num15) + num16;
+            }
+            this.MySet.Tables[0].Rows[0]["Income"] = num3;
+            // Profit = total income (Income + Cost + freigh over RevGridList) minus total fees.
+            // Example: income 500, fees 320 shows 180.00.
+            decimal num18 = num3 - num2;
+            this.Lr.Text = "利润：" + num18.ToString("0.00");
+        }
+
+        private void Btn_FindCsno_Click(object sender, EventArgs e)
+        {
+            DataRow[] rowArray = BaseOp.SelectUseCs("CSName,CSShort", "客户资料");
+            if (rowArray != null)
+            {
+                this.isDataChanged = true;
+                // Handler is detached while the customer, currency and rate fields are written
+                // together, so Frm_ColumnChanged does not react to each field in turn.
+                this.MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(this.Frm_ColumnChanged);
+                this.MySet.Tables[0].Rows[0]["CsId"] = rowArray[0]["CsId"];
+                this.MySet.Tables[0].Rows[0]["INTermQy"] = rowArray[0]["INTermQy"];
+                string str = rowArray[0]["Currency"].ToString();
+                this.MySet.Tables[0].Rows[0]["Currency"] = str;
+                // The exchange rate is stored as text with eight decimal places.
+                this.MySet.Tables[0].Rows[0]["ExchangeRate"] = BaseOp.Exchangerate(str).ToString("0.00000000");
+                this.MyBinding.EndCurrentEdit();
+                this.MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(this.Frm_ColumnChanged);
+            }
+        }
+    }
+}

@@ -1,0 +1,848 @@
+namespace EldeRen
+{
+    partial class FrmLoanList
+    {
+        private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmLoanList));
+            this.MainList = new MyControls.MyDataGridView();
+            this.selec = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.Auditing = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.offstatu = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.billno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Collecttype = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.csname = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cslinker = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.csbank = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.billdate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.accountdate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.bankuser = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.bank = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.account = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.rmbamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.alpay = new System.Windows.Forms.DataGridViewLinkColumn();
+            this.backamt = new System.Windows.Forms.DataGridViewLinkColumn();
+            this.adjustamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.stillamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.currency = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.isShare = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.isInvo = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.invno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.username = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.remark = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CollectRegID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.csid = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.isdel = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.MyWork = new System.ComponentModel.BackgroundWorker();
+            this.TxtSearch = new MyControls.WatermarkSearchBox();
+            this.MainTool = new System.Windows.Forms.ToolStrip();
+            this.Btn_Close = new MyControls.MyToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.Btn_Out = new MyControls.MyToolStripButton();
+            this.Btn_Print = new MyControls.MyToolStripDropDownButton();
+            this.Btn_PlPrint = new System.Windows.Forms.ToolStripMenuItem();
+            this.Btn_Voucher = new MyControls.MyToolStripButton();
+            this.Btn_CzDetail = new MyControls.MyToolStripButton();
+            this.Btn_Czd = new MyControls.MyToolStripButton();
+            this.Btn_Fdx = new MyControls.MyToolStripButton();
+            this.Btn_Cash = new MyControls.MyToolStripButton();
+            this.Btn_Del = new MyControls.MyToolStripButton();
+            this.Btn_Modify = new MyControls.MyToolStripButton();
+            this.Btn_Add = new MyControls.MyToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.Btn_Qry = new MyControls.MyToolStripSplitButton();
+            this.Btn_SelfQry = new System.Windows.Forms.ToolStripMenuItem();
+            this.Btn_NotCommit = new System.Windows.Forms.ToolStripMenuItem();
+            this.Btn_Wcz = new System.Windows.Forms.ToolStripMenuItem();
+            this.Btn_Ycz = new System.Windows.Forms.ToolStripMenuItem();
+            this.Btn_Bcz = new System.Windows.Forms.ToolStripMenuItem();
+            this.Btn_Bfcz = new System.Windows.Forms.ToolStripMenuItem();
+            this.一个月内数据ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.MyPrintWork = new System.ComponentModel.BackgroundWorker();
+            this.Btn_Select = new MyControls.MyCheckBox();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).BeginInit();
+            this.MainTool.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lbl_Title
+            // 
+            this.lbl_Title.Location = new System.Drawing.Point(38, 596);
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.Btn_Select);
+            this.groupBox1.Controls.Add(this.MainList);
+            this.groupBox1.Size = new System.Drawing.Size(1149, 600);
+            // 
+            // MainList
+            // 
+            this.MainList.AllowUserToAddRows = false;
+            this.MainList.AllowUserToOrderColumns = true;
+            this.MainList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.MainList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.MainList.BackgroundColor = System.Drawing.Color.White;
+            this.MainList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.MainList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(235)))), ((int)(((byte)(243)))));
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.MainList.ColumnHeadersHeight = 22;
+            this.MainList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.MainList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.selec,
+            this.Auditing,
+            this.offstatu,
+            this.billno,
+            this.Collecttype,
+            this.csname,
+            this.cslinker,
+            this.csbank,
+            this.billdate,
+            this.accountdate,
+            this.bankuser,
+            this.bank,
+            this.account,
+            this.rmbamt,
+            this.alpay,
+            this.backamt,
+            this.adjustamt,
+            this.stillamt,
+            this.currency,
+            this.isShare,
+            this.isInvo,
+            this.invno,
+            this.username,
+            this.remark,
+            this.Column1,
+            this.CollectRegID,
+            this.csid,
+            this.isdel});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.MainList.DefaultCellStyle = dataGridViewCellStyle2;
+            this.MainList.GridColor = System.Drawing.Color.Silver;
+            this.MainList.HighlightSelectedColumnHeaders = false;
+            this.MainList.Location = new System.Drawing.Point(1, 7);
+            this.MainList.MultiSelect = false;
+            this.MainList.Name = "MainList";
+            this.MainList.PaintEnhancedSelection = false;
+            this.MainList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.MainList.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.MainList.RowHeadersWidth = 40;
+            this.MainList.Roworder = true;
+            dataGridViewCellStyle4.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(213)))), ((int)(((byte)(141)))));
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.Black;
+            this.MainList.RowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.MainList.RowTemplate.Height = 21;
+            this.MainList.SelectColName = "selec";
+            this.MainList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.MainList.Size = new System.Drawing.Size(1143, 589);
+            this.MainList.TabIndex = 30;
+            this.MainList.DoubleClick += new System.EventHandler(this.MainList_DoubleClick);
+            this.MainList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.MainList_CellFormatting);
+            this.MainList.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.MainList_CellClick);
+            // 
+            // selec
+            // 
+            this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.selec.DataPropertyName = "selec";
+            this.selec.FalseValue = "0";
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.Frozen = true;
+            this.selec.HeaderText = "";
+            this.selec.MinimumWidth = 35;
+            this.selec.Name = "selec";
+            this.selec.TrueValue = "1";
+            this.selec.Width = 35;
+            // 
+            // Auditing
+            // 
+            this.Auditing.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.Auditing.DataPropertyName = "Auditing";
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.Auditing.DefaultCellStyle = dataGridViewCellStyle5;
+            this.Auditing.FillWeight = 40F;
+            this.Auditing.HeaderText = "审核";
+            this.Auditing.Name = "Auditing";
+            this.Auditing.ReadOnly = true;
+            this.Auditing.Width = 45;
+            // 
+            // offstatu
+            // 
+            this.offstatu.DataPropertyName = "offstatu";
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle6.NullValue = "未冲销";
+            this.offstatu.DefaultCellStyle = dataGridViewCellStyle6;
+            this.offstatu.HeaderText = "冲销状态";
+            this.offstatu.Name = "offstatu";
+            this.offstatu.ReadOnly = true;
+            this.offstatu.Width = 66;
+            // 
+            // billno
+            // 
+            this.billno.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.billno.DataPropertyName = "billno";
+            this.billno.FillWeight = 70F;
+            this.billno.HeaderText = "单号";
+            this.billno.MinimumWidth = 100;
+            this.billno.Name = "billno";
+            this.billno.ReadOnly = true;
+            // 
+            // Collecttype
+            // 
+            this.Collecttype.DataPropertyName = "Collecttype";
+            this.Collecttype.HeaderText = "收款类型";
+            this.Collecttype.Name = "Collecttype";
+            this.Collecttype.ReadOnly = true;
+            this.Collecttype.Width = 68;
+            // 
+            // csname
+            // 
+            this.csname.DataPropertyName = "csname";
+            this.csname.HeaderText = "客户名称";
+            this.csname.Name = "csname";
+            this.csname.Width = 78;
+            // 
+            // cslinker
+            // 
+            this.cslinker.DataPropertyName = "cslinker";
+            this.cslinker.HeaderText = "联系人";
+            this.cslinker.Name = "cslinker";
+            this.cslinker.ReadOnly = true;
+            this.cslinker.Width = 168;
+            // 
+            // csbank
+            // 
+            this.csbank.DataPropertyName = "csbank";
+            this.csbank.HeaderText = "客户银行";
+            this.csbank.Name = "csbank";
+            this.csbank.ReadOnly = true;
+            this.csbank.Width = 156;
+            // 
+            // billdate
+            // 
+            this.billdate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.billdate.DataPropertyName = "billdate";
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.Format = "yyyy-MM";
+            dataGridViewCellStyle7.NullValue = null;
+            this.billdate.DefaultCellStyle = dataGridViewCellStyle7;
+            this.billdate.FillWeight = 70F;
+            this.billdate.HeaderText = "单据日期";
+            this.billdate.Name = "billdate";
+            this.billdate.ReadOnly = true;
+            this.billdate.Width = 88;
+            // 
+            // accountdate
+            // 
+            this.accountdate.DataPropertyName = "accountdate";
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle8.Format = "yyyy-MM";
+            this.accountdate.DefaultCellStyle = dataGridViewCellStyle8;
+            this.accountdate.HeaderText = "到账日期";
+            this.accountdate.Name = "accountdate";
+            this.accountdate.ReadOnly = true;
+            // 
+            // bankuser
+            // 
+            this.bankuser.DataPropertyName = "bankuser";
+            this.bankuser.HeaderText = "账户名称";
+            this.bankuser.Name = "bankuser";
+            this.bankuser.ReadOnly = true;
+            this.bankuser.Width = 168;
+            // 
+            // bank
+            // 
+            this.bank.DataPropertyName = "bank";
+            this.bank.HeaderText = "开户银行";
+            this.bank.Name = "bank";
+            this.bank.ReadOnly = true;
+            this.bank.Width = 150;
+            // 
+            // account
+            // 
+            this.account.DataPropertyName = "account";
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle9.Format = "N2";
+            this.account.DefaultCellStyle = dataGridViewCellStyle9;
+            this.account.HeaderText = "收款金额";
+            this.account.Name = "account";
+            this.account.ReadOnly = true;
+            // 
+            // rmbamt
+            // 
+            this.rmbamt.DataPropertyName = "rmbamt";
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle10.Format = "N2";
+            this.rmbamt.DefaultCellStyle = dataGridViewCellStyle10;
+            this.rmbamt.HeaderText = "本币金额";
+            this.rmbamt.Name = "rmbamt";
+            this.rmbamt.ReadOnly = true;
+            // 
+            // alpay
+            // 
+            this.alpay.DataPropertyName = "PayAmt";
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle11.Format = "N2";
+            dataGridViewCellStyle11.NullValue = "0.00";
+            this.alpay.DefaultCellStyle = dataGridViewCellStyle11;
+            this.alpay.HeaderText = "已收金额";
+            this.alpay.Name = "PayAmt";
+            this.alpay.ReadOnly = true;
+            this.alpay.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.alpay.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // backamt
+            // 
+            this.backamt.DataPropertyName = "BackAmt";
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle12.Format = "N2";
+            dataGridViewCellStyle12.NullValue = "0.00";
+            this.backamt.DefaultCellStyle = dataGridViewCellStyle12;
+            this.backamt.HeaderText = "回款金额";
+            this.backamt.Name = "BackAmt";
+            this.backamt.ReadOnly = true;
+            this.backamt.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.backamt.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.backamt.Width = 80;
+            // 
+            // adjustamt
+            // 
+            this.adjustamt.DataPropertyName = "adjustamt";
+            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle13.Format = "N2";
+            dataGridViewCellStyle13.NullValue = "0.00";
+            this.adjustamt.DefaultCellStyle = dataGridViewCellStyle13;
+            this.adjustamt.HeaderText = "调整金额";
+            this.adjustamt.Name = "adjustamt";
+            this.adjustamt.ReadOnly = true;
+            this.adjustamt.Width = 80;
+            // 
+            // stillamt
+            // 
+            this.stillamt.DataPropertyName = "stillamt";
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle14.Format = "N2";
+            dataGridViewCellStyle14.NullValue = "0.00";
+            this.stillamt.DefaultCellStyle = dataGridViewCellStyle14;
+            this.stillamt.HeaderText = "剩余金额";
+            this.stillamt.Name = "stillamt";
+            this.stillamt.ReadOnly = true;
+            // 
+            // currency
+            // 
+            this.currency.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.currency.DataPropertyName = "currency";
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.currency.DefaultCellStyle = dataGridViewCellStyle15;
+            this.currency.HeaderText = "币种";
+            this.currency.Name = "currency";
+            this.currency.ReadOnly = true;
+            this.currency.Width = 58;
+            // 
+            // isShare
+            // 
+            this.isShare.DataPropertyName = "isShare";
+            this.isShare.FalseValue = "0";
+            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isShare.HeaderText = "是否共享";
+            this.isShare.Name = "isShare";
+            this.isShare.ReadOnly = true;
+            this.isShare.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.isShare.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.isShare.TrueValue = "1";
+            this.isShare.Width = 66;
+            // 
+            // isInvo
+            // 
+            this.isInvo.DataPropertyName = "isInvo";
+            this.isInvo.FalseValue = "0";
+            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isInvo.HeaderText = "是否开票";
+            this.isInvo.Name = "isInvo";
+            this.isInvo.ReadOnly = true;
+            this.isInvo.TrueValue = "1";
+            this.isInvo.Width = 66;
+            // 
+            // invno
+            // 
+            this.invno.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.invno.DataPropertyName = "invno";
+            this.invno.HeaderText = "发票号";
+            this.invno.Name = "invno";
+            this.invno.ReadOnly = true;
+            this.invno.Width = 58;
+            // 
+            // username
+            // 
+            this.username.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.username.DataPropertyName = "username";
+            this.username.FillWeight = 50F;
+            this.username.HeaderText = "制单人";
+            this.username.Name = "username";
+            this.username.ReadOnly = true;
+            this.username.Width = 68;
+            // 
+            // remark
+            // 
+            this.remark.DataPropertyName = "remark";
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle16.NullValue = null;
+            this.remark.DefaultCellStyle = dataGridViewCellStyle16;
+            this.remark.FillWeight = 120F;
+            this.remark.HeaderText = "备注";
+            this.remark.Name = "remark";
+            this.remark.ReadOnly = true;
+            this.remark.Width = 130;
+            // 
+            // Column1
+            // 
+            this.Column1.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.Column1.HeaderText = "";
+            this.Column1.Name = "Column1";
+            // 
+            // CollectRegID
+            // 
+            this.CollectRegID.DataPropertyName = "CollectRegID";
+            this.CollectRegID.HeaderText = "CollectRegID";
+            this.CollectRegID.Name = "CollectRegID";
+            this.CollectRegID.Visible = false;
+            // 
+            // csid
+            // 
+            this.csid.DataPropertyName = "csid";
+            this.csid.HeaderText = "csid";
+            this.csid.Name = "csid";
+            this.csid.Visible = false;
+            // 
+            // isdel
+            // 
+            this.isdel.DataPropertyName = "isdel";
+            this.isdel.HeaderText = "isdel";
+            this.isdel.Name = "isdel";
+            this.isdel.Visible = false;
+            // 
+            // MyWork
+            // 
+            this.MyWork.DoWork += new System.ComponentModel.DoWorkEventHandler(this.MyWork_DoWork);
+            this.MyWork.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.MyWork_RunWorkerCompleted);
+            // 
+            // TxtSearch
+            // 
+            this.TxtSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.TxtSearch.BorderColor = System.Drawing.Color.LightGray;
+            this.TxtSearch.DropDownButtonBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.TxtSearch.EmptyTextTip = "输入单号、客户或联系人后按回车";
+            this.TxtSearch.EmptyTextTipColor = System.Drawing.Color.Gray;
+            this.TxtSearch.Image = ((System.Drawing.Image)(resources.GetObject("TxtSearch.Image")));
+            this.TxtSearch.Location = new System.Drawing.Point(0, 0);
+            this.TxtSearch.Name = "TxtSearch";
+            this.TxtSearch.Size = new System.Drawing.Size(302, 24);
+            this.TxtSearch.TabIndex = 61;
+            this.TxtSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtSearch_KeyDown);
+            // 
+            // MainTool
+            // 
+            this.MainTool.AutoSize = false;
+            this.MainTool.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
+            this.MainTool.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.MainTool.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.MainTool.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Btn_Close,
+            this.toolStripSeparator1,
+            this.Btn_Out,
+            this.Btn_Print,
+            this.Btn_Voucher,
+            this.Btn_CzDetail,
+            this.Btn_Czd,
+            this.Btn_Fdx,
+            this.Btn_Cash,
+            this.Btn_Del,
+            this.Btn_Modify,
+            this.Btn_Add,
+            this.toolStripSeparator2,
+            this.Btn_Qry});
+            this.MainTool.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            this.MainTool.Location = new System.Drawing.Point(0, 0);
+            this.MainTool.Name = "MainTool";
+            this.MainTool.Size = new System.Drawing.Size(1148, 27);
+            this.MainTool.TabIndex = 62;
+            // 
+            // Btn_Close
+            // 
+            this.Btn_Close.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Close.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Close.Image")));
+            this.Btn_Close.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Close.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Close.Name = "Btn_Close";
+            this.Btn_Close.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Close.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Close.Text = "关闭";
+            this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 27);
+            // 
+            // Btn_Out
+            // 
+            this.Btn_Out.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Out.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Out.Image")));
+            this.Btn_Out.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Out.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Out.Name = "Btn_Out";
+            this.Btn_Out.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Out.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Out.Text = "输出";
+            this.Btn_Out.Click += new System.EventHandler(this.Btn_Out_Click);
+            // 
+            // Btn_Print
+            // 
+            this.Btn_Print.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Print.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Btn_PlPrint});
+            this.Btn_Print.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Print.Image")));
+            this.Btn_Print.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Print.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Print.Name = "Btn_Print";
+            this.Btn_Print.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Print.Size = new System.Drawing.Size(59, 25);
+            this.Btn_Print.Text = "打印";
+            // 
+            // Btn_PlPrint
+            // 
+            this.Btn_PlPrint.Name = "Btn_PlPrint";
+            this.Btn_PlPrint.Size = new System.Drawing.Size(118, 22);
+            this.Btn_PlPrint.Text = "批量打印";
+            this.Btn_PlPrint.Click += new System.EventHandler(this.Btn_PlPrint_Click);
+            // 
+            // Btn_Voucher
+            // 
+            this.Btn_Voucher.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Voucher.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Voucher.Image")));
+            this.Btn_Voucher.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Voucher.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Voucher.Name = "Btn_Voucher";
+            this.Btn_Voucher.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Voucher.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Voucher.Text = "凭证";
+            this.Btn_Voucher.Click += new System.EventHandler(this.Btn_Voucher_Click);
+            // 
+            // Btn_CzDetail
+            // 
+            this.Btn_CzDetail.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_CzDetail.Image = ((System.Drawing.Image)(resources.GetObject("Btn_CzDetail.Image")));
+            this.Btn_CzDetail.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_CzDetail.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_CzDetail.Name = "Btn_CzDetail";
+            this.Btn_CzDetail.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_CzDetail.Size = new System.Drawing.Size(74, 25);
+            this.Btn_CzDetail.Text = "冲账明细";
+            this.Btn_CzDetail.Click += new System.EventHandler(this.Btn_CzDetail_Click);
+            // 
+            // Btn_Czd
+            // 
+            this.Btn_Czd.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Czd.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Czd.Image")));
+            this.Btn_Czd.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Czd.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Czd.Name = "Btn_Czd";
+            this.Btn_Czd.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Czd.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Czd.Text = "差异调整";
+            this.Btn_Czd.Click += new System.EventHandler(this.Btn_Czd_Click);
+            // 
+            // Btn_Fdx
+            // 
+            this.Btn_Fdx.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Fdx.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Fdx.Image")));
+            this.Btn_Fdx.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Fdx.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Fdx.Name = "Btn_Fdx";
+            this.Btn_Fdx.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Fdx.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Fdx.Text = "反审";
+            this.Btn_Fdx.Click += new System.EventHandler(this.Btn_Fdx_Click);
+            // 
+            // Btn_Cash
+            // 
+            this.Btn_Cash.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Cash.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Cash.Image")));
+            this.Btn_Cash.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Cash.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Cash.Name = "Btn_Cash";
+            this.Btn_Cash.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Cash.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Cash.Text = "审核";
+            this.Btn_Cash.ToolTipText = "审核选中的记录";
+            this.Btn_Cash.Click += new System.EventHandler(this.Btn_Cash_Click);
+            // 
+            // Btn_Del
+            // 
+            this.Btn_Del.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Del.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Del.Image")));
+            this.Btn_Del.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Del.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Del.Name = "Btn_Del";
+            this.Btn_Del.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Del.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Del.Text = "删除";
+            this.Btn_Del.Click += new System.EventHandler(this.Btn_Del_Click);
+            // 
+            // Btn_Modify
+            // 
+            this.Btn_Modify.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Modify.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Modify.Image")));
+            this.Btn_Modify.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Modify.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Modify.Name = "Btn_Modify";
+            this.Btn_Modify.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Modify.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Modify.Text = "修改";
+            this.Btn_Modify.Click += new System.EventHandler(this.Btn_Modify_Click);
+            // 
+            // Btn_Add
+            // 
+            this.Btn_Add.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Add.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Add.Image")));
+            this.Btn_Add.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Add.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Add.Name = "Btn_Add";
+            this.Btn_Add.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Add.Size = new System.Drawing.Size(50, 25);
+            this.Btn_Add.Text = "增加";
+            this.Btn_Add.Click += new System.EventHandler(this.Btn_Add_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 27);
+            // 
+            // Btn_Qry
+            // 
+            this.Btn_Qry.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Btn_Qry.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Btn_SelfQry,
+            this.Btn_NotCommit,
+            this.Btn_Wcz,
+            this.Btn_Ycz,
+            this.Btn_Bcz,
+            this.Btn_Bfcz,
+            this.一个月内数据ToolStripMenuItem});
+            this.Btn_Qry.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Qry.Image")));
+            this.Btn_Qry.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.Btn_Qry.Margin = new System.Windows.Forms.Padding(0, 0, 0, 2);
+            this.Btn_Qry.Name = "Btn_Qry";
+            this.Btn_Qry.Padding = new System.Windows.Forms.Padding(0, 0, 1, 0);
+            this.Btn_Qry.Size = new System.Drawing.Size(62, 25);
+            this.Btn_Qry.Text = "查询";
+            this.Btn_Qry.ButtonClick += new System.EventHandler(this.Btn_Qry_Click);
+            // 
+            // Btn_SelfQry
+            // 
+            this.Btn_SelfQry.Name = "Btn_SelfQry";
+            this.Btn_SelfQry.Size = new System.Drawing.Size(152, 22);
+            this.Btn_SelfQry.Text = "自定义查询";
+            this.Btn_SelfQry.Click += new System.EventHandler(this.Btn_SelfQry_Click);
+            // 
+            // Btn_NotCommit
+            // 
+            this.Btn_NotCommit.Name = "Btn_NotCommit";
+            this.Btn_NotCommit.Size = new System.Drawing.Size(152, 22);
+            this.Btn_NotCommit.Text = "未审核记录";
+            this.Btn_NotCommit.Click += new System.EventHandler(this.Btn_NotCommit_Click);
+            // 
+            // Btn_Wcz
+            // 
+            this.Btn_Wcz.Name = "Btn_Wcz";
+            this.Btn_Wcz.Size = new System.Drawing.Size(152, 22);
+            this.Btn_Wcz.Text = "当月的记录";
+            this.Btn_Wcz.Click += new System.EventHandler(this.Rabtn_Now_Click);
+            // 
+            // Btn_Ycz
+            // 
+            this.Btn_Ycz.Name = "Btn_Ycz";
+            this.Btn_Ycz.Size = new System.Drawing.Size(152, 22);
+            this.Btn_Ycz.Text = "已冲销记录";
+            this.Btn_Ycz.Click += new System.EventHandler(this.Btn_Ycz_Click);
+            // 
+            // Btn_Bcz
+            // 
+            this.Btn_Bcz.Name = "Btn_Bcz";
+            this.Btn_Bcz.Size = new System.Drawing.Size(152, 22);
+            this.Btn_Bcz.Text = "部分冲销记录";
+            this.Btn_Bcz.Click += new System.EventHandler(this.Btn_Bcz_Click);
+            // 
+            // Btn_Bfcz
+            // 
+            this.Btn_Bfcz.Name = "Btn_Bfcz";
+            this.Btn_Bfcz.Size = new System.Drawing.Size(152, 22);
+            this.Btn_Bfcz.Text = "三个月内数据";
+            this.Btn_Bfcz.Click += new System.EventHandler(this.Rabtn_Three_Click);
+            // 
+            // 一个月内数据ToolStripMenuItem
+            // 
+            this.一个月内数据ToolStripMenuItem.Name = "一个月内数据ToolStripMenuItem";
+            this.一个月内数据ToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.一个月内数据ToolStripMenuItem.Text = "一个月内数据";
+            this.一个月内数据ToolStripMenuItem.Click += new System.EventHandler(this.Rabtn_Month_Click);
+            // 
+            // MyPrintWork
+            // 
+            this.MyPrintWork.DoWork += new System.ComponentModel.DoWorkEventHandler(this.MyPrintWork_DoWork);
+            this.MyPrintWork.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.MyPrintWork_RunWorkerCompleted);
+            // 
+            // Btn_Select
+            // 
+            this.Btn_Select.AutoSize = true;
+            this.Btn_Select.BaseColor = System.Drawing.SystemColors.Desktop;
+            this.Btn_Select.Location = new System.Drawing.Point(50, 10);
+            this.Btn_Select.Name = "Btn_Select";
+            this.Btn_Select.Size = new System.Drawing.Size(15, 14);
+            this.Btn_Select.TabIndex = 31;
+            this.Btn_Select.UseVisualStyleBackColor = true;
+            this.Btn_Select.CheckedChanged += new System.EventHandler(this.Btn_Select_CheckedChanged);
+            // 
+            // FrmLoanList
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Billtype = "Loan";
+            this.ClientSize = new System.Drawing.Size(1148, 622);
+            this.Controls.Add(this.TxtSearch);
+            this.Controls.Add(this.MainTool);
+            this.Name = "FrmLoanList";
+            this.Text = "借款列表";
+            this.Load += new System.EventHandler(this.FrmQuotationList_Load);
+            this.Controls.SetChildIndex(this.groupBox1, 0);
+            this.Controls.SetChildIndex(this.lbl_Title, 0);
+            this.Controls.SetChildIndex(this.PicTitle, 0);
+            this.Controls.SetChildIndex(this.MainTool, 0);
+            this.Controls.SetChildIndex(this.TxtSearch, 0);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();
+            this.MainTool.ResumeLayout(false);
+            this.MainTool.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        public MyControls.MyDataGridView MainList;
+        protected System.ComponentModel.BackgroundWorker MyWork;
+        private MyControls.WatermarkSearchBox TxtSearch;
+        private System.Windows.Forms.ToolStrip MainTool;
+        private MyControls.MyToolStripButton Btn_Close;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private MyControls.MyToolStripButton Btn_Out;
+        private MyControls.MyToolStripButton Btn_Del;
+        private MyControls.MyToolStripButton Btn_Modify;
+        private MyControls.MyToolStripButton Btn_Add;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private MyControls.MyToolStripSplitButton Btn_Qry;
+        private System.Windows.Forms.ToolStripMenuItem Btn_Wcz;
+        private System.Windows.Forms.ToolStripMenuItem Btn_Bfcz;
+        private System.Windows.Forms.ToolStripMenuItem 一个月内数据ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem Btn_NotCommit;
+        private MyControls.MyToolStripDropDownButton Btn_Print;
+        private System.ComponentModel.BackgroundWorker MyPrintWork;
+        private MyControls.MyToolStripButton Btn_Fdx;
+        private MyControls.MyToolStripButton Btn_Cash;
+        private MyControls.MyToolStripButton Btn_Voucher;
+        private MyControls.MyToolStripButton Btn_Czd;
+        private MyControls.MyCheckBox Btn_Select;
+        private System.Windows.Forms.ToolStripMenuItem Btn_Ycz;
+        private System.Windows.Forms.ToolStripMenuItem Btn_Bcz;
+        private MyControls.MyToolStripButton Btn_CzDetail;
+        private System.Windows.Forms.ToolStripMenuItem Btn_PlPrint;
+        private System.Windows.Forms.ToolStripMenuItem Btn_SelfQry;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn selec;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Auditing;
+        private System.Windows.Forms.DataGridViewTextBoxColumn offstatu;
+        private System.Windows.Forms.DataGridViewTextBoxColumn billno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Collecttype;
+        private System.Windows.Forms.DataGridViewTextBoxColumn csname;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cslinker;
+        private System.Windows.Forms.DataGridViewTextBoxColumn csbank;
+        private System.Windows.Forms.DataGridViewTextBoxColumn billdate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn accountdate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bankuser;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bank;
+        private System.Windows.Forms.DataGridViewTextBoxColumn account;
+        private System.Windows.Forms.DataGridViewTextBoxColumn rmbamt;
+        private System.Windows.Forms.DataGridViewLinkColumn alpay;
+        private System.Windows.Forms.DataGridViewLinkColumn backamt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn adjustamt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn stillamt;
+        private System.Windows.Forms.DataGridViewTextBoxColumn currency;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn isShare;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn isInvo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn invno;
+        private System.Windows.Forms.DataGridViewTextBoxColumn username;
+        private System.Windows.Forms.DataGridViewTextBoxColumn remark;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CollectRegID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn csid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn isdel;
+    }
+}

@@ -1,0 +1,1451 @@
+using BaseClient;
+using DevComponents.Editors;
+
+namespace EldeRen
+{
+    public partial class FrmPreInpay : FrmSizeBase
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmPreInpay));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle23 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle24 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle25 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.GroupMain = new System.Windows.Forms.GroupBox();
+            this.paytype = new MyControls.MyComBox();
+            this.myLabel18 = new MyControls.MyLabel();
+            this.selectamt = new MyControls.MyTextBox();
+            this.bankuser = new MyControls.MyComBox();
+            this.selfbank = new MyControls.MyComBox();
+            this.selfaccount = new MyControls.MyTextBox();
+            this.myLabel14 = new MyControls.MyLabel();
+            this.Lbl_selfbank = new MyControls.MyLabel();
+            this.myLabel15 = new MyControls.MyLabel();
+            this.exchangerate = new MyControls.MyTextBox();
+            this.currency = new MyControls.MyTextBox();
+            this.myLabel35 = new MyControls.MyLabel();
+            this.myLabel36 = new MyControls.MyLabel();
+            this.realamt = new MyControls.MyTextBox();
+            this.saccdate = new MyControls.MyDateTimePaicker();
+            this.myLabel26 = new MyControls.MyLabel();
+            this.csbank = new MyControls.MyComBox();
+            this.Wcurrency = new MyControls.MyComBox();
+            this.CounterFeetype = new MyControls.MyComBox();
+            this.cur = new MyControls.MyComBox();
+            this.owname = new MyControls.MyComBox();
+            this.Country = new MyControls.MyComBox();
+            this.InvoicenoList = new MyControls.MyTextBox();
+            this.ContractnoList = new MyControls.MyTextBox();
+            this.Transitbank = new MyControls.MyTextBox();
+            this.noteno = new MyControls.MyTextBox();
+            this.csbankaddress = new MyControls.MyTextBox();
+            this.myLabel19 = new MyControls.MyLabel();
+            this.myLabel13 = new MyControls.MyLabel();
+            this.myLabel7 = new MyControls.MyLabel();
+            this.myLabel11 = new MyControls.MyLabel();
+            this.bankno = new MyControls.MyTextBox();
+            this.Btn_FindCsno = new MyControls.MyFlatButton();
+            this.myLabel6 = new MyControls.MyLabel();
+            this.Lbl_csname = new MyControls.MyLabel();
+            this.myLabel5 = new MyControls.MyLabel();
+            this.csname = new MyControls.MyTextBox();
+            this.accdate = new MyControls.MyDateTimePaicker();
+            this.csAccountno = new MyControls.MyTextBox();
+            this.address = new MyControls.MyTextBox();
+            this.myLabel3 = new MyControls.MyLabel();
+            this.Lbl_Date = new MyControls.MyLabel();
+            this.myLabel10 = new MyControls.MyLabel();
+            this.myLabel17 = new MyControls.MyLabel();
+            this.accbillno = new MyControls.MyTextBox();
+            this.myLabel16 = new MyControls.MyLabel();
+            this.myLabel29 = new MyControls.MyLabel();
+            this.myLabel12 = new MyControls.MyLabel();
+            this.myLabel4 = new MyControls.MyLabel();
+            this.myLabel8 = new MyControls.MyLabel();
+            this.myLabel2 = new MyControls.MyLabel();
+            this.Lbl_selectamt = new MyControls.MyLabel();
+            this.myLabel9 = new MyControls.MyLabel();
+            this.PayGridList = new MyControls.MyDataGridView();
+            this.contractno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.invoiceno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.billcur = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.thispay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.exchange = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.bsthispay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CounterFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TeleFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PaySumamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.memo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.alpay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Storeid = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Accbill_DID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.isdel = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Pcurrency = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PayGroup = new System.Windows.Forms.GroupBox();
+            this.accamt = new MyControls.MyLabel();
+            this.Lbl_Yf = new MyControls.MyLabel();
+            this.myLine2 = new MyControls.MyLine();
+            this.RevGroup = new System.Windows.Forms.GroupBox();
+            this.Lr = new MyControls.MyLabel();
+            this.Revaccamt = new MyControls.MyLabel();
+            this.Lbl_Ys = new MyControls.MyLabel();
+            this.myLine1 = new MyControls.MyLine();
+            this.RevGridList = new MyControls.MyDataGridView();
+            this.Revcontractno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Revinvoiceno = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Revbillcur = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Revthispay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.RevExchange = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.RevBsthispay = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.RevCounterFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.RevTeleFee = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.RevSumamt = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn15 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn16 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn17 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.btnList = new System.Windows.Forms.FlowLayoutPanel();
+            this.Btn_Close = new MyControls.MyButton();
+            this.Btn_Print = new MyControls.MyButton();
+            this.Btn_Submit = new MyControls.MyButton();
+            this.Btn_Approve = new MyControls.MyButton();
+            this.Btn_Save = new MyControls.MyButton();
+            this.MenuPrint = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.PanrentPanel.SuspendLayout();
+            this.GroupMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.saccdate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.accdate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PayGridList)).BeginInit();
+            this.PayGroup.SuspendLayout();
+            this.RevGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.RevGridList)).BeginInit();
+            this.btnList.SuspendLayout();
+            this.SuspendLayout();
+            // PanrentPanel
+            this.PanrentPanel.Controls.Add(this.btnList);
+            this.PanrentPanel.Controls.Add(this.RevGroup);
+            this.PanrentPanel.Controls.Add(this.PayGroup);
+            this.PanrentPanel.Controls.Add(this.GroupMain);
+            this.PanrentPanel.Size = new System.Drawing.Size(1073, 608);
+            // GroupMain
+            this.GroupMain.BackColor = System.Drawing.Color.Transparent;
+            this.GroupMain.Controls.Add(this.paytype);
+            this.GroupMain.Controls.Add(this.myLabel18);
+            this.GroupMain.Controls.Add(this.selectamt);
+            this.GroupMain.Controls.Add(this.bankuser);
+            this.GroupMain.Controls.Add(this.selfbank);
+            this.GroupMain.Controls.Add(this.selfaccount);
+            this.GroupMain.Controls.Add(this.myLabel14);
+            this.GroupMain.Controls.Add(this.Lbl_selfbank);
+            this.GroupMain.Controls.Add(this.myLabel15);
+            this.GroupMain.Controls.Add(this.exchangerate);
+            this.GroupMain.Controls.Add(this.currency);
+            this.GroupMain.Controls.Add(this.myLabel35);
+            this.GroupMain.Controls.Add(this.myLabel36);
+            this.GroupMain.Controls.Add(this.realamt);
+            this.GroupMain.Controls.Add(this.saccdate);
+            this.GroupMain.Controls.Add(this.myLabel26);
+            this.GroupMain.Controls.Add(this.csbank);
+            this.GroupMain.Controls.Add(this.Wcurrency);
+            this.GroupMain.Controls.Add(this.CounterFeetype);
+            this.GroupMain.Controls.Add(this.cur);
+            this.GroupMain.Controls.Add(this.owname);
+            this.GroupMain.Controls.Add(this.Country);
+            this.GroupMain.Controls.Add(this.InvoicenoList);
+            this.GroupMain.Controls.Add(this.ContractnoList);
+            this.GroupMain.Controls.Add(this.Transitbank);
+            this.GroupMain.Controls.Add(this.noteno);
+            this.GroupMain.Controls.Add(this.csbankaddress);
+            this.GroupMain.Controls.Add(this.myLabel19);
+            this.GroupMain.Controls.Add(this.myLabel13);
+            this.GroupMain.Controls.Add(this.myLabel7);
+            this.GroupMain.Controls.Add(this.myLabel11);
+            this.GroupMain.Controls.Add(this.bankno);
+            this.GroupMain.Controls.Add(this.Btn_FindCsno);
+            this.GroupMain.Controls.Add(this.myLabel6);
+            this.GroupMain.Controls.Add(this.Lbl_csname);
+            this.GroupMain.Controls.Add(this.myLabel5);
+            this.GroupMain.Controls.Add(this.csname);
+            this.GroupMain.Controls.Add(this.accdate);
+            this.GroupMain.Controls.Add(this.csAccountno);
+            this.GroupMain.Controls.Add(this.address);
+            this.GroupMain.Controls.Add(this.myLabel3);
+            this.GroupMain.Controls.Add(this.Lbl_Date);
+            this.GroupMain.Controls.Add(this.myLabel10);
+            this.GroupMain.Controls.Add(this.myLabel17);
+            this.GroupMain.Controls.Add(this.accbillno);
+            this.GroupMain.Controls.Add(this.myLabel16);
+            this.GroupMain.Controls.Add(this.myLabel29);
+            this.GroupMain.Controls.Add(this.myLabel12);
+            this.GroupMain.Controls.Add(this.myLabel4);
+            this.GroupMain.Controls.Add(this.myLabel8);
+            this.GroupMain.Controls.Add(this.myLabel2);
+            this.GroupMain.Controls.Add(this.Lbl_selectamt);
+            this.GroupMain.Controls.Add(this.myLabel9);
+            this.GroupMain.ForeColor = System.Drawing.Color.SlateGray;
+            this.GroupMain.Location = new System.Drawing.Point(9, -1);
+            this.GroupMain.Name = "GroupMain";
+            this.GroupMain.Size = new System.Drawing.Size(1053, 182);
+            this.GroupMain.TabIndex = 0;
+            this.GroupMain.TabStop = false;
+            // paytype
+            this.paytype.DisplayField = "remark";
+            this.paytype.DisplayMember = "Name";
+            this.paytype.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.paytype.Dt = null;
+            this.paytype.ForeColor = System.Drawing.Color.Blue;
+            this.paytype.FormattingEnabled = true;
+            this.paytype.IsExists = true;
+            this.paytype.ItemHeight = 15;
+            this.paytype.Location = new System.Drawing.Point(633, 154);
+            this.paytype.Name = "paytype";
+            this.paytype.PopAutosize = true;
+            this.paytype.SetColName = "Cid,Name,remark";
+            this.paytype.SetFilterCol = "Cid,Name,remark";
+            this.paytype.Size = new System.Drawing.Size(165, 21);
+            this.paytype.TabIndex = 240;
+            this.paytype.Enter += new System.EventHandler(this.Combox_Enter);
+            // myLabel18
+            this.myLabel18.AutoSize = true;
+            this.myLabel18.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel18.ForeColor = System.Drawing.Color.Blue;
+            this.myLabel18.Location = new System.Drawing.Point(559, 157);
+            this.myLabel18.Name = "myLabel18";
+            this.myLabel18.ShowBordColor = false;
+            this.myLabel18.Size = new System.Drawing.Size(59, 12);
+            this.myLabel18.TabIndex = 594;
+            this.myLabel18.Text = "应付款性质:";
+            this.myLabel18.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // selectamt
+            this.selectamt.Border.Class = "TextBoxBorder";
+            this.selectamt.ForeColor = System.Drawing.Color.Red;
+            this.selectamt.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.selectamt.Location = new System.Drawing.Point(442, 126);
+            this.selectamt.Name = "selectamt";
+            this.selectamt.Number = true;
+            this.selectamt.Size = new System.Drawing.Size(105, 21);
+            this.selectamt.TabIndex = 190;
+            this.selectamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // bankuser
+            this.bankuser.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.bankuser.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.bankuser.DisabledForeColor = System.Drawing.Color.Black;
+            this.bankuser.DisplayField = "remark";
+            this.bankuser.DisplayMember = "Name";
+            this.bankuser.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.bankuser.Dt = null;
+            this.bankuser.ForeColor = System.Drawing.Color.Blue;
+            this.bankuser.FormattingEnabled = true;
+            this.bankuser.IsExists = false;
+            this.bankuser.ItemHeight = 15;
+            this.bankuser.Location = new System.Drawing.Point(870, 14);
+            this.bankuser.Name = "bankuser";
+            this.bankuser.PopAutosize = true;
+            this.bankuser.SetColName = "Cid,Name,remark";
+            this.bankuser.SetFilterCol = "Cid,Name,remark";
+            this.bankuser.Size = new System.Drawing.Size(177, 21);
+            this.bankuser.TabIndex = 30;
+            this.bankuser.AfterSelector += new MyControls.MyComBox.AfterSelectorEventHandler(this.selfbank_AfterSelector);
+            // selfbank
+            this.selfbank.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.selfbank.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.selfbank.DisabledForeColor = System.Drawing.Color.Black;
+            this.selfbank.DisplayField = "remark";
+            this.selfbank.DisplayMember = "Name";
+            this.selfbank.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.selfbank.Dt = null;
+            this.selfbank.ForeColor = System.Drawing.Color.Blue;
+            this.selfbank.FormattingEnabled = true;
+            this.selfbank.IsExists = false;
+            this.selfbank.ItemHeight = 15;
+            this.selfbank.Location = new System.Drawing.Point(870, 42);
+            this.selfbank.Name = "selfbank";
+            this.selfbank.PopAutosize = true;
+            this.selfbank.SetColName = "Cid,Name,remark";
+            this.selfbank.SetFilterCol = "Cid,Name,remark";
+            this.selfbank.Size = new System.Drawing.Size(177, 21);
+            this.selfbank.TabIndex = 70;
+            this.selfbank.AfterSelector += new MyControls.MyComBox.AfterSelectorEventHandler(this.selfbank_AfterSelector);
+            // selfaccount
+            this.selfaccount.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.selfaccount.Border.Class = "TextBoxBorder";
+            this.selfaccount.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.selfaccount.Location = new System.Drawing.Point(870, 70);
+            this.selfaccount.Name = "selfaccount";
+            this.selfaccount.Number = false;
+            this.selfaccount.ReadOnly = true;
+            this.selfaccount.Size = new System.Drawing.Size(177, 21);
+            this.selfaccount.TabIndex = 110;
+            this.selfaccount.TabStop = false;
+            // myLabel14
+            this.myLabel14.AutoSize = true;
+            this.myLabel14.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel14.ForeColor = System.Drawing.Color.Blue;
+            this.myLabel14.Location = new System.Drawing.Point(807, 17);
+            this.myLabel14.Name = "myLabel14";
+            this.myLabel14.ShowBordColor = false;
+            this.myLabel14.Size = new System.Drawing.Size(59, 12);
+            this.myLabel14.TabIndex = 611;
+            this.myLabel14.Text = "抬 头:";
+            this.myLabel14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // Lbl_selfbank
+            this.Lbl_selfbank.AutoSize = true;
+            this.Lbl_selfbank.BackColor = System.Drawing.Color.Transparent;
+            this.Lbl_selfbank.ForeColor = System.Drawing.Color.Blue;
+            this.Lbl_selfbank.Location = new System.Drawing.Point(807, 45);
+            this.Lbl_selfbank.Name = "Lbl_selfbank";
+            this.Lbl_selfbank.ShowBordColor = false;
+            this.Lbl_selfbank.Size = new System.Drawing.Size(59, 12);
+            this.Lbl_selfbank.TabIndex = 612;
+            this.Lbl_selfbank.Text = "本方银行:";
+            this.Lbl_selfbank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel15
+            this.myLabel15.AutoSize = true;
+            this.myLabel15.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel15.ForeColor = System.Drawing.Color.Black;
+            this.myLabel15.Location = new System.Drawing.Point(807, 73);
+            this.myLabel15.Name = "myLabel15";
+            this.myLabel15.ShowBordColor = false;
+            this.myLabel15.Size = new System.Drawing.Size(59, 12);
+            this.myLabel15.TabIndex = 613;
+            this.myLabel15.Text = "本方账号:";
+            this.myLabel15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // exchangerate
+            this.exchangerate.Border.Class = "TextBoxBorder";
+            this.exchangerate.ForeColor = System.Drawing.Color.Black;
+            this.exchangerate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.exchangerate.Location = new System.Drawing.Point(969, 98);
+            this.exchangerate.Name = "exchangerate";
+            this.exchangerate.Number = true;
+            this.exchangerate.Size = new System.Drawing.Size(78, 21);
+            this.exchangerate.TabIndex = 160;
+            this.exchangerate.TabStop = false;
+            this.exchangerate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // currency
+            this.currency.BackColor = System.Drawing.SystemColors.ButtonFace;
+            this.currency.Border.Class = "TextBoxBorder";
+            this.currency.ForeColor = System.Drawing.Color.Black;
+            this.currency.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.currency.Location = new System.Drawing.Point(871, 98);
+            this.currency.Name = "currency";
+            this.currency.Number = false;
+            this.currency.ReadOnly = true;
+            this.currency.Size = new System.Drawing.Size(56, 21);
+            this.currency.TabIndex = 150;
+            this.currency.TabStop = false;
+            // myLabel35
+            this.myLabel35.AutoSize = true;
+            this.myLabel35.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel35.ForeColor = System.Drawing.Color.Black;
+            this.myLabel35.Location = new System.Drawing.Point(931, 101);
+            this.myLabel35.Name = "myLabel35";
+            this.myLabel35.ShowBordColor = false;
+            this.myLabel35.Size = new System.Drawing.Size(35, 12);
+            this.myLabel35.TabIndex = 608;
+            this.myLabel35.Text = "汇 率:";
+            this.myLabel35.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel36
+            this.myLabel36.AutoSize = true;
+            this.myLabel36.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel36.ForeColor = System.Drawing.Color.Black;
+            this.myLabel36.Location = new System.Drawing.Point(807, 101);
+            this.myLabel36.Name = "myLabel36";
+            this.myLabel36.ShowBordColor = false;
+            this.myLabel36.Size = new System.Drawing.Size(59, 12);
+            this.myLabel36.TabIndex = 609;
+            this.myLabel36.Text = "本方币别:";
+            this.myLabel36.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // realamt
+            this.realamt.Border.Class = "TextBoxBorder";
+            this.realamt.Enabled = false;
+            this.realamt.ForeColor = System.Drawing.Color.Black;
+            this.realamt.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.realamt.Location = new System.Drawing.Point(633, 126);
+            this.realamt.Name = "realamt";
+            this.realamt.Number = true;
+            this.realamt.Size = new System.Drawing.Size(165, 21);
+            this.realamt.TabIndex = 200;
+            this.realamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // saccdate
+            this.saccdate.AutoAdvance = true;
+            this.saccdate.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.saccdate.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
+            this.saccdate.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.saccdate.MonthCalendar.ClearButtonVisible = true;
+            this.saccdate.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.saccdate.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.saccdate.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
+            this.saccdate.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.saccdate.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.saccdate.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.saccdate.MonthCalendar.DisplayMonth = new System.DateTime(2011, 2, 1, 0, 0, 0, 0);
+            this.saccdate.MonthCalendar.MarkedDates = new System.DateTime[0];
+            this.saccdate.MonthCalendar.MonthlyMarkedDates = new System.DateTime[0];
+            this.saccdate.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.saccdate.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.saccdate.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.saccdate.MonthCalendar.TodayButtonVisible = true;
+            this.saccdate.MonthCalendar.WeeklyMarkedDays = new System.DayOfWeek[0];
+            this.saccdate.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.saccdate.ButtonDropDown.Visible = true;
+            this.saccdate.CustomFormat = "yyyy/MM/dd";
+            this.saccdate.DisabledBackColor = System.Drawing.SystemColors.ButtonFace;
+            this.saccdate.DisabledForeColor = System.Drawing.Color.Black;
+            this.saccdate.Enabled = false;
+            this.saccdate.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
+            this.saccdate.ForeColor = System.Drawing.Color.Black;
+            this.saccdate.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
+            this.saccdate.Location = new System.Drawing.Point(871, 126);
+            this.saccdate.Name = "saccdate";
+            this.saccdate.Size = new System.Drawing.Size(176, 21);
+            this.saccdate.TabIndex = 210;
+            // myLabel26
+            this.myLabel26.AutoSize = true;
+            this.myLabel26.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel26.ForeColor = System.Drawing.Color.Black;
+            this.myLabel26.Location = new System.Drawing.Point(807, 129);
+            this.myLabel26.Name = "myLabel26";
+            this.myLabel26.ShowBordColor = false;
+            this.myLabel26.Size = new System.Drawing.Size(59, 12);
+            this.myLabel26.TabIndex = 599;
+            this.myLabel26.Text = "付款日期:";
+            this.myLabel26.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // csbank
+            this.csbank.DisplayField = "remark";
+            this.csbank.DisplayMember = "Name";
+            this.csbank.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.csbank.Dt = null;
+            this.csbank.FormattingEnabled = true;
+            this.csbank.IsExists = true;
+            this.csbank.ItemHeight = 15;
+            this.csbank.Location = new System.Drawing.Point(76, 98);
+            this.csbank.Name = "csbank";
+            this.csbank.PopAutosize = true;
+            this.csbank.SetColName = "Cid,Name,remark";
+            this.csbank.SetFilterCol = "Cid,Name,remark";
+            this.csbank.Size = new System.Drawing.Size(194, 21);
+            this.csbank.TabIndex = 120;
+            this.csbank.Enter += new System.EventHandler(this.Combox_Enter);
+            this.csbank.AfterSelector += new MyControls.MyComBox.AfterSelectorEventHandler(this.csbank_AfterSelector);
+            // Wcurrency
+            this.Wcurrency.DisplayField = "remark";
+            this.Wcurrency.DisplayMember = "Name";
+            this.Wcurrency.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.Wcurrency.Dt = null;
+            this.Wcurrency.ForeColor = System.Drawing.Color.Blue;
+            this.Wcurrency.FormattingEnabled = true;
+            this.Wcurrency.IsExists = true;
+            this.Wcurrency.ItemHeight = 15;
+            this.Wcurrency.Location = new System.Drawing.Point(348, 126);
+            this.Wcurrency.Name = "Wcurrency";
+            this.Wcurrency.PopAutosize = true;
+            this.Wcurrency.SetColName = "Cid,Name,remark";
+            this.Wcurrency.SetFilterCol = "Cid,Name,remark";
+            this.Wcurrency.Size = new System.Drawing.Size(60, 21);
+            this.Wcurrency.TabIndex = 180;
+            this.Wcurrency.Enter += new System.EventHandler(this.Combox_Enter);
+            // CounterFeetype
+            this.CounterFeetype.DisplayField = "remark";
+            this.CounterFeetype.DisplayMember = "Name";
+            this.CounterFeetype.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.CounterFeetype.Dt = null;
+            this.CounterFeetype.Enabled = false;
+            this.CounterFeetype.FormattingEnabled = true;
+            this.CounterFeetype.IsExists = true;
+            this.CounterFeetype.ItemHeight = 15;
+            this.CounterFeetype.Location = new System.Drawing.Point(348, 98);
+            this.CounterFeetype.Name = "CounterFeetype";
+            this.CounterFeetype.PopAutosize = true;
+            this.CounterFeetype.SetColName = "Cid,Name,remark";
+            this.CounterFeetype.SetFilterCol = "Cid,Name,remark";
+            this.CounterFeetype.Size = new System.Drawing.Size(199, 21);
+            this.CounterFeetype.TabIndex = 130;
+            this.CounterFeetype.Enter += new System.EventHandler(this.Combox_Enter);
+            // cur
+            this.cur.DisplayField = "remark";
+            this.cur.DisplayMember = "Name";
+            this.cur.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cur.Dt = null;
+            this.cur.Enabled = false;
+            this.cur.FormattingEnabled = true;
+            this.cur.IsExists = true;
+            this.cur.ItemHeight = 15;
+            this.cur.Location = new System.Drawing.Point(348, 70);
+            this.cur.Name = "cur";
+            this.cur.PopAutosize = true;
+            this.cur.SetColName = "Cid,Name,remark";
+            this.cur.SetFilterCol = "Cid,Name,remark";
+            this.cur.Size = new System.Drawing.Size(199, 21);
+            this.cur.TabIndex = 90;
+            this.cur.Enter += new System.EventHandler(this.Combox_Enter);
+            // owname
+            this.owname.DisplayField = "remark";
+            this.owname.DisplayMember = "Name";
+            this.owname.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.owname.Dt = null;
+            this.owname.ForeColor = System.Drawing.Color.Blue;
+            this.owname.FormattingEnabled = true;
+            this.owname.IsExists = false;
+            this.owname.ItemHeight = 15;
+            this.owname.Location = new System.Drawing.Point(76, 42);
+            this.owname.Name = "owname";
+            this.owname.PopAutosize = false;
+            this.owname.SetColName = "Cid,Name,remark";
+            this.owname.SetFilterCol = "Cid,Name,remark";
+            this.owname.Size = new System.Drawing.Size(194, 21);
+            this.owname.TabIndex = 40;
+            this.owname.Enter += new System.EventHandler(this.Combox_Enter);
+            this.owname.AfterSelector += new MyControls.MyComBox.AfterSelectorEventHandler(this.owname_AfterSelector);
+            // Country
+            this.Country.DisplayField = "remark";
+            this.Country.DisplayMember = "Name";
+            this.Country.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.Country.Dt = null;
+            this.Country.FormattingEnabled = true;
+            this.Country.IsExists = true;
+            this.Country.ItemHeight = 15;
+            this.Country.Location = new System.Drawing.Point(76, 70);
+            this.Country.Name = "Country";
+            this.Country.PopAutosize = true;
+            this.Country.SetColName = "Cid,Name,remark";
+            this.Country.SetFilterCol = "Cid,Name,remark";
+            this.Country.Size = new System.Drawing.Size(194, 21);
+            this.Country.TabIndex = 80;
+            this.Country.Enter += new System.EventHandler(this.Combox_Enter);
+            // InvoicenoList
+            this.InvoicenoList.Border.Class = "TextBoxBorder";
+            this.InvoicenoList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.InvoicenoList.Location = new System.Drawing.Point(349, 154);
+            this.InvoicenoList.Name = "InvoicenoList";
+            this.InvoicenoList.Number = false;
+            this.InvoicenoList.Size = new System.Drawing.Size(199, 21);
+            this.InvoicenoList.TabIndex = 230;
+            // ContractnoList
+            this.ContractnoList.Border.Class = "TextBoxBorder";
+            this.ContractnoList.ForeColor = System.Drawing.Color.Blue;
+            this.ContractnoList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.ContractnoList.Location = new System.Drawing.Point(76, 154);
+            this.ContractnoList.Name = "ContractnoList";
+            this.ContractnoList.Number = false;
+            this.ContractnoList.Size = new System.Drawing.Size(194, 21);
+            this.ContractnoList.TabIndex = 220;
+            // Transitbank
+            this.Transitbank.Border.Class = "TextBoxBorder";
+            this.Transitbank.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.Transitbank.Location = new System.Drawing.Point(76, 126);
+            this.Transitbank.Name = "Transitbank";
+            this.Transitbank.Number = false;
+            this.Transitbank.Size = new System.Drawing.Size(194, 21);
+            this.Transitbank.TabIndex = 170;
+            // noteno
+            this.noteno.Border.Class = "TextBoxBorder";
+            this.noteno.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.noteno.Location = new System.Drawing.Point(871, 154);
+            this.noteno.Name = "noteno";
+            this.noteno.Number = false;
+            this.noteno.Size = new System.Drawing.Size(176, 21);
+            this.noteno.TabIndex = 250;
+            // csbankaddress
+            this.csbankaddress.Border.Class = "TextBoxBorder";
+            this.csbankaddress.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.csbankaddress.Location = new System.Drawing.Point(633, 98);
+            this.csbankaddress.Name = "csbankaddress";
+            this.csbankaddress.Number = false;
+            this.csbankaddress.Size = new System.Drawing.Size(165, 21);
+            this.csbankaddress.TabIndex = 140;
+            // myLabel19
+            this.myLabel19.AutoSize = true;
+            this.myLabel19.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel19.ForeColor = System.Drawing.Color.Blue;
+            this.myLabel19.Location = new System.Drawing.Point(276, 128);
+            this.myLabel19.Name = "myLabel19";
+            this.myLabel19.ShowBordColor = false;
+            this.myLabel19.Size = new System.Drawing.Size(59, 12);
+            this.myLabel19.TabIndex = 594;
+            this.myLabel19.Text = "付款金额:";
+            this.myLabel19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel13
+            this.myLabel13.AutoSize = true;
+            this.myLabel13.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel13.ForeColor = System.Drawing.Color.Black;
+            this.myLabel13.Location = new System.Drawing.Point(807, 157);
+            this.myLabel13.Name = "myLabel13";
+            this.myLabel13.ShowBordColor = false;
+            this.myLabel13.Size = new System.Drawing.Size(59, 12);
+            this.myLabel13.TabIndex = 594;
+            this.myLabel13.Text = "凭证号码:";
+            this.myLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel7
+            this.myLabel7.AutoSize = true;
+            this.myLabel7.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel7.ForeColor = System.Drawing.Color.Black;
+            this.myLabel7.Location = new System.Drawing.Point(276, 101);
+            this.myLabel7.Name = "myLabel7";
+            this.myLabel7.ShowBordColor = false;
+            this.myLabel7.Size = new System.Drawing.Size(71, 12);
+            this.myLabel7.TabIndex = 594;
+            this.myLabel7.Text = "银行地址：";
+            this.myLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel11
+            this.myLabel11.AutoSize = true;
+            this.myLabel11.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel11.ForeColor = System.Drawing.Color.Black;
+            this.myLabel11.Location = new System.Drawing.Point(559, 101);
+            this.myLabel11.Name = "myLabel11";
+            this.myLabel11.ShowBordColor = false;
+            this.myLabel11.Size = new System.Drawing.Size(59, 12);
+            this.myLabel11.TabIndex = 594;
+            this.myLabel11.Text = "银行代码:";
+            this.myLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // bankno
+            this.bankno.Border.Class = "TextBoxBorder";
+            this.bankno.Enabled = false;
+            this.bankno.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.bankno.Location = new System.Drawing.Point(633, 70);
+            this.bankno.Name = "bankno";
+            this.bankno.Number = false;
+            this.bankno.Size = new System.Drawing.Size(165, 21);
+            this.bankno.TabIndex = 100;
+            // Btn_FindCsno
+            this.Btn_FindCsno.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_FindCsno.AlwaysShowBorder = true;
+            this.Btn_FindCsno.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_FindCsno.BaseColor = System.Drawing.Color.FromArgb(((int)(((byte)(10)))), ((int)(((byte)(66)))), ((int)(((byte)(204)))), ((int)(((byte)(255)))));
+            this.Btn_FindCsno.BaseColorEnd = System.Drawing.Color.PowderBlue;
+            this.Btn_FindCsno.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(179)))), ((int)(((byte)(199)))), ((int)(((byte)(225)))));
+            this.Btn_FindCsno.ForeColor = System.Drawing.Color.Black;
+            this.Btn_FindCsno.Image = ((System.Drawing.Image)(resources.GetObject("Btn_FindCsno.Image")));
+            this.Btn_FindCsno.ImageHeight = 16;
+            this.Btn_FindCsno.ImageWidth = 16;
+            this.Btn_FindCsno.Location = new System.Drawing.Point(777, 14);
+            this.Btn_FindCsno.Name = "Btn_FindCsno";
+            this.Btn_FindCsno.RoundStyl = MyControls.MyFlatButton.RoundStyle.All;
+            this.Btn_FindCsno.Size = new System.Drawing.Size(21, 21);
+            this.Btn_FindCsno.TabIndex = 593;
+            this.Btn_FindCsno.TabStop = false;
+            this.Btn_FindCsno.UseVisualStyleBackColor = false;
+            this.Btn_FindCsno.Click += new System.EventHandler(this.Btn_FindCsno_Click);
+            // myLabel6
+            this.myLabel6.AutoSize = true;
+            this.myLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel6.ForeColor = System.Drawing.Color.Black;
+            this.myLabel6.Location = new System.Drawing.Point(559, 73);
+            this.myLabel6.Name = "myLabel6";
+            this.myLabel6.ShowBordColor = false;
+            this.myLabel6.Size = new System.Drawing.Size(59, 12);
+            this.myLabel6.TabIndex = 594;
+            this.myLabel6.Text = "银行名称:";
+            this.myLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // Lbl_csname
+            this.Lbl_csname.AutoSize = true;
+            this.Lbl_csname.BackColor = System.Drawing.Color.Transparent;
+            this.Lbl_csname.ForeColor = System.Drawing.Color.Blue;
+            this.Lbl_csname.Location = new System.Drawing.Point(559, 17);
+            this.Lbl_csname.Name = "Lbl_csname";
+            this.Lbl_csname.ShowBordColor = false;
+            this.Lbl_csname.Size = new System.Drawing.Size(59, 12);
+            this.Lbl_csname.TabIndex = 586;
+            this.Lbl_csname.Text = "供应商:";
+            this.Lbl_csname.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel5
+            this.myLabel5.AutoSize = true;
+            this.myLabel5.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel5.ForeColor = System.Drawing.Color.Black;
+            this.myLabel5.Location = new System.Drawing.Point(276, 73);
+            this.myLabel5.Name = "myLabel5";
+            this.myLabel5.ShowBordColor = false;
+            this.myLabel5.Size = new System.Drawing.Size(59, 12);
+            this.myLabel5.TabIndex = 587;
+            this.myLabel5.Text = "银行账号:";
+            this.myLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // csname
+            this.csname.Border.Class = "TextBoxBorder";
+            this.csname.ForeColor = System.Drawing.Color.Blue;
+            this.csname.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.csname.Location = new System.Drawing.Point(633, 14);
+            this.csname.Name = "csname";
+            this.csname.Number = false;
+            this.csname.Size = new System.Drawing.Size(145, 21);
+            this.csname.TabIndex = 20;
+            this.csname.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideNonEmpty;
+            // accdate
+            this.accdate.AutoAdvance = true;
+            this.accdate.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.accdate.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
+            this.accdate.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.accdate.MonthCalendar.ClearButtonVisible = true;
+            this.accdate.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.accdate.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.accdate.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
+            this.accdate.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.accdate.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.accdate.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.accdate.MonthCalendar.DisplayMonth = new System.DateTime(2011, 2, 1, 0, 0, 0, 0);
+            this.accdate.MonthCalendar.MarkedDates = new System.DateTime[0];
+            this.accdate.MonthCalendar.MonthlyMarkedDates = new System.DateTime[0];
+            this.accdate.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.accdate.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.accdate.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.accdate.MonthCalendar.TodayButtonVisible = true;
+            this.accdate.MonthCalendar.WeeklyMarkedDays = new System.DayOfWeek[0];
+            this.accdate.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.accdate.ButtonDropDown.Visible = true;
+            this.accdate.CustomFormat = "yyyy/MM/dd";
+            this.accdate.DisabledBackColor = System.Drawing.SystemColors.ButtonFace;
+            this.accdate.DisabledForeColor = System.Drawing.Color.Black;
+            this.accdate.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
+            this.accdate.ForeColor = System.Drawing.Color.Black;
+            this.accdate.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
+            this.accdate.Location = new System.Drawing.Point(348, 14);
+            this.accdate.Name = "accdate";
+            this.accdate.Size = new System.Drawing.Size(199, 21);
+            this.accdate.TabIndex = 10;
+            // csAccountno
+            this.csAccountno.Border.Class = "TextBoxBorder";
+            this.csAccountno.Enabled = false;
+            this.csAccountno.Location = new System.Drawing.Point(348, 42);
+            this.csAccountno.Name = "csAccountno";
+            this.csAccountno.Number = false;
+            this.csAccountno.Size = new System.Drawing.Size(199, 21);
+            this.csAccountno.TabIndex = 50;
+            // address
+            this.address.Border.Class = "TextBoxBorder";
+            this.address.Location = new System.Drawing.Point(633, 42);
+            this.address.Name = "address";
+            this.address.Number = false;
+            this.address.Size = new System.Drawing.Size(165, 21);
+            this.address.TabIndex = 60;
+            // myLabel3
+            this.myLabel3.AutoSize = true;
+            this.myLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel3.ForeColor = System.Drawing.Color.Black;
+            this.myLabel3.Location = new System.Drawing.Point(276, 45);
+            this.myLabel3.Name = "myLabel3";
+            this.myLabel3.ShowBordColor = false;
+            this.myLabel3.Size = new System.Drawing.Size(59, 12);
+            this.myLabel3.TabIndex = 21;
+            this.myLabel3.Text = "供应商行:";
+            this.myLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // Lbl_Date
+            this.Lbl_Date.AutoSize = true;
+            this.Lbl_Date.BackColor = System.Drawing.Color.Transparent;
+            this.Lbl_Date.ForeColor = System.Drawing.Color.Black;
+            this.Lbl_Date.Location = new System.Drawing.Point(276, 17);
+            this.Lbl_Date.Name = "Lbl_Date";
+            this.Lbl_Date.ShowBordColor = false;
+            this.Lbl_Date.Size = new System.Drawing.Size(59, 12);
+            this.Lbl_Date.TabIndex = 23;
+            this.Lbl_Date.Text = "单据日期:";
+            this.Lbl_Date.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel10
+            this.myLabel10.AutoSize = true;
+            this.myLabel10.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel10.ForeColor = System.Drawing.Color.Black;
+            this.myLabel10.Location = new System.Drawing.Point(559, 45);
+            this.myLabel10.Name = "myLabel10";
+            this.myLabel10.ShowBordColor = false;
+            this.myLabel10.Size = new System.Drawing.Size(71, 12);
+            this.myLabel10.TabIndex = 21;
+            this.myLabel10.Text = "银行代码行:";
+            this.myLabel10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel17
+            this.myLabel17.AutoSize = true;
+            this.myLabel17.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel17.ForeColor = System.Drawing.Color.Black;
+            this.myLabel17.Location = new System.Drawing.Point(277, 157);
+            this.myLabel17.Name = "myLabel17";
+            this.myLabel17.ShowBordColor = false;
+            this.myLabel17.Size = new System.Drawing.Size(59, 12);
+            this.myLabel17.TabIndex = 594;
+            this.myLabel17.Text = "合同号码:";
+            this.myLabel17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // accbillno
+            this.accbillno.Border.Class = "TextBoxBorder";
+            this.accbillno.ForeColor = System.Drawing.Color.Black;
+            this.accbillno.Location = new System.Drawing.Point(76, 14);
+            this.accbillno.Name = "accbillno";
+            this.accbillno.Number = false;
+            this.accbillno.ReadOnly = true;
+            this.accbillno.Size = new System.Drawing.Size(194, 21);
+            this.accbillno.TabIndex = 0;
+            // myLabel16
+            this.myLabel16.AutoSize = true;
+            this.myLabel16.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel16.ForeColor = System.Drawing.Color.Blue;
+            this.myLabel16.Location = new System.Drawing.Point(6, 157);
+            this.myLabel16.Name = "myLabel16";
+            this.myLabel16.ShowBordColor = false;
+            this.myLabel16.Size = new System.Drawing.Size(59, 12);
+            this.myLabel16.TabIndex = 594;
+            this.myLabel16.Text = "单据单号:";
+            this.myLabel16.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel29
+            this.myLabel29.AutoSize = true;
+            this.myLabel29.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel29.ForeColor = System.Drawing.Color.Black;
+            this.myLabel29.Location = new System.Drawing.Point(559, 129);
+            this.myLabel29.Name = "myLabel29";
+            this.myLabel29.ShowBordColor = false;
+            this.myLabel29.Size = new System.Drawing.Size(59, 12);
+            this.myLabel29.TabIndex = 605;
+            this.myLabel29.Text = "银  行:";
+            this.myLabel29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel12
+            this.myLabel12.AutoSize = true;
+            this.myLabel12.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel12.ForeColor = System.Drawing.Color.Black;
+            this.myLabel12.Location = new System.Drawing.Point(5, 128);
+            this.myLabel12.Name = "myLabel12";
+            this.myLabel12.ShowBordColor = false;
+            this.myLabel12.Size = new System.Drawing.Size(71, 12);
+            this.myLabel12.TabIndex = 594;
+            this.myLabel12.Text = "银行中转行:";
+            this.myLabel12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel4
+            this.myLabel4.AutoSize = true;
+            this.myLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel4.ForeColor = System.Drawing.Color.Black;
+            this.myLabel4.Location = new System.Drawing.Point(5, 101);
+            this.myLabel4.Name = "myLabel4";
+            this.myLabel4.ShowBordColor = false;
+            this.myLabel4.Size = new System.Drawing.Size(59, 12);
+            this.myLabel4.TabIndex = 594;
+            this.myLabel4.Text = "银行方币别:";
+            this.myLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel8
+            this.myLabel8.AutoSize = true;
+            this.myLabel8.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel8.ForeColor = System.Drawing.Color.Black;
+            this.myLabel8.Location = new System.Drawing.Point(5, 73);
+            this.myLabel8.Name = "myLabel8";
+            this.myLabel8.ShowBordColor = false;
+            this.myLabel8.Size = new System.Drawing.Size(59, 12);
+            this.myLabel8.TabIndex = 587;
+            this.myLabel8.Text = "银行国家:";
+            this.myLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel2
+            this.myLabel2.AutoSize = true;
+            this.myLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel2.ForeColor = System.Drawing.Color.Black;
+            this.myLabel2.Location = new System.Drawing.Point(5, 17);
+            this.myLabel2.Name = "myLabel2";
+            this.myLabel2.ShowBordColor = false;
+            this.myLabel2.Size = new System.Drawing.Size(59, 12);
+            this.myLabel2.TabIndex = 21;
+            this.myLabel2.Text = "申请币别:";
+            this.myLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // Lbl_selectamt
+            this.Lbl_selectamt.AutoSize = true;
+            this.Lbl_selectamt.BackColor = System.Drawing.Color.Transparent;
+            this.Lbl_selectamt.ForeColor = System.Drawing.Color.Red;
+            this.Lbl_selectamt.Location = new System.Drawing.Point(409, 128);
+            this.Lbl_selectamt.Name = "Lbl_selectamt";
+            this.Lbl_selectamt.ShowBordColor = false;
+            this.Lbl_selectamt.Size = new System.Drawing.Size(35, 12);
+            this.Lbl_selectamt.TabIndex = 601;
+            this.Lbl_selectamt.Text = "余额:";
+            this.Lbl_selectamt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLabel9
+            this.myLabel9.AutoSize = true;
+            this.myLabel9.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel9.ForeColor = System.Drawing.Color.Blue;
+            this.myLabel9.Location = new System.Drawing.Point(5, 45);
+            this.myLabel9.Name = "myLabel9";
+            this.myLabel9.ShowBordColor = false;
+            this.myLabel9.Size = new System.Drawing.Size(71, 12);
+            this.myLabel9.TabIndex = 586;
+            this.myLabel9.Text = "供应商全称:";
+            this.myLabel9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // PayGridList
+            this.PayGridList.AllowUserToAddRows = false;
+            this.PayGridList.AllowUserToOrderColumns = true;
+            this.PayGridList.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.PayGridList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.PayGridList.BackgroundColor = System.Drawing.Color.White;
+            this.PayGridList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.PayGridList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.Gainsboro;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.PayGridList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.PayGridList.ColumnHeadersHeight = 22;
+            this.PayGridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.PayGridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.contractno,
+            this.invoiceno,
+            this.billcur,
+            this.thispay,
+            this.exchange,
+            this.bsthispay,
+            this.CounterFee,
+            this.TeleFee,
+            this.PaySumamt,
+            this.memo,
+            this.alpay,
+            this.Storeid,
+            this.Accbill_DID,
+            this.isdel,
+            this.Pcurrency});
+            this.PayGridList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.PayGridList.GridColor = System.Drawing.Color.Silver;
+            this.PayGridList.HighlightSelectedColumnHeaders = false;
+            this.PayGridList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.PayGridList.Location = new System.Drawing.Point(2, 18);
+            this.PayGridList.MultiSelect = false;
+            this.PayGridList.Name = "PayGridList";
+            this.PayGridList.PaintEnhancedSelection = false;
+            this.PayGridList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.PayGridList.RowHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.PayGridList.RowHeadersWidth = 30;
+            this.PayGridList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.PayGridList.Roworder = true;
+            dataGridViewCellStyle3.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(213)))), ((int)(((byte)(141)))));
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.Black;
+            this.PayGridList.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.PayGridList.RowTemplate.Height = 21;
+            this.PayGridList.SelectColName = "";
+            this.PayGridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.PayGridList.Size = new System.Drawing.Size(1048, 150);
+            this.PayGridList.TabIndex = 2;
+            this.PayGridList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.GridList_DataError);
+            this.PayGridList.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.ColumnWidthChanged);
+            // contractno
+            this.contractno.DataPropertyName = "contractno";
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.contractno.DefaultCellStyle = dataGridViewCellStyle4;
+            this.contractno.FillWeight = 58F;
+            this.contractno.HeaderText = "合同号";
+            this.contractno.Name = "contractno";
+            this.contractno.ReadOnly = true;
+            this.contractno.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // invoiceno
+            this.invoiceno.DataPropertyName = "invoiceno";
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.invoiceno.DefaultCellStyle = dataGridViewCellStyle5;
+            this.invoiceno.FillWeight = 56F;
+            this.invoiceno.HeaderText = "发票号";
+            this.invoiceno.Name = "invoiceno";
+            this.invoiceno.ReadOnly = true;
+            this.invoiceno.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // billcur
+            this.billcur.DataPropertyName = "cur";
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.WhiteSmoke;
+            dataGridViewCellStyle6.NullValue = null;
+            this.billcur.DefaultCellStyle = dataGridViewCellStyle6;
+            this.billcur.FillWeight = 25F;
+            this.billcur.HeaderText = "币别";
+            this.billcur.Name = "billcur";
+            this.billcur.ReadOnly = true;
+            this.billcur.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.billcur.Width = 47;
+            // thispay
+            this.thispay.DataPropertyName = "thispay";
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle7.Format = "N2";
+            dataGridViewCellStyle7.NullValue = null;
+            this.thispay.DefaultCellStyle = dataGridViewCellStyle7;
+            this.thispay.FillWeight = 50F;
+            this.thispay.HeaderText = "原币本次付款";
+            this.thispay.Name = "thispay";
+            this.thispay.ReadOnly = true;
+            this.thispay.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // exchange
+            this.exchange.DataPropertyName = "exchange";
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle8.Format = "N6";
+            this.exchange.DefaultCellStyle = dataGridViewCellStyle8;
+            this.exchange.FillWeight = 35F;
+            this.exchange.HeaderText = "汇率";
+            this.exchange.Name = "exchange";
+            this.exchange.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.exchange.Width = 80;
+            // bsthispay
+            this.bsthispay.DataPropertyName = "bsthispay";
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle9.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle9.Format = "N2";
+            dataGridViewCellStyle9.NullValue = null;
+            this.bsthispay.DefaultCellStyle = dataGridViewCellStyle9;
+            this.bsthispay.FillWeight = 50F;
+            this.bsthispay.HeaderText = "本方本次付款";
+            this.bsthispay.Name = "bsthispay";
+            this.bsthispay.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // CounterFee
+            this.CounterFee.DataPropertyName = "CounterFee";
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle10.Format = "N2";
+            this.CounterFee.DefaultCellStyle = dataGridViewCellStyle10;
+            this.CounterFee.FillWeight = 45F;
+            this.CounterFee.HeaderText = "手续费";
+            this.CounterFee.Name = "CounterFee";
+            this.CounterFee.Width = 88;
+            // TeleFee
+            this.TeleFee.DataPropertyName = "TeleFee";
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle11.Format = "N2";
+            this.TeleFee.DefaultCellStyle = dataGridViewCellStyle11;
+            this.TeleFee.HeaderText = "电报费";
+            this.TeleFee.Name = "TeleFee";
+            this.TeleFee.Width = 88;
+            // PaySumamt
+            this.PaySumamt.DataPropertyName = "PaySumAmt";
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle12.Format = "N2";
+            this.PaySumamt.DefaultCellStyle = dataGridViewCellStyle12;
+            this.PaySumamt.FillWeight = 50F;
+            this.PaySumamt.HeaderText = "本次付款总额";
+            this.PaySumamt.Name = "PaySumamt";
+            this.PaySumamt.ReadOnly = true;
+            // memo
+            this.memo.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.memo.DataPropertyName = "memo";
+            this.memo.FillWeight = 68F;
+            this.memo.HeaderText = "备注";
+            this.memo.Name = "memo";
+            this.memo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // alpay
+            this.alpay.DataPropertyName = "CPayAmt";
+            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle13.Format = "N2";
+            dataGridViewCellStyle13.NullValue = "0";
+            this.alpay.DefaultCellStyle = dataGridViewCellStyle13;
+            this.alpay.FillWeight = 50F;
+            this.alpay.HeaderText = "累计付款已做账";
+            this.alpay.Name = "alpay";
+            this.alpay.ReadOnly = true;
+            this.alpay.Visible = false;
+            // Storeid
+            this.Storeid.DataPropertyName = "Storeid";
+            this.Storeid.HeaderText = "Storeid";
+            this.Storeid.Name = "Storeid";
+            this.Storeid.Visible = false;
+            // Accbill_DID
+            this.Accbill_DID.DataPropertyName = "Accbill_DID";
+            this.Accbill_DID.HeaderText = "Accbill_DID";
+            this.Accbill_DID.Name = "Accbill_DID";
+            this.Accbill_DID.Visible = false;
+            // isdel
+            this.isdel.DataPropertyName = "isdel";
+            this.isdel.HeaderText = "isdel";
+            this.isdel.Name = "isdel";
+            this.isdel.Visible = false;
+            // Pcurrency
+            this.Pcurrency.DataPropertyName = "currency";
+            this.Pcurrency.HeaderText = "Pcurrency";
+            this.Pcurrency.Name = "Pcurrency";
+            this.Pcurrency.Visible = false;
+            // PayGroup
+            this.PayGroup.Controls.Add(this.accamt);
+            this.PayGroup.Controls.Add(this.Lbl_Yf);
+            this.PayGroup.Controls.Add(this.myLine2);
+            this.PayGroup.Controls.Add(this.PayGridList);
+            this.PayGroup.ForeColor = System.Drawing.Color.Blue;
+            this.PayGroup.Location = new System.Drawing.Point(10, 183);
+            this.PayGroup.Name = "PayGroup";
+            this.PayGroup.Size = new System.Drawing.Size(1053, 190);
+            this.PayGroup.TabIndex = 1;
+            this.PayGroup.TabStop = false;
+            this.PayGroup.Text = "应付款";
+            // accamt
+            this.accamt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.accamt.BackColor = System.Drawing.Color.Transparent;
+            this.accamt.ForeColor = System.Drawing.Color.Blue;
+            this.accamt.Location = new System.Drawing.Point(725, 172);
+            this.accamt.Name = "accamt";
+            this.accamt.ShowBordColor = false;
+            this.accamt.Size = new System.Drawing.Size(118, 12);
+            this.accamt.TabIndex = 245;
+            this.accamt.Text = "0";
+            this.accamt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // Lbl_Yf
+            this.Lbl_Yf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Lbl_Yf.AutoSize = true;
+            this.Lbl_Yf.BackColor = System.Drawing.Color.Transparent;
+            this.Lbl_Yf.ForeColor = System.Drawing.Color.Blue;
+            this.Lbl_Yf.Location = new System.Drawing.Point(6, 172);
+            this.Lbl_Yf.Name = "Lbl_Yf";
+            this.Lbl_Yf.ShowBordColor = false;
+            this.Lbl_Yf.Size = new System.Drawing.Size(59, 12);
+            this.Lbl_Yf.TabIndex = 244;
+            this.Lbl_Yf.Text = "应付合计:";
+            this.Lbl_Yf.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLine2
+            this.myLine2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.myLine2.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(158)))), ((int)(((byte)(182)))), ((int)(((byte)(206)))));
+            this.myLine2.LineWidth = 1;
+            this.myLine2.Location = new System.Drawing.Point(2, 17);
+            this.myLine2.Name = "myLine2";
+            this.myLine2.Size = new System.Drawing.Size(1049, 1);
+            this.myLine2.TabIndex = 242;
+            // RevGroup
+            this.RevGroup.Controls.Add(this.Lr);
+            this.RevGroup.Controls.Add(this.Revaccamt);
+            this.RevGroup.Controls.Add(this.Lbl_Ys);
+            this.RevGroup.Controls.Add(this.myLine1);
+            this.RevGroup.Controls.Add(this.RevGridList);
+            this.RevGroup.ForeColor = System.Drawing.Color.Green;
+            this.RevGroup.Location = new System.Drawing.Point(7, 377);
+            this.RevGroup.Name = "RevGroup";
+            this.RevGroup.Size = new System.Drawing.Size(1053, 184);
+            this.RevGroup.TabIndex = 3;
+            this.RevGroup.TabStop = false;
+            this.RevGroup.Text = "预收款项";
+            // Lr
+            this.Lr.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Lr.BackColor = System.Drawing.Color.Transparent;
+            this.Lr.ForeColor = System.Drawing.Color.Green;
+            this.Lr.Location = new System.Drawing.Point(927, 163);
+            this.Lr.Name = "Lr";
+            this.Lr.ShowBordColor = false;
+            this.Lr.Size = new System.Drawing.Size(118, 15);
+            this.Lr.TabIndex = 245;
+            this.Lr.Text = "0";
+            this.Lr.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // Revaccamt
+            this.Revaccamt.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Revaccamt.BackColor = System.Drawing.Color.Transparent;
+            this.Revaccamt.ForeColor = System.Drawing.Color.Green;
+            this.Revaccamt.Location = new System.Drawing.Point(725, 166);
+            this.Revaccamt.Name = "Revaccamt";
+            this.Revaccamt.ShowBordColor = false;
+            this.Revaccamt.Size = new System.Drawing.Size(118, 12);
+            this.Revaccamt.TabIndex = 245;
+            this.Revaccamt.Text = "0";
+            this.Revaccamt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // Lbl_Ys
+            this.Lbl_Ys.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Lbl_Ys.AutoSize = true;
+            this.Lbl_Ys.BackColor = System.Drawing.Color.Transparent;
+            this.Lbl_Ys.ForeColor = System.Drawing.Color.Green;
+            this.Lbl_Ys.Location = new System.Drawing.Point(6, 165);
+            this.Lbl_Ys.Name = "Lbl_Ys";
+            this.Lbl_Ys.ShowBordColor = false;
+            this.Lbl_Ys.Size = new System.Drawing.Size(59, 12);
+            this.Lbl_Ys.TabIndex = 244;
+            this.Lbl_Ys.Text = "预收合计:";
+            this.Lbl_Ys.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // myLine1
+            this.myLine1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.myLine1.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(158)))), ((int)(((byte)(182)))), ((int)(((byte)(206)))));
+            this.myLine1.LineWidth = 1;
+            this.myLine1.Location = new System.Drawing.Point(2, 17);
+            this.myLine1.Name = "myLine1";
+            this.myLine1.Size = new System.Drawing.Size(1049, 1);
+            this.myLine1.TabIndex = 242;
+            // RevGridList
+            this.RevGridList.AllowUserToAddRows = false;
+            this.RevGridList.AllowUserToOrderColumns = true;
+            this.RevGridList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.RevGridList.BackgroundColor = System.Drawing.Color.White;
+            this.RevGridList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.RevGridList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle14.BackColor = System.Drawing.Color.Gainsboro;
+            dataGridViewCellStyle14.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle14.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle14.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle14.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle14.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.RevGridList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle14;
+            this.RevGridList.ColumnHeadersHeight = 22;
+            this.RevGridList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.RevGridList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Revcontractno,
+            this.Revinvoiceno,
+            this.Revbillcur,
+            this.Revthispay,
+            this.RevExchange,
+            this.RevBsthispay,
+            this.RevCounterFee,
+            this.RevTeleFee,
+            this.RevSumamt,
+            this.dataGridViewTextBoxColumn12,
+            this.dataGridViewTextBoxColumn15,
+            this.dataGridViewTextBoxColumn16,
+            this.dataGridViewTextBoxColumn17});
+            this.RevGridList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.RevGridList.GridColor = System.Drawing.Color.Silver;
+            this.RevGridList.HighlightSelectedColumnHeaders = false;
+            this.RevGridList.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.RevGridList.Location = new System.Drawing.Point(2, 18);
+            this.RevGridList.MultiSelect = false;
+            this.RevGridList.Name = "RevGridList";
+            this.RevGridList.PaintEnhancedSelection = false;
+            this.RevGridList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle15.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle15.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle15.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle15.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            dataGridViewCellStyle15.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle15.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.RevGridList.RowHeadersDefaultCellStyle = dataGridViewCellStyle15;
+            this.RevGridList.RowHeadersWidth = 30;
+            this.RevGridList.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.RevGridList.Roworder = true;
+            dataGridViewCellStyle16.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle16.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(213)))), ((int)(((byte)(141)))));
+            dataGridViewCellStyle16.SelectionForeColor = System.Drawing.Color.Black;
+            this.RevGridList.RowsDefaultCellStyle = dataGridViewCellStyle16;
+            this.RevGridList.RowTemplate.Height = 21;
+            this.RevGridList.SelectColName = "";
+            this.RevGridList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.RevGridList.Size = new System.Drawing.Size(1048, 145);
+            this.RevGridList.TabIndex = 4;
+            this.RevGridList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.GridList_DataError);
+            this.RevGridList.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.ColumnWidthChanged);
+            // Revcontractno
+            this.Revcontractno.DataPropertyName = "contractno";
+            dataGridViewCellStyle17.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Revcontractno.DefaultCellStyle = dataGridViewCellStyle17;
+            this.Revcontractno.FillWeight = 58F;
+            this.Revcontractno.HeaderText = "合同号";
+            this.Revcontractno.Name = "Revcontractno";
+            this.Revcontractno.ReadOnly = true;
+            this.Revcontractno.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // Revinvoiceno
+            this.Revinvoiceno.DataPropertyName = "invoiceno";
+            dataGridViewCellStyle18.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Revinvoiceno.DefaultCellStyle = dataGridViewCellStyle18;
+            this.Revinvoiceno.FillWeight = 56F;
+            this.Revinvoiceno.HeaderText = "发票号";
+            this.Revinvoiceno.Name = "Revinvoiceno";
+            this.Revinvoiceno.ReadOnly = true;
+            this.Revinvoiceno.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // Revbillcur
+            this.Revbillcur.DataPropertyName = "cur";
+            dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle19.BackColor = System.Drawing.Color.WhiteSmoke;
+            dataGridViewCellStyle19.NullValue = null;
+            this.Revbillcur.DefaultCellStyle = dataGridViewCellStyle19;
+            this.Revbillcur.FillWeight = 25F;
+            this.Revbillcur.HeaderText = "币别";
+            this.Revbillcur.Name = "Revbillcur";
+            this.Revbillcur.ReadOnly = true;
+            this.Revbillcur.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Revbillcur.Width = 47;
+            // Revthispay
+            this.Revthispay.DataPropertyName = "thispay";
+            dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle20.BackColor = System.Drawing.Color.WhiteSmoke;
+            dataGridViewCellStyle20.Format = "N2";
+            dataGridViewCellStyle20.NullValue = null;
+            this.Revthispay.DefaultCellStyle = dataGridViewCellStyle20;
+            this.Revthispay.FillWeight = 50F;
+            this.Revthispay.HeaderText = "原币本次预收";
+            this.Revthispay.Name = "Revthispay";
+            this.Revthispay.ReadOnly = true;
+            this.Revthispay.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // RevExchange
+            this.RevExchange.DataPropertyName = "RevExchange";
+            dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle21.Format = "N6";
+            this.RevExchange.DefaultCellStyle = dataGridViewCellStyle21;
+            this.RevExchange.FillWeight = 35F;
+            this.RevExchange.HeaderText = "汇率";
+            this.RevExchange.Name = "RevExchange";
+            this.RevExchange.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.RevExchange.Width = 80;
+            // RevBsthispay
+            this.RevBsthispay.DataPropertyName = "RevBsthispay";
+            dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle22.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle22.Format = "N2";
+            dataGridViewCellStyle22.NullValue = null;
+            this.RevBsthispay.DefaultCellStyle = dataGridViewCellStyle22;
+            this.RevBsthispay.FillWeight = 50F;
+            this.RevBsthispay.HeaderText = "本方本次付款";
+            this.RevBsthispay.Name = "RevBsthispay";
+            this.RevBsthispay.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // RevCounterFee
+            this.RevCounterFee.DataPropertyName = "RevCounterFee";
+            dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle23.Format = "N2";
+            this.RevCounterFee.DefaultCellStyle = dataGridViewCellStyle23;
+            this.RevCounterFee.FillWeight = 45F;
+            this.RevCounterFee.HeaderText = "手续费";
+            this.RevCounterFee.Name = "RevCounterFee";
+            this.RevCounterFee.Width = 88;
+            // RevTeleFee
+            this.RevTeleFee.DataPropertyName = "RevTeleFee";
+            dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle24.Format = "N2";
+            this.RevTeleFee.DefaultCellStyle = dataGridViewCellStyle24;
+            this.RevTeleFee.FillWeight = 40F;
+            this.RevTeleFee.HeaderText = "电报费";
+            this.RevTeleFee.Name = "RevTeleFee";
+            this.RevTeleFee.Width = 88;
+            // RevSumamt
+            this.RevSumamt.DataPropertyName = "RevSumamt";
+            dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle25.BackColor = System.Drawing.Color.WhiteSmoke;
+            dataGridViewCellStyle25.Format = "N2";
+            this.RevSumamt.DefaultCellStyle = dataGridViewCellStyle25;
+            this.RevSumamt.FillWeight = 50F;
+            this.RevSumamt.HeaderText = "本次预收总额";
+            this.RevSumamt.Name = "RevSumamt";
+            this.RevSumamt.ReadOnly = true;
+            // dataGridViewTextBoxColumn12
+            this.dataGridViewTextBoxColumn12.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.dataGridViewTextBoxColumn12.DataPropertyName = "memo";
+            this.dataGridViewTextBoxColumn12.FillWeight = 68F;
+            this.dataGridViewTextBoxColumn12.HeaderText = "备注";
+            this.dataGridViewTextBoxColumn12.Name = "dataGridViewTextBoxColumn12";
+            this.dataGridViewTextBoxColumn12.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // dataGridViewTextBoxColumn15
+            this.dataGridViewTextBoxColumn15.DataPropertyName = "Storeid";
+            this.dataGridViewTextBoxColumn15.HeaderText = "Storeid";
+            this.dataGridViewTextBoxColumn15.Name = "dataGridViewTextBoxColumn15";
+            this.dataGridViewTextBoxColumn15.Visible = false;
+            // dataGridViewTextBoxColumn16
+            this.dataGridViewTextBoxColumn16.DataPropertyName = "Accbill_DID";
+            this.dataGridViewTextBoxColumn16.HeaderText = "Accbill_DID";
+            this.dataGridViewTextBoxColumn16.Name = "dataGridViewTextBoxColumn16";
+            this.dataGridViewTextBoxColumn16.Visible = false;
+            // dataGridViewTextBoxColumn17
+            this.dataGridViewTextBoxColumn17.DataPropertyName = "isdel";
+            this.dataGridViewTextBoxColumn17.HeaderText = "isdel";
+            this.dataGridViewTextBoxColumn17.Name = "dataGridViewTextBoxColumn17";
+            this.dataGridViewTextBoxColumn17.Visible = false;
+            // btnList
+            this.btnList.Controls.Add(this.Btn_Close);
+            this.btnList.Controls.Add(this.Btn_Print);
+            this.btnList.Controls.Add(this.Btn_Submit);
+            this.btnList.Controls.Add(this.Btn_Approve);
+            this.btnList.Controls.Add(this.Btn_Save);
+            this.btnList.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
+            this.btnList.Location = new System.Drawing.Point(9, 564);
+            this.btnList.Name = "btnList";
+            this.btnList.Size = new System.Drawing.Size(1052, 29);
+            this.btnList.TabIndex = 365;
+            // Btn_Close
+            this.Btn_Close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Close.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_Close.Location = new System.Drawing.Point(975, 2);
+            this.Btn_Close.Margin = new System.Windows.Forms.Padding(2);
+            this.Btn_Close.Name = "Btn_Close";
+            this.Btn_Close.Size = new System.Drawing.Size(75, 25);
+            this.Btn_Close.TabIndex = 4;
+            this.Btn_Close.TabStop = false;
+            this.Btn_Close.Text = "关闭新建(&A)";
+            this.Btn_Close.UseVisualStyleBackColor = false;
+            this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+            // Btn_Print
+            this.Btn_Print.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Print.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Print.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_Print.Location = new System.Drawing.Point(896, 2);
+            this.Btn_Print.Margin = new System.Windows.Forms.Padding(2);
+            this.Btn_Print.Name = "Btn_Print";
+            this.Btn_Print.Size = new System.Drawing.Size(75, 25);
+            this.Btn_Print.TabIndex = 8;
+            this.Btn_Print.Text = "打印(&R)";
+            this.Btn_Print.UseVisualStyleBackColor = false;
+            this.Btn_Print.Click += new System.EventHandler(this.Btn_Print_Click);
+            // Btn_Submit
+            this.Btn_Submit.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Submit.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Submit.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_Submit.Enabled = false;
+            this.Btn_Submit.Location = new System.Drawing.Point(817, 2);
+            this.Btn_Submit.Margin = new System.Windows.Forms.Padding(2);
+            this.Btn_Submit.Name = "Btn_Submit";
+            this.Btn_Submit.Size = new System.Drawing.Size(75, 25);
+            this.Btn_Submit.TabIndex = 7;
+            this.Btn_Submit.Text = "提交(&T)";
+            this.Btn_Submit.UseVisualStyleBackColor = false;
+            this.Btn_Submit.Click += new System.EventHandler(this.Btn_Submit_Click);
+            // Btn_Approve
+            this.Btn_Approve.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Approve.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Approve.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_Approve.Location = new System.Drawing.Point(738, 2);
+            this.Btn_Approve.Margin = new System.Windows.Forms.Padding(2);
+            this.Btn_Approve.Name = "Btn_Approve";
+            this.Btn_Approve.Size = new System.Drawing.Size(75, 25);
+            this.Btn_Approve.TabIndex = 0;
+            this.Btn_Approve.Text = "审核(&A)";
+            this.Btn_Approve.UseVisualStyleBackColor = false;
+            this.Btn_Approve.Visible = false;
+            this.Btn_Approve.Click += new System.EventHandler(this.Btn_Approve_Click);
+            // Btn_Save
+            this.Btn_Save.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Save.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Save.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Btn_Save.Location = new System.Drawing.Point(659, 2);
+            this.Btn_Save.Margin = new System.Windows.Forms.Padding(2);
+            this.Btn_Save.Name = "Btn_Save";
+            this.Btn_Save.Size = new System.Drawing.Size(75, 25);
+            this.Btn_Save.TabIndex = 5;
+            this.Btn_Save.Text = "保存(&S)";
+            this.Btn_Save.UseVisualStyleBackColor = false;
+            this.Btn_Save.Click += new System.EventHandler(this.Btn_Save_Click);
+            // MenuPrint
+            this.MenuPrint.Name = "contextMenuStrip1";
+            this.MenuPrint.Size = new System.Drawing.Size(61, 4);
+            // FrmPreInpay
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.ClientSize = new System.Drawing.Size(1075, 635);
+            this.Name = "FrmPreInpay";
+            this.Text = "应付款新建";
+            this.Load += new System.EventHandler(this.FrmPreInpay_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmPreInpay_FormClosing);
+            this.Controls.SetChildIndex(this.PanrentPanel, 0);
+            this.PanrentPanel.ResumeLayout(false);
+            this.GroupMain.ResumeLayout(false);
+            this.GroupMain.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.saccdate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.accdate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PayGridList)).EndInit();
+            this.PayGroup.ResumeLayout(false);
+            this.PayGroup.PerformLayout();
+            this.RevGroup.ResumeLayout(false);
+            this.RevGroup.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.RevGridList)).EndInit();
+            this.btnList.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+    }
+}

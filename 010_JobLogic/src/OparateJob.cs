@@ -1,0 +1,162 @@
+using System;
+
+using System.Runtime.CompilerServices;
+
+namespace JobLogic
+{
+    public partial class OparateJob
+    {
+        /// <summary>
+        /// Copies one source row into a target line row, then recalculates. Both rows must already
+        /// have every column named below, or DataRow indexing throws. Column names come from the
+        /// string lookup, so the literal names are not visible here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetItem(string arg_billtype, System.Data.DataRow Arg_FromRow, System.Data.DataRow Arg_ToRow)
+        {
+            // Only this one document type copies its quantity and packing figures as text. Every
+            // other type takes the else branch, which copies raw values and sets a default
+            // quantity.
+            if (arg_billtype == Resources.StringLookup.KX0HrYNeb(53870))
+            {
+                // Both branches write the same fixed value into this column. In this branch it is
+                // the first write, and in the else branch it is the last, so nothing later in the
+                // method overwrites it.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(16870)] = Resources.StringLookup.KX0HrYNeb(16884);
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47652)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47652)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46768)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46768)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46780)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46780)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47034)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47034)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46792)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46792)];
+                // This target column is filled from the same source column as the line above, so
+                // both end up with the same value.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46808)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46792)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46828)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46828)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46840)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46840)];
+                // The target and source column names differ here, so this is a mapping between
+                // differently named fields, not a straight copy.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46746)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(16426)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46856)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46856)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46904)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46904)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46956)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46956)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46876)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46876)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(16448)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(16448)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(944)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(944)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(994)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(994)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(89052)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(89052)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(50180)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(50180)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(88094)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(88094)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47092)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47092)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47048)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47048)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47162)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47162)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(88988)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(88988)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(88594)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(88594)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47016)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47016)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47066)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47066)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(89012)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(89012)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(89034)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(89034)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(1012)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(1012)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47238)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47238)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47262)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47262)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47684)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47684)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47670)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47670)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47114)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47114)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47140)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47140)];
+                // This is another mapping where the source column name differs from the target.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(88902)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(88214)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(88920)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(88920)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(88880)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(88880)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(954)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(954)];
+
+                // DBNull in any of these six numeric source columns becomes 0, so an empty source
+                // field produces the text "0"-style output rather than a null. A non-DBNull value
+                // that is not numeric makes Convert.ToDecimal throw, which leaves the target
+                // partly filled.
+                decimal xbaozhuangliang = (Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46894)] == System.DBNull.Value ? 0M : System.Convert.ToDecimal(Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46894)]));
+                decimal danweigongxi = (Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46934)] == System.DBNull.Value ? 0M : System.Convert.ToDecimal(Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46934)]));
+                decimal wangwanggongxi = (Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46990)] == System.DBNull.Value ? 0M : System.Convert.ToDecimal(Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46990)]));
+                decimal shuliang = (Arg_FromRow[Resources.StringLookup.KX0HrYNeb(16298)] == System.DBNull.Value ? 0M : System.Convert.ToDecimal(Arg_FromRow[Resources.StringLookup.KX0HrYNeb(16298)]));
+                decimal juliang = (Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47530)] == System.DBNull.Value ? 0M : System.Convert.ToDecimal(Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47530)]));
+                decimal fuzhushuliang = (Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47514)] == System.DBNull.Value ? 0M : System.Convert.ToDecimal(Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47514)]));
+
+                // These six columns are written as formatted text, not as decimals. The same
+                // format string is used for all of them, so changing it changes how every quantity
+                // and packing figure appears in the target row.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46990)] = wangwanggongxi.ToString(Resources.StringLookup.KX0HrYNeb(105522));
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46894)] = xbaozhuangliang.ToString(Resources.StringLookup.KX0HrYNeb(105522));
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46934)] = danweigongxi.ToString(Resources.StringLookup.KX0HrYNeb(105522));
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(16298)] = shuliang.ToString(Resources.StringLookup.KX0HrYNeb(105522));
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47530)] = juliang.ToString(Resources.StringLookup.KX0HrYNeb(105522));
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47514)] = fuzhushuliang.ToString(Resources.StringLookup.KX0HrYNeb(105522));
+            }
+            else
+            {
+                // Every other document type starts with a quantity of one in this column, set
+                // before any copied values.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46746)] = 1;
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46768)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46768)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46780)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46780)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46792)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46792)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46808)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46792)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46828)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46828)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46840)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46840)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46856)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46856)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46876)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46876)];
+                // From here on, several target columns are paired from a single source column,
+                // with one source feeding two targets. A source column feeding both targets of a
+                // pair must not be split without checking LogicComput's inputs.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46894)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46876)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46904)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46904)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46934)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46904)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46956)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46956)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(46990)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(46956)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47016)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47016)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47034)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47034)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(16448)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(16448)];
+                // This target column takes its value from the same source as the line above, while
+                // in the first branch it was filled from its own formatted source value.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(16298)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(16448)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47048)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47048)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47066)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47066)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47092)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47092)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47114)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47114)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47140)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47140)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47162)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47162)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47190)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47190)];
+
+                // For the type tested here, this source column goes into the column of the same
+                // name. For all remaining types it goes into a different target column. Only one
+                // of the two targets is written per call, so the other one keeps whatever value it
+                // held before.
+                if (arg_billtype == Resources.StringLookup.KX0HrYNeb(0))
+                    Arg_ToRow[Resources.StringLookup.KX0HrYNeb(994)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(994)];
+                else
+                    Arg_ToRow[Resources.StringLookup.KX0HrYNeb(954)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(994)];
+
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47206)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47206)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47220)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47220)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47238)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47238)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47262)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47262)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47282)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47282)];
+                // This line and the next few pair target columns with either a shared source or a
+                // differently named source. A renamed lookup key here silently changes which field
+                // is copied.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47302)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47282)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47314)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47314)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47336)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47314)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47350)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47366)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47386)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47404)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47426)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47446)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47470)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47470)];
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(47492)] = Arg_FromRow[Resources.StringLookup.KX0HrYNeb(47492)];
+                // The fixed value is written after all the copies, so no copy in this branch can
+                // override it.
+                Arg_ToRow[Resources.StringLookup.KX0HrYNeb(16870)] = Resources.StringLookup.KX0HrYNeb(16884);
+            }
+
+            // LogicComput runs last on purpose. It must see every copied and defaulted field, so
+            // moving it earlier would compute totals from stale or partial values.
+            LogicComput(Arg_ToRow);
+        }
+    }
+}
