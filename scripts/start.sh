@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Starts the server stand-in, then the program on the current display (under Xvfb when there is none).
+set -u
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+[ -f bin/SoftMain.exe ] || dotnet build SoftMain.sln -nologo -v q -clp:ErrorsOnly || exit 1
+[ -x stubs/server/start.sh ] && stubs/server/start.sh
+cd bin
+if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono SoftMain.exe; fi
+exec mono SoftMain.exe

@@ -1,0 +1,28 @@
+#!/usr/bin/env bash
+# Builds everything, starts what the tests need (Xvfb, the server stand-in) and runs the NUnit tests under Mono.
+# Prints a closing line "N passed, N failed" and exits non-zero on a failure.
+set -u
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build SoftMain.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed (build)"; exit 1; }
+if [ -z "${DISPLAY:-}" ]; then
+  Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  xvfb=$!
+  export DISPLAY=:97
+  sleep 2
+fi
+[ -x stubs/server/start.sh ] && stubs/server/start.sh
+# The runner goes beside SoftMain.exe so that Application.StartupPath is the program's folder (File.ini, org.xml).
+cp -r "$HOME/.nuget/packages/nunit.consolerunner/3.16.3/tools/." bin/
+mono bin/nunit3-console.exe --inprocess --noheader --workers=1 --result=bin/TestResult.xml bin/Tests.dll "$@"
+rc=$?
+[ -n "${xvfb:-}" ] && kill $xvfb
+python3 - <<'PY'
+import xml.etree.ElementTree as ET
+try:
+    r = ET.parse('bin/TestResult.xml').getroot()
+    print(f"{r.get('passed')} passed, {r.get('failed')} failed")
+except Exception as e:
+    print("0 passed, 1 failed (no result: %s)" % e)
+PY
+exit $rc
