@@ -3,7 +3,7 @@
 set -u
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
-[ -f bin/SoftMain.exe ] || dotnet build SoftMain.sln -nologo -v q -clp:ErrorsOnly || exit 1
+[ -f bin/SoftMain.exe ] || dotnet build SoftMain.slnx -nologo -v q -clp:ErrorsOnly || exit 1
 [ -x stubs/server/start.sh ] && stubs/server/start.sh
 cd bin
 if [ -z "${DISPLAY:-}" ]; then exec xvfb-run -a -s "-screen 0 1280x1024x24" mono SoftMain.exe; fi

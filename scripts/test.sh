@@ -4,7 +4,7 @@
 set -u
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
-dotnet build SoftMain.sln -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed (build)"; exit 1; }
+dotnet build SoftMain.slnx -nologo -v q -clp:ErrorsOnly || { echo "0 passed, 1 failed (build)"; exit 1; }
 if [ -z "${DISPLAY:-}" ]; then
   Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 &
   xvfb=$!
