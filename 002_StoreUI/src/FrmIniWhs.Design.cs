@@ -653,5 +653,703 @@ namespace StoreUI
             this.PayList.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.PayList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
         }
+
+        private void InitializeComponentPart4()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle21 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle23 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle24 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle25 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle26 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle27 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle28 = new System.Windows.Forms.DataGridViewCellStyle();
+            // 
+            // PayList
+            // 
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(220, 235, 243);
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.PayList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.PayList.ColumnHeadersHeight = 22;
+            this.PayList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.PayList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Pauditing,
+            this.Pcsname,
+            this.Pfeename,
+            this.Pqty,
+            this.Punit,
+            this.Ptimelong,
+            this.Ptimelongunit,
+            this.Pprc,
+            this.Pamt,
+            this.Premark,
+            this.PDataCome,
+            this.Fcreater,
+            this.PfeeClass,
+            this.Pbsamt,
+            this.Payfeeid});
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.PayList.DefaultCellStyle = dataGridViewCellStyle2;
+            this.PayList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.PayList.GridColor = System.Drawing.Color.Silver;
+            this.PayList.HighlightSelectedColumnHeaders = false;
+            this.PayList.Location = new System.Drawing.Point(3, 20);
+            this.PayList.MultiSelect = false;
+            this.PayList.Name = "PayList";
+            this.PayList.PaintEnhancedSelection = false;
+            this.PayList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(192, 255, 192);
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.PayList.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.PayList.RowHeadersWidth = 40;
+            this.PayList.Roworder = true;
+            dataGridViewCellStyle4.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.FromArgb(255, 213, 141);
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.Black;
+            this.PayList.RowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.PayList.RowTemplate.Height = 21;
+            this.PayList.SelectColName = "";
+            this.PayList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.PayList.Size = new System.Drawing.Size(1040, 186);
+            this.PayList.TabIndex = 3;
+            this.PayList.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.PayList_CellValueChanged);
+            this.PayList.Sorted += new System.EventHandler(this.PayList_Sorted);
+            this.PayList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.PayList_CellFormatting);
+            this.PayList.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.PayList_EditingControlShowing);
+            this.PayList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.Dgv_DataError);
+            // 
+            // Pauditing
+            // 
+            this.Pauditing.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.Pauditing.DataPropertyName = "";
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Pauditing.DefaultCellStyle = dataGridViewCellStyle5;
+            this.Pauditing.HeaderText = "";
+            this.Pauditing.Name = "Pauditing";
+            this.Pauditing.ReadOnly = true;
+            this.Pauditing.Width = 50;
+            // 
+            // Pcsname
+            // 
+            this.Pcsname.DataPropertyName = "";
+            this.Pcsname.DisplayField = "";
+            this.Pcsname.Dt = null;
+            this.Pcsname.FillWeight = 56F;
+            this.Pcsname.HeaderText = "";
+            this.Pcsname.IsDateTime = false;
+            this.Pcsname.IsExists = true;
+            this.Pcsname.Name = "Pcsname";
+            this.Pcsname.PopAutosize = false;
+            this.Pcsname.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Pcsname.SetColName = "";
+            this.Pcsname.SetFilterCol = "";
+            this.Pcsname.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // Pfeename
+            // 
+            this.Pfeename.DataPropertyName = "";
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle6.SelectionBackColor = System.Drawing.Color.White;
+            this.Pfeename.DefaultCellStyle = dataGridViewCellStyle6;
+            this.Pfeename.DisplayField = "";
+            this.Pfeename.Dt = null;
+            this.Pfeename.FillWeight = 60F;
+            this.Pfeename.HeaderText = "";
+            this.Pfeename.IsDateTime = false;
+            this.Pfeename.IsExists = true;
+            this.Pfeename.Name = "Pfeename";
+            this.Pfeename.PopAutosize = false;
+            this.Pfeename.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Pfeename.SetColName = "";
+            this.Pfeename.SetFilterCol = "";
+            this.Pfeename.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.Pfeename.ToolTipText = "";
+            // 
+            // Pqty
+            // 
+            this.Pqty.DataPropertyName = "";
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Pqty.DefaultCellStyle = dataGridViewCellStyle7;
+            this.Pqty.FillWeight = 55F;
+            this.Pqty.HeaderText = "";
+            this.Pqty.Name = "Pqty";
+            // 
+            // Punit
+            // 
+            this.Punit.DataPropertyName = "";
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.Punit.DefaultCellStyle = dataGridViewCellStyle8;
+            this.Punit.DisplayField = "";
+            this.Punit.Dt = null;
+            this.Punit.FillWeight = 30F;
+            this.Punit.HeaderText = "";
+            this.Punit.IsDateTime = false;
+            this.Punit.IsExists = true;
+            this.Punit.Name = "Punit";
+            this.Punit.PopAutosize = false;
+            this.Punit.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Punit.SetColName = "";
+            this.Punit.SetFilterCol = "";
+            this.Punit.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // Ptimelong
+            // 
+            this.Ptimelong.DataPropertyName = "";
+            this.Ptimelong.FillWeight = 30F;
+            this.Ptimelong.HeaderText = "";
+            this.Ptimelong.Name = "Ptimelong";
+            // 
+            // Ptimelongunit
+            // 
+            this.Ptimelongunit.DataPropertyName = "";
+            this.Ptimelongunit.DisplayField = "";
+            this.Ptimelongunit.Dt = null;
+            this.Ptimelongunit.FillWeight = 40F;
+            this.Ptimelongunit.HeaderText = "";
+            this.Ptimelongunit.IsDateTime = false;
+            this.Ptimelongunit.IsExists = true;
+            this.Ptimelongunit.Name = "Ptimelongunit";
+            this.Ptimelongunit.PopAutosize = false;
+            this.Ptimelongunit.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Ptimelongunit.SetColName = "";
+            this.Ptimelongunit.SetFilterCol = "";
+            this.Ptimelongunit.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // Pprc
+            // 
+            this.Pprc.DataPropertyName = "";
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle9.Format = "";
+            dataGridViewCellStyle9.NullValue = null;
+            this.Pprc.DefaultCellStyle = dataGridViewCellStyle9;
+            this.Pprc.FillWeight = 50F;
+            this.Pprc.HeaderText = "";
+            this.Pprc.Name = "Pprc";
+            // 
+            // Pamt
+            // 
+            this.Pamt.DataPropertyName = "";
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle10.BackColor = System.Drawing.Color.WhiteSmoke;
+            dataGridViewCellStyle10.Format = "";
+            dataGridViewCellStyle10.NullValue = null;
+            dataGridViewCellStyle10.SelectionBackColor = System.Drawing.Color.White;
+            this.Pamt.DefaultCellStyle = dataGridViewCellStyle10;
+            this.Pamt.FillWeight = 60F;
+            this.Pamt.HeaderText = "";
+            this.Pamt.Name = "Pamt";
+            this.Pamt.ReadOnly = true;
+            // 
+            // Premark
+            // 
+            this.Premark.DataPropertyName = "";
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.Premark.DefaultCellStyle = dataGridViewCellStyle11;
+            this.Premark.FillWeight = 50F;
+            this.Premark.HeaderText = "";
+            this.Premark.Name = "Premark";
+            // 
+            // PDataCome
+            // 
+            this.PDataCome.DataPropertyName = "";
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle12.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.PDataCome.DefaultCellStyle = dataGridViewCellStyle12;
+            this.PDataCome.FillWeight = 38F;
+            this.PDataCome.HeaderText = "";
+            this.PDataCome.Name = "PDataCome";
+            this.PDataCome.ReadOnly = true;
+            // 
+            // Fcreater
+            // 
+            this.Fcreater.DataPropertyName = "";
+            dataGridViewCellStyle13.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Fcreater.DefaultCellStyle = dataGridViewCellStyle13;
+            this.Fcreater.FillWeight = 40F;
+            this.Fcreater.HeaderText = "";
+            this.Fcreater.Name = "Fcreater";
+            this.Fcreater.ReadOnly = true;
+            // 
+            // PfeeClass
+            // 
+            this.PfeeClass.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.PfeeClass.DataPropertyName = "";
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.PfeeClass.DefaultCellStyle = dataGridViewCellStyle14;
+            this.PfeeClass.FillWeight = 6.267109F;
+            this.PfeeClass.HeaderText = "";
+            this.PfeeClass.MinimumWidth = 40;
+            this.PfeeClass.Name = "PfeeClass";
+            this.PfeeClass.ReadOnly = true;
+            this.PfeeClass.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.PfeeClass.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.PfeeClass.Visible = false;
+            this.PfeeClass.Width = 40;
+            // 
+            // Pbsamt
+            // 
+            this.Pbsamt.DataPropertyName = "";
+            this.Pbsamt.HeaderText = "";
+            this.Pbsamt.Name = "Pbsamt";
+            this.Pbsamt.Visible = false;
+            // 
+            // Payfeeid
+            // 
+            this.Payfeeid.DataPropertyName = "";
+            this.Payfeeid.HeaderText = "Payfeeid";
+            this.Payfeeid.Name = "Payfeeid";
+            this.Payfeeid.Visible = false;
+            // 
+            // RevGroup
+            // 
+            this.RevGroup.Controls.Add(this.myLine1);
+            this.RevGroup.Controls.Add(this.RevList);
+            this.RevGroup.Location = new System.Drawing.Point(3, 4);
+            this.RevGroup.Name = "RevGroup";
+            this.RevGroup.Size = new System.Drawing.Size(1046, 262);
+            this.RevGroup.TabIndex = 546;
+            this.RevGroup.TabStop = false;
+            this.RevGroup.Text = "";
+            // 
+            // myLine1
+            // 
+            this.myLine1.LineColor = System.Drawing.Color.FromArgb(158, 182, 206);
+            this.myLine1.LineWidth = 1;
+            this.myLine1.Location = new System.Drawing.Point(3, 20);
+            this.myLine1.Name = "myLine1";
+            this.myLine1.Size = new System.Drawing.Size(1037, 1);
+            this.myLine1.TabIndex = 13;
+            // 
+            // RevList
+            // 
+            this.RevList.AllowUserToAddRows = false;
+            this.RevList.AllowUserToOrderColumns = true;
+            this.RevList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.RevList.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.DisplayedCells;
+            this.RevList.BackgroundColor = System.Drawing.Color.White;
+            this.RevList.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.RevList.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle15.BackColor = System.Drawing.Color.FromArgb(220, 235, 243);
+            dataGridViewCellStyle15.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle15.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle15.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle15.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle15.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.RevList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle15;
+            this.RevList.ColumnHeadersHeight = 22;
+            this.RevList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.RevList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Rauditing,
+            this.Rcsname,
+            this.Rfeename,
+            this.Rqty,
+            this.Runit,
+            this.Rtimelong,
+            this.Rtimelongunit,
+            this.Rprc,
+            this.Ramt,
+            this.Rremark,
+            this.SDataCome,
+            this.Screater,
+            this.RfeeClass,
+            this.Rbsamt,
+            this.Revfeeid});
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle16.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle16.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle16.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle16.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle16.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle16.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.RevList.DefaultCellStyle = dataGridViewCellStyle16;
+            this.RevList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.RevList.GridColor = System.Drawing.Color.Silver;
+            this.RevList.HighlightSelectedColumnHeaders = false;
+            this.RevList.Location = new System.Drawing.Point(3, 20);
+            this.RevList.MultiSelect = false;
+            this.RevList.Name = "RevList";
+            this.RevList.PaintEnhancedSelection = false;
+            this.RevList.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle17.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle17.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle17.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle17.SelectionBackColor = System.Drawing.Color.FromArgb(192, 255, 192);
+            dataGridViewCellStyle17.SelectionForeColor = System.Drawing.Color.DodgerBlue;
+            dataGridViewCellStyle17.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.RevList.RowHeadersDefaultCellStyle = dataGridViewCellStyle17;
+            this.RevList.RowHeadersWidth = 40;
+            this.RevList.Roworder = true;
+            dataGridViewCellStyle18.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle18.SelectionBackColor = System.Drawing.Color.FromArgb(255, 213, 141);
+            dataGridViewCellStyle18.SelectionForeColor = System.Drawing.Color.Black;
+            this.RevList.RowsDefaultCellStyle = dataGridViewCellStyle18;
+            this.RevList.RowTemplate.Height = 21;
+            this.RevList.SelectColName = "";
+            this.RevList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.RevList.Size = new System.Drawing.Size(1041, 238);
+            this.RevList.TabIndex = 1;
+            this.RevList.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.RevList_CellValueChanged);
+            this.RevList.Sorted += new System.EventHandler(this.RevList_Sorted);
+            this.RevList.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.RevList_CellFormatting);
+            this.RevList.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.RevList_EditingControlShowing);
+            this.RevList.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.Dgv_DataError);
+            // 
+            // Rauditing
+            // 
+            this.Rauditing.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.Rauditing.DataPropertyName = "";
+            dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle19.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Rauditing.DefaultCellStyle = dataGridViewCellStyle19;
+            this.Rauditing.HeaderText = "";
+            this.Rauditing.Name = "Rauditing";
+            this.Rauditing.ReadOnly = true;
+            this.Rauditing.Width = 50;
+            // 
+            // Rcsname
+            // 
+            this.Rcsname.DataPropertyName = "";
+            this.Rcsname.DisplayField = "";
+            this.Rcsname.Dt = null;
+            this.Rcsname.FillWeight = 56F;
+            this.Rcsname.HeaderText = "";
+            this.Rcsname.IsDateTime = false;
+            this.Rcsname.IsExists = true;
+            this.Rcsname.Name = "Rcsname";
+            this.Rcsname.PopAutosize = false;
+            this.Rcsname.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Rcsname.SetColName = "";
+            this.Rcsname.SetFilterCol = "";
+            this.Rcsname.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // Rfeename
+            // 
+            this.Rfeename.DataPropertyName = "";
+            dataGridViewCellStyle20.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle20.SelectionBackColor = System.Drawing.Color.White;
+            this.Rfeename.DefaultCellStyle = dataGridViewCellStyle20;
+            this.Rfeename.DisplayField = "";
+            this.Rfeename.Dt = null;
+            this.Rfeename.FillWeight = 60F;
+            this.Rfeename.HeaderText = "";
+            this.Rfeename.IsDateTime = false;
+            this.Rfeename.IsExists = true;
+            this.Rfeename.Name = "Rfeename";
+            this.Rfeename.PopAutosize = false;
+            this.Rfeename.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Rfeename.SetColName = "";
+            this.Rfeename.SetFilterCol = "";
+            this.Rfeename.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.Rfeename.ToolTipText = "";
+            // 
+            // Rqty
+            // 
+            this.Rqty.DataPropertyName = "";
+            dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Rqty.DefaultCellStyle = dataGridViewCellStyle21;
+            this.Rqty.FillWeight = 55F;
+            this.Rqty.HeaderText = "";
+            this.Rqty.Name = "Rqty";
+            // 
+            // Runit
+            // 
+            this.Runit.DataPropertyName = "";
+            dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.Runit.DefaultCellStyle = dataGridViewCellStyle22;
+            this.Runit.DisplayField = "";
+            this.Runit.Dt = null;
+            this.Runit.FillWeight = 30F;
+            this.Runit.HeaderText = "";
+            this.Runit.IsDateTime = false;
+            this.Runit.IsExists = true;
+            this.Runit.Name = "Runit";
+            this.Runit.PopAutosize = false;
+            this.Runit.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Runit.SetColName = "";
+            this.Runit.SetFilterCol = "";
+            this.Runit.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            // 
+            // Rtimelong
+            // 
+            this.Rtimelong.DataPropertyName = "";
+            this.Rtimelong.FillWeight = 30F;
+            this.Rtimelong.HeaderText = "";
+            this.Rtimelong.Name = "Rtimelong";
+            // 
+            // Rtimelongunit
+            // 
+            this.Rtimelongunit.DataPropertyName = "";
+            this.Rtimelongunit.DisplayField = "";
+            this.Rtimelongunit.Dt = null;
+            this.Rtimelongunit.FillWeight = 35F;
+            this.Rtimelongunit.HeaderText = "";
+            this.Rtimelongunit.IsDateTime = false;
+            this.Rtimelongunit.IsExists = true;
+            this.Rtimelongunit.Name = "Rtimelongunit";
+            this.Rtimelongunit.PopAutosize = false;
+            this.Rtimelongunit.SetColName = "";
+            this.Rtimelongunit.SetFilterCol = "";
+            // 
+            // Rprc
+            // 
+            this.Rprc.DataPropertyName = "";
+            dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle23.Format = "";
+            dataGridViewCellStyle23.NullValue = null;
+            this.Rprc.DefaultCellStyle = dataGridViewCellStyle23;
+            this.Rprc.FillWeight = 50F;
+            this.Rprc.HeaderText = "";
+            this.Rprc.Name = "Rprc";
+            // 
+            // Ramt
+            // 
+            this.Ramt.DataPropertyName = "";
+            dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle24.BackColor = System.Drawing.Color.WhiteSmoke;
+            dataGridViewCellStyle24.Format = "";
+            dataGridViewCellStyle24.NullValue = null;
+            dataGridViewCellStyle24.SelectionBackColor = System.Drawing.Color.White;
+            this.Ramt.DefaultCellStyle = dataGridViewCellStyle24;
+            this.Ramt.FillWeight = 60F;
+            this.Ramt.HeaderText = "";
+            this.Ramt.Name = "Ramt";
+            this.Ramt.ReadOnly = true;
+            // 
+            // Rremark
+            // 
+            this.Rremark.DataPropertyName = "";
+            dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            this.Rremark.DefaultCellStyle = dataGridViewCellStyle25;
+            this.Rremark.FillWeight = 50F;
+            this.Rremark.HeaderText = "";
+            this.Rremark.Name = "Rremark";
+            // 
+            // SDataCome
+            // 
+            this.SDataCome.DataPropertyName = "";
+            dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle26.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.SDataCome.DefaultCellStyle = dataGridViewCellStyle26;
+            this.SDataCome.FillWeight = 38F;
+            this.SDataCome.HeaderText = "";
+            this.SDataCome.Name = "SDataCome";
+            this.SDataCome.ReadOnly = true;
+            // 
+            // Screater
+            // 
+            this.Screater.DataPropertyName = "";
+            dataGridViewCellStyle27.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.Screater.DefaultCellStyle = dataGridViewCellStyle27;
+            this.Screater.FillWeight = 40F;
+            this.Screater.HeaderText = "";
+            this.Screater.Name = "Screater";
+            this.Screater.ReadOnly = true;
+            // 
+            // RfeeClass
+            // 
+            this.RfeeClass.DataPropertyName = "";
+            dataGridViewCellStyle28.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.RfeeClass.DefaultCellStyle = dataGridViewCellStyle28;
+            this.RfeeClass.FillWeight = 30F;
+            this.RfeeClass.HeaderText = "";
+            this.RfeeClass.Name = "RfeeClass";
+            this.RfeeClass.ReadOnly = true;
+            this.RfeeClass.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.RfeeClass.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.RfeeClass.Visible = false;
+            // 
+            // Rbsamt
+            // 
+            this.Rbsamt.DataPropertyName = "";
+            this.Rbsamt.HeaderText = "";
+            this.Rbsamt.Name = "Rbsamt";
+            this.Rbsamt.Visible = false;
+            // 
+            // Revfeeid
+            // 
+            this.Revfeeid.DataPropertyName = "";
+            this.Revfeeid.HeaderText = "Revfeeid";
+            this.Revfeeid.Name = "Revfeeid";
+            this.Revfeeid.Visible = false;
+            // 
+            // Btn_AddToPd
+            // 
+            this.Btn_AddToPd.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_AddToPd.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_AddToPd.Location = new System.Drawing.Point(302, 3);
+            this.Btn_AddToPd.Margin = new System.Windows.Forms.Padding(1, 3, 1, 3);
+            this.Btn_AddToPd.Name = "Btn_AddToPd";
+            this.Btn_AddToPd.Size = new System.Drawing.Size(58, 25);
+            this.Btn_AddToPd.TabIndex = 500;
+            this.Btn_AddToPd.TabStop = false;
+            this.Btn_AddToPd.Text = "";
+            this.Btn_AddToPd.UseVisualStyleBackColor = false;
+            this.Btn_AddToPd.Click += new System.EventHandler(this.Btn_AddToPd_Click);
+            // 
+            // BtnList
+            // 
+            this.BtnList.Controls.Add(this.Btn_Close);
+            this.BtnList.Controls.Add(this.Btn_Print);
+            this.BtnList.Controls.Add(this.Btn_Approve);
+            this.BtnList.Controls.Add(this.Btn_Save);
+            this.BtnList.Controls.Add(this.Btn_DelPd);
+            this.BtnList.Controls.Add(this.Btn_AddToPd);
+            this.BtnList.Controls.Add(this.Btn_Copy);
+            this.BtnList.Controls.Add(this.Btn_AddPd);
+            this.BtnList.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
+            this.BtnList.Location = new System.Drawing.Point(381, 577);
+            this.BtnList.Name = "BtnList";
+            this.BtnList.Size = new System.Drawing.Size(681, 30);
+            this.BtnList.TabIndex = 1001;
+            // 
+            // Btn_Print
+            // 
+            this.Btn_Print.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Print.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Print.Location = new System.Drawing.Point(562, 3);
+            this.Btn_Print.Margin = new System.Windows.Forms.Padding(1, 3, 1, 3);
+            this.Btn_Print.Name = "Btn_Print";
+            this.Btn_Print.Size = new System.Drawing.Size(58, 25);
+            this.Btn_Print.TabIndex = 601;
+            this.Btn_Print.TabStop = false;
+            this.Btn_Print.Text = "";
+            this.Btn_Print.UseVisualStyleBackColor = false;
+            this.Btn_Print.Visible = false;
+            this.Btn_Print.Click += new System.EventHandler(this.Btn_Print_Click);
+            // 
+            // Btn_Approve
+            // 
+            this.Btn_Approve.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Approve.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Approve.Location = new System.Drawing.Point(502, 3);
+            this.Btn_Approve.Margin = new System.Windows.Forms.Padding(1, 3, 1, 3);
+            this.Btn_Approve.Name = "Btn_Approve";
+            this.Btn_Approve.Size = new System.Drawing.Size(58, 25);
+            this.Btn_Approve.TabIndex = 500;
+            this.Btn_Approve.TabStop = false;
+            this.Btn_Approve.Text = "";
+            this.Btn_Approve.UseVisualStyleBackColor = false;
+            this.Btn_Approve.Click += new System.EventHandler(this.Btn_Approve_Click);
+            // 
+            // qualitydate
+            // 
+            this.qualitydate.AutoAdvance = true;
+            this.qualitydate.AutoSelectDate = true;
+            this.qualitydate.BackgroundStyle.Class = "";
+            this.qualitydate.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
+            this.qualitydate.ButtonDropDown.Visible = true;
+            this.qualitydate.CustomFormat = "";
+            this.qualitydate.DisabledBackColor = System.Drawing.SystemColors.ButtonFace;
+            this.qualitydate.DisabledForeColor = System.Drawing.Color.Black;
+            this.qualitydate.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrows;
+            this.qualitydate.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.qualitydate.Location = new System.Drawing.Point(271, 66);
+            this.qualitydate.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
+            this.qualitydate.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.qualitydate.MonthCalendar.ClearButtonVisible = true;
+            this.qualitydate.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.qualitydate.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.qualitydate.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
+            this.qualitydate.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.qualitydate.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.qualitydate.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.qualitydate.MonthCalendar.DisplayMonth = new System.DateTime(2013, 1, 1, 0, 0, 0, 0);
+            this.qualitydate.MonthCalendar.MarkedDates = new System.DateTime[0];
+            this.qualitydate.MonthCalendar.MonthlyMarkedDates = new System.DateTime[0];
+            this.qualitydate.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.qualitydate.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.qualitydate.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.qualitydate.MonthCalendar.TodayButtonVisible = true;
+            this.qualitydate.MonthCalendar.WeeklyMarkedDays = new System.DayOfWeek[0];
+            this.qualitydate.Name = "qualitydate";
+            this.qualitydate.Size = new System.Drawing.Size(136, 21);
+            this.qualitydate.TabIndex = 110;
+            // 
+            // myLabel2
+            // 
+            this.myLabel2.AutoSize = true;
+            this.myLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel2.ForeColor = System.Drawing.Color.Black;
+            this.myLabel2.Location = new System.Drawing.Point(226, 69);
+            this.myLabel2.Name = "myLabel2";
+            this.myLabel2.ShowBordColor = false;
+            this.myLabel2.Size = new System.Drawing.Size(41, 12);
+            this.myLabel2.TabIndex = 585;
+            this.myLabel2.Text = "";
+            this.myLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // FrmIniWhs
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.FromArgb(136, 173, 217);
+            this.ClientSize = new System.Drawing.Size(1081, 642);
+            this.Name = "FrmIniWhs";
+            this.Text = "";
+            this.Load += new System.EventHandler(this.FrmIniWhs_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_FormClosing);
+            this.Controls.SetChildIndex(this.PanrentPanel, 0);
+            this.PanrentPanel.ResumeLayout(false);
+            this.GrpboxMain.ResumeLayout(false);
+            this.GrpboxMain.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.indate)).EndInit();
+            this.GrpboxPdList.ResumeLayout(false);
+            this.GrpboxPdList.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();
+            this.GrpboxPd.ResumeLayout(false);
+            this.GrpboxPd.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.productdate)).EndInit();
+            this.ExportMenu.ResumeLayout(false);
+            this.MyTab.ResumeLayout(false);
+            this.TabPd.ResumeLayout(false);
+            this.tabFee.ResumeLayout(false);
+            this.PayPanel.ResumeLayout(false);
+            this.RevPanel.ResumeLayout(false);
+            this.PayGroup.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.PayList)).EndInit();
+            this.RevGroup.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.RevList)).EndInit();
+            this.BtnList.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.qualitydate)).EndInit();
+            this.ResumeLayout(false);
+        }
     }
 }

@@ -40,7 +40,6 @@ namespace StoreUI
         /// </summary>
         private string CsFeetype = "";
 
-        private IContainer components;
         private GroupBox GrpboxMain;
         private MyTextBox billno;
         private MyLabel Lbl_billno;

@@ -9,65 +9,8 @@ namespace StoreUI
 	/// Outbound-order form. Header controls bind to MySet.Tables[0] and goods-line controls to
 	/// MySet.Tables[1]; both tables must exist with the named columns before DataBinds runs.
 	/// </summary>
-	public class FrmNewOutstore :BaseClient.FrmSizeBase
+	public partial class FrmNewOutstore :BaseClient.FrmSizeBase
 	{
-		private MyControls.MyTextBox billno;
-		private System.Data.DataSet MySet;
-		private MyControls.MyTextBox instoreno;
-		private MyControls.MyTextBox csname;
-		private MyControls.MyTextBox storememo;
-		private MyControls.MyDateTimePaicker indate;
-		private MyControls.MyComBox storetype;
-		private System.Windows.Forms.BindingManagerBase MyBinding;
-		private MyControls.MyComBox whsname;
-		private MyControls.MyTextBox sealno;
-		private MyControls.MyTextBox barcode;
-		private MyControls.MyTextBox pdno;
-		private MyControls.MyTextBox pdname;
-		private MyControls.MyTextBox spec;
-		private MyControls.MyTextBox qty;
-		private MyControls.MyTextBox netweight;
-		private MyControls.MyTextBox vol;
-		private MyControls.MyTextBox shoppingmark;
-		private MyControls.MyTextBox remark;
-		private MyControls.MyTextBox placeno;
-		private MyControls.MyComBox pdpacktype;
-		private MyControls.MyComBox linker;
-		private MyControls.MyComBox pdlevel;
-		private MyControls.MyComBox brand;
-		private MyControls.MyTextBox inqty;
-		private MyControls.MyDateTimePaicker productdate;
-		private MyControls.MyTextBox pdbatchno;
-		private MyControls.MyTextBox unitnetweight;
-		private MyControls.MyTextBox pdlong;
-		private MyControls.MyTextBox owname;
-		private MyControls.MyTextBox pdtype;
-		private MyControls.MyComBox checkno;
-		private MyControls.MyComBox tradetype;
-		private MyControls.MyTextBox sendtel;
-		private MyControls.MyTextBox sendlinker;
-		private MyControls.MyComBox sendadd;
-		private System.Windows.Forms.BindingManagerBase MyPdBinding;
-		private MyControls.MyComBox consignee;
-		private MyControls.MyTextBox country;
-		private MyControls.MyTextBox carriage_no;
-		private MyControls.MyTextBox order_no;
-		private MyControls.MyLabel sumvol;
-		private MyControls.MyLabel sumnetweight;
-		private MyControls.MyLabel sumqty;
-		private MyControls.MyTextBox unitvol;
-		private MyControls.MyTextBox pdheight;
-		private MyControls.MyTextBox pdwidth;
-		private MyControls.MyTextBox carno;
-		private MyControls.MyTextBox driver;
-		private MyControls.MyTextBox bookingno;
-		private MyControls.MyComBox dw;
-		private MyControls.MyTextBox truckno;
-		private MyControls.MyComBox WeightUnit;
-		private MyControls.MyTextBox truckcount;
-		private MyControls.MyTextBox tanktype;
-		private MyControls.MyComBox pdtruckno;
-		private MyControls.MyDateTimePaicker qualitydate;
 		
 		/// <summary>
 		/// Keeps this method as a separate frame instead of letting it be inlined into its caller.

@@ -25,6 +25,7 @@ namespace MyControls
     {
         Normal,
         Close,
-        Close_Mini
+        Close_Mini,
+        OnlyClose
     }
 }

@@ -16,6 +16,8 @@ namespace MyControls
         /// <summary>中心水平渐变</summary>
         HorizontalCenter,
         /// <summary>对角线渐变</summary>
-        Diagonal
+        Diagonal,
+        /// <summary>从左到右渐变</summary>
+        LeftToRight
     }
 }

@@ -201,6 +201,105 @@ namespace MyControls
 
         }
 
+        private bool showRect;
+        private Color rectColor = Color.Silver;
+        private bool styleCustomMode;
+        private Color stripeOddColor = Color.Empty;
+        private Color stripeEvenColor = Color.Empty;
+
+        [Description("是否显示网格线")]
+        [DefaultValue(true)]
+        public bool ShowGridLine
+        {
+            get { return this.CellBorderStyle != DataGridViewCellBorderStyle.None; }
+            set { this.CellBorderStyle = value ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.None; }
+        }
+
+        [Description("是否绘制外框")]
+        [DefaultValue(false)]
+        public bool ShowRect
+        {
+            get { return showRect; }
+            set { showRect = value; Invalidate(); }
+        }
+
+        [Description("外框颜色")]
+        public Color RectColor
+        {
+            get { return rectColor; }
+            set { rectColor = value; Invalidate(); }
+        }
+
+        [Description("是否使用自定义样式（保留设计器设置的颜色）")]
+        [DefaultValue(false)]
+        public bool StyleCustomMode
+        {
+            get { return styleCustomMode; }
+            set { styleCustomMode = value; }
+        }
+
+        [Description("奇数行（第1、3、5…行）背景色，Empty 时不设置")]
+        public Color StripeOddColor
+        {
+            get { return stripeOddColor; }
+            set
+            {
+                stripeOddColor = value;
+                if (!value.IsEmpty)
+                    this.RowsDefaultCellStyle.BackColor = value;
+            }
+        }
+
+        [Description("偶数行（第2、4、6…行）背景色，Empty 时与奇数行相同")]
+        public Color StripeEvenColor
+        {
+            get { return stripeEvenColor; }
+            set
+            {
+                stripeEvenColor = value;
+                this.AlternatingRowsDefaultCellStyle.BackColor = value;
+            }
+        }
+
+        [Description("行高")]
+        public int RowHeight
+        {
+            get { return this.RowTemplate.Height; }
+            set
+            {
+                this.RowTemplate.Height = value;
+                foreach (DataGridViewRow row in this.Rows)
+                {
+                    row.Height = value;
+                }
+            }
+        }
+
+        [Browsable(false)]
+        [Description("当前行的序号，-1 表示没有当前行")]
+        public int SelectedIndex
+        {
+            get { return this.CurrentRow == null ? -1 : this.CurrentRow.Index; }
+            set
+            {
+                if (value < 0 || value >= this.Rows.Count)
+                {
+                    this.ClearSelection();
+                    return;
+                }
+                // 当前单元格取该行第一个可见列
+                foreach (DataGridViewCell cell in this.Rows[value].Cells)
+                {
+                    if (cell.Visible)
+                    {
+                        this.CurrentCell = cell;
+                        break;
+                    }
+                }
+                this.Rows[value].Selected = true;
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public MyDataGridView()
         {
@@ -291,6 +390,10 @@ namespace MyControls
             {
                 ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Silver, ButtonBorderStyle.Solid);
             }
+            if (showRect)
+            {
+                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, rectColor, ButtonBorderStyle.Solid);
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -313,7 +416,8 @@ namespace MyControls
                 {
                     // Row numbers are 1-based and drawn 10 px right and 6 px down from the row's
                     // corner, in the row header area.
-                    e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, b, (float)(e.RowBounds.Location.X + 10), (float)(e.RowBounds.Location.Y + 6));
+                    // Mono leaves the inherited row style without a font; the grid's own font stands in.
+                    e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? this.Font, b, (float)(e.RowBounds.Location.X + 10), (float)(e.RowBounds.Location.Y + 6));
                 }
             }
         }

@@ -140,6 +140,7 @@ namespace MyControls
                     }
                     break;
                 case ESysButton.Close:
+                case ESysButton.OnlyClose:
                     if (ControlBox)
                         DrawButton(g, CloseState, CloseRect, "close");
                     break;

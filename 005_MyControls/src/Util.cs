@@ -29,6 +29,7 @@ namespace MyControls
         None,
         Border,
         Relievo,
-        Forme
+        Forme,
+        Anamorphosis
     }
 }

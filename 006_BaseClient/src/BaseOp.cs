@@ -94,6 +94,89 @@ namespace BaseClient
 
         public static System.Drawing.Color MyBackColor = System.Drawing.Color.FromArgb(110, 160, 200);
 
+        //File.ini 的节与键
+        public static string yssoftapp = "setup";
+        public static string StrSql = "setup";
+        public static string GetMyVersion = "GalteZo";
+        public static string picturetype = "picturetype";
+        public static string ClearMemory = "ClearMemory";
+        public static string parentOrgName = "parentOrgName";
+
+        //单据审批状态
+        public static string NoSub = "草稿";
+        public static string Submited = "已送审";
+        public static string Passed = "通过";
+        public static string ChipIn = "驳回";
+        public static string Returned = "退回";
+        public static string AllPay = "已审核";
+        public static string Statused = "已审核";
+        public static string Completed = "完成";
+        public static string FinishTax = "完税";
+        //费用报销的审批流程
+        public static string FlowNo = "Expense";
+        public static class DataBaseIsApprove
+        {
+            public const string Yes = "1";
+            public const string No = "0";
+        }
+        public static class DataBaseIsDel
+        {
+            public const string Yes = "1";
+            public const string No = "0";
+        }
+        public static class FeeAutoAdd
+        {
+            public const string Yes = "1";
+            public const string No = "0";
+        }
+        public static class FeeDocument
+        {
+            public const string 进仓报检单 = "进仓报检单";
+        }
+
+        //提示信息
+        public static string ams251 = "确定要删除选中的记录吗？";
+        public static string ams507 = "单据已经审核，不能删除！";
+        public static string FormDateEndCannotConfirm = "单据日期所在期间已结账，不能确认！";
+        public static string MustCz = "单据已经冲账，请先取消冲账！";
+
+        //汇率、金额的格式
+        public static string Decimallenth_four = "0.0000";
+        public static string Decimallenth_rate = "0.0000";
+        //收入、支出费用名称的过滤条件（空：全部）
+        public static string IncomeRole = "";
+        public static string PayRole = "";
+        //本位币名称
+        public static string PRMBNAME = "人民币";
+        //本单位的经营单位编码
+        public static string OrgHandno = "";
+        //注册申请的说明
+        public static string OpenEdit = "申请注册";
+
+        //取本机名称
+        public static void GetComputeName()
+        {
+            if (string.IsNullOrEmpty(ComputerName))
+            {
+                ComputerName = System.Environment.MachineName;
+            }
+        }
+
+        //本机日期与服务器日期不一致时提示
+        public static void CheckDate()
+        {
+            if (GetServerDateTime().Date != System.DateTime.Today)
+            {
+                Msg("本机日期与服务器日期不一致，请先校正本机日期！");
+            }
+        }
+
+        //窗体按钮权限
+        public static void InitLoadRights(Form arg_frm)
+        {
+            ButtonRole(arg_frm);
+        }
+
         //打开已加入收藏的模块
         public static void OpenSaved()
         {
@@ -431,7 +514,7 @@ namespace BaseClient
             {
                 string strTempColumn = strColumn.ToString().Substring(0, strColumn.Length - 1);
 
-                string strTempValue = strValue.ToString().Substring(0, strValue.Length - 7);
+                string strTempValue = strValue.ToString().Substring(0, strValue.Length - 1);
 
                 strInsert.Append("insert into ");
                 strInsert.Append(tablename);
@@ -1394,6 +1477,60 @@ namespace BaseClient
             return rtvalue;
         }
 
+        public static string GetValu(string Arg_Select)
+        {
+            return GetValue(Arg_Select);
+        }
+
+        #region 带参数的SQL（新写的SQL都走这里：值作为参数传给服务器，SQL 中写作 @名称）
+        public static System.Data.DataTable GetDtP(string arg_sql, string[] arg_names, string[] arg_values)
+        {
+            return GetDsP(arg_sql, arg_names, arg_values).Tables[0];
+        }
+
+        public static System.Data.DataSet GetDsP(string arg_sql, string[] arg_names, string[] arg_values)
+        {
+            CallCommonService csn = new CallCommonService();
+            return csn.ReturnDataSetP(arg_sql, arg_names, arg_values);
+        }
+
+        public static Int32 ExcSqlP(string arg_sql, string[] arg_names, string[] arg_values)
+        {
+            Int32 returnvalue = 1;
+            try
+            {
+                CallCommonService csn = new CallCommonService();
+                returnvalue = csn.ExcSqlP(arg_sql, arg_names, arg_values);
+            }
+            catch (Exception err)
+            {
+                LogTool.WriteEduAppLog(err.Message, err.StackTrace);//捕获错误
+                returnvalue = -1;
+            }
+            return returnvalue;
+        }
+        #endregion
+
+        //表中某列等于某值的记录数
+        public static int IsExist(string arg_table, string arg_colname, string arg_value)
+        {
+            DataTable dt = GetDtP("select count(*) from " + arg_table + " where " + arg_colname + "=@value", new string[] { "value" }, new string[] { arg_value });
+            return int.Parse(dt.Rows[0][0].ToString());
+        }
+
+        /// <summary>
+        /// 分页查询：arg_where 为 from 之后的条件（可含 join），或完整的 select 语句。
+        /// 返回两张表：当前页的数据，记录总数（recordcount）
+        /// </summary>
+        public static DataSet PageView(string arg_table, string arg_key, string arg_fields, string arg_where, int arg_PageIndex, int arg_PageSize, string arg_order)
+        {
+            string strBody = arg_where.Trim().TrimEnd(';');
+            string strSelect = strBody.StartsWith("select", StringComparison.OrdinalIgnoreCase) ? strBody : "select " + arg_fields + " from " + arg_table + " " + strBody;
+            string strSql = strSelect + " " + arg_order + " offset @skip rows fetch next @size rows only; select count(*) as recordcount from (" + strSelect + ") t";
+            int skip = (Math.Max(arg_PageIndex, 1) - 1) * arg_PageSize;
+            return GetDsP(strSql, new string[] { "skip", "size" }, new string[] { skip.ToString(), arg_PageSize.ToString() });
+        }
+
         public static void CopyRow(DataRow Arg_FromRow, DataRow Arg_ToRow)
         {
             DataTable dt = Arg_ToRow.Table;
@@ -1568,6 +1705,18 @@ namespace BaseClient
             FrmPrint frm = new FrmPrint(arg_MySet, arg_FileName, arg_parm);
             frm.Show();
             frm.Owner = Frmain;
+        }
+
+        public static void PrintReport(DataSet arg_MySet, string arg_FileName)
+        {
+            FrmPrint frm = new FrmPrint(arg_MySet, arg_FileName, new string[0]);
+            frm.Show();
+            frm.Owner = Frmain;
+        }
+
+        public static void Print(DataSet arg_MySet, string arg_FileName)
+        {
+            PrintReport(arg_MySet, arg_FileName);
         }
 
         public static void SetEditControlEnable(GroupBox arg_group, bool arg_enable)
@@ -1940,6 +2089,16 @@ namespace BaseClient
             return dr;
         }
 
+        public static DialogResult Msg(string arg_msg, MessageBoxButtons arg_buttons)
+        {
+            return Msg(arg_msg, arg_buttons == MessageBoxButtons.YesNoCancel ? 3 : 2);
+        }
+
+        public static DialogResult Msg(string arg_msg, MessageType arg_type)
+        {
+            return Msg(arg_msg, (int)arg_type);
+        }
+
         public static DialogResult Msg(string arg_msg)
         {
             using (FrmMsg frm = new FrmMsg(arg_msg, 1))
@@ -1965,7 +2124,7 @@ namespace BaseClient
             {
                 return true;
             }
-            return Regex.IsMatch(StrSource, @"^((((1[6-9]|[2-9]\d)\d{2})-(0?[13578]|1[02])-(0?[1-9]|[12]\d|3[01]))|(((1[6-9]|[2-9]\d)\d{2})-(0?[13456789]|1[012])-(0?[1-9]|[12]\d|30))|(((1[6-9]|[2-9]\d)\d{2})-0?2-(0?[1-9]|1\d|2[0-8]))|(((1[6-9]|[2-9]\d)(0[48]|[2468][048]|[13579][26])|((16|[2468][048]|[3579][26])00))-0?2-29-)) (20|21|22|23|[0-1]?\d):[0-5]?\d:[0-5]?\d$");
+            return Regex.IsMatch(StrSource, @"^((((1[6-9]|[2-9]\d)\d{2})-(0?[13578]|1[02])-(0?[1-9]|[12]\d|3[01]))|(((1[6-9]|[2-9]\d)\d{2})-(0?[13456789]|1[012])-(0?[1-9]|[12]\d|30))|(((1[6-9]|[2-9]\d)\d{2})-0?2-(0?[1-9]|1\d|2[0-8]))|(((1[6-9]|[2-9]\d)(0[48]|[2468][048]|[13579][26])|((16|[2468][048]|[3579][26])00))-0?2-29)) (20|21|22|23|[0-1]?\d):[0-5]?\d:[0-5]?\d$");
 
         }
 
@@ -2028,7 +2187,7 @@ namespace BaseClient
         {
             string strNums = "零壹贰叁肆伍陆柒捌玖";
 
-            string strUnit = "匀仟佰拾亿仟佰拾万仟佰拾元角分";
+            string strUnit = "万仟佰拾亿仟佰拾万仟佰拾元角分";
 
             string strNoNUM = "";
             string strNUM = "";

@@ -159,6 +159,24 @@ namespace BaseClient
 
             return tempFlag;
         }
+        /// <summary>
+        /// 带参数的查询：arg_names[i] 对应 SQL 中的 @arg_names[i]，值为 arg_values[i]
+        /// </summary>
+        public DataSet ReturnDataSetP(string arg_sql, string[] arg_names, string[] arg_values)
+        {
+            return SharpZipLib.ByteToDataSet.ByteToDs(Service.ReturnDataSetP(arg_sql, arg_names, arg_values));
+        }
+
+        /// <summary>
+        /// 带参数的执行语句，返回同 ExcSql
+        /// </summary>
+        public int ExcSqlP(string arg_sql, string[] arg_names, string[] arg_values)
+        {
+            string[] tempstr = Service.ExcStrP(arg_sql, arg_names, arg_values).Split('|');
+            if (tempstr[1] != "true")
+            { BaseOp.Msg("提示：" + tempstr[1]); }
+            return int.Parse(tempstr[0]);
+        }
         //获取服务器日期
         public string GetServerDate()
         {

@@ -1715,5 +1715,102 @@ namespace BaseClient
             }
             return l_int;
         }
+
+        /// <summary>
+        /// EXCEL 第一张表转成数据集：第一行为列名，以下各行为数据，遇到空行结束
+        /// </summary>
+        public DataSet ExcelToDs(string arg_Filname)
+        {
+            DataSet ds = new DataSet();
+            Aspose.Cells.Workbook l_wk = new Aspose.Cells.Workbook(arg_Filname);
+            DataTable dt = new DataTable(l_wk.Worksheets[0].Name);
+            int l_count = l_wk.Worksheets[0].Cells.MaxDataRow;
+            for (int c = 0; ; c++)
+            {
+                string colname = GetValue(l_wk, 0, 0, c, MyField.DataString);
+                if (string.IsNullOrEmpty(colname))
+                {
+                    break;
+                }
+                dt.Columns.Add(colname, typeof(string));
+            }
+            for (int r = 1; r <= l_count; r++)
+            {
+                DataRow dr = dt.NewRow();
+                bool isempty = true;
+                for (int c = 0; c < dt.Columns.Count; c++)
+                {
+                    string celldata = GetValue(l_wk, 0, r, c, MyField.DataString);
+                    if (celldata != "")
+                    {
+                        dr[c] = celldata;
+                        isempty = false;
+                    }
+                }
+                if (isempty)
+                {
+                    break;
+                }
+                dt.Rows.Add(dr);
+            }
+            ds.Tables.Add(dt);
+            return ds;
+        }
+
+        //EXCEL 各列按列名存入表中，arg_key 为表的主键
+        private int ImportTable(string arg_Filname, string arg_table, string arg_key)
+        {
+            DataTable l_excel = ExcelToDs(arg_Filname).Tables[0];
+            DataTable l_table = BaseOp.GetDt("select * from " + arg_table + " where 1=2");
+            foreach (DataRow l_row in l_excel.Rows)
+            {
+                DataRow dr = l_table.NewRow();
+                dr[arg_key] = BaseOp.GetTableId(arg_table);
+                CopyColumns(l_row, dr);
+                l_table.Rows.Add(dr);
+            }
+            int l_int = BaseOp.SaveRow(l_table, arg_table, arg_key);
+            if (l_int > 0)
+            {
+                BaseOp.Msg("成功导入" + l_excel.Rows.Count.ToString() + "条记录！");
+            }
+            return l_int;
+        }
+
+        private void CopyColumns(DataRow arg_from, DataRow arg_to)
+        {
+            foreach (DataColumn dc in arg_from.Table.Columns)
+            {
+                if (arg_to.Table.Columns.Contains(dc.ColumnName) && arg_from[dc] != DBNull.Value)
+                {
+                    arg_to[dc.ColumnName] = arg_from[dc];
+                }
+            }
+        }
+
+        //导入申报要素
+        public int ImporItemDecalre(string arg_Filname)
+        {
+            return ImportTable(arg_Filname, "Declarememo", "Declarememoid");
+        }
+
+        //导入检验代码
+        public int ImportCheckCode(string arg_Filname)
+        {
+            return ImportTable(arg_Filname, "CheckCode", "CheckCodeid");
+        }
+
+        //导入印章明细，由调用者保存
+        public void ImportSealno(DataTable arg_detail, string arg_sealid, string arg_Filname)
+        {
+            DataTable l_excel = ExcelToDs(arg_Filname).Tables[0];
+            foreach (DataRow l_row in l_excel.Rows)
+            {
+                DataRow dr = arg_detail.NewRow();
+                CopyColumns(l_row, dr);
+                dr["sealid"] = arg_sealid;
+                arg_detail.Rows.Add(dr);
+            }
+        }
     }
 }

@@ -39,7 +39,7 @@ namespace BaseClient
                     //获取要压缩的文件夹中的文件名
                     string[] filenames = System.IO.Directory.GetFiles(arg_dir);
                     //计算CRC32的校验
-                    ICSharpCode.SharpZipLib.Checksums.Crc32 crc = new ICSharpCode.SharpZipLib.Checksums.Crc32();
+                    ICSharpCode.SharpZipLib.Checksum.Crc32 crc = new ICSharpCode.SharpZipLib.Checksum.Crc32();
                     // Only files directly inside arg_dir are packed, because GetFiles is called
                     // without a search option. An empty folder yields a valid archive with no
                     // entries.
@@ -119,7 +119,7 @@ namespace BaseClient
                     objZipOutputStream.SetLevel(6);
                     //'计算CRC32的校验
 
-                    ICSharpCode.SharpZipLib.Checksums.Crc32 objCrc32 = new ICSharpCode.SharpZipLib.Checksums.Crc32();
+                    ICSharpCode.SharpZipLib.Checksum.Crc32 objCrc32 = new ICSharpCode.SharpZipLib.Checksum.Crc32();
 
                     //创建当前文件的流   
                     System.IO.FileStream objFileStream = new System.IO.FileStream(arg_filename, System.IO.FileMode.Open, System.IO.FileAccess.Read);

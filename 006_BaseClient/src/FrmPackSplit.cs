@@ -1,4 +1,3 @@
-using BaseInfo;
 using System;
 using System.Data;
 using System.Data.SqlClient;

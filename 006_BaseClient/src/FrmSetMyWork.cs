@@ -94,7 +94,7 @@ namespace BaseClient
             // no setting changes.
             if (Exportpath.Text == "")
             {
-                BaseOp.Msg(38890);
+                BaseOp.Msg(MyResource.Get(38890));
                 this.ActiveControl = Exportpath;
                 return;
             }
@@ -200,7 +200,7 @@ namespace BaseClient
             // The message depends on whether the toolbar option was toggled since the dialog
             // opened, not on its final value. Toggling it on and back off still counts as a
             // change.
-            if (isToolBar) BaseOp.Msg(38968); else BaseOp.Msg(39004);
+            if (isToolBar) BaseOp.Msg(MyResource.Get(38968)); else BaseOp.Msg(MyResource.Get(39004));
             this.Close();
         }
 

@@ -31,6 +31,10 @@ namespace BaseClient
         public static string MyWorkList = "";
         //缓存
         public static DataTable Workdt = new DataTable("Workdt");
+        //默认物流公司
+        public static string DefaultWlid = "0";
+        //选择客户时单选
+        public static string ComId = "0";
 
         //我的工作本地临时保存位置
         public static string MyWorkPath = Application.StartupPath + "\\databuffer\\MyWork.xml";
@@ -95,10 +99,6 @@ namespace BaseClient
         public static void GetCur()
         {
             StringBuilder lstr = new StringBuilder("Select Id,Name,Exchangerate From Credit_Currency Where Isvalid=1 Order By Sortno");
-            // The text appended here follows the closing ORDER BY clause, so the final statement
-            // depends on what Orgid renders as.
-            lstr.Append(BaseOp.Orgid);
-            lstr.Append(",'Currency')");
             BaseOp.CurrencyTable = BaseOp.GetDt(lstr.ToString());
         }
 

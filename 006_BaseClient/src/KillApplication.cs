@@ -24,11 +24,11 @@ namespace BaseClient
             {
                 //获取进程ID
                 GetWindowThreadProcessId(Hwnd, out iThreadID);
-                //获取指定的进程ID
-                ExcelProces = Process.GetProcessById(iThreadID);
                 //杀死进程
                 if (theApp != null && iThreadID > 0)
                 {
+                    //获取指定的进程ID
+                    ExcelProces = Process.GetProcessById(iThreadID);
                     // This ends the whole Excel process, including any workbooks still open in it.
                     ExcelProces.Kill();
                 }

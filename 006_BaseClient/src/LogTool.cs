@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
-using ExcelAspose;
 using System.IO;
 using System.Runtime.CompilerServices;
 

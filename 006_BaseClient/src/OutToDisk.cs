@@ -346,6 +346,95 @@ namespace BaseClient
             return ID;
         }
         /// <summary>
+        /// 导入模板：arg_List 为以 ';' 分隔的列名，写入名为 arg_SheetName 的工作表
+        /// </summary>
+        public int ImportToExcel(string arg_Filname, string arg_Model, string arg_List, string arg_Relation, string arg_SheetName)
+        {
+            return ImportToExcel(arg_Filname, arg_List, arg_SheetName);
+        }
+
+        //入库单导出：标题、单头各栏、明细
+        public int InStoreToExcel(string arg_Filname, DataRow arg_Head, MyDataGridView arg_Dgv, string arg_Title, bool isAutoFitColumn, bool isLogo)
+        {
+            return BillToExcel(arg_Filname, arg_Head, arg_Dgv, arg_Title, isAutoFitColumn, isLogo);
+        }
+
+        //出库单导出：标题、单头各栏、明细
+        public int OutStoreToExcel(string arg_Filname, DataRow arg_Head, MyDataGridView arg_Dgv, string arg_Title, bool isAutoFitColumn, bool isLogo)
+        {
+            return BillToExcel(arg_Filname, arg_Head, arg_Dgv, arg_Title, isAutoFitColumn, isLogo);
+        }
+
+        private int BillToExcel(string arg_Filname, DataRow arg_Head, DataGridView arg_Dgv, string arg_Title, bool isAutoFitColumn, bool isLogo)
+        {
+            int ID = 0;
+            DataTable dt = GetDvCols(arg_Dgv);
+            try
+            {
+                Aspose.Cells.Workbook workbook = new Aspose.Cells.Workbook();
+                Aspose.Cells.Worksheet WorkSheet0 = workbook.Worksheets[0];
+                WorkSheet0.Name = arg_Title;
+                Style stype = workbook.Styles[workbook.Styles.Add()];
+                stype.HorizontalAlignment = TextAlignmentType.Center;
+                stype.Font.Name = "宋体";
+                stype.Font.Size = 10;
+                stype.Borders[BorderType.LeftBorder].LineStyle = CellBorderType.Thin;
+                stype.Borders[BorderType.RightBorder].LineStyle = CellBorderType.Thin;
+                stype.Borders[BorderType.TopBorder].LineStyle = CellBorderType.Thin;
+                stype.Borders[BorderType.BottomBorder].LineStyle = CellBorderType.Thin;
+
+                int r = 0;
+                //单位名称作抬头
+                if (isLogo)
+                {
+                    SetValue(WorkSheet0, r, 0, BaseOp.OrgName);
+                    r++;
+                }
+                SetValue(WorkSheet0, r, 0, arg_Title);
+                r++;
+                foreach (DataColumn dc in arg_Head.Table.Columns)
+                {
+                    if (arg_Head[dc] != DBNull.Value && arg_Head[dc].ToString() != "")
+                    {
+                        SetValue(WorkSheet0, r, 0, dc.ColumnName);
+                        SetValue(WorkSheet0, r, 1, dc.DataType == typeof(DateTime) ? Convert.ToDateTime(arg_Head[dc]).ToString("yyyy-MM-dd") : arg_Head[dc].ToString());
+                        r++;
+                    }
+                }
+                r++;
+                int i = 0;
+                foreach (DataRow p_D in dt.Rows)
+                {
+                    SetValue(WorkSheet0, r, i, p_D["arg_title"].ToString(), stype);
+                    i++;
+                }
+                for (int k = 0; k < arg_Dgv.Rows.Count; k++)
+                {
+                    i = 0;
+                    foreach (DataRow p_D in dt.Rows)
+                    {
+                        object value = arg_Dgv[p_D["arg_colname"].ToString(), k].Value;
+                        string str = value == null || value == DBNull.Value ? "" : (p_D["arg_type"].ToString() == "DateTime" ? Convert.ToDateTime(value).ToString("yyyy-MM-dd") : value.ToString());
+                        SetValue(WorkSheet0, r + k + 1, i, str, stype);
+                        if (isAutoFitColumn)
+                        {
+                            WorkSheet0.AutoFitColumn(i);
+                        }
+                        i++;
+                    }
+                }
+                workbook.Save(arg_Filname);
+                ID = 1;
+            }
+            catch (Exception ex)
+            {
+                ID = -1;
+                BaseOp.Msg(ex.Message);
+            }
+            return ID;
+        }
+
+        /// <summary>
         /// 导出Excel
         /// </summary>
         public int ExportToExcel(DataGridView arg_Dgv, string arg_SheetName, bool arg_showtitle)

@@ -17,6 +17,22 @@ namespace BaseClient
         //密匙向量，务必使用8位
         private static byte[] Keys = { 0x01, 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08 };
 
+        //费用报销：审批流程、附件和结转用的单据类型
+        public static string FEE_AppAuditing = BaseOp.FlowNo;
+        public static string srcFEE = "accbill_M";
+        public static string Del_Alert = "确定要删除选中的记录吗？";
+        //单据头类型
+        public static class enumCharHeadType
+        {
+            public const int 预存 = 1;
+        }
+
+        //绑定控件的属性名
+        public static string KName()
+        {
+            return "Text";
+        }
+
         private static string SqlText(string value)
         {
             return value == null ? null : value.Replace("'", "''");

@@ -262,5 +262,20 @@ namespace SettingUI
             // Closing does not write anything back from the tables itself.
             this.Close();
         }
+
+        private void Btn_Ok_Click(object sender, EventArgs e)
+        {
+            MyInBinding.EndCurrentEdit();
+            MyOutBinding.EndCurrentEdit();
+            MyPuBinding.EndCurrentEdit();
+            if (BaseOp.SaveRow(Defaultintable, "T_ConfigDeclare", "defaultsetid") < 0
+                || BaseOp.SaveRow(Defaultouttable, "T_ConfigDeclare", "defaultsetid") < 0
+                || BaseOp.SaveRow(DefaultPutable, "T_ConfigDeclare", "defaultsetid") < 0)
+            {
+                BaseOp.Msg("保存失败！");
+                return;
+            }
+            BaseOp.OpenSaved();
+        }
     }
 }

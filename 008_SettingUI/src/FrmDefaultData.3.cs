@@ -121,5 +121,46 @@ namespace SettingUI
             this.Defaultouttable.Rows[0]["ApproachHarbourName"] = e.Row["PortCName"];
         }
         #endregion
+
+        #region 代码下拉
+        /// <summary>
+        /// 申报代码（T_DeclareCode，按字段名分类）在第一次进入下拉框时载入。
+        /// </summary>
+        private void Combox_Enter(object sender, System.EventArgs e)
+        {
+            MyComBox combox = (MyComBox)sender;
+            if (combox.Dt == null)
+            {
+                combox.Dt = BaseOp.GetDtP("select code as CountryCode,codename as CountryName from T_DeclareCode where codetype=@codetype order by code", new string[] { "codetype" }, new string[] { combox.Name.TrimEnd('1', '2') });
+            }
+        }
+
+        private void ComboxGK_Enter(object sender, System.EventArgs e)
+        {
+            MyComBox combox = (MyComBox)sender;
+            if (combox.Dt == null)
+            {
+                combox.Dt = BaseOp.GetDt("select code as CountryCode,codename as CountryName,code as PortCode,codename as PortCName from T_DeclareCode where codetype='harbour' order by code");
+            }
+        }
+
+        private void ComboxBJ_Enter(object sender, System.EventArgs e)
+        {
+            MyComBox combox = (MyComBox)sender;
+            if (combox.Dt == null)
+            {
+                combox.Dt = BaseOp.GetDt("select code as CountryCode,codename as CountryName,code as PortCode,codename as PortCName from T_DeclareCode where codetype='cmname' order by code");
+            }
+        }
+
+        private void ComboxUnite_Enter(object sender, System.EventArgs e)
+        {
+            MyComBox combox = (MyComBox)sender;
+            if (combox.Dt == null)
+            {
+                combox.Dt = BaseOp.GetDt("select code as CountryCode,codename as CountryName,code as talcode,codename as talname,natcode as talnatcode,zipcode as DocSenderZip from T_DeclareCode where codetype='unite' order by code");
+            }
+        }
+        #endregion
     }
 }

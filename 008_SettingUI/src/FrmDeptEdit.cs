@@ -449,7 +449,7 @@ namespace SettingUI
         private void DataBinds()
         {
             orgid.DataBindings.Clear();
-            orgid.DataBindings.Add("text", MySet.Tables[0], "orgid");
+            orgid.DataBindings.Add("SelectedValue", MySet.Tables[0], "orgid");
             dept.DataBindings.Clear();
             dept.DataBindings.Add("Text", MySet.Tables[0], "dept");
             address.DataBindings.Clear();
@@ -531,8 +531,8 @@ namespace SettingUI
         private void IniDDW()
         {
             orgid.DataSource = Logic.ReturnOrgName();
-            orgid.DisplayMember = "CodeName";
-            orgid.ValueMember = "CodeValue";
+            orgid.DisplayMember = "orgname";
+            orgid.ValueMember = "id";
             orgid.SelectedIndex = -1;
         }
         private void Btn_Close_Click(object sender, EventArgs e)

@@ -75,7 +75,7 @@ namespace SettingUI
                 if (BaseClient .BaseOp.Msg("确认要删除吗?") == DialogResult.Yes)
                 {
                     long key = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["deptid"].Value.ToString());
-                    BaseClient.BaseOp.DeleteRow(MainList, "deptid", "部门名称", key);
+                    BaseClient.BaseOp.DeleteRow(MainList, "Base_Dept", "id", key);
                 }
             }
         }

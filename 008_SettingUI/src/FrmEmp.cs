@@ -139,7 +139,7 @@ namespace SettingUI
             #endregion
 
             #region 职务
-            Dt = BaseOp.CodeView("Select Code,Codename From Code Where Head='05'").ToTable();
+            Dt = BaseOp.GetDt("Select Code,Codename From Code Where Head='05'");
             duty.Dt = Dt;  
             #endregion
         }
@@ -191,7 +191,7 @@ namespace SettingUI
             {
                 if (TableList!= null)
                 {
-                    BaseOp.ShareData(TableList,MySet.Tables[0].Rows[0],"更新成功!"); 
+                    BaseOp.ShareData(TableList,MySet.Tables[0].Rows[0],"id"); 
                 }
             }
         }

@@ -273,7 +273,7 @@ namespace SettingUI
             // 
             // UserID
             // 
-            this.UserID.DataPropertyName = "UserID";
+            this.UserID.DataPropertyName = "id";
             this.UserID.HeaderText = "UserID";
             this.UserID.Name = "UserID";
             this.UserID.ReadOnly = true;

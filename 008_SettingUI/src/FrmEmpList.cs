@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using BaseClient;
 using SettingLogic;
-using FastReport.Export.Xls;
 using FastReport.Export.Pdf;
 using MyControls;
 
@@ -106,7 +105,7 @@ namespace SettingUI
             if (MainList.Rows.Count > 0 && BaseOp.Msg("确实要删除行数据吗？", 2) == DialogResult.Yes)
             {
                 SID = long.Parse(MainList["UserID", MainList.CurrentRow.Index].Value.ToString());
-                BaseOp.DeleteRow(MainList, "su_employee", "UserID", SID);
+                BaseOp.DeleteRow(MainList, "su_employee", "id", SID);
             }
         }
 

@@ -11,11 +11,6 @@ namespace SettingUI
 {
     partial class FrmExport
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         /// <summary>
@@ -617,41 +612,5 @@ namespace SettingUI
         }
 
         #endregion
-        private System.Windows.Forms.GroupBox groupBox1;
-        private MyControls.MyComBox storetype;
-        private MyControls.MyTextBox sname;
-        private MyControls.MyDataGridView MainList;
-        private MyControls.MyButton Btn_ReadCol;
-        private MyControls.MyTextBox memo;
-        private MyControls.MyButton Btn_Save;
-        private MyControls.MyButton Btn_SaveAs;
-        private MyControls.MyButton Btn_Close;
-        private MyControls.MyLabel myLabel3;
-        private MyControls.MyLabel myLabel2;
-        private MyControls.MyLabel myLabel1;
-        private MyControls.MyColorPanel PanelBorder;
-        private MyCheckBox Btn_SelectHead;
-        private MyCheckBox Bnt_SelectAll;
-        private MyControls.MyTextBox csname;
-        public MyControls.MyLabel Lbl_name;
-        private MyButton Btn_ClearData;
-        private MyLabel myLabel4;
-        private MyFlatButton Btn_SelectFile;
-        private MyFlatButton Btn_Open;
-        private MyTextBox filepath;
-        private DataGridViewTextBoxColumn stype;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
-        private DataGridViewCheckBoxColumn isimp;
-        private DataGridViewTextBoxColumn tableID;
-        private DataGridViewTextBoxColumn Excelrow;
-        private DataGridViewComboBoxColumn Excelcol;
-        private DataGridViewDataWindowColumn defValue;
-        private MyFlatButton Btn_FindCsno;
-        private ToolTip MytoolTip;
-        private DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
-        private DataGridViewTextBoxColumn codetype;
-        private DataGridViewTextBoxColumn isdel;
-        private DataGridViewTextBoxColumn ExportDetailID;
-        private DataGridViewTextBoxColumn ExportID;
     }
 }

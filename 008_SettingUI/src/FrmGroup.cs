@@ -54,7 +54,7 @@ namespace SettingUI
             // Taken before AddRow, so it is the new row's index: with 5 rows, the new row is row
             // 5.
             int myrow = MainList.Rows.Count;
-            DataRow myRow = BaseOp.AddRow(MainList, MySet.Tables[0], "GroupID", "UserGroup");
+            DataRow myRow = BaseOp.AddRow(MainList, MySet.Tables[0], "UserGroup", "GroupID");
             myRow["orgid"] = BaseOp.Orgid;
             myRow["createtime"] = DateTime.Now;
 

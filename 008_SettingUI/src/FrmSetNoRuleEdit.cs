@@ -82,7 +82,7 @@ namespace SettingUI
 
             DataBinds();
 
-            String ls_billrule = MySet.Tables[0].Rows[0]["bill_rule"].ToString();
+            String ls_billrule = MySet.Tables[0].Rows[0]["if_zero"].ToString();
 
             billtype.ReadOnly = true;
 
@@ -183,7 +183,7 @@ namespace SettingUI
             // Written straight to the row rather than through a bound control, so it must run
             // before the row is saved. If no radio button is checked the rule is saved as an empty
             // string.
-            MySet.Tables[0].Rows[0]["bill_rule"] = ls_billrule;
+            MySet.Tables[0].Rows[0]["if_zero"] = ls_billrule;
 
             if (billtype.Text.Trim() == "")
             {

@@ -142,7 +142,7 @@ namespace SettingUI
             // 
             // billtype
             // 
-            this.billtype.DataPropertyName = "billcode";
+            this.billtype.DataPropertyName = "billtype";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.billtype.DefaultCellStyle = dataGridViewCellStyle5;
             this.billtype.FillWeight = 30F;

@@ -242,7 +242,7 @@ namespace SettingUI
             {
                 // Deletes this organisation's saved rows; the grid is emptied only when the
                 // statement reports at least one row affected.
-                string sql = SysSql.Mustinput + BaseOp.Orgid.ToString() + AttributeName.SysSqlQuery; ;
+                string sql = "delete from " + SysSql.Mustinput + BaseOp.Orgid.ToString() + AttributeName.SysSqlQuery; ;
                 int Myrowsaffect = BaseOp.ExcSql(sql);
                 if (Myrowsaffect > 0)
                 {

@@ -8,14 +8,14 @@ using FastReport;
 
 namespace BaseClient
 {
-	public class FrmRptDesign : BaseClient.FrmBase
+	public class FrmDesign : BaseClient.FrmBase
 	{
 		private System.ComponentModel.IContainer components;
 		private FastReport.Design.StandardDesigner.DesignerControl DesignerReport;
 		private FastReport.Report Report;
 	
 	//代码生成器中调用的构造函数
-	public FrmRptDesign(string arg_FileName)	
+	public FrmDesign(string arg_FileName)	
 	{
 		//
 		// Windows 窗体设计器支持所必需的
@@ -70,7 +70,7 @@ namespace BaseClient
 		/// </summary>
 		private void InitializeComponent()
 		{
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmRptDesign));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmDesign));
             this.DesignerReport = new FastReport.Design.StandardDesigner.DesignerControl();
             this.Report = new FastReport.Report();
             this.PanrentPanel.SuspendLayout();

@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using BaseClient;
+
+namespace SettingLogic
+{
+    /// <summary>
+    /// 组织 (FrmOrgSetList, FrmOrgEdit) on Code_Org, the organisation table the log-in reads; the
+    /// forms name some of its columns otherwise (Cols: form name, table name). Its id comes back as
+    /// "orgid" (the server gives column names in lower case), which the list reads as orgid and the
+    /// edit form as OrgID.
+    /// </summary>
+    public class OparateOrg
+    {
+        private static readonly string[,] Cols = {
+            { "OrgID", "id" }, { "OrgName", "shortname" }, { "fullName", "name" }, { "fullEname", "fullename" },
+            { "Orgtype", "type" }, { "tel_one", "tel" }, { "fax_one", "fax" }, { "Web_site", "website" },
+            { "orgbank", "bank" }, { "orgAccountno", "accountno" } };
+        private const string Fields = "id as OrgID,orgno,type as Orgtype,shortname as OrgName,name as fullName,OrgEname,fullename as fullEname,currency,address,en_address,tel as tel_one,tel_two,fax as fax_one,fax_two,email,website as Web_site,postno,orgemail,bank as orgbank,accountno as orgAccountno";
+
+        public DataTable RetrieveList()
+        {
+            return BaseOp.GetDt("select " + Fields + " from Code_Org where useflag=1 order by orgno,id");
+        }
+
+        public DataSet RetrieveRow(long arg_orgid)
+        {
+            return BaseOp.GetDsP("select " + Fields + " from Code_Org where id=@p0", new string[] { "p0" }, new string[] { arg_orgid.ToString() });
+        }
+
+        public DataSet InsertRow()
+        {
+            DataSet ds = BaseOp.GetDs("select " + Fields + " from Code_Org where id=-2");
+            DataRow dr = ds.Tables[0].NewRow();
+            dr["OrgID"] = BaseOp.GetTableId("Code_Org");
+            dr["currency"] = BaseOp.Orgcurrency;
+            ds.Tables[0].Rows.Add(dr);
+            return ds;
+        }
+
+        /// <summary>
+        /// 组织编号已有的个数
+        /// </summary>
+        public int IfExist(string arg_orgno)
+        {
+            return int.Parse(BaseOp.GetDtP("select count(*) from Code_Org where orgno=@p0 and useflag=1", new string[] { "p0" }, new string[] { arg_orgno }).Rows[0][0].ToString());
+        }
+
+        /// <summary>
+        /// 保存；列按 Code_Org 的列名写回。
+        /// </summary>
+        public int SaveData(DataSet arg_set)
+        {
+            DataTable dt = arg_set.Tables[0].Copy();
+            for (int i = 0; i < Cols.GetLength(0); i++)
+            {
+                dt.Columns[Cols[i, 0]].ColumnName = Cols[i, 1];
+            }
+            string sql = BaseOp.SaveSql(dt, "Code_Org", "id");
+            if (sql.Length == 0)
+            {
+                return 0;
+            }
+            int ok = BaseOp.ExcSql(sql);
+            if (ok >= 0)
+            {
+                arg_set.AcceptChanges();
+                BaseOp.OpenSaved();
+            }
+            return ok;
+        }
+    }
+}

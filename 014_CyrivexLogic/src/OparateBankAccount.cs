@@ -1,0 +1,33 @@
+using System;
+using System.Data;
+using BaseClient;
+
+namespace CyrivexLogic
+{
+    /// <summary>
+    /// 本方银行账户 (FrmBankAccount): 表 READ_BankAccount (Accountid); 余额 = 期初 + 收款 - 付款.
+    /// </summary>
+    public class OparateBankAccount
+    {
+        public DataTable RetrieveList()
+        {
+            return Param.GetDt("select 0 as selec,b.*,isnull(b.Money,0)+isnull((select sum(c.rmbamt) from CollectReg c where c.accountno=b.Accountno and isnull(c.isdel,0)=0),0)" +
+                "-isnull((select sum(a.realamt) from Accbill a where a.selfaccount=b.Accountno and isnull(a.isdel,0)=0 and a.billtype<>'1'),0) as amt" +
+                " from READ_BankAccount b where b.orgid=@p0 and isnull(b.isdel,0)=0 order by b.Accountid", BaseOp.Orgid);
+        }
+
+        /// <summary>
+        /// 账户已被收付款单据使用的次数.
+        /// </summary>
+        public int isUer(string arg_id)
+        {
+            return int.Parse(Param.GetValue("select count(*) from READ_BankAccount b where b.Accountid=@p0 and (exists (select 1 from CollectReg c where c.accountno=b.Accountno)" +
+                " or exists (select 1 from Accbill a where a.selfaccount=b.Accountno))", long.Parse(arg_id)));
+        }
+
+        public int SetUse(string arg_id, string arg_status)
+        {
+            return Param.ExcSql("update READ_BankAccount set ISUer=@p1 where Accountid=@p0", long.Parse(arg_id), arg_status);
+        }
+    }
+}

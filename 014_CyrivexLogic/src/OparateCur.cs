@@ -1,0 +1,38 @@
+using System;
+using System.Data;
+using BaseClient;
+
+namespace CyrivexLogic
+{
+    /// <summary>
+    /// 币别设置 (FrmCurSet): 表 TableNames.curTableName, 键 CurOperator.GetCurcode.
+    /// </summary>
+    public class OparateCur
+    {
+        private const string Fields = "id,orgid,curcode,curname,curchinesname,exchangerate,name,isvalid,sortno,isdel";
+
+        public DataTable RetrieveList()
+        {
+            return Param.GetDt("select " + Fields + " from " + TableNames.curTableName + " where (orgid=@p0 or orgid is null) and isnull(isdel,0)=0 order by sortno,id", BaseOp.Orgid);
+        }
+
+        /// <summary>
+        /// 本机构的币别复制给另一机构 (已有相同币别代码的不复制).
+        /// </summary>
+        public void SaveAs(int arg_orgid)
+        {
+            DataTable from = RetrieveList();
+            DataTable to = Param.GetDt("select " + Fields + " from " + TableNames.curTableName + " where orgid=@p0", arg_orgid);
+            foreach (DataRow src in from.Rows)
+            {
+                if (to.Select("curcode='" + src["curcode"].ToString().Replace("'", "''") + "'").Length > 0) continue;
+                DataRow dr = to.NewRow();
+                dr.ItemArray = src.ItemArray;
+                dr[CurOperator.GetCurcode] = BaseOp.GetTableId(TableNames.curTableName);
+                dr[CurOperator.GetOrgid] = arg_orgid;
+                to.Rows.Add(dr);
+            }
+            BaseOp.SaveRow(to, TableNames.curTableName, CurOperator.GetCurcode);
+        }
+    }
+}

@@ -1,0 +1,147 @@
+// Stand-in for the DevComponents editors (DateTimeInput with its MonthCalendarItem and InputButtonSettings, VisualControlBase, ComboItem).
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+
+namespace DevComponents.Editors
+{
+    public class ComboItem : Component
+    {
+        public string Text { get; set; } = "";
+
+        public override string ToString() { return Text; }
+    }
+
+    public class InputButtonSettings
+    {
+        public eShortcut Shortcut { get; set; }
+        public bool Visible { get; set; }
+    }
+
+    // Base of DateTimeInput, here on the WinForms date picker.
+    public class VisualControlBase : DateTimePicker, ISupportInitialize
+    {
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public Color DisabledBackColor { get; set; }
+        public Color DisabledForeColor { get; set; }
+        public eInputFieldNavigation FieldNavigation { get; set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevComponents.Editors.DateTimeAdv
+{
+    public class MonthCalendarItem
+    {
+        public DateTime[] AnnuallyMarkedDates { get; set; }
+        public DateTime[] MarkedDates { get; set; }
+        public DateTime[] MonthlyMarkedDates { get; set; }
+        public DayOfWeek[] WeeklyMarkedDays { get; set; }
+        public DateTime DisplayMonth { get; set; }
+        public DayOfWeek FirstDayOfWeek { get; set; }
+        public bool ClearButtonVisible { get; set; }
+        public bool TodayButtonVisible { get; set; }
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public ElementStyle CommandsBackgroundStyle { get; } = new ElementStyle();
+        public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
+    }
+
+    // A date box that may be empty (ValueObject null, Text ""), as it starts; picking a date fills it, Delete empties it.
+    public class DateTimeInput : VisualControlBase
+    {
+        private bool empty = true;
+        private eDateTimePickerFormat format = eDateTimePickerFormat.Short;
+        private string customFormat;
+
+        public DateTimeInput() { Apply(); }
+
+        public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
+        public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();
+        public bool AutoAdvance { get; set; }
+        public bool AutoSelectDate { get; set; }
+        public event EventHandler ValueObjectChanged;
+
+        public new eDateTimePickerFormat Format
+        {
+            get { return format; }
+            set { format = value; Apply(); }
+        }
+
+        public new string CustomFormat
+        {
+            get { return customFormat; }
+            set { customFormat = value; Apply(); }
+        }
+
+        public new DateTime Value
+        {
+            get { return base.Value; }
+            set { base.Value = value; SetEmpty(false); }
+        }
+
+        public object ValueObject
+        {
+            get { return empty ? null : (object)base.Value; }
+            set
+            {
+                DateTime date;
+                if (value is DateTime)
+                    Value = (DateTime)value;
+                else if (value != null && value != DBNull.Value && DateTime.TryParse(value.ToString(), out date))
+                    Value = date;
+                else
+                    SetEmpty(true);
+            }
+        }
+
+        public override string Text
+        {
+            get { return empty ? "" : base.Text; }
+            set { ValueObject = value; }
+        }
+
+        private void SetEmpty(bool value)
+        {
+            if (value == empty) return;
+            empty = value;
+            Apply();
+            OnTextChanged(EventArgs.Empty);
+            ValueObjectChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        private void Apply()
+        {
+            if (empty || format == eDateTimePickerFormat.Custom)
+            {
+                base.Format = DateTimePickerFormat.Custom;
+                base.CustomFormat = empty ? " " : customFormat;
+            }
+            else
+                base.Format = format == eDateTimePickerFormat.Long || format == eDateTimePickerFormat.LongDate
+                    ? DateTimePickerFormat.Long : DateTimePickerFormat.Short;
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            if (empty) SetEmpty(false);
+            else ValueObjectChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnCloseUp(EventArgs e)
+        {
+            SetEmpty(false);
+            base.OnCloseUp(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete) SetEmpty(true);
+            base.OnKeyDown(e);
+        }
+    }
+}
