@@ -14,7 +14,7 @@ fi
 [ -x stubs/server/start.sh ] && stubs/server/start.sh
 # The runner goes beside SoftMain.exe so that Application.StartupPath is the program's folder (File.ini, org.xml).
 cp -r "$HOME/.nuget/packages/nunit.consolerunner/3.16.3/tools/." bin/
-LANG=zh_CN.UTF-8 mono bin/nunit3-console.exe --inprocess --noheader --workers=1 --result=bin/TestResult.xml bin/Tests.dll "$@"
+LANG=zh_CN.UTF-8 mono bin/nunit3-console.exe --inprocess --noheader --workers=1 --timeout=300000 --result=bin/TestResult.xml bin/Tests.dll "$@"
 rc=$?
 [ -n "${xvfb:-}" ] && kill $xvfb
 python3 - <<'PY'

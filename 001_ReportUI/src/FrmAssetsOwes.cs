@@ -20,7 +20,7 @@ namespace ReportUI
 
         private void FrmAssetsOwes_Load(object sender, EventArgs e)
         {
-            String DECode = BaseClient.GetBaseData.UserDept;
+            System.Data.DataTable DECode = BaseClient.GetBaseData.UserDept;
 
             this.Txt_Year.Text = DateTime.Now.Year.ToString();
             this.Txt_Month.Text = DateTime.Now.Month.ToString();

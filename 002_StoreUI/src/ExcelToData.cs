@@ -500,6 +500,65 @@ namespace StoreUI
             return dataError;
         }
 
+        /// <summary>
+        /// 批量编辑后读回：Excel第一行为表格各列的标题（OutToDisk.ImportToExcel导出的格式），
+        /// 按明细id（storedetailID）找到单据arg_storeid的明细行，改过的值写回明细表
+        /// </summary>
+        public void ImportData(string arg_storeid, MyControls.MyDataGridView arg_dgv, DataTable arg_table, string arg_Filname)
+        {
+            Workbook MyWorkbook = new Workbook(arg_Filname);
+            Cells cells = MyWorkbook.Worksheets[0].Cells;
+            System.Collections.Generic.Dictionary<int, string> colmap = new System.Collections.Generic.Dictionary<int, string>();
+            int keycol = -1;
+            for (int c = 0; c <= cells.MaxDataColumn; c++)
+            {
+                string title = cells[0, c].Value == null ? "" : cells[0, c].Value.ToString();
+                foreach (DataGridViewColumn dgvcol in arg_dgv.Columns)
+                {
+                    if (dgvcol.HeaderText == title && dgvcol.DataPropertyName != "" && arg_table.Columns.Contains(dgvcol.DataPropertyName))
+                    {
+                        colmap[c] = dgvcol.DataPropertyName;
+                        if (dgvcol.DataPropertyName.ToLower() == "storedetailid")
+                        {
+                            keycol = c;
+                        }
+                        break;
+                    }
+                }
+            }
+            if (keycol < 0)
+            {
+                BaseClient.BaseOp.Msg("Excel中没有明细ID列，不能导入");
+                return;
+            }
+            for (int r = 1; r <= cells.MaxDataRow; r++)
+            {
+                object key = cells[r, keycol].Value;
+                if (key == null || key.ToString() == "")
+                {
+                    continue;
+                }
+                DataRow[] rows = arg_table.Select("storedetailid=" + SqlText(key.ToString()) + " and storeid=" + SqlText(arg_storeid));
+                if (rows.Length == 0)
+                {
+                    continue;
+                }
+                foreach (System.Collections.Generic.KeyValuePair<int, string> col in colmap)
+                {
+                    if (col.Key == keycol || arg_table.Columns[col.Value].ReadOnly)
+                    {
+                        continue;
+                    }
+                    object value = cells[r, col.Key].Value;
+                    string text = value == null ? "" : value.ToString();
+                    if (text != rows[0][col.Value].ToString())
+                    {
+                        rows[0][col.Value] = text == "" ? (object)DBNull.Value : text;
+                    }
+                }
+            }
+        }
+
         private bool isExists(string arg_colname, string arg_value,string arg_csid,string arg_stype,string arg_orgid)
         {
             string tsql = @"select top 1 cname from pffroms 

@@ -99,7 +99,8 @@ namespace StoreUI
 			}
 			else
 			{
-				dataTable = GetBaseData.Getwhs();
+				GetBaseData.Getwhs();
+				dataTable = BaseOp.whs;
 			}
 			foreach (DataRow row in dataTable.Rows)
 			{

@@ -71,7 +71,8 @@ namespace StoreUI
             }
             else
             {
-                dt = GetBaseData.Getwhs();
+                GetBaseData.Getwhs();
+                dt = BaseOp.whs;
             }
 
             foreach (System.Data.DataRow dr in dt.Rows)

@@ -225,7 +225,7 @@ namespace StoreUI
                     // The grid column is named "storeid". The lookup still finds it because column
                     // names match without regard to case. The whole loaded table goes to the
                     // document form along with the id.
-                    long lngStoreID = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    long lngStoreID = long.Parse(MainList["storeid", MainList.CurrentRow.Index].Value.ToString());
                     FrmNewInstore myfrm = new FrmNewInstore(lngStoreID, Mytable);
                     myfrm.Owner = this;
                     myfrm.Show();

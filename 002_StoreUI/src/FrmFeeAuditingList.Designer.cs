@@ -615,7 +615,7 @@ namespace StoreUI
             this.selec0.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec0.DataPropertyName = "selec";
             this.selec0.FalseValue = "0";
-            this.selec0.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec0.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec0.Frozen = true;
             this.selec0.HeaderText = "";
             this.selec0.Name = "selec0";
@@ -836,7 +836,7 @@ namespace StoreUI
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
             this.selec.FillWeight = 143.1472F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";

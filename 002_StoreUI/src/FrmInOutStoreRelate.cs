@@ -336,7 +336,7 @@ namespace StoreUI
                 long trackid = 0;
                 if (MainList.Rows.Count > 0)
                 {
-                    trackid = long.Parse(MainList["storeid", MainList.CurrentRow.Index].Value.ToString());
+                    trackid = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                     FrmNewInstore FrmNewInstore =new FrmNewInstore(trackid,null);
                     FrmNewInstore.Owner = this;
                     FrmNewInstore.Show();
@@ -354,7 +354,7 @@ namespace StoreUI
                 long trackid = 0;
                 if (MainList.Rows.Count > 0)
                 {
-                    trackid = long.Parse(MainList["ostoreid", MainList.CurrentRow.Index].Value.ToString());
+                    trackid = long.Parse(MainList["Ostoreid", MainList.CurrentRow.Index].Value.ToString());
                     FrmNewOutstore FrmNewOutstore = new FrmNewOutstore(trackid,null);
                     FrmNewOutstore.Owner = this;
                     FrmNewOutstore.Show();

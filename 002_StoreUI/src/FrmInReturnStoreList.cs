@@ -156,7 +156,7 @@ namespace StoreUI
                 long storeid = 0;
                 if (MainList.Rows.Count >0)
                 {
-                    storeid = Int64.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
+                    storeid = Int64.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                     var NewPurchase = new FrmNewInstore(storeid, Mytable, Btn_Approve.Visible, Btn_Print.Visible);
                     NewPurchase.Owner = this;
                     NewPurchase.Show();
@@ -261,7 +261,7 @@ namespace StoreUI
                 // This acts only on the current row; the selec ticks are not used here.
                 if (MainList.Rows.Count > 0 && BaseOp.Msg("是否 审核，审核后[不能修改、删除]、[仓储计费]", 2) == DialogResult.Yes)
                 {
-                    storeid = Int64.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
+                    storeid = Int64.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                     var arg_Auditing = Logic.isApprove(storeid);                         //检查审校状态:没审核返回Auditing。
 
                     // Approval happens only when the stored state is still 90. The grid shows 94
@@ -272,7 +272,7 @@ namespace StoreUI
                         MainList["Auditing", MainList.CurrentRow.Index].Value = "94";    //选中行列值变为已经审校过
 
                         var csid = Int64.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
-                        var mainstoreid = Int64.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
+                        var mainstoreid = Int64.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                         var Fee = new OparateFee();
                         // First the storage fee is booked under csid for bill type 5000. If the
                         // row also carries a cmid, the transfer fee is booked a second time under
@@ -337,7 +337,7 @@ namespace StoreUI
                     }
                     else
                     {
-                        whserid = Int64.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
+                        whserid = Int64.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                         var Auditing = Logic.isApprove(whserid);                         //检查审校状态:审核返回94。
                         if (Auditing == "94")
                         {
@@ -386,7 +386,7 @@ namespace StoreUI
                     // The delete checks run in order: not approved (94), not picked or shipped,
                     // IsCanDele not "err", and no settlement date. Any one of them failing stops
                     // the delete before DelBill.
-                    storeid = Int64.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["StoreID"].Value.ToString());
+                    storeid = Int64.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["storeID"].Value.ToString());
                     var Auditing = Logic.isApprove(storeid);
                     if (Auditing == "94")             //检查审校状态:审核返回94。
                     {
@@ -463,7 +463,7 @@ namespace StoreUI
                     }
                     else
                     {
-                        sb.Append(MainList["StoreID", MainList.CurrentRow.Index].Value);
+                        sb.Append(MainList["storeID", MainList.CurrentRow.Index].Value);
                     }
                     _return = sb.ToString();
                 }
@@ -563,7 +563,7 @@ namespace StoreUI
             {
                 if (MainList.Rows.Count > 0)
                 {
-                    var storeid = Int64.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
+                    var storeid = Int64.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                     var ctsItem = (ToolStripMenuItem)sender;
                     // The print id comes from the menu item's Name, which PrintReport filled from
                     // Printid. A non-numeric value there fails here and is swallowed.
@@ -586,7 +586,7 @@ namespace StoreUI
                 if (MainList.RowCount > 0 && BaseOp.Msg("是否删除选中账单", 2) == DialogResult.Yes)
                 {
                     long storeid = 0;
-                    storeid = Int64.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["StoreID"].Value.ToString());
+                    storeid = Int64.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["storeID"].Value.ToString());
                     // This is the handler the Delete button is wired to. Unlike Btn_Del_Click it
                     // has no approval-state check, and it removes the row only when DelBill
                     // returns zero or more.

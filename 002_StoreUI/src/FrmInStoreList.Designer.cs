@@ -481,7 +481,7 @@ namespace StoreUI
             // 
             this.selec.DataPropertyName = Lang.D75ygOBQH(29930);
             this.selec.FalseValue = Lang.D75ygOBQH(5000);
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = Lang.D75ygOBQH(29930);
             this.selec.TrueValue = Lang.D75ygOBQH(1334);

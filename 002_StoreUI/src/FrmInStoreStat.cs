@@ -169,7 +169,7 @@ namespace StoreUI
                 // The bill id comes from the hidden storeid column of the current row.
                 if (MainList.Rows.Count > 0)
                 {
-                    Billid = long.Parse(MainList["storeid", MainList.CurrentRow.Index].Value.ToString());
+                    Billid = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                     ///打开录入单据
                     FrmNewInstore uTest = new FrmNewInstore(Billid, Mytable) { Owner = this };
                     uTest.Show();

@@ -210,10 +210,10 @@ namespace StoreUI
             // fields before this point does not raise StoreChanged or StoreDetailChanged.
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(StoreChanged);
             MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(StoreDetailChanged);
-            // Both fee tables are filtered through DefaultView by the same role expression. A
-            // malformed filter string throws here, and the rest of Load does not run.
-            MySet.Tables[2].DefaultView.RowFilter = BaseOp.FeeRole;
-            MySet.Tables[3].DefaultView.RowFilter = BaseOp.FeeRole;
+            // Both fee tables are filtered through DefaultView on the rows' role, by the user's fee
+            // role list (BaseOp.FeeRole).
+            MySet.Tables[2].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
+            MySet.Tables[3].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
 
             string user = MySet.Tables[0].Rows[0]["instoreman"].ToString();
             // Receipts entered by this operator id are shown read-only: every non-label control in

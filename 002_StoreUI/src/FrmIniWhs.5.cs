@@ -407,7 +407,7 @@ namespace StoreUI
             //收费类型
             if (Rfeename.Dt == null)
             {
-                dv.RowFilter = "(feecla='存货' or feecla='代垫费用') and " + BaseOp.FeeRole;
+                dv.RowFilter = "(feecla='存货' or feecla='代垫费用') and role in " + BaseOp.FeeRole;
                 DataTable dt_fee = dv.ToTable();
 
                 Rfeename.DisplayField = "dname";
@@ -420,7 +420,7 @@ namespace StoreUI
 
             if (Pfeename.Dt == null)
             {
-                dv.RowFilter = "feecla='其他费用' and " + BaseOp.FeeRole;
+                dv.RowFilter = "feecla='其他费用' and role in " + BaseOp.FeeRole;
                 DataTable dt = dv.ToTable();
 
                 Pfeename.DisplayField = "dname";

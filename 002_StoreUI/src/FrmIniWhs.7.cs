@@ -457,43 +457,43 @@ namespace StoreUI
         private void SetMustInput()
         {
             DataView view = new DataView(BaseOp.MustInput);
-            // Only rules for FormID 2 apply to this form.
-            view.RowFilter = "FormID='2'";
+            // Only the rules for this form apply.
+            view.RowFilter = "formname='FrmIniWhs'";
             MustinpuTable = view.ToTable();
             if (MustinpuTable.Rows.Count > 0)
             {
-                DataRow[] row = MustinpuTable.Select("ColName='Ownname'");
+                DataRow[] row = MustinpuTable.Select("fieldname='Ownname'");
                 if (row.Length > 0)
                 {
                     // Blue text on a field and its label marks the field as required.
                     owname.ForeColor = Color.Blue;
                     Lbl_owname.ForeColor = Color.Blue;
                 }
-                row = MustinpuTable.Select("ColName='Storetype'");
+                row = MustinpuTable.Select("fieldname='Storetype'");
                 if (row.Length > 0)
                 {
                     storetype.ForeColor = Color.Blue;
                     Lbl_storetype.ForeColor = Color.Blue;
                 }
-                row = MustinpuTable.Select("ColName='Barcode'");
+                row = MustinpuTable.Select("fieldname='Barcode'");
                 if (row.Length > 0)
                 {
                     barcode.ForeColor = Color.Blue;
                     Lbl_barcode.ForeColor = Color.Blue;
                 }
-                row = MustinpuTable.Select("ColName='Pdtype'");
+                row = MustinpuTable.Select("fieldname='Pdtype'");
                 if (row.Length > 0)
                 {
                     pdtype.ForeColor = Color.Blue;
                     Lbl_pdtype.ForeColor = Color.Blue;
                 }
-                row = MustinpuTable.Select("ColName='Netweight'");
+                row = MustinpuTable.Select("fieldname='Netweight'");
                 if (row.Length > 0)
                 {
                     netweight.ForeColor = Color.Blue;
                     Lbl_netweight.ForeColor = Color.Blue;
                 }
-                row = MustinpuTable.Select("ColName='Mtlmeter'");
+                row = MustinpuTable.Select("fieldname='Mtlmeter'");
                 if (row.Length > 0)
                 {
                     vol.ForeColor = Color.Blue;

@@ -30,7 +30,7 @@ namespace StoreUI
             DataRow[] rows;
             if (this.owname.Text.Trim() == "")
             {
-                rows = MustinpuTable.Select("[fieldname]='owcode' and isnotnull=1");
+                rows = MustinpuTable.Select("[fieldname]='owcode' and mustinput=1");
                 if (rows.Length > 0)
                 {
                     BaseClient.BaseOp.Msg("货主编号不能为空!");
@@ -99,7 +99,7 @@ namespace StoreUI
                 string barcode = this.MainList.Rows[i].Cells["barcode"].Value.ToString();
                 if (barcode == "")
                 {
-                    rows = MustinpuTable.Select("[fieldname]='barcode' and isnotnull=1");
+                    rows = MustinpuTable.Select("[fieldname]='barcode' and mustinput=1");
                     if (rows.Length > 0)
                     {
                         BaseClient.BaseOp.Msg("条码不能为空!");
@@ -138,7 +138,7 @@ namespace StoreUI
                 string pdtype = this.MainList.Rows[i].Cells["pdtype"].Value.ToString();
                 if (pdtype == "")
                 {
-                    rows = MustinpuTable.Select("[fieldname]='pdtype' and isnotnull=1");
+                    rows = MustinpuTable.Select("[fieldname]='pdtype' and mustinput=1");
                     if (rows.Length > 0)
                     {
                         BaseClient.BaseOp.Msg("品质不能为空!");
@@ -150,7 +150,7 @@ namespace StoreUI
                 double netweight = this.MainList.Rows[i].Cells["netweight"].Value == System.DBNull.Value ? 0 : Convert.ToDouble(this.MainList.Rows[i].Cells["netweight"].Value);
                 if (netweight == 0)
                 {
-                    rows = MustinpuTable.Select("[fieldname]='netweight' and isnotnull=1");
+                    rows = MustinpuTable.Select("[fieldname]='netweight' and mustinput=1");
                     if (rows.Length > 0)
                     {
                         BaseClient.BaseOp.Msg("总重量不能为空!");
@@ -162,7 +162,7 @@ namespace StoreUI
                 double vol = this.MainList.Rows[i].Cells["vol"].Value == System.DBNull.Value ? 0 : Convert.ToDouble(this.MainList.Rows[i].Cells["vol"].Value);
                 if (vol == 0)
                 {
-                    rows = MustinpuTable.Select("[fieldname]='vol' and isnotnull=1");
+                    rows = MustinpuTable.Select("[fieldname]='vol' and mustinput=1");
                     if (rows.Length > 0)
                     {
                         BaseClient.BaseOp.Msg("单件体积不能为空!");

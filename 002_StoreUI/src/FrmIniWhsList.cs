@@ -541,7 +541,7 @@ namespace StoreUI
             this.Btn_Select.CheckedChanged += new EventHandler(this.Btn_Select_CheckedChanged);
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = FlatStyle.Popup;
+            this.selec.FlatStyle = FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

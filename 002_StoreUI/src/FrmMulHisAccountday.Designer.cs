@@ -189,7 +189,7 @@ namespace StoreUI
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "-1";
             this.selec.FillWeight = 70F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MyControls;
 using BaseClient;
+using EldeRen;
 
 namespace StoreUI
 {

@@ -322,61 +322,61 @@ namespace StoreUI
         private void SetMustInput()
         {
             DataView dvInput = new DataView(BaseOp.MustInput);
-            // Only non-deleted required-field rules for this form are kept; each rule found turns
+            // Only the required-field rules for this form are kept; each rule found turns
             // its field and label blue.
-            dvInput.RowFilter = "deleted=0 and formname='FrmNewInstore'";
+            dvInput.RowFilter = "formname='FrmNewInstore'";
             MustinpuTable = dvInput.ToTable();
             if (MustinpuTable.Rows.Count > 0)
             {
-                DataRow[] drCount = MustinpuTable.Select("colname='owname'");
+                DataRow[] drCount = MustinpuTable.Select("fieldname='owname'");
                 if (drCount.Length > 0)
                 {
                     this.owname.ForeColor = Color.Blue;
                     this.Lbl_owname.ForeColor = Color.Blue;
                 }
-                drCount = MustinpuTable.Select("colname='storetype'");
+                drCount = MustinpuTable.Select("fieldname='storetype'");
                 if (drCount.Length > 0)
                 {
                     this.storetype.ForeColor = Color.Blue;
                     this.Lbl_storetype.ForeColor = Color.Blue;
                 }
-                drCount = MustinpuTable.Select("colname='barcode'");
+                drCount = MustinpuTable.Select("fieldname='barcode'");
                 if (drCount.Length > 0)
                 {
                     this.barcode.ForeColor = Color.Blue;
                     this.Lbl_barcode.ForeColor = Color.Blue;
                 }
-                drCount = MustinpuTable.Select("colname='pdtype'");
+                drCount = MustinpuTable.Select("fieldname='pdtype'");
                 if (drCount.Length > 0)
                 {
                     this.pdtype.ForeColor = Color.Blue;
                     this.Lbl_pdtype.ForeColor = Color.Blue;
                 }
-                drCount = MustinpuTable.Select("colname='netweight'");
+                drCount = MustinpuTable.Select("fieldname='netweight'");
                 if (drCount.Length > 0)
                 {
                     this.netweight.ForeColor = Color.Blue;
                     this.Lbl_netweight.ForeColor = Color.Blue;
                 }
-                drCount = MustinpuTable.Select("colname='vol'");
+                drCount = MustinpuTable.Select("fieldname='vol'");
                 if (drCount.Length > 0)
                 {
                     this.vol.ForeColor = Color.Blue;
                     this.Lbl_vol.ForeColor = Color.Blue;
                 }
-                drCount = MustinpuTable.Select("colname='driver'");
+                drCount = MustinpuTable.Select("fieldname='driver'");
                 if (drCount.Length > 0)
                 {
                     this.driver.ForeColor = Color.Blue;
                     this.Lbl_driver.ForeColor = Color.Blue;
                 }
-                drCount = MustinpuTable.Select("colname='sealno'");
+                drCount = MustinpuTable.Select("fieldname='sealno'");
                 if (drCount.Length > 0)
                 {
                     this.sealno.ForeColor = Color.Blue;
                     this.Lbl_sealno.ForeColor = Color.Blue;
                 }
-                drCount = MustinpuTable.Select("colname='carno'");
+                drCount = MustinpuTable.Select("fieldname='carno'");
                 if (drCount.Length > 0)
                 {
                     this.carno.ForeColor = Color.Blue;

@@ -76,8 +76,8 @@ namespace StoreUI
             // the setup above does not trigger StoreChanged or StoreDetailChanged.
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(StoreChanged);
             MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(StoreDetailChanged);
-            MySet.Tables[2].DefaultView.RowFilter = BaseOp.FeeRole;
-            MySet.Tables[3].DefaultView.RowFilter = BaseOp.FeeRole;
+            MySet.Tables[2].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
+            MySet.Tables[3].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
             // Void records lock every non-label control in both group boxes. Remark and memo are
             // then turned back on, so notes can still be edited. Saving stays possible except in
             // CHECK mode.
@@ -299,7 +299,7 @@ namespace StoreUI
                     this.ActiveControl = pdname;
                     return;
                 }
-                string strbarcode = MainList.Rows[i].Cells[ConstString.BARCODE].Value.ToString();
+                string strbarcode = MainList.Rows[i].Cells["Dgvbarcode"].Value.ToString();
                 if (strbarcode == "")
                 {
                     DataRow[] rs = MustinpuTable.Select("fieldname='barcode'");
@@ -323,7 +323,7 @@ namespace StoreUI
                         DataRow dr = ((DataRowView)(MainList.Rows[i]).DataBoundItem).Row;
                         if (PublicClass.IsDataChanged(dr, ConstString.BARCODE))
                         {
-                            if (BaseOp.Repetion(MainList, ConstString.BARCODE, i, strbarcode))
+                            if (BaseOp.Repetion(MainList, "Dgvbarcode", i, strbarcode))
                             {
                                 MainList.CurrentCell = MainList[0, i];
                                 this.ActiveControl = barcode;
@@ -386,7 +386,7 @@ namespace StoreUI
                 // These writes happen inside the loop, so rows before a failing row are already
                 // changed when validation returns early.
                 MainList.Rows[i].Cells[ConstString.INSTOREDATE].Value = Status;
-                MainList.Rows[i].Cells[ConstString.USERNAME].Value = MySet.Tables[0].Rows[0][ConstString.USERNAME];
+                ((DataRowView)MainList.Rows[i].DataBoundItem).Row[ConstString.USERNAME] = MySet.Tables[0].Rows[0][ConstString.USERNAME];
             }
             // The bill number is fetched only when it is blank. An empty instore number then takes
             // the bill number, so the bill number must be set first.
@@ -408,7 +408,7 @@ namespace StoreUI
                 // number and barcode always come from the first row.
                 MySet.Tables[0].Rows[0][ConstString.SRCPLACENO] = MainList[ConstString.PDNAME, MainList.CurrentRow.Index].Value;
                 MySet.Tables[0].Rows[0][ConstString.PLACENO] = MainList[ConstString.PDTYPE, 0].Value;
-                MySet.Tables[0].Rows[0][ConstString.BARCODE] = MainList[ConstString.BARCODE, 0].Value;
+                MySet.Tables[0].Rows[0][ConstString.BARCODE] = MainList["Dgvbarcode", 0].Value;
 
             }
             // oldinstore is copied before SaveData so the saved row carries the number as it

@@ -30,7 +30,7 @@ namespace StoreUI
         {
             for (int i = 0; i < MainList.RowCount; i++)
             {
-                MainList["SortNo", i].Value = i;
+                MainList["sortno", i].Value = i;
             }
         }
 
@@ -53,17 +53,19 @@ namespace StoreUI
             MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(StoreChanged);
             for (int i = 0; i < MainList.RowCount; i++)
             {
-                // Empty cells count as zero. Any other value must parse as a double or the whole
+                // The sums are read from the line's data row: the grid has no columns for them.
+                DataRowView _row = (DataRowView)MainList.Rows[i].DataBoundItem;
+                // Empty values count as zero. Any other value must parse as a double or the whole
                 // sum throws.
-                _qty = MainList.Rows[i].Cells["billqty"].Value == DBNull.Value ? 0 : double.Parse(MainList.Rows[i].Cells["billqty"].Value.ToString());
-                _ret_qty = MainList.Rows[i].Cells["auditingQty"].Value == DBNull.Value ? 0 : double.Parse(MainList.Rows[i].Cells["auditingQty"].Value.ToString());
-                _d_qty = MainList.Rows[i].Cells["bkQty"].Value == DBNull.Value ? 0 : double.Parse(MainList.Rows[i].Cells["bkQty"].Value.ToString());
+                _qty = _row["billqty"] == DBNull.Value ? 0 : double.Parse(_row["billqty"].ToString());
+                _ret_qty = _row["auditingQty"] == DBNull.Value ? 0 : double.Parse(_row["auditingQty"].ToString());
+                _d_qty = _row["bkQty"] == DBNull.Value ? 0 : double.Parse(_row["bkQty"].ToString());
                 // cus_qty and _ret_qty-style reads here feed different header fields than their
                 // names suggest: bkQty goes to ouauditingQty and arauditingQty goes to ouQty
                 // below.
-                cus_qty = MainList.Rows[i].Cells["ouauditingQty"].Value == DBNull.Value ? 0 : double.Parse(MainList.Rows[i].Cells["ouauditingQty"].Value.ToString());
-                ar_qty = MainList.Rows[i].Cells["arauditingQty"].Value == DBNull.Value ? 0 : double.Parse(MainList.Rows[i].Cells["arauditingQty"].Value.ToString());
-                pdcost = MainList.Rows[i].Cells["ouPdCost"].Value == DBNull.Value ? 0 : double.Parse(MainList.Rows[i].Cells["ouPdCost"].Value.ToString());
+                cus_qty = _row["ouauditingQty"] == DBNull.Value ? 0 : double.Parse(_row["ouauditingQty"].ToString());
+                ar_qty = _row["arauditingQty"] == DBNull.Value ? 0 : double.Parse(_row["arauditingQty"].ToString());
+                pdcost = _row["ouPdCost"] == DBNull.Value ? 0 : double.Parse(_row["ouPdCost"].ToString());
 
                 qtySum += _qty;
                 retQtySum += _ret_qty;

@@ -195,30 +195,30 @@ namespace StoreUI
             // Only the required-field settings for the outbound order are kept. Each configured
             // field is shown in blue on both its box and its label.
             DataView myview = new DataView(BaseOp.MustInput);
-            myview.RowFilter = "TableName='出库单'";
+            myview.RowFilter = "formname='FrmNewOutstore'";
             MustinpuTable = myview.ToTable();
             if (MustinpuTable.Rows.Count > 0)
             {
                 DataRow[] roww;
-                roww = MustinpuTable.Select("ColumnValue='货主'");
+                roww = MustinpuTable.Select("displayname='货主'");
                 if (roww.Length > 0)
                 {
                     owname.ForeColor = Color.Blue;
                     Lbl_owname.ForeColor = Color.Blue;
                 }
-                roww = MustinpuTable.Select("ColumnValue='仓库'");
+                roww = MustinpuTable.Select("displayname='仓库'");
                 if (roww.Length > 0)
                 {
                     storetype.ForeColor = Color.Blue;
                     Lbl_storetype.ForeColor = Color.Blue;
                 }
-                roww = MustinpuTable.Select("ColumnValue='司机'");
+                roww = MustinpuTable.Select("displayname='司机'");
                 if (roww.Length > 0)
                 {
                     driver.ForeColor = Color.Blue;
                     Lbl_driver.ForeColor = Color.Blue;
                 }
-                roww = MustinpuTable.Select("ColumnValue='封条'");
+                roww = MustinpuTable.Select("displayname='封条'");
                 if (roww.Length > 0)
                 {
                     sealno.ForeColor = Color.Blue;

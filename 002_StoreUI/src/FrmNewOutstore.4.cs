@@ -150,7 +150,7 @@ namespace StoreUI
 				// New goods rows start at 0 instead of DBNull, so quantity fields and any sums
 				// over them have a number from the first row. This only affects rows added after
 				// this point, not existing ones.
-				this.MySet.Tables[1].Columns["INQTY"].DefaultValue = 0;
+				this.MySet.Tables[1].Columns["inqty"].DefaultValue = 0;
                 this.MySet.Tables[1].Columns["CHANGEQTY"].DefaultValue = 0;
                 // 
                 // barcode 物流条码 

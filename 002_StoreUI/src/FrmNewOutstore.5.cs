@@ -65,8 +65,8 @@ namespace StoreUI
             MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(StoreDetailChanged);
 
             // Fee tables 2 and 3 show only the rows that match the current user's fee role.
-            MySet.Tables[2].DefaultView.RowFilter = BaseOp.FeeRole;
-            MySet.Tables[3].DefaultView.RowFilter = BaseOp.FeeRole;
+            MySet.Tables[2].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
+            MySet.Tables[3].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
 
             // An offerno of exactly "csno" locks the order. Every non-label control in both group
             // boxes is disabled, and then only remark and storememo are enabled again. A new order
@@ -180,8 +180,8 @@ namespace StoreUI
             {
                 // The owner is only required when MustinpuTable contains an 'OutBusiness' row. The
                 // seal number, freight type and driver checks below follow the same pattern, each
-                // keyed on its own PublicName.
-                DataRow[] DrSearch = MustinpuTable.Select("PublicName='OutBusiness'");
+                // keyed on its own fieldname.
+                DataRow[] DrSearch = MustinpuTable.Select("fieldname='OutBusiness'");
                 if (DrSearch.Length > 0)
                 {
                     BaseOp.Msg("货主名称为必填项，请指定货主！");
@@ -192,7 +192,7 @@ namespace StoreUI
 
             if (storetype.Text.Trim() == "")
             {
-                DataRow[] DrSearch = MustinpuTable.Select("PublicName='OutFeetype'");
+                DataRow[] DrSearch = MustinpuTable.Select("fieldname='OutFeetype'");
                 if (DrSearch.Length > 0)
                 {
                     BaseOp.Msg("运费类型为必填项，请指定运费类型！");
@@ -204,7 +204,7 @@ namespace StoreUI
 
             if (sealno.Text.Trim() == "")
             {
-                DataRow[] DrSearch = MustinpuTable.Select("PublicName='OutSealNO'");
+                DataRow[] DrSearch = MustinpuTable.Select("fieldname='OutSealNO'");
                 if (DrSearch.Length > 0)
                 {
                     BaseOp.Msg("封签号为必填项，请指定封签号！");
@@ -215,7 +215,7 @@ namespace StoreUI
 
             if (driver.Text.Trim() == "")
             {
-                DataRow[] DrSearch = MustinpuTable.Select("PublicName='OutDrivernamenametruckno'");
+                DataRow[] DrSearch = MustinpuTable.Select("fieldname='OutDrivernamenametruckno'");
                 if (DrSearch.Length > 0)
                 {
                     BaseOp.Msg("司机姓名+车牌号为必填项，请指定司机姓名+车牌号！");
@@ -241,8 +241,8 @@ namespace StoreUI
             {
 
                 DataRow PdRow = ((DataRowView)MainList.Rows[i].DataBoundItem).Row;
-
-                string skuno = MainList.Rows[i].Cells["SkuNo"].Value.ToString();
+                // The line's values are read from its data row: the grid shows only some of them.
+                string skuno = PdRow["SkuNo"].ToString();
                 if (skuno == "")
                 {
                     BaseOp.Msg("请指定商品信息！");
@@ -253,7 +253,7 @@ namespace StoreUI
 
                 // An empty (DBNull) quantity is treated as 0 and rejected just like a zero
                 // quantity.
-                double qty = MainList.Rows[i].Cells["Qty"].Value == DBNull.Value ? 0 : Convert.ToDouble(MainList.Rows[i].Cells["Qty"].Value);
+                double qty = PdRow["qty"] == DBNull.Value ? 0 : Convert.ToDouble(PdRow["qty"]);
 
                 if (qty == 0)
                 {
@@ -265,7 +265,7 @@ namespace StoreUI
 
                 // Clears outid before the checks below run. Any line that had a value therefore
                 // counts as changed in the RowState comparison further down.
-                MainList.Rows[i].Cells["outid"].Value = System.DBNull.Value;
+                PdRow["outid"] = System.DBNull.Value;
 
                 if (isAffirmQty(PdRow))
                 {
@@ -284,7 +284,7 @@ namespace StoreUI
                 // A missing production date is treated as 1900-01-01, so it always passes the
                 // check against the outbound date. Convert.ToDateTime throws if indate.Text cannot
                 // be parsed.
-                DateTime arrivedate = MainList.Rows[i].Cells["proddate"].Value == DBNull.Value ? Convert.ToDateTime("1900-01-01") : Convert.ToDateTime(MainList.Rows[i].Cells["proddate"].Value.ToString());
+                DateTime arrivedate = PdRow["proddate"] == DBNull.Value ? Convert.ToDateTime("1900-01-01") : Convert.ToDateTime(PdRow["proddate"].ToString());
                 DateTime indate = Convert.ToDateTime(this.indate.Text);
 
                 if (arrivedate > indate)
@@ -295,9 +295,9 @@ namespace StoreUI
                     return;
                 }
 
-                MainList.Rows[i].Cells["Status"].Value = Status;
+                PdRow["Status"] = Status;
                 // The detail column named whsno is filled from the header's ownerno.
-                MainList.Rows[i].Cells["whsno"].Value = MySet.Tables[0].Rows[0]["ownerno"];
+                PdRow["whsno"] = MySet.Tables[0].Rows[0]["ownerno"];
 
                 if (PdRow.RowState == DataRowState.Modified)
                 {

@@ -319,7 +319,7 @@ namespace StoreUI
             // SortNo follows the current grid order and starts at 0.
             for (int i = 0; i < MainList.RowCount; i++)
             {
-                MainList["SortNo", i].Value = i;
+                MainList["sortno", i].Value = i;
             }
         }
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BaseClient;
 using MyControls;
 using StoreLogic;
+using EldeRen;
 namespace StoreUI
 {
     using X4vckRISblwYfhcLu1;

@@ -7,7 +7,6 @@ using StoreLogic;
 using MasterLogic;
 using Aspose.Cells;
 using SendMail;
-using FastReport.Bars;
 using TextBox = System.Windows.Forms.TextBox;
 using CheckBox = System.Windows.Forms.CheckBox;
 namespace StoreUI
@@ -25,7 +24,7 @@ namespace StoreUI
         DataSet MySet = null;
         BindingManagerBase MyBinding = null;
         BindingManagerBase MyPdBinding = null;
-        OparateOutStore Logic;
+        OparateOutStore Logic = new OparateOutStore();
         string Status = "";
         DataTable TableList=null;
         bool isCheckNo = false;

@@ -281,8 +281,8 @@ namespace StoreUI
                 new System.Data.DataColumnChangeEventHandler(this.StoreChanged);
             // Both fee tables are filtered by the same role expression, so a user only sees the
             // fee rows their role allows.
-            MySet.Tables[2].DefaultView.RowFilter = BaseOp.FeeRole;
-            MySet.Tables[3].DefaultView.RowFilter = BaseOp.FeeRole;
+            MySet.Tables[2].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
+            MySet.Tables[3].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
             SetLocation();
             SetFeeRole();
         }

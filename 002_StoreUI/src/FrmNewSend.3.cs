@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using BaseClient;
 using MyControls;
+using EldeRen;
 
 namespace StoreUI
 {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using StoreLogic;
 using BaseClient;
-using MyControls.DataWindow;
+using static MyControls.DataWindow;
 using MyControls;
 using SettingUI;
 using EldeRen;

@@ -290,8 +290,8 @@ namespace StoreUI
             this.MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(this.StoreChanged);
             // Both fee lists are filtered by the user's fee role. The filter is set on
             // DefaultView, which is what the grids bound to these tables show.
-            this.MySet.Tables[2].DefaultView.RowFilter = BaseOp.FeeRole;
-            this.MySet.Tables[3].DefaultView.RowFilter = BaseOp.FeeRole;
+            this.MySet.Tables[2].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
+            this.MySet.Tables[3].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
             string text = this.MySet.Tables[0].Rows[0]["status"].ToString();
             // A status of "11" locks the header: every control in GrpboxMain except labels is
             // disabled, Btn_FindCsno included. Its back colour is reset so it looks disabled too.
@@ -306,7 +306,7 @@ namespace StoreUI
                 }
                 this.Btn_FindCsno.BackColor = System.Drawing.SystemColors.ButtonFace;
             }
-            base.SetFeeRole();
+            SetFeeRole();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using BaseClient;
 using System.Runtime.CompilerServices;
+using EldeRen;
 
 namespace StoreUI
 {
@@ -323,7 +324,7 @@ namespace StoreUI
             string csname = MySet.Tables[0].Rows[0]["Csname"].ToString();
             // New lines copy the supplier and store from the header, so a supplier should be
             // picked before lines are added.
-            System.Data.DataRow dr = BaseOp.AddRow(RevList, MySet.Tables[2], "FeeDetailId");
+            System.Data.DataRow dr = BaseOp.AddRow(RevList, MySet.Tables[2], "FeeDetailId", "FeeDetailId");
             dr["Csid"] = csid;
             dr["CsName"] = csname;
             dr["Flag"] = 0;
@@ -404,7 +405,7 @@ namespace StoreUI
             string storeid = MySet.Tables[0].Rows[0]["Storeid"].ToString();
             // Payable lines get no supplier from the header. FlwId is set to "T", and Curid to "U"
             // instead of "V".
-            System.Data.DataRow dr = BaseOp.AddRow(PayList, MySet.Tables[3], "FeeDetailId");
+            System.Data.DataRow dr = BaseOp.AddRow(PayList, MySet.Tables[3], "FeeDetailId", "FeeDetailId");
             dr["Flag"] = 0;
             dr["Storeid"] = storeid;
             dr["Orgid"] = BaseOp.Orgid;

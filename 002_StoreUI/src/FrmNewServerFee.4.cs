@@ -89,8 +89,8 @@ namespace StoreUI
             // run the lookup many times.
             if (e.Control is DataWindow)
             {
-                ((e.Control as DataWindow).AfterSelector -= new DataWindow.AfterSelectorEventHandler(this.RfterSelector));
-                ((e.Control as DataWindow).AfterSelector += new DataWindow.AfterSelectorEventHandler(this.RfterSelector));
+                (e.Control as DataWindow).AfterSelector -= new DataWindow.AfterSelectorEventHandler(this.RfterSelector);
+                (e.Control as DataWindow).AfterSelector += new DataWindow.AfterSelectorEventHandler(this.RfterSelector);
             }
         }
 
@@ -185,8 +185,8 @@ namespace StoreUI
         {
             if (e.Control is DataWindow)
             {
-                ((e.Control as DataWindow).AfterSelector -= new DataWindow.AfterSelectorEventHandler(this.PfterSelector));
-                ((e.Control as DataWindow).AfterSelector += new DataWindow.AfterSelectorEventHandler(this.PfterSelector));
+                (e.Control as DataWindow).AfterSelector -= new DataWindow.AfterSelectorEventHandler(this.PfterSelector);
+                (e.Control as DataWindow).AfterSelector += new DataWindow.AfterSelectorEventHandler(this.PfterSelector);
             }
         }
 

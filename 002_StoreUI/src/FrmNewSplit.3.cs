@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Aspose.Cells;
 using BaseClient;
-using FastReport.Bars;
 using EldeRen;
 using MasterLogic;
 using StoreLogic;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using StoreLogic;
 using MasterLogic;
 using FastReport;
-using MasterLogic.SaleBill;
 namespace StoreUI
 {
     public partial class FrmNewSplit : FrmSizeBase

@@ -180,7 +180,7 @@ namespace StoreUI
         private bool isDataChanged;
         private System.Windows.Forms.BindingManagerBase MyBinding;
         private System.Windows.Forms.BindingManagerBase MyPdBinding;
-        private StoreLogic.OparateOutStore Logic;
+        private StoreLogic.OparateOutStore Logic = new StoreLogic.OparateOutStore();
         private string Status;
         private System.Data.DataTable TableList;
         private string CsFeetype;

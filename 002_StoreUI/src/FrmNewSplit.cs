@@ -41,8 +41,8 @@ namespace StoreUI
                             MainList["stockqty", i].Value = stockqty;
                             // Both the normal and the selected fore colour are set so the red mark
                             // stays visible while the row is selected.
-                            MainList["OverQty", i].Style.ForeColor = Color.Red;
-                            MainList["OverQty", i].Style.SelectionForeColor = Color.Red;
+                            MainList["overqty", i].Style.ForeColor = Color.Red;
+                            MainList["overqty", i].Style.SelectionForeColor = Color.Red;
                         }
                     }
                 }
@@ -325,8 +325,8 @@ namespace StoreUI
             MySet.Tables[4].ColumnChanged += new DataColumnChangeEventHandler(SplitDetailChanged);
             // Receivables and payables are filtered by the fee role expression from BaseOp, so a
             // user sees only the fee rows that expression allows.
-            MySet.Tables[2].DefaultView.RowFilter = (BaseOp.FeeRole);
-            MySet.Tables[3].DefaultView.RowFilter = (BaseOp.FeeRole);
+            MySet.Tables[2].DefaultView.RowFilter = ("role in " + BaseOp.FeeRole);
+            MySet.Tables[3].DefaultView.RowFilter = ("role in " + BaseOp.FeeRole);
             #endregion
             string billStatus = MySet.Tables[0].Rows[0]["Status"].ToString();
             // An approved bill is locked: every non-label control in the header and goods groups

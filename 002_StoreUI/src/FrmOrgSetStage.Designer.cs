@@ -146,7 +146,7 @@ namespace StoreUI
             this.selec.DataPropertyName = "select";
             this.selec.FalseValue = "0";
             this.selec.FillWeight = 31.9797F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "选择";
             this.selec.Name = "select";
             this.selec.Resizable = System.Windows.Forms.DataGridViewTriState.True;

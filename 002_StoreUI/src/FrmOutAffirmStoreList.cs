@@ -36,7 +36,7 @@ namespace StoreUI
             InitializeComponent();
             isOpen = true;
             isStoreid = arg_storeid;
-            Mytable = Logic.AffirmList("  where gm.storeid in (" + isStoreid);
+            Mytable = Logic.AffirmList("  where gm.storeid in (" + isStoreid + ")");
             MainList.DataSource = Mytable;
             FrmNewOutstore frmQry = new FrmNewOutstore(long.Parse(isStoreid), Mytable, true, true);
             frmQry.Owner = this;
@@ -1015,7 +1015,7 @@ namespace StoreUI
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

@@ -138,7 +138,7 @@ namespace StoreUI {
                 // An empty grid has no current row, so editing is skipped.
                 if (MainList.Rows.Count > 0) {//如果有数据的话
                     long JobID = 0;
-                    JobID = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    JobID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                     // Btn_Approve.Visible is passed on so the editor uses the same approve right
                     // as this list.
                     FrmNewBsOutstore Frma = new FrmNewBsOutstore(JobID, Mytable, Btn_Approve.Visible);
@@ -166,7 +166,7 @@ namespace StoreUI {
                 // Nothing is deleted unless the grid has rows and the user confirms.
                 if (MainList.RowCount > 0 && BaseClient.BaseOp.Msg(LangInfo.delmsg, MessageBoxButtons.AbortRetryIgnore) == DialogResult.Yes) {
                     long ID = 0;
-                    ID = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["storeID"].Value.ToString());
+                    ID = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["StoreID"].Value.ToString());
                     // The approval state is read fresh from the logic layer rather than from the
                     // grid cell, so a slip approved elsewhere since the last load is still
                     // protected.
@@ -257,7 +257,7 @@ namespace StoreUI {
                     }
                     else {
                         // With nothing ticked, the current row alone is used.
-                        SB.Append(MainList["storeid", MainList.CurrentRow.Index].Value);
+                        SB.Append(MainList["StoreID", MainList.CurrentRow.Index].Value);
                     }
                     IDs = SB.ToString();
                 }
@@ -294,7 +294,7 @@ namespace StoreUI {
                         string jobtype = MainList["Jobtype", MainList.CurrentRow.Index].Value.ToString();
                     }
                     
-                    ID = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                     // The last argument selects the copy mode, "全复" here; the head and detail
                     // copies below pass "头复" and "明复".
                     FrmNewInstore Frma = new FrmNewInstore(ID, Mytable, Btn_Approve.Visible, false, "全复");
@@ -311,7 +311,7 @@ namespace StoreUI {
                     if (MainList["Jobtype", MainList.CurrentRow.Index].Value != DBNull.Value) {
                         string jobtype = MainList["Jobtype", MainList.CurrentRow.Index].Value.ToString();
                     }
-                    ID = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                     FrmNewInstore Frma = new FrmNewInstore(ID, Mytable,Btn_Approve.Visible, false, "头复");
                     Frma.Owner = this;
                     Frma.Show();
@@ -326,7 +326,7 @@ namespace StoreUI {
                     if (MainList["Jobtype", MainList.CurrentRow.Index].Value != DBNull.Value) {
                         string jobtype = MainList["Jobtype", MainList.CurrentRow.Index].Value.ToString();
                     }
-                    ID = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                     FrmNewInstore Frma = new FrmNewInstore(ID, Mytable, Btn_Approve.Visible, false, "明复");
                     Frma.Owner = this;
                     Frma.Show();
@@ -422,7 +422,7 @@ namespace StoreUI {
                         BaseClient.MyProgress.Progressbar(0, false);
                     }
                     else {
-                        ID = long.Parse(MainList["storeid", MainList.CurrentRow.Index].Value.ToString());
+                        ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                         string isApprove = Logic.isApprove(ID);
                         // Same rule for the single current row: approve only from "未审", and update
                         // the cell only on success.
@@ -472,7 +472,7 @@ namespace StoreUI {
                         }
                         BaseClient.MyProgress.Progressbar(0, false);
                     } else {
-                        ID = long.Parse(MainList["storeid", MainList.CurrentRow.Index].Value.ToString());
+                        ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                         string isApprove = Logic.isApprove(ID);
                         // Same rule applied to the current row when nothing is ticked.
                         if (isApprove == "审核" && Logic.Approve(ID, "未审") > 0) {
@@ -511,7 +511,7 @@ namespace StoreUI {
         private void Btn_Files_Click(object sender, EventArgs e) {
             try {
                 if (MainList.Rows.Count > 0) {
-                    long ID = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    long ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                     using (BaseClient.FrmEnclosure Frm = new BaseClient.FrmEnclosure("BBINSTORES", "SUFFIXPATH",ID)) {
                         Frm.Owner = this;
                         Frm.ShowDialog();
@@ -1179,7 +1179,7 @@ namespace StoreUI {
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = FlatStyle.Popup;
+            this.selec.FlatStyle = FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

@@ -332,7 +332,7 @@ namespace StoreUI
             this.MainList.CellFormatting += new DataGridViewCellFormattingEventHandler(this.MainList_CellFormatting);
             this.selec.DataPropertyName = StringTable.D75ygOBQH(29930);
             this.selec.FalseValue = StringTable.D75ygOBQH(5000);
-            this.selec.FlatStyle = FlatStyle.Popup;
+            this.selec.FlatStyle = FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = StringTable.D75ygOBQH(29930);

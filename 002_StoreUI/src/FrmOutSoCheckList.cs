@@ -306,7 +306,7 @@ select Sealno,sum(qty) as qty,boxno from soqms where consigneetel='{0}' and orgi
             {
                 // A click copies the row's seal number into the scan box, so Enter there counts
                 // that seal again.
-                txtSealno.Text = MainList["Sealno", MainList.CurrentRow.Index].Value.ToString();
+                txtSealno.Text = MainList["sealno", MainList.CurrentRow.Index].Value.ToString();
             }
         }
 

@@ -213,7 +213,7 @@ namespace StoreUI
             this.istip.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             this.istip.DataPropertyName = "ISTIP";
             this.istip.FalseValue = "0";
-            this.istip.FlatStyle = FlatStyle.Popup;
+            this.istip.FlatStyle = FlatStyle.Flat;
             this.istip.HeaderText = "要阻止";
             this.istip.Name = "ISTIP";
             this.istip.TrueValue = "1";

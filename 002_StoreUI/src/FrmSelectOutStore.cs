@@ -632,7 +632,7 @@ order by build_entry.sealno desc , build_entry.buildentryid  ";
             // 
             this.selec.DataPropertyName = "select";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "select";

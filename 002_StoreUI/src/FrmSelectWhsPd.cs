@@ -1110,7 +1110,7 @@ namespace StoreUI
             // 
             this.selec.DataPropertyName = "Select";
             this.selec.FalseValue = "null";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "Select";

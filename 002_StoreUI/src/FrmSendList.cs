@@ -244,7 +244,7 @@ namespace StoreUI
             //
             this.selec.DataPropertyName = "Selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = FlatStyle.Popup;
+            this.selec.FlatStyle = FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "Selec";
             this.selec.TrueValue = "1";
@@ -727,7 +727,7 @@ namespace StoreUI
             {
                 if (MainList.Rows.Count > 0)
                 {
-                    long id = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    long id = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                     //获取出库单的颜色、尺码等数据信息
                     string billno = MainList["billno", MainList.CurrentRow.Index].Value.ToString();
                     string csname = MainList["csname", MainList.CurrentRow.Index].Value.ToString();
@@ -818,7 +818,7 @@ namespace StoreUI
                 long id = 0;
                 if (MainList.Rows.Count > 0)
                 {
-                    id = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    id = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                     FrmNewSend Frmda = new FrmNewSend(id, Mytable, false, Btn_Print.Visible);
                     Frmda.Owner = this;
                     Frmda.Show();
@@ -846,7 +846,7 @@ namespace StoreUI
                     if (BaseOp.Msg("你确认要删除当前记录吗?", 2) == DialogResult.Yes)
                     {
                         long id = 0;
-                        id = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["storeID"].Value.ToString());
+                        id = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["StoreID"].Value.ToString());
 
                         string mystr = Logic.isApprove(id);
                         if (mystr == "T")
@@ -917,10 +917,10 @@ namespace StoreUI
                         return;
                     }
 
-                    string id = MainList["storeid", MainList.CurrentRow.Index].Value.ToString();
+                    string id = MainList["StoreID", MainList.CurrentRow.Index].Value.ToString();
                     //获取出库单的颜色、尺码等数据信息
-                    string billno = MainList["billNo", MainList.CurrentRow.Index].Value.ToString();
-                    string csname = MainList["CsName", MainList.CurrentRow.Index].Value.ToString();
+                    string billno = MainList["billno", MainList.CurrentRow.Index].Value.ToString();
+                    string csname = MainList["csname", MainList.CurrentRow.Index].Value.ToString();
                     DataTable MyDt = Logic.BillPrint(id).Tables[0];//获取打印的数据
                     path = path + @"\生成发货通知单" + billno + csname + ".xls";
 
@@ -1045,7 +1045,7 @@ namespace StoreUI
                     }
                     else
                     {
-                        id = long.Parse(MainList["storeid", MainList.CurrentRow.Index].Value.ToString());
+                        id = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                         csid = MainList["csid", MainList.CurrentRow.Index].Value.ToString();
                         importid = MainList["motorcadeID", MainList.CurrentRow.Index].Value.ToString();
                         string mystr = Logic.isApprove(id);
@@ -1106,7 +1106,7 @@ namespace StoreUI
                     }
                     else
                     {
-                        id = long.Parse(MainList["storeid", MainList.CurrentRow.Index].Value.ToString());
+                        id = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                         string mystr = Logic.isApprove(id);
                         if (mystr == "T" && Logic.Approve(id, "F") > 0)
                         {
@@ -1159,7 +1159,7 @@ namespace StoreUI
                     }
                     else
                     {
-                        myids.Append(MainList["storeid", MainList.CurrentRow.Index].Value);
+                        myids.Append(MainList["StoreID", MainList.CurrentRow.Index].Value);
                     }
                     rtn = myids.ToString();
                 }
@@ -1248,7 +1248,7 @@ namespace StoreUI
                     //存储的调用过程读数据
                     if (myid == "")
                     {
-                        myid = MainList["storeid", MainList.CurrentRow.Index].Value.ToString();
+                        myid = MainList["StoreID", MainList.CurrentRow.Index].Value.ToString();
                     }
 
                     Logic.BillPrint(myid, "装箱单");

@@ -352,7 +352,7 @@ namespace StoreUI
 			//
 			this.selec.DataPropertyName = "selec";
 			this.selec.FalseValue = "False";
-			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.selec.HeaderText = "";
 			this.selec.Name = "selec";
 			this.selec.TrueValue = "True";

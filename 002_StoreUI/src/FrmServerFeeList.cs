@@ -202,7 +202,7 @@ namespace StoreUI
                     }
                     else
                     {
-                        SbWhere.Append(this.MainList["storeid", this.MainList.CurrentRow.Index].Value);
+                        SbWhere.Append(this.MainList["storeID", this.MainList.CurrentRow.Index].Value);
                     }
 
                     Arg_retval = SbWhere.ToString();
@@ -339,7 +339,7 @@ namespace StoreUI
                     }
                     else
                     {
-                        Arg_feeID = long.Parse(this.MainList["storeid", this.MainList.CurrentRow.Index].Value.ToString());
+                        Arg_feeID = long.Parse(this.MainList["storeID", this.MainList.CurrentRow.Index].Value.ToString());
                         isapprove = this.Logic.isApprove(Arg_feeID);
                         if (isapprove == "审核")
                         {
@@ -399,7 +399,7 @@ namespace StoreUI
                     }
                     else
                     {
-                        Arg_feeID = long.Parse(this.MainList["storeid", this.MainList.CurrentRow.Index].Value.ToString());
+                        Arg_feeID = long.Parse(this.MainList["storeID", this.MainList.CurrentRow.Index].Value.ToString());
                         isapprove = this.Logic.isApprove(Arg_feeID);
                         if (isapprove == "反审核")
                         {

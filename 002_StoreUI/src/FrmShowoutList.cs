@@ -61,8 +61,8 @@ namespace StoreUI
 
             StringBuilder MySql = new StringBuilder();
 
-            // Pads orderno with leading zeros to eight characters, e.g. "123" becomes "00000123".
-            MySql.Append("select substring('00000000',1,8-len(orderno))+ orderno orderno11,a.* from  (select indate,pdno,pdname,spec,brand, pdtype,beginactualvol,beginactualnetweight , orderno pickno, plantracid from MY_PS_PICK where plantracid =");
+            // Pads the order number (pickno) with leading zeros to eight characters, e.g. "123" becomes "00000123".
+            MySql.Append("select substring('00000000',1,8-len(pickno))+ pickno orderno11,a.* from  (select indate,pdno,pdname,spec,brand, pdtype,beginactualvol,beginactualnetweight , orderno pickno, plantracid from MY_PS_PICK where plantracid =");
             MySql.Append(trackid);
             MySql.Append(") a");
             // This second statement runs in the same batch, so it arrives as the second result

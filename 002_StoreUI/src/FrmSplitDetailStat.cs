@@ -190,7 +190,7 @@ namespace StoreUI
                 long id = 0L;
                 if (MainList.Rows.Count > 0)
                 {
-                    id = long.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
+                    id = long.Parse(MainList["storeid", MainList.CurrentRow.Index].Value.ToString());
                     FrmNewSplit newFrm = new FrmNewSplit(id, null);
                     newFrm.Owner = this;
                     newFrm.Show();

@@ -34,7 +34,8 @@ namespace StoreUI
         {
             InitializeComponent();
             strcsname = arg_csname;
-            strWhere ="and "+ arg_where + "'";
+            // Its caller (FrmStatWhsFee) passes the warehouse name chosen for the report, or "".
+            strWhere = arg_where == "" ? "" : "and whsname = '" + arg_where.Replace("'", "''") + "'";
             strBedate = arg_bgdate;
             strEddate = arg_eddate;
             BeginWork();           

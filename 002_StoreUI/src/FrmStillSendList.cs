@@ -769,7 +769,7 @@ namespace StoreUI
             this.MainList.TabIndex = 0x15;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = FlatStyle.Popup;
+            this.selec.FlatStyle = FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

@@ -142,7 +142,7 @@ namespace StoreUI
                 long ID = 0;
                 if (MainList.Rows.Count > 0)
                 {
-                    ID = Int64.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
+                    ID = Int64.Parse(MainList["storeID", MainList.CurrentRow.Index].Value.ToString());
                     FrmNewInstore frm = new FrmNewInstore(ID, Mytable);
                     frm.Owner = this;
                     frm.Show();

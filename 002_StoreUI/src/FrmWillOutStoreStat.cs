@@ -138,7 +138,7 @@ namespace StoreUI
                 long MyID = 0;
                 if (this.MainList.Rows.Count > 0)
                 {
-                    MyID = long.Parse(this.MainList["storeID", this.MainList.CurrentRow.Index].Value.ToString());
+                    MyID = long.Parse(this.MainList["storeid", this.MainList.CurrentRow.Index].Value.ToString());
                     FrmNewOutstore frm = new FrmNewOutstore(MyID, Mytable);
                     frm.Owner = this;
                     frm.Show();

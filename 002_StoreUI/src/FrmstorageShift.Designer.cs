@@ -350,7 +350,7 @@ namespace StoreUI
             // 
             this.selec_cw.DataPropertyName = "selec_cw";
             this.selec_cw.FalseValue = "0";
-            this.selec_cw.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec_cw.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec_cw.HeaderText = "";
             this.selec_cw.Name = "selec_cw";
             this.selec_cw.TrueValue = "1";

@@ -211,7 +211,7 @@ namespace MasterUI
             this.casualrental.DataPropertyName = "casualrental";
             this.casualrental.FalseValue = "0";
             this.casualrental.FillWeight = 83.45177F;
-            this.casualrental.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.casualrental.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.casualrental.HeaderText = "暂存";
             this.casualrental.Name = "casualrental";
             this.casualrental.ReadOnly = true;

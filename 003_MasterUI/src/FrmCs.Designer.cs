@@ -915,7 +915,7 @@ namespace MasterUI
             this.isdef.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isdef.DataPropertyName = "isdef";
             this.isdef.FalseValue = "N";
-            this.isdef.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isdef.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isdef.HeaderText = "默认";
             this.isdef.Name = "isdef";
             this.isdef.TrueValue = "Y";
@@ -926,7 +926,7 @@ namespace MasterUI
             this.isfina.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isfina.DataPropertyName = "isfina";
             this.isfina.FalseValue = "N";
-            this.isfina.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isfina.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isfina.HeaderText = "财务联系人";
             this.isfina.Name = "isfina";
             this.isfina.TrueValue = "Y";

@@ -72,7 +72,7 @@ namespace MasterUI
 
         private void CopyData()
         {
-            long acc = BaseOp.GetTableId("Acc");
+            long acc = BaseOp.GetTableId("cs");
             // Set by hand because the ColumnChanged hook is not attached yet when the copy is
             // made.
             BoolDataChanged = true;

@@ -21,6 +21,39 @@ namespace MasterUI
             this.Text = arg_row["csname"].ToString() + "合同";
             this.MyRow = arg_row;
         }
+        /// <summary>
+        /// 合同列表新增：arg_csid为空时合同不属于某一客户
+        /// </summary>
+        public FrmCsContract(DataTable arg_table, string arg_csid)
+        {
+            InitializeComponent();
+            long csidValue;
+            this.Csid = long.TryParse(arg_csid, out csidValue) ? csidValue.ToString() : this.Csid;
+            this.Text = "合同";
+            this.MyRow = arg_table.NewRow();
+        }
+        /// <summary>
+        /// 合同列表修改：打开该合同所属客户的全部合同
+        /// </summary>
+        public FrmCsContract(long arg_cscontractid, DataTable arg_table)
+        {
+            InitializeComponent();
+            DataTable dt = BaseOp.GetDtP("select csid from CsContract where CsContractID=@id", new string[] { "id" }, new string[] { arg_cscontractid.ToString() });
+            long csidValue;
+            this.Csid = dt.Rows.Count > 0 && long.TryParse(dt.Rows[0][0].ToString(), out csidValue) ? csidValue.ToString() : this.Csid;
+            this.Text = "合同";
+            DataRow[] rows = arg_table.Select("CsContractID=" + arg_cscontractid);
+            this.MyRow = rows.Length > 0 ? rows[0] : arg_table.NewRow();
+        }
+        /// <summary>
+        /// 合同列表复制：打开后另加一条同内容的合同（合同编号另填）
+        /// </summary>
+        public FrmCsContract(long arg_cscontractid, DataTable arg_table, bool arg_copy)
+            : this(arg_cscontractid, arg_table)
+        {
+            this.CopyID = arg_copy ? arg_cscontractid : 0;
+        }
+        private long CopyID = 0;
         private void FrmCsContract_Load(object sender, EventArgs e)
         {
             SetAutoSize(this);
@@ -63,6 +96,20 @@ namespace MasterUI
             if (MainList.Rows.Count == 0)
             {
                 Btn_TruckAdd_Click(null,null);
+            }
+            DataRow[] from = Mytable.Select("CsContractID=" + CopyID);
+            if (from.Length > 0)
+            {
+                Btn_TruckAdd_Click(null, null);
+                DataRow row = Mytable.Rows[Mytable.Rows.Count - 1];
+                foreach (DataColumn dc in Mytable.Columns)
+                {
+                    string col = dc.ColumnName.ToLower();
+                    if (col != "cscontractid" && col != "contractno" && col != "constatus" && col != "isnew" && col != "auditing")
+                    {
+                        row[dc] = from[0][dc];
+                    }
+                }
             }
         }
         private void Btn_TruckAdd_Click(object sender, EventArgs e)

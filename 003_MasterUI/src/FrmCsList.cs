@@ -746,7 +746,7 @@ namespace MasterUI
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";
@@ -850,7 +850,7 @@ namespace MasterUI
             this.ifcs.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifcs.DataPropertyName = "ifcs";
             this.ifcs.FalseValue = "0";
-            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifcs.HeaderText = "Partner";
             this.ifcs.Name = "ifcs";
             this.ifcs.ReadOnly = true;
@@ -863,7 +863,7 @@ namespace MasterUI
             this.ifpv.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifpv.DataPropertyName = "ifpv";
             this.ifpv.FalseValue = "0";
-            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifpv.HeaderText = "Supplier";
             this.ifpv.Name = "ifpv";
             this.ifpv.ReadOnly = true;

@@ -672,7 +672,7 @@ namespace MasterUI
             this.issyn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.issyn.DataPropertyName = "issyn";
             this.issyn.FalseValue = "0";
-            this.issyn.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.issyn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.issyn.HeaderText = "同步";
             this.issyn.Name = "issyn";
             this.issyn.ReadOnly = true;

@@ -89,7 +89,7 @@ namespace MasterUI
         {
             MainList.SetCol();
             BaseOp.ButtonRole(this);
-            BeginWork("");
+            BeginWork("1=1");
         }
         private void TableChanged(object sender, DataColumnChangeEventArgs e)
         {

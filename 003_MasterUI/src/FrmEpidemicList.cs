@@ -118,7 +118,7 @@ namespace MasterUI
             TxtSearch.Focus();
             // Taken before AddRow, so with 5 existing rows the new row is selected at index 5.
             int rowNum = MainList.Rows.Count;
-            DataRow dr = BaseOp.AddRow(MainList, Mytable, "isdel", "updatetime", false);
+            DataRow dr = BaseOp.AddRow(MainList, Mytable, "基础_疫情国别", "Code_DID", false);
             dr["updater"] = BaseOp.Username;
             dr["updatetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             dr["orgid"] = BaseOp.Orgid;
@@ -156,7 +156,7 @@ namespace MasterUI
             // Moving focus off the grid ends any open cell edit, so its value reaches Mytable
             // before SaveRow reads it.
             TxtSearch.Focus();
-            int returnint = BaseOp.SaveRow(Mytable, "isdel", "updatetime");
+            int returnint = BaseOp.SaveRow(Mytable, "基础_疫情国别", "Code_DID");
             // A negative result leaves the grid editable so the user can correct and save again.
             if (returnint >= 0)
             {

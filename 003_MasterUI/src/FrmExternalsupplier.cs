@@ -1116,7 +1116,7 @@ namespace MasterUI
                 this.isdef.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
                 this.isdef.DataPropertyName = "isdef";
                 this.isdef.FalseValue = "0";
-                this.isdef.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+                this.isdef.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
                 this.isdef.Name = "isdef";
                 this.isdef.TrueValue = "1";
                 this.isdef.Width = 35;
@@ -1126,7 +1126,7 @@ namespace MasterUI
                 this.isfina.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
                 this.isfina.DataPropertyName = "isfina";
                 this.isfina.FalseValue = "0";
-                this.isfina.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+                this.isfina.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
                 this.isfina.Name = "isfina";
                 this.isfina.TrueValue = "1";
                 this.isfina.Visible = false;

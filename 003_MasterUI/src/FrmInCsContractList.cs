@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using BaseClient;
 using MyControls;
-using Sunny.UI;
 
 namespace MasterUI
 {

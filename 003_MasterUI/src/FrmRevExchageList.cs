@@ -9,7 +9,6 @@ namespace MasterUI
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using Abv9LVGLme6DnuTi2C;
     using X4vckRISblwYfhcLu1;
 
     public class FrmRevExchageList : FrmBaseList
@@ -27,7 +26,6 @@ namespace MasterUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmRevExchageList()
         {
-            QG1JNMDDCVMQeEY2Tq.FPOZTUazjGtAH();
             this.Logic = new OparateRevExchage();
             this.InitializeComponent();
         }

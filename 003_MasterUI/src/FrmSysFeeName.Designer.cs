@@ -192,7 +192,7 @@ namespace MasterUI
             this.Myys.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.Myys.DataPropertyName = "ys";
             this.Myys.FalseValue = "false";
-            this.Myys.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.Myys.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Myys.HeaderText = "应收";
             this.Myys.Name = "Myys";
             this.Myys.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -204,7 +204,7 @@ namespace MasterUI
             this.Myyf.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.Myyf.DataPropertyName = "yf";
             this.Myyf.FalseValue = "false";
-            this.Myyf.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.Myyf.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Myyf.HeaderText = "应付";
             this.Myyf.Name = "Myyf";
             this.Myyf.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -216,7 +216,7 @@ namespace MasterUI
             this.Mydd.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.Mydd.DataPropertyName = "dd";
             this.Mydd.FalseValue = "false";
-            this.Mydd.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.Mydd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Mydd.HeaderText = "代垫";
             this.Mydd.Name = "Mydd";
             this.Mydd.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
@@ -271,7 +271,7 @@ namespace MasterUI
             this.isShow.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isShow.DataPropertyName = "isShow";
             this.isShow.FalseValue = "false";
-            this.isShow.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isShow.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isShow.HeaderText = "显示";
             this.isShow.Name = "isShow";
             this.isShow.TrueValue = "true";

@@ -285,7 +285,7 @@ namespace MasterUI
             DataTable Dt = null;
 
             //手册类型   
-            Dt = BaseOp.CodeView(EnuCode.HandType.GetHashCode()).ToTable();
+            Dt = BaseOp.CodeView(EnuCode.HandType.GetHashCode().ToString()).ToTable();
             Dgvhandtype.Dt = Dt;
         }
 
@@ -305,12 +305,12 @@ namespace MasterUI
             {
                 case 0:
                     //账册
-                    Row = BaseOp.AddRow(MainList, MySet.Tables[1], "Tradeid", Tradeid);
+                    Row = BaseOp.AddRow(MainList, MySet.Tables[1], "TradeTs", "pkid");
                     Row["Tradeid"] = Tradeid;                                      
                     break;
                 case 1:
                     //企业
-                    Row = BaseOp.AddRow(CsList, MySet.Tables[2], "Tradeid", Tradeid);
+                    Row = BaseOp.AddRow(CsList, MySet.Tables[2], "TradeCs", "tradecsid");
                     Row["Tradeid"] = Tradeid;
                     break;
                 default:

@@ -47,6 +47,10 @@ namespace MasterUI
         /// 传递过来主界面的表
         /// </summary>
         private DataTable TableList;
+
+        private const string _Msg91 = "数据已经改变，是否保存数据？";
+        private const string _Msg22 = "数据保存失败,请检查数据！";
+        private const string _picfilter = "图片|*.jpg;*.png;*.gif";
         #endregion
 
         #region << 构造函数 >>
@@ -424,7 +428,7 @@ namespace MasterUI
             // This write raises ColumnChanged, which sets PdnoChanged. The empty code then blocks
             // saving until a new code is typed, and that code is checked for uniqueness.
             this.MySet.Tables[0].Rows[0]["pdno"] = "";                 //清空货号
-            this.MySet.Tables[0].Rows[0]["pdid"] = BaseOp.GetTableId("Product");
+            this.MySet.Tables[0].Rows[0]["pdid"] = BaseOp.GetTableId("pd");
             this.PicShow.Image = null;
 
             this.MyBinding.EndCurrentEdit();   //确保绑定的数据保存

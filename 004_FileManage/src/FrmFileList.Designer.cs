@@ -139,7 +139,7 @@ namespace FileManage
             this.FileName.DefaultCellStyle = dataGridViewCellStyle4;
             this.FileName.FillWeight = 122.9188F;
             this.FileName.HeaderText = "名称";
-            this.FileName.Name = "filename";
+            this.FileName.Name = "FileName";
             this.FileName.ReadOnly = true;
             // 
             // FileSize

@@ -23,7 +23,12 @@ namespace MyControls
 
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // .NET's text-box cell puts the cell's editing control on the grid's editing panel here;
+            // Mono's puts a text box of its own in its place (and Mono's grid places the control itself).
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            }
             DateTimeEditingControl ctl = DataGridView.EditingControl as DateTimeEditingControl;
             if (ctl == null)
                 return;
@@ -124,6 +129,9 @@ namespace MyControls
 
         public void PrepareEditingControlForEdit(bool selectAll)
         {
+            // Mono's grid leaves the focus on itself when editing begins; typing goes to the editor.
+            if (dataGridView != null && dataGridView.ContainsFocus)
+                Focus();
         }
 
         protected override void OnValueChanged(EventArgs e)

@@ -305,11 +305,8 @@ namespace MyControls
             // 每行 21 像素再加 6，超过 6 行固定 136 高，出现滚动条
             int height = count <= 6 ? count * 21 + 6 : 136;
             this._LookupContext.Size = new Size(this._LookupContext.Size.Width, height);
-            if (!this.IsOpen)
-            {
-                this._PopupControlHost.Show(this);
-                this.IsOpen = true;
-            }
+            this._PopupControlHost.Show(this);
+            this.IsOpen = true;
         }
 
         private void ClosePop()

@@ -409,6 +409,15 @@ namespace MyControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
+            if (e.InheritedRowStyle.Font == null)
+            {
+                // Mono hands the row painters a style without a font, where .NET carries the
+                // grid's; the row-number painters here and in the RowPostPaint handlers draw with it.
+                DataGridViewCellStyle style = new DataGridViewCellStyle(e.InheritedRowStyle);
+                style.Font = this.Font;
+                e = new DataGridViewRowPostPaintEventArgs(this, e.Graphics, e.ClipBounds, e.RowBounds, e.RowIndex, e.State,
+                    e.ErrorText, style, e.IsFirstDisplayedRow, e.IsLastVisibleRow);
+            }
             base.OnRowPostPaint(e);
             if (roworder == true)
             {
@@ -416,8 +425,7 @@ namespace MyControls
                 {
                     // Row numbers are 1-based and drawn 10 px right and 6 px down from the row's
                     // corner, in the row header area.
-                    // Mono leaves the inherited row style without a font; the grid's own font stands in.
-                    e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? this.Font, b, (float)(e.RowBounds.Location.X + 10), (float)(e.RowBounds.Location.Y + 6));
+                    e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, b, (float)(e.RowBounds.Location.X + 10), (float)(e.RowBounds.Location.Y + 6));
                 }
             }
         }

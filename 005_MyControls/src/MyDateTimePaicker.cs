@@ -1,3 +1,4 @@
+using System;
 using DevComponents.Editors.DateTimeAdv;
 
 namespace MyControls
@@ -7,5 +8,19 @@ namespace MyControls
     /// </summary>
     public class MyDateTimePaicker : DateTimeInput
     {
+        /// <summary>
+        /// 可为空的日期值（同 ValueObject），窗体以 "EditValue" 绑定它
+        /// </summary>
+        public object EditValue
+        {
+            get { return ValueObject; }
+            set { ValueObject = value; }
+        }
+
+        public event EventHandler EditValueChanged
+        {
+            add { ValueObjectChanged += value; }
+            remove { ValueObjectChanged -= value; }
+        }
     }
 }

@@ -20,6 +20,8 @@ namespace MyControls
             this.host.AutoSize = false;
             this.host.Margin = Padding.Empty;
             this.host.Padding = Padding.Empty;
+            // 内容改变大小后项的高度可能还是旧的，贴左上角放，不在项里居中
+            this.host.ControlAlign = ContentAlignment.TopLeft;
             this.Padding = Padding.Empty;
             this.AutoSize = false;
             this.Items.Add(this.host);
@@ -39,6 +41,7 @@ namespace MyControls
         {
             this.host.Size = this.content.Size;
             this.Size = this.content.Size;
+            this.PerformLayout();
             this.Show(owner, new Point(0, owner.Height));
             if (openFocused)
                 this.content.Focus();

@@ -935,10 +935,10 @@ namespace BaseClient
         public static string SysparaValue(string arg_code)
         {
             string reval = "";
-            DataRow[] dr = Syspara.Select("para_code='" + arg_code + "'");
+            DataRow[] dr = Syspara.Select("paracode='" + arg_code + "'");
             if (dr.Length > 0)
             {
-                reval = dr[0]["para_value"].ToString();
+                reval = dr[0]["paravalue"].ToString();
             }
             return reval;
         }
@@ -966,8 +966,8 @@ namespace BaseClient
         public static DataView CodeView(string arg_type)
         {
             DataView code_dv = new DataView(SysCodeTable);
-            code_dv.RowFilter = "c1='" + arg_type + "'";
-            code_dv.Sort = "value2";
+            code_dv.RowFilter = "SysType='" + arg_type + "'";
+            code_dv.Sort = "SysSortNo";
             return code_dv;
         }
 
@@ -1758,10 +1758,10 @@ namespace BaseClient
             string strAllNotVisible = "";
             string mCode = arg_frm.Name;
             if (Userid <= 0) return;
-            DataRow[] dr = UserRoleTable.Select("code='" + mCode + "'");
+            DataRow[] dr = UserRoleTable.Select("menuid='" + mCode + "'");
             if (dr.Length > 0)
             {
-                strAllNotVisible = dr[0]["not_visible"].ToString();
+                strAllNotVisible = dr[0]["status"].ToString();
             }
             //工具栏
             foreach (System.Windows.Forms.Control mCt in arg_frm.Controls)

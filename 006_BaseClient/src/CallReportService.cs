@@ -67,5 +67,25 @@ namespace BaseClient
         {
             return SharpZipLib.ByteToDataSet.ByteToDs(Service.SumWhsDataQry(arg_where)).Tables[0];
         }
+        public DataSet Accoun(string arg_csno, string arg_bgdate, string arg_eddate, string arg_type, string arg_dept)
+        {
+            return SharpZipLib.ByteToDataSet.ByteToDs(Service.Accoun(arg_csno, arg_bgdate, arg_eddate, arg_type, arg_dept, BaseOp.Orgid));
+        }
+        public DataSet AccounSummary(string arg_csno, string arg_bgdate, string arg_eddate, string arg_type, string arg_dept)
+        {
+            return SharpZipLib.ByteToDataSet.ByteToDs(Service.AccounSummary(arg_csno, arg_bgdate, arg_eddate, arg_type, arg_dept, BaseOp.Orgid));
+        }
+        public DataSet SubjectBalance(string arg_bgsubject, string arg_edsubject, string arg_bgdate, string arg_eddate, string arg_dept)
+        {
+            return SharpZipLib.ByteToDataSet.ByteToDs(Service.SubjectBalance(arg_bgsubject, arg_edsubject, arg_bgdate, arg_eddate, arg_dept, BaseOp.Orgid));
+        }
+        public DataSet MulColumnAccount(string arg_subjectcode, string arg_bgdate, string arg_eddate, string arg_dept)
+        {
+            return SharpZipLib.ByteToDataSet.ByteToDs(Service.MulColumnAccount(arg_subjectcode, arg_bgdate, arg_eddate, arg_dept, BaseOp.Orgid));
+        }
+        public DataSet AssetsOwes(int arg_year, int arg_month)
+        {
+            return SharpZipLib.ByteToDataSet.ByteToDs(Service.AssetsOwes(arg_year, arg_month, BaseOp.Orgid));
+        }
     }
 }

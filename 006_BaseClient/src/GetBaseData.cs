@@ -187,24 +187,18 @@ FROM Sys_RoleRights
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void BillReport()   
         {
-            BaseOp.BillReport = BaseOp.GetDt(@"SELECT
-			a.ID, 
-			a.DocType,
-			a.ReportName, 
-			a.CaptionName,
-			a.Selecttype,
-			a.SelectField,
-			a.OrderbyField,
-			a.GroupbyField,
-			a.ViewName,
-            a.Guidfield,
-            a.XmlField FROM Sys_Reportset AS a");
+            // Every column: the print menus of the lists filter, sort and read the report rows by
+            // their own column names.
+            BaseOp.BillReport = BaseOp.GetDt(@"SELECT a.* FROM Sys_Reportset AS a");
 
             // A single constant row built entirely in the query, so the server returns no data
-            // from any table; ReportName is fixed for DocType 4.
+            // from any table; ReportName is fixed for DocType 4. The print menus of FrmCsList and
+            // FrmexternalsupplierList filter and read it by their own columns (billtype, lbl, ...).
             BaseOp.CourierReport = BaseOp.GetDt(@"SELECT 0 AS ID,4 AS DocType, 'B60770' AS ReportName, '' AS 
                       CaptionName, 0 AS Selecttype, '' AS SelectField, 
-                      '' AS OrderbyField, '' AS GroupbyField, '' AS ViewName, '' AS Guidfield, '' AS XmlField");
+                      '' AS OrderbyField, '' AS GroupbyField, '' AS ViewName, '' AS Guidfield, '' AS XmlField,
+                      '' AS billtype, 0 AS printpagecount, '' AS printreportkey, '' AS funname, '' AS repfile,
+                      '' AS lbl, 0 AS orders, '' AS reportid, '' AS reportname");
         }
 
         /// <summary>

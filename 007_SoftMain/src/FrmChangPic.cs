@@ -351,7 +351,7 @@ namespace SoftMain
             // holding its image file name. A button without a Tag would throw here.
             MyControls.MyFlatButton Btn = (MyControls.MyFlatButton)sender;
             StrPicFileName = "F:\\HIS客户端\\HISClient\\Images\\" + Btn.Tag.ToString();
-            switch (StrPicFileName)
+            switch (Btn.Tag.ToString())
             {
                 case "default.jpg":
                     BaseClient.BaseOp.MyBackColor = Color.FromArgb(40, 78, 29);

@@ -442,13 +442,13 @@ namespace SoftMain
             {
                 return false;
             }
-            // The function is allowed only if a role row exists for this id and its FuncName
+            // The function is allowed only if a role row exists for this id and its menuName
             // contains the window name. A missing row counts as denied.
-            DataRow[] dr = BaseOp.UserRoleTable.Select("RoleFuncId='" + arg_winname + "'");
+            DataRow[] dr = BaseOp.UserRoleTable.Select("menuid='" + arg_winname + "'");
             if (dr.Length == 0) isReturn = true;
             if (dr.Length > 0)
             {
-                ckfunc = dr[0]["FuncName"].ToString();
+                ckfunc = dr[0]["menuName"].ToString();
                 if (!ckfunc.Contains(arg_winname))
                 {
                     isReturn = true;
@@ -554,13 +554,13 @@ namespace SoftMain
         {
             string rolevalue = "";
             DataRow[] dr = null;
-            // Each module is listed when the FuncName of its role row contains the module's own
+            // Each module is listed when the menuName of its role row contains the module's own
             // label, or when the user id is zero or less. Every listed module gets both a wide
             // toolbar item and a narrow icon button.
-            dr = BaseOp.UserRoleTable.Select("RoleFuncId=6020  ");
+            dr = BaseOp.UserRoleTable.Select("menuid='6020'");
             if (dr.Length > 0)
             {
-                rolevalue = dr[0]["FuncName"].ToString();
+                rolevalue = dr[0]["menuName"].ToString();
             }
             if (rolevalue.Contains("采购入库") || BaseOp.Userid <= 0)
             {
@@ -570,10 +570,10 @@ namespace SoftMain
                 this.MainToolBar.Items.Add(t1);
                 CreateButton(t1.Text, t1.Image);
             }
-            dr = BaseOp.UserRoleTable.Select("RoleFuncId=6060  ");
+            dr = BaseOp.UserRoleTable.Select("menuid='6060'");
             if (dr.Length > 0)
             {
-                rolevalue = dr[0]["FuncName"].ToString();
+                rolevalue = dr[0]["menuName"].ToString();
             }
             if (rolevalue.Contains("库存管理") || BaseOp.Userid <= 0)
             {
@@ -583,10 +583,10 @@ namespace SoftMain
                 this.MainToolBar.Items.Add(t1);
                 CreateButton(t1.Text, t1.Image);
             }
-            dr = BaseOp.UserRoleTable.Select("RoleFuncId=6080  ");
+            dr = BaseOp.UserRoleTable.Select("menuid='6080'");
             if (dr.Length > 0)
             {
-                rolevalue = dr[0]["FuncName"].ToString();
+                rolevalue = dr[0]["menuName"].ToString();
             }
             if (rolevalue.Contains("销售出库") || BaseOp.Userid <= 0)
             {
@@ -596,10 +596,10 @@ namespace SoftMain
                 this.MainToolBar.Items.Add(t1);
                 CreateButton(t1.Text, t1.Image);
             }
-            dr = BaseOp.UserRoleTable.Select("RoleFuncId=6100  ");
+            dr = BaseOp.UserRoleTable.Select("menuid='6100'");
             if (dr.Length > 0)
             {
-                rolevalue = dr[0]["FuncName"].ToString();
+                rolevalue = dr[0]["menuName"].ToString();
             }
             if (rolevalue.Contains("运输物流") || BaseOp.Userid <= 0)
             {
@@ -609,10 +609,10 @@ namespace SoftMain
                 this.MainToolBar.Items.Add(t1);
                 CreateButton(t1.Text, t1.Image);
             }
-            dr = BaseOp.UserRoleTable.Select("RoleFuncId=7020  ");
+            dr = BaseOp.UserRoleTable.Select("menuid='7020'");
             if (dr.Length > 0)
             {
-                rolevalue = dr[0]["FuncName"].ToString();
+                rolevalue = dr[0]["menuName"].ToString();
             }
             if (rolevalue.Contains("财务往来") || BaseOp.Userid <= 0)
             {
@@ -622,10 +622,10 @@ namespace SoftMain
                 this.MainToolBar.Items.Add(t1);
                 CreateButton(t1.Text, t1.Image);
             }
-            dr = BaseOp.UserRoleTable.Select("RoleFuncId=8010  ");
+            dr = BaseOp.UserRoleTable.Select("menuid='8010'");
             if (dr.Length > 0)
             {
-                rolevalue = dr[0]["FuncName"].ToString();
+                rolevalue = dr[0]["menuName"].ToString();
             }
             if (rolevalue.Contains("基础资料") || BaseOp.Userid <= 0)
             {
@@ -635,10 +635,10 @@ namespace SoftMain
                 this.MainToolBar.Items.Add(t1);
                 CreateButton(t1.Text, t1.Image);
             }
-            dr = BaseOp.UserRoleTable.Select("RoleFuncId=9000  ");
+            dr = BaseOp.UserRoleTable.Select("menuid='9000'");
             if (dr.Length > 0)
             {
-                rolevalue = dr[0]["FuncName"].ToString();
+                rolevalue = dr[0]["menuName"].ToString();
             }
             if (rolevalue.Contains("系统设置") || BaseOp.Userid <= 0)
             {
@@ -648,10 +648,10 @@ namespace SoftMain
                 this.MainToolBar.Items.Add(t1);
                 CreateButton(t1.Text, t1.Image);
             }
-            dr = BaseOp.UserRoleTable.Select("RoleFuncId=10000  ");
+            dr = BaseOp.UserRoleTable.Select("menuid='10000'");
             if (dr.Length > 0)
             {
-                rolevalue = dr[0]["FuncName"].ToString();
+                rolevalue = dr[0]["menuName"].ToString();
             }
             if (rolevalue.Contains("档案资料") || BaseOp.Userid <= 0)
             {

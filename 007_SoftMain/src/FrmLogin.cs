@@ -611,8 +611,9 @@ namespace SoftMain
             if (OrgTable.Rows.Count > 0)
             {
                 org.DataSource = OrgTable;
-                org.DisplayMember = "org_name";
+                org.DisplayMember = "orgname";
                 org.ValueMember = "orgid";
+                OrgTable.TableName = "Org";
                 OrgTable.WriteXml(OrgXml, XmlWriteMode.WriteSchema);
             }
         }
@@ -622,7 +623,7 @@ namespace SoftMain
             {
                 OrgTable.ReadXml(OrgXml);
                 org.DataSource = OrgTable;
-                org.DisplayMember = "org_name";
+                org.DisplayMember = "orgname";
                 org.ValueMember = "orgid";
                 org.SelectedIndex = -1;
                 string orgisremeber = BaseClient.BaseOp.ReadIniData("setup", "remeberorg", "");
@@ -630,7 +631,7 @@ namespace SoftMain
                 {
                     Chkbx_org.Checked = true;
                     string orgid = BaseClient.BaseOp.ReadIniData("setup", "orgid", "");
-                    if (orgid != "") org.SelectedValue = orgid;
+                    if (orgid != "") org.SelectedValue = long.Parse(orgid);
                 }
                 else
                 {
@@ -725,10 +726,14 @@ namespace SoftMain
         }
         void CreateTable()
         {
-            BaseClient.GetBaseData.Workdt.Columns.Add("fieldid", System.Type.GetType("System.String"));
-            BaseClient.GetBaseData.Workdt.Columns.Add("userkey", System.Type.GetType("System.String"));
-            BaseClient.GetBaseData.Workdt.Columns.Add("columnName", System.Type.GetType("System.String"));
-            BaseClient.GetBaseData.Workdt.Columns.Add("columnValue", System.Type.GetType("System.Boolean"));
+            //工作台常用单据(UserMyWork)与打开次数(FrmMain、FrmFrame 的 SetCount)的栏位；注销后再登录时已建好
+            if (BaseClient.GetBaseData.Workdt.Columns.Count == 0)
+            {
+                foreach (string col in new string[] { "ObjectName", "BillName", "BillType", "Havework", "Name", "Text", "NameSpaces", "Count", "classname", "classtext", "classnamespace", "classcount" })
+                {
+                    BaseClient.GetBaseData.Workdt.Columns.Add(col, System.Type.GetType("System.String"));
+                }
+            }
             DirectoryInfo folder = new DirectoryInfo(BaseClient.GetBaseData.MyWorkPath);
             if (!folder.Exists)
             {
@@ -1028,7 +1033,7 @@ namespace SoftMain
             // org
             // 
             this.org.DisplayField = "org_name";
-            this.org.DisplayMember = "org_name";
+            this.org.DisplayMember = "orgname";
             this.org.DrawMode = DrawMode.OwnerDrawFixed;
             this.org.DropDownStyle = ComboBoxStyle.DropDownList;
             this.org.Dt = null;

@@ -182,12 +182,12 @@ namespace SoftMain
 				{
 					string controlText = c.Text;
 					// Buttons with these three texts always stay visible. Every other toolbar
-					// button is hidden unless the role table has a row whose Name equals the
+					// button is hidden unless the role table has a row whose menuName equals the
 					// button text. The check runs only when Userid is above zero.
 					if (controlText != "工作台" && controlText != "文件" && controlText != "帮助手册")
 					{
 						DataRow[] UserRows = null;
-						UserRows = BaseOp.UserRoleTable.Select("Name='" + controlText + "'");
+						UserRows = BaseOp.UserRoleTable.Select("menuName='" + controlText + "'");
 						if (UserRows.Length == 0)
 						{
 							c.Visible = false;
@@ -517,17 +517,17 @@ namespace SoftMain
 			{
 				return false;
 			}
-			// The form opens only if a row with this indexid exists and its ClassEnglishName
+			// The form opens only if a row with this menuid exists and its menuName
 			// contains the form name. On denial the method returns true, the same value as
 			// "already open", so callers just stop.
-			DataRow[] showRow = BaseOp.UserRoleTable.Select("indexid='" + arg_winname + "'");
+			DataRow[] showRow = BaseOp.UserRoleTable.Select("menuid='" + arg_winname + "'");
 			if (showRow.Length == 0)
 			{
 				showerror = true;
 			}
 			if (showRow.Length > 0)
 			{
-				string ClassEnglishName = showRow[0]["ClassEnglishName"].ToString();
+				string ClassEnglishName = showRow[0]["menuName"].ToString();
 				if (!ClassEnglishName.Contains(arg_winname))
 				{
 					showerror = true;

@@ -88,7 +88,7 @@ namespace SoftMain
             this.FrmSysCode.Name = "FrmSysCode";
             this.FrmSysCode.Size = new System.Drawing.Size(100, 102);
             this.FrmSysCode.TabIndex = 11;
-            this.FrmSysCode.Tag = "System";
+            this.FrmSysCode.Tag = "MasterUI;FrmSysCode;Add";
             this.FrmSysCode.Text = "系统参数";
             this.FrmSysCode.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmSysCode.UseVisualStyleBackColor = false;
@@ -112,7 +112,7 @@ namespace SoftMain
             this.FrmOrgSetList.Name = "FrmOrgSetList";
             this.FrmOrgSetList.Size = new System.Drawing.Size(100, 102);
             this.FrmOrgSetList.TabIndex = 13;
-            this.FrmOrgSetList.Tag = "OrgSetList";
+            this.FrmOrgSetList.Tag = "SettingUI;FrmOrgSetList;Add";
             this.FrmOrgSetList.Text = "机构列表";
             this.FrmOrgSetList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmOrgSetList.UseVisualStyleBackColor = false;
@@ -136,7 +136,7 @@ namespace SoftMain
             this.FrmDeptList.Name = "FrmDeptList";
             this.FrmDeptList.Size = new System.Drawing.Size(100, 102);
             this.FrmDeptList.TabIndex = 12;
-            this.FrmDeptList.Tag = "DeptList";
+            this.FrmDeptList.Tag = "SettingUI;FrmDeptList;Add";
             this.FrmDeptList.Text = "部门列表";
             this.FrmDeptList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmDeptList.UseVisualStyleBackColor = false;
@@ -160,7 +160,7 @@ namespace SoftMain
             this.FrmEmpList.Name = "FrmEmpList";
             this.FrmEmpList.Size = new System.Drawing.Size(100, 102);
             this.FrmEmpList.TabIndex = 9;
-            this.FrmEmpList.Tag = "EmpList";
+            this.FrmEmpList.Tag = "SettingUI;FrmEmpList;Add";
             this.FrmEmpList.Text = "员工列表";
             this.FrmEmpList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmEmpList.UseVisualStyleBackColor = false;
@@ -184,7 +184,7 @@ namespace SoftMain
             this.FrmCsList.Name = "FrmCsList";
             this.FrmCsList.Size = new System.Drawing.Size(100, 102);
             this.FrmCsList.TabIndex = 7;
-            this.FrmCsList.Tag = "CsList";
+            this.FrmCsList.Tag = "MasterUI;FrmCsList;Add";
             this.FrmCsList.Text = "股东列表";
             this.FrmCsList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmCsList.UseVisualStyleBackColor = false;
@@ -208,7 +208,7 @@ namespace SoftMain
             this.FrmSysFeeName.Name = "FrmSysFeeName";
             this.FrmSysFeeName.Size = new System.Drawing.Size(100, 102);
             this.FrmSysFeeName.TabIndex = 5;
-            this.FrmSysFeeName.Tag = "SysFeeName";
+            this.FrmSysFeeName.Tag = "MasterUI;FrmSysFeeName;Add";
             this.FrmSysFeeName.Text = "费用名称列表";
             this.FrmSysFeeName.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmSysFeeName.UseVisualStyleBackColor = false;
@@ -232,7 +232,7 @@ namespace SoftMain
             this.FrmRevStoreFee.Name = "FrmRevStoreFee";
             this.FrmRevStoreFee.Size = new System.Drawing.Size(100, 102);
             this.FrmRevStoreFee.TabIndex = 6;
-            this.FrmRevStoreFee.Tag = "RevStoreFee";
+            this.FrmRevStoreFee.Tag = "MasterUI;FrmRevStoreFee;Add";
             this.FrmRevStoreFee.Text = "收租系统参数";
             this.FrmRevStoreFee.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmRevStoreFee.UseVisualStyleBackColor = false;
@@ -256,7 +256,7 @@ namespace SoftMain
             this.FrmPayStoreFee.Name = "FrmPayStoreFee";
             this.FrmPayStoreFee.Size = new System.Drawing.Size(100, 102);
             this.FrmPayStoreFee.TabIndex = 1;
-            this.FrmPayStoreFee.Tag = "PayStoreFee";
+            this.FrmPayStoreFee.Tag = "MasterUI;FrmPayStoreFee;Add";
             this.FrmPayStoreFee.Text = "缴费系统参数";
             this.FrmPayStoreFee.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmPayStoreFee.UseVisualStyleBackColor = false;
@@ -280,7 +280,7 @@ namespace SoftMain
             this.FrmWhsPdList.Name = "FrmWhsPdList";
             this.FrmWhsPdList.Size = new System.Drawing.Size(100, 102);
             this.FrmWhsPdList.TabIndex = 8;
-            this.FrmWhsPdList.Tag = "WhsPdList";
+            this.FrmWhsPdList.Tag = "MasterUI;FrmWhsPdList;Add";
             this.FrmWhsPdList.Text = "店铺拼单规则";
             this.FrmWhsPdList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmWhsPdList.UseVisualStyleBackColor = false;
@@ -304,7 +304,7 @@ namespace SoftMain
             this.FrmWhsList.Name = "FrmWhsList";
             this.FrmWhsList.Size = new System.Drawing.Size(100, 102);
             this.FrmWhsList.TabIndex = 9;
-            this.FrmWhsList.Tag = "Whslist";
+            this.FrmWhsList.Tag = "MasterUI;FrmWhsList;Add";
             this.FrmWhsList.Text = "店铺管理";
             this.FrmWhsList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmWhsList.UseVisualStyleBackColor = false;
@@ -328,7 +328,7 @@ namespace SoftMain
             this.FrmZoneList.Name = "FrmZoneList";
             this.FrmZoneList.Size = new System.Drawing.Size(100, 102);
             this.FrmZoneList.TabIndex = 9;
-            this.FrmZoneList.Tag = "ZoneList";
+            this.FrmZoneList.Tag = "MasterUI;FrmZoneList;Add";
             this.FrmZoneList.Text = "店区管理";
             this.FrmZoneList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmZoneList.UseVisualStyleBackColor = false;
@@ -352,7 +352,7 @@ namespace SoftMain
             this.FrmBinList.Name = "FrmBinList";
             this.FrmBinList.Size = new System.Drawing.Size(100, 102);
             this.FrmBinList.TabIndex = 9;
-            this.FrmBinList.Tag = "BinList";
+            this.FrmBinList.Tag = "MasterUI;FrmBinList;Add";
             this.FrmBinList.Text = "店铺编码规则";
             this.FrmBinList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmBinList.UseVisualStyleBackColor = false;
@@ -376,7 +376,7 @@ namespace SoftMain
             this.FrmCurSet.Name = "FrmCurSet";
             this.FrmCurSet.Size = new System.Drawing.Size(100, 102);
             this.FrmCurSet.TabIndex = 9;
-            this.FrmCurSet.Tag = "CurSet";
+            this.FrmCurSet.Tag = "EldeRen;FrmCurSet;Add";
             this.FrmCurSet.Text = "币别设置";
             this.FrmCurSet.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmCurSet.UseVisualStyleBackColor = false;

@@ -1,7 +1,6 @@
 #pragma warning disable
 using System;
 using System.Windows.Forms;
-using Final;
 
 namespace SoftMain
 {

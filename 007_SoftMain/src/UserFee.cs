@@ -206,7 +206,7 @@ namespace SoftMain
             this.FrmPayReport.Name = "FrmPayReport";
             this.FrmPayReport.Size = new System.Drawing.Size(164, 20);
             this.FrmPayReport.TabIndex = 8;
-            this.FrmPayReport.Tag = "FrmPayReport";
+            this.FrmPayReport.Tag = "EldeRen;FrmPayReport;Add";
             this.FrmPayReport.Text = "账户期限内数据库统计";
             this.FrmPayReport.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmPayReport.UseVisualStyleBackColor = true;
@@ -224,7 +224,7 @@ namespace SoftMain
             this.FrmStatPayDetail.Name = "FrmStatPayDetail";
             this.FrmStatPayDetail.Size = new System.Drawing.Size(164, 20);
             this.FrmStatPayDetail.TabIndex = 7;
-            this.FrmStatPayDetail.Tag = "FrmStatPayDetail";
+            this.FrmStatPayDetail.Tag = "EldeRen;FrmStatPayDetail;Add";
             this.FrmStatPayDetail.Text = "付款统计明细表";
             this.FrmStatPayDetail.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmStatPayDetail.UseVisualStyleBackColor = true;
@@ -242,7 +242,7 @@ namespace SoftMain
             this.FrmStatRetrieveDetail.Name = "FrmStatRetrieveDetail";
             this.FrmStatRetrieveDetail.Size = new System.Drawing.Size(164, 20);
             this.FrmStatRetrieveDetail.TabIndex = 7;
-            this.FrmStatRetrieveDetail.Tag = "FrmStatRetrieveDetail";
+            this.FrmStatRetrieveDetail.Tag = "EldeRen;FrmStatRetrieveDetail;Add";
             this.FrmStatRetrieveDetail.Text = "取款统计明细表";
             this.FrmStatRetrieveDetail.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmStatRetrieveDetail.UseVisualStyleBackColor = true;
@@ -260,7 +260,7 @@ namespace SoftMain
             this.FrmStatBillProfit.Name = "FrmStatBillProfit";
             this.FrmStatBillProfit.Size = new System.Drawing.Size(164, 20);
             this.FrmStatBillProfit.TabIndex = 9;
-            this.FrmStatBillProfit.Tag = "FrmStatBillProfit";
+            this.FrmStatBillProfit.Tag = "StoreUI;FrmStatBillProfit;Add";
             this.FrmStatBillProfit.Text = "物流运费利润统计";
             this.FrmStatBillProfit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmStatBillProfit.UseVisualStyleBackColor = true;
@@ -278,7 +278,7 @@ namespace SoftMain
             this.FrmStatRetrieveSum.Name = "FrmStatRetrieveSum";
             this.FrmStatRetrieveSum.Size = new System.Drawing.Size(164, 20);
             this.FrmStatRetrieveSum.TabIndex = 7;
-            this.FrmStatRetrieveSum.Tag = "FrmStatRetrieveSum";
+            this.FrmStatRetrieveSum.Tag = "ReportUI;FrmStatRetrieveSum;Add";
             this.FrmStatRetrieveSum.Text = "取款统计汇总表";
             this.FrmStatRetrieveSum.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmStatRetrieveSum.UseVisualStyleBackColor = true;
@@ -296,7 +296,7 @@ namespace SoftMain
             this.FrmStatPaySum.Name = "FrmStatPaySum";
             this.FrmStatPaySum.Size = new System.Drawing.Size(164, 20);
             this.FrmStatPaySum.TabIndex = 7;
-            this.FrmStatPaySum.Tag = "FrmStatPaySum";
+            this.FrmStatPaySum.Tag = "ReportUI;FrmStatPaySum;Add";
             this.FrmStatPaySum.Text = "付款统计汇总表";
             this.FrmStatPaySum.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmStatPaySum.UseVisualStyleBackColor = true;
@@ -314,7 +314,7 @@ namespace SoftMain
             this.FrmGatheringAccount.Name = "FrmGatheringAccount";
             this.FrmGatheringAccount.Size = new System.Drawing.Size(164, 20);
             this.FrmGatheringAccount.TabIndex = 7;
-            this.FrmGatheringAccount.Tag = "FrmGatheringAccount";
+            this.FrmGatheringAccount.Tag = "ReportUI;FrmGatheringAccount;Add";
             this.FrmGatheringAccount.Text = "现金银行日记账(收)";
             this.FrmGatheringAccount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmGatheringAccount.UseVisualStyleBackColor = true;
@@ -332,7 +332,7 @@ namespace SoftMain
             this.FrmPaymentAccount.Name = "FrmPaymentAccount";
             this.FrmPaymentAccount.Size = new System.Drawing.Size(164, 20);
             this.FrmPaymentAccount.TabIndex = 7;
-            this.FrmPaymentAccount.Tag = "FrmPaymentAccount";
+            this.FrmPaymentAccount.Tag = "ReportUI;FrmPaymentAccount;Add";
             this.FrmPaymentAccount.Text = "现金银行日记账(支)";
             this.FrmPaymentAccount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmPaymentAccount.UseVisualStyleBackColor = true;
@@ -350,7 +350,7 @@ namespace SoftMain
             this.FrmVoucherRpt.Name = "FrmVoucherRpt";
             this.FrmVoucherRpt.Size = new System.Drawing.Size(164, 20);
             this.FrmVoucherRpt.TabIndex = 7;
-            this.FrmVoucherRpt.Tag = "FrmVoucherRpt";
+            this.FrmVoucherRpt.Tag = "ReportUI;FrmVoucherRpt;Add";
             this.FrmVoucherRpt.Text = "余额调节表";
             this.FrmVoucherRpt.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmVoucherRpt.UseVisualStyleBackColor = true;
@@ -368,7 +368,7 @@ namespace SoftMain
             this.FrmSumAccount.Name = "FrmSumAccount";
             this.FrmSumAccount.Size = new System.Drawing.Size(164, 20);
             this.FrmSumAccount.TabIndex = 7;
-            this.FrmSumAccount.Tag = "FrmSumAccount";
+            this.FrmSumAccount.Tag = "ReportUI;FrmSumAccount;Add";
             this.FrmSumAccount.Text = "物流科目汇总表";
             this.FrmSumAccount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmSumAccount.UseVisualStyleBackColor = true;
@@ -386,7 +386,7 @@ namespace SoftMain
             this.FrmSubjectSum.Name = "FrmSubjectSum";
             this.FrmSubjectSum.Size = new System.Drawing.Size(164, 20);
             this.FrmSubjectSum.TabIndex = 7;
-            this.FrmSubjectSum.Tag = "FrmSubjectSum";
+            this.FrmSubjectSum.Tag = "ReportUI;FrmSubjectSum;Add";
             this.FrmSubjectSum.Text = "科目余额汇总表";
             this.FrmSubjectSum.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmSubjectSum.UseVisualStyleBackColor = true;
@@ -404,7 +404,7 @@ namespace SoftMain
             this.FrmSubjectBalance.Name = "FrmSubjectBalance";
             this.FrmSubjectBalance.Size = new System.Drawing.Size(164, 20);
             this.FrmSubjectBalance.TabIndex = 7;
-            this.FrmSubjectBalance.Tag = "FrmSubjectBalance";
+            this.FrmSubjectBalance.Tag = "ReportUI;FrmSubjectBalance;Add";
             this.FrmSubjectBalance.Text = "科目余额表";
             this.FrmSubjectBalance.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmSubjectBalance.UseVisualStyleBackColor = true;
@@ -422,7 +422,7 @@ namespace SoftMain
             this.FrmThreeColumnAccount.Name = "FrmThreeColumnAccount";
             this.FrmThreeColumnAccount.Size = new System.Drawing.Size(164, 20);
             this.FrmThreeColumnAccount.TabIndex = 7;
-            this.FrmThreeColumnAccount.Tag = "FrmThreeColumnAccount";
+            this.FrmThreeColumnAccount.Tag = "ReportUI;FrmThreeColumnAccount;Add";
             this.FrmThreeColumnAccount.Text = "三栏式科目明细账";
             this.FrmThreeColumnAccount.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmThreeColumnAccount.UseVisualStyleBackColor = true;
@@ -440,7 +440,7 @@ namespace SoftMain
             this.FrmMulColumn.Name = "FrmMulColumn";
             this.FrmMulColumn.Size = new System.Drawing.Size(164, 20);
             this.FrmMulColumn.TabIndex = 7;
-            this.FrmMulColumn.Tag = "FrmMulColumn";
+            this.FrmMulColumn.Tag = "ReportUI;FrmMulColumn;Add";
             this.FrmMulColumn.Text = "多栏式科目明细账";
             this.FrmMulColumn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmMulColumn.UseVisualStyleBackColor = true;
@@ -458,7 +458,7 @@ namespace SoftMain
             this.FrmAssetsOwes.Name = "FrmAssetsOwes";
             this.FrmAssetsOwes.Size = new System.Drawing.Size(164, 20);
             this.FrmAssetsOwes.TabIndex = 7;
-            this.FrmAssetsOwes.Tag = "FrmAssetsOwes";
+            this.FrmAssetsOwes.Tag = "ReportUI;FrmAssetsOwes;Add";
             this.FrmAssetsOwes.Text = "资产负债表";
             this.FrmAssetsOwes.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmAssetsOwes.UseVisualStyleBackColor = true;
@@ -476,7 +476,7 @@ namespace SoftMain
             this.FrmProfit.Name = "FrmProfit";
             this.FrmProfit.Size = new System.Drawing.Size(164, 20);
             this.FrmProfit.TabIndex = 7;
-            this.FrmProfit.Tag = "FrmProfit";
+            this.FrmProfit.Tag = "ReportUI;FrmProfit;Add";
             this.FrmProfit.Text = "利润表";
             this.FrmProfit.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.FrmProfit.UseVisualStyleBackColor = true;
@@ -562,7 +562,7 @@ namespace SoftMain
             this.FrmFeeStrikeList.Name = "FrmFeeStrikeList";
             this.FrmFeeStrikeList.Size = new System.Drawing.Size(90, 100);
             this.FrmFeeStrikeList.TabIndex = 84;
-            this.FrmFeeStrikeList.Tag = "FrmFeeStrikeList";
+            this.FrmFeeStrikeList.Tag = "EldeRen;FrmFeeStrikeList;Add";
             this.FrmFeeStrikeList.Text = "物流冲账录入";
             this.FrmFeeStrikeList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmFeeStrikeList.UseVisualStyleBackColor = false;
@@ -587,7 +587,7 @@ namespace SoftMain
             this.FrmPaymentList.Name = "FrmPaymentList";
             this.FrmPaymentList.Size = new System.Drawing.Size(90, 100);
             this.FrmPaymentList.TabIndex = 83;
-            this.FrmPaymentList.Tag = "FrmPaymentList";
+            this.FrmPaymentList.Tag = "EldeRen;FrmPaymentList;Add";
             this.FrmPaymentList.Text = "物流付款业务";
             this.FrmPaymentList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmPaymentList.UseVisualStyleBackColor = false;
@@ -611,7 +611,7 @@ namespace SoftMain
             this.FrmBillOutList.Name = "FrmBillOutList";
             this.FrmBillOutList.Size = new System.Drawing.Size(90, 100);
             this.FrmBillOutList.TabIndex = 82;
-            this.FrmBillOutList.Tag = "FrmBillOutList";
+            this.FrmBillOutList.Tag = "EldeRen;FrmBillOutList;Add";
             this.FrmBillOutList.Text = "物流转账(出账）";
             this.FrmBillOutList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmBillOutList.UseVisualStyleBackColor = false;
@@ -635,7 +635,7 @@ namespace SoftMain
             this.FrmEditSubject.Name = "FrmEditSubject";
             this.FrmEditSubject.Size = new System.Drawing.Size(90, 100);
             this.FrmEditSubject.TabIndex = 1;
-            this.FrmEditSubject.Tag = "FrmEditSubject";
+            this.FrmEditSubject.Tag = "EldeRen;FrmEditSubject;Add";
             this.FrmEditSubject.Text = "物流明细科目维护";
             this.FrmEditSubject.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmEditSubject.UseVisualStyleBackColor = false;
@@ -659,7 +659,7 @@ namespace SoftMain
             this.FrmFundList.Name = "FrmFundList";
             this.FrmFundList.Size = new System.Drawing.Size(90, 100);
             this.FrmFundList.TabIndex = 2;
-            this.FrmFundList.Tag = "FrmFundList";
+            this.FrmFundList.Tag = "EldeRen;FrmFundList;Add";
             this.FrmFundList.Text = "物流转账业务";
             this.FrmFundList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmFundList.UseVisualStyleBackColor = false;
@@ -683,7 +683,7 @@ namespace SoftMain
             this.FrmBankAccount.Name = "FrmBankAccount";
             this.FrmBankAccount.Size = new System.Drawing.Size(90, 100);
             this.FrmBankAccount.TabIndex = 4;
-            this.FrmBankAccount.Tag = "FrmBankAccount";
+            this.FrmBankAccount.Tag = "EldeRen;FrmBankAccount;Add";
             this.FrmBankAccount.Text = "物流银行账户管理";
             this.FrmBankAccount.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmBankAccount.UseVisualStyleBackColor = false;
@@ -707,7 +707,7 @@ namespace SoftMain
             this.FrmFeeOtherList.Name = "FrmFeeOtherList";
             this.FrmFeeOtherList.Size = new System.Drawing.Size(90, 100);
             this.FrmFeeOtherList.TabIndex = 2;
-            this.FrmFeeOtherList.Tag = "FrmFeeOtherList";
+            this.FrmFeeOtherList.Tag = "EldeRen;FrmFeeOtherList;Add";
             this.FrmFeeOtherList.Text = "物流其它科目余额调整";
             this.FrmFeeOtherList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmFeeOtherList.UseVisualStyleBackColor = false;
@@ -731,7 +731,7 @@ namespace SoftMain
             this.FrmIniSubject.Name = "FrmIniSubject";
             this.FrmIniSubject.Size = new System.Drawing.Size(90, 100);
             this.FrmIniSubject.TabIndex = 1;
-            this.FrmIniSubject.Tag = "FrmIniSubject";
+            this.FrmIniSubject.Tag = "EldeRen;FrmIniSubject;Add";
             this.FrmIniSubject.Text = "物流账户期初余额";
             this.FrmIniSubject.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmIniSubject.UseVisualStyleBackColor = false;
@@ -755,7 +755,7 @@ namespace SoftMain
             this.FrmOtheFeeList.Name = "FrmOtheFeeList";
             this.FrmOtheFeeList.Size = new System.Drawing.Size(90, 100);
             this.FrmOtheFeeList.TabIndex = 10;
-            this.FrmOtheFeeList.Tag = "FrmOtheFeeList";
+            this.FrmOtheFeeList.Tag = "EldeRen;FrmOtheFeeList;Add";
             this.FrmOtheFeeList.Text = "装卸费物流结算";
             this.FrmOtheFeeList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmOtheFeeList.UseVisualStyleBackColor = false;
@@ -779,7 +779,7 @@ namespace SoftMain
             this.FrmInvoiceList.Name = "FrmInvoiceList";
             this.FrmInvoiceList.Size = new System.Drawing.Size(90, 100);
             this.FrmInvoiceList.TabIndex = 7;
-            this.FrmInvoiceList.Tag = "FrmInvoiceList";
+            this.FrmInvoiceList.Tag = "EldeRen;FrmInvoiceList;Add";
             this.FrmInvoiceList.Text = "物流发票使用";
             this.FrmInvoiceList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmInvoiceList.UseVisualStyleBackColor = false;
@@ -803,7 +803,7 @@ namespace SoftMain
             this.FrmFeeAdjustList.Name = "FrmFeeAdjustList";
             this.FrmFeeAdjustList.Size = new System.Drawing.Size(90, 100);
             this.FrmFeeAdjustList.TabIndex = 2;
-            this.FrmFeeAdjustList.Tag = "FrmFeeAdjustList";
+            this.FrmFeeAdjustList.Tag = "EldeRen;FrmFeeAdjustList;Add";
             this.FrmFeeAdjustList.Text = "物流付款特殊业务";
             this.FrmFeeAdjustList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmFeeAdjustList.UseVisualStyleBackColor = false;
@@ -871,7 +871,7 @@ namespace SoftMain
             this.FrmEnding.Name = "FrmEnding";
             this.FrmEnding.Size = new System.Drawing.Size(90, 100);
             this.FrmEnding.TabIndex = 10;
-            this.FrmEnding.Tag = "FrmEnding";
+            this.FrmEnding.Tag = "EldeRen;FrmEnding;Add";
             this.FrmEnding.Text = "物流其它明细科目余额";
             this.FrmEnding.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmEnding.UseVisualStyleBackColor = false;
@@ -895,7 +895,7 @@ namespace SoftMain
             this.FrmGatheringList.Name = "FrmGatheringList";
             this.FrmGatheringList.Size = new System.Drawing.Size(90, 100);
             this.FrmGatheringList.TabIndex = 6;
-            this.FrmGatheringList.Tag = "FrmGatheringList";
+            this.FrmGatheringList.Tag = "EldeRen;FrmGatheringList;Add";
             this.FrmGatheringList.Text = "物流收款业务";
             this.FrmGatheringList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmGatheringList.UseVisualStyleBackColor = false;
@@ -919,7 +919,7 @@ namespace SoftMain
             this.FrmCredenceList.Name = "FrmCredenceList";
             this.FrmCredenceList.Size = new System.Drawing.Size(90, 100);
             this.FrmCredenceList.TabIndex = 1;
-            this.FrmCredenceList.Tag = "FrmCredenceList";
+            this.FrmCredenceList.Tag = "EldeRen;FrmCredenceList;Add";
             this.FrmCredenceList.Text = "物流付款凭单录入";
             this.FrmCredenceList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmCredenceList.UseVisualStyleBackColor = false;
@@ -943,7 +943,7 @@ namespace SoftMain
             this.FrmBackMoneyList.Name = "FrmBackMoneyList";
             this.FrmBackMoneyList.Size = new System.Drawing.Size(90, 100);
             this.FrmBackMoneyList.TabIndex = 7;
-            this.FrmBackMoneyList.Tag = "FrmBackMoneyList";
+            this.FrmBackMoneyList.Tag = "EldeRen;FrmBackMoneyList;Add";
             this.FrmBackMoneyList.Text = "物流退款业务";
             this.FrmBackMoneyList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmBackMoneyList.UseVisualStyleBackColor = false;
@@ -967,7 +967,7 @@ namespace SoftMain
             this.FrmCollectRegList.Name = "FrmCollectRegList";
             this.FrmCollectRegList.Size = new System.Drawing.Size(90, 100);
             this.FrmCollectRegList.TabIndex = 7;
-            this.FrmCollectRegList.Tag = "FrmCollectRegList";
+            this.FrmCollectRegList.Tag = "EldeRen;FrmCollectRegList;Add";
             this.FrmCollectRegList.Text = "物流收款特殊业务";
             this.FrmCollectRegList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmCollectRegList.UseVisualStyleBackColor = false;
@@ -1031,7 +1031,7 @@ namespace SoftMain
             this.FrmBillInList.Name = "FrmBillInList";
             this.FrmBillInList.Size = new System.Drawing.Size(90, 100);
             this.FrmBillInList.TabIndex = 7;
-            this.FrmBillInList.Tag = "FrmBillInList";
+            this.FrmBillInList.Tag = "EldeRen;FrmBillInList;Add";
             this.FrmBillInList.Text = "物流转账(入账）";
             this.FrmBillInList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmBillInList.UseVisualStyleBackColor = false;
@@ -1055,7 +1055,7 @@ namespace SoftMain
             this.FrmFeeAuditingList.Name = "FrmFeeAuditingList";
             this.FrmFeeAuditingList.Size = new System.Drawing.Size(90, 100);
             this.FrmFeeAuditingList.TabIndex = 7;
-            this.FrmFeeAuditingList.Tag = "FrmFeeAuditingList";
+            this.FrmFeeAuditingList.Tag = "StoreUI;FrmFeeAuditingList;Add";
             this.FrmFeeAuditingList.Text = "物流付款凭单审批";
             this.FrmFeeAuditingList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmFeeAuditingList.UseVisualStyleBackColor = false;
@@ -1182,7 +1182,7 @@ namespace SoftMain
             this.FrmStorageFeeList.Name = "FrmStorageFeeList";
             this.FrmStorageFeeList.Size = new System.Drawing.Size(90, 100);
             this.FrmStorageFeeList.TabIndex = 34;
-            this.FrmStorageFeeList.Tag = "FrmStorageFeeList";
+            this.FrmStorageFeeList.Tag = "StoreUI;FrmStorageFeeList;Add";
             this.FrmStorageFeeList.Text = "物流凭单商品入库";
             this.FrmStorageFeeList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmStorageFeeList.UseVisualStyleBackColor = false;

@@ -67,7 +67,7 @@ namespace SoftMain
             this.FrmUploadFile.Name = "FrmUploadFile";
             this.FrmUploadFile.Size = new System.Drawing.Size(100, 100);
             this.FrmUploadFile.TabIndex = 7;
-            this.FrmUploadFile.Tag = "frmUploadFile";
+            this.FrmUploadFile.Tag = "FileManage;FrmUploadFile;Add";
             this.FrmUploadFile.Text = "档案  上传";
             this.FrmUploadFile.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmUploadFile.UseVisualStyleBackColor = false;
@@ -91,7 +91,7 @@ namespace SoftMain
             this.FrmFileList.Name = "FrmFileList";
             this.FrmFileList.Size = new System.Drawing.Size(100, 100);
             this.FrmFileList.TabIndex = 6;
-            this.FrmFileList.Tag = "frmFileList";
+            this.FrmFileList.Tag = "FileManage;FrmFileList;Add";
             this.FrmFileList.Text = "档案  列表";
             this.FrmFileList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmFileList.UseVisualStyleBackColor = false;

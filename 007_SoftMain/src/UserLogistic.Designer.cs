@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using MyControls;
 using SettingUI;
 using MasterUI;
-using Tools;
 using BaseClient;
 
 namespace SoftMain

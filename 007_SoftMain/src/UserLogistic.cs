@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using MyControls;
 using BaseClient;
-using Tools;
 
 namespace SoftMain
 {

@@ -91,7 +91,7 @@ namespace SoftMain
             this.FrmGroup.Name = "FrmGroup";
             this.FrmGroup.Size = new System.Drawing.Size(100, 102);
             this.FrmGroup.TabIndex = 6;
-            this.FrmGroup.Tag = "<FrmGroup.Tag>";
+            this.FrmGroup.Tag = "SettingUI;FrmGroup;Add";
             this.FrmGroup.Text = "<FrmGroup.Text>";
             this.FrmGroup.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmGroup.UseVisualStyleBackColor = false;
@@ -115,7 +115,7 @@ namespace SoftMain
             this.FrmUserList.Name = "FrmUserList";
             this.FrmUserList.Size = new System.Drawing.Size(100, 102);
             this.FrmUserList.TabIndex = 9;
-            this.FrmUserList.Tag = "<FrmUserList.Tag>";
+            this.FrmUserList.Tag = "SettingUI;FrmUserList;Add";
             this.FrmUserList.Text = "<FrmUserList.Text>";
             this.FrmUserList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmUserList.UseVisualStyleBackColor = false;
@@ -139,7 +139,7 @@ namespace SoftMain
             this.FrmQryDataRole.Name = "FrmQryDataRole";
             this.FrmQryDataRole.Size = new System.Drawing.Size(100, 102);
             this.FrmQryDataRole.TabIndex = 1;
-            this.FrmQryDataRole.Tag = "<FrmQryDataRole.Tag>";
+            this.FrmQryDataRole.Tag = "SettingUI;FrmQryDataRole;Add";
             this.FrmQryDataRole.Text = "<FrmQryDataRole.Text>";
             this.FrmQryDataRole.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmQryDataRole.UseVisualStyleBackColor = false;
@@ -163,7 +163,7 @@ namespace SoftMain
             this.FrmSetAudit.Name = "FrmSetAudit";
             this.FrmSetAudit.Size = new System.Drawing.Size(100, 102);
             this.FrmSetAudit.TabIndex = 1;
-            this.FrmSetAudit.Tag = "<FrmSetAudit.Tag>";
+            this.FrmSetAudit.Tag = "SettingUI;FrmSetAudit;Add";
             this.FrmSetAudit.Text = "<FrmSetAudit.Text>";
             this.FrmSetAudit.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmSetAudit.UseVisualStyleBackColor = false;
@@ -187,7 +187,7 @@ namespace SoftMain
             this.FrmSetNoRuleList.Name = "FrmSetNoRuleList";
             this.FrmSetNoRuleList.Size = new System.Drawing.Size(100, 102);
             this.FrmSetNoRuleList.TabIndex = 5;
-            this.FrmSetNoRuleList.Tag = "<FrmSetNoRuleList.Tag>";
+            this.FrmSetNoRuleList.Tag = "SettingUI;FrmSetNoRuleList;Add";
             this.FrmSetNoRuleList.Text = "<FrmSetNoRuleList.Text>";
             this.FrmSetNoRuleList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmSetNoRuleList.UseVisualStyleBackColor = false;
@@ -211,7 +211,7 @@ namespace SoftMain
             this.FrmSyspara.Name = "FrmSyspara";
             this.FrmSyspara.Size = new System.Drawing.Size(100, 102);
             this.FrmSyspara.TabIndex = 1;
-            this.FrmSyspara.Tag = "<FrmSyspara.Tag>";
+            this.FrmSyspara.Tag = "SettingUI;FrmSyspara;Add";
             this.FrmSyspara.Text = "<FrmSyspara.Text>";
             this.FrmSyspara.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmSyspara.UseVisualStyleBackColor = false;
@@ -235,7 +235,7 @@ namespace SoftMain
             this.FrmBillReport.Name = "FrmBillReport";
             this.FrmBillReport.Size = new System.Drawing.Size(100, 102);
             this.FrmBillReport.TabIndex = 1;
-            this.FrmBillReport.Tag = "<FrmBillReport.Tag>";
+            this.FrmBillReport.Tag = "SettingUI;FrmBillReport;Add";
             this.FrmBillReport.Text = "<FrmBillReport.Text>";
             this.FrmBillReport.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmBillReport.UseVisualStyleBackColor = false;
@@ -259,7 +259,7 @@ namespace SoftMain
             this.FrmImportList.Name = "FrmImportList";
             this.FrmImportList.Size = new System.Drawing.Size(100, 102);
             this.FrmImportList.TabIndex = 12;
-            this.FrmImportList.Tag = "<FrmImportList.Tag>";
+            this.FrmImportList.Tag = "SettingUI;FrmImportList;Add";
             this.FrmImportList.Text = "<FrmImportList.Text>";
             this.FrmImportList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmImportList.UseVisualStyleBackColor = false;
@@ -283,7 +283,7 @@ namespace SoftMain
             this.FrmCourierReport.Name = "FrmCourierReport";
             this.FrmCourierReport.Size = new System.Drawing.Size(100, 102);
             this.FrmCourierReport.TabIndex = 1;
-            this.FrmCourierReport.Tag = "<FrmCourierReport.Tag>";
+            this.FrmCourierReport.Tag = "SettingUI;FrmCourierReport;Add";
             this.FrmCourierReport.Text = "<FrmCourierReport.Text>";
             this.FrmCourierReport.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmCourierReport.UseVisualStyleBackColor = false;
@@ -307,7 +307,7 @@ namespace SoftMain
             this.FrmSetEmail.Name = "FrmSetEmail";
             this.FrmSetEmail.Size = new System.Drawing.Size(100, 102);
             this.FrmSetEmail.TabIndex = 11;
-            this.FrmSetEmail.Tag = "<FrmSetEmail.Tag>";
+            this.FrmSetEmail.Tag = "SettingUI;FrmSetEmail;Add";
             this.FrmSetEmail.Text = "<FrmSetEmail.Text>";
             this.FrmSetEmail.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmSetEmail.UseVisualStyleBackColor = false;
@@ -331,7 +331,7 @@ namespace SoftMain
             this.FrmSysOnline.Name = "FrmSysOnline";
             this.FrmSysOnline.Size = new System.Drawing.Size(100, 102);
             this.FrmSysOnline.TabIndex = 1;
-            this.FrmSysOnline.Tag = "<FrmSysOnline.Tag>";
+            this.FrmSysOnline.Tag = "SettingUI;FrmSysOnline;Add";
             this.FrmSysOnline.Text = "<FrmSysOnline.Text>";
             this.FrmSysOnline.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmSysOnline.UseVisualStyleBackColor = false;
@@ -355,7 +355,7 @@ namespace SoftMain
             this.FrmRegComputeList.Name = "FrmRegComputeList";
             this.FrmRegComputeList.Size = new System.Drawing.Size(100, 102);
             this.FrmRegComputeList.TabIndex = 1;
-            this.FrmRegComputeList.Tag = "<FrmRegComputeList.Tag>";
+            this.FrmRegComputeList.Tag = "SettingUI;FrmRegComputeList;Add";
             this.FrmRegComputeList.Text = "<FrmRegComputeList.Text>";
             this.FrmRegComputeList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmRegComputeList.UseVisualStyleBackColor = false;
@@ -403,7 +403,7 @@ namespace SoftMain
             this.FrmLogList.Name = "FrmLogList";
             this.FrmLogList.Size = new System.Drawing.Size(100, 102);
             this.FrmLogList.TabIndex = 1;
-            this.FrmLogList.Tag = "<FrmLogList.Tag>";
+            this.FrmLogList.Tag = "SettingUI;FrmLogList;Add";
             this.FrmLogList.Text = "<FrmLogList.Text>";
             this.FrmLogList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.FrmLogList.UseVisualStyleBackColor = false;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MyClass;
 using GlobalVar;
 using Setting.UI;
 using SettingUI;

@@ -382,7 +382,7 @@ namespace SettingUI
             this.isvalid.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isvalid.DataPropertyName = "isvalid";
             this.isvalid.FalseValue = "0";
-            this.isvalid.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isvalid.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isvalid.HeaderText = "Valid";
             this.isvalid.Name = "isvalid";
             this.isvalid.ReadOnly = true;

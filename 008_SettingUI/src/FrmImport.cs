@@ -377,7 +377,7 @@ namespace SettingUI {
             this.isimp.DataPropertyName = "isimp";
             this.isimp.FalseValue = "0";
             this.isimp.FillWeight = 60F;
-            this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isimp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isimp.HeaderText = "Import";
             this.isimp.Name = "isimp";
             this.isimp.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -292,7 +292,7 @@ namespace SettingUI
 			this.ifmerge.DataPropertyName = "ifmerge";
 			this.ifmerge.FalseValue = "否";
 			this.ifmerge.FillWeight = 60f;
-			this.ifmerge.FlatStyle = FlatStyle.Popup;
+			this.ifmerge.FlatStyle = FlatStyle.Flat;
 			this.ifmerge.HeaderText = "是否要求合并";
 			this.ifmerge.Name = "ifmerge";
 			this.ifmerge.ReadOnly = true;

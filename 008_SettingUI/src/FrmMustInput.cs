@@ -280,7 +280,7 @@ namespace SettingUI
             // ColText
             // 
             this.ColText.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.ColText.DataPropertyName = "DisPlayText";
+            this.ColText.DataPropertyName = "ColText";
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.ColText.DefaultCellStyle = dataGridViewCellStyle2;
@@ -297,7 +297,7 @@ namespace SettingUI
             this.isMust.DataPropertyName = "isMust";
             this.isMust.FalseValue = "0";
             this.isMust.FillWeight = 60F;
-            this.isMust.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isMust.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isMust.HeaderText = "必须录入";
             this.isMust.Name = "isMust";
             this.isMust.ReadOnly = true;

@@ -277,7 +277,7 @@ namespace SettingUI
             Mydt = BaseOp.CurrencyTable;
             foreach (DataRow Tmprow in Mydt.Rows)
             {
-                currency.Items.Add(Tmprow["Cname"]);
+                currency.Items.Add(Tmprow["Name"]);
             }
             // Orgtype is bound to Text, so these displayed words are the values stored.
             Orgtype.Items.AddRange(new object[] { "内部", "甲方", "乙方" });

@@ -298,7 +298,7 @@ namespace SettingUI
             this.isdef.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isdef.DataPropertyName = "isdef";
             this.isdef.FalseValue = "-";
-            this.isdef.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isdef.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isdef.HeaderText = "数据筛选";
             this.isdef.Name = "isdef";
             this.isdef.ReadOnly = true;
@@ -310,7 +310,7 @@ namespace SettingUI
             this.iswhs.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.iswhs.DataPropertyName = "iswhs";
             this.iswhs.FalseValue = "-";
-            this.iswhs.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.iswhs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.iswhs.HeaderText = "默认仓库";
             this.iswhs.Name = "iswhs";
             this.iswhs.ReadOnly = true;
@@ -322,7 +322,7 @@ namespace SettingUI
             this.isport.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isport.DataPropertyName = "isport";
             this.isport.FalseValue = "-";
-            this.isport.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isport.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isport.HeaderText = "默认港口";
             this.isport.Name = "isport";
             this.isport.ReadOnly = true;
@@ -335,7 +335,7 @@ namespace SettingUI
             this.isstoretype.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.isstoretype.DataPropertyName = "isstoretype";
             this.isstoretype.FalseValue = "-";
-            this.isstoretype.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isstoretype.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isstoretype.HeaderText = "默认库存类型";
             this.isstoretype.Name = "isstoretype";
             this.isstoretype.ReadOnly = true;

@@ -141,7 +141,7 @@ namespace SettingUI
 			selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
 			selec.DataPropertyName = "selec";
 			selec.FalseValue = "0";
-			selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			selec.HeaderText = "";
 			selec.Name = "selec";
 			selec.TrueValue = "1";

@@ -267,7 +267,7 @@ namespace SettingUI
             this.isMust.DataPropertyName = "isMust";
             this.isMust.FalseValue = "0";
             this.isMust.FillWeight = 60F;
-            this.isMust.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isMust.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isMust.HeaderText = "Required";
             this.isMust.Name = "isMust";
             this.isMust.ReadOnly = true;

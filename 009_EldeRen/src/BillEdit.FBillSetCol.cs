@@ -365,7 +365,7 @@ namespace EldeRen
             this.ColVisible.DataPropertyName = "Visible";
             this.ColVisible.FalseValue = "False";
             this.ColVisible.FillWeight = 40F;
-            this.ColVisible.FlatStyle = FlatStyle.Popup;
+            this.ColVisible.FlatStyle = FlatStyle.Flat;
             this.ColVisible.HeaderText = "显示";
             this.ColVisible.Name = "Visible";
             this.ColVisible.Resizable = DataGridViewTriState.True;

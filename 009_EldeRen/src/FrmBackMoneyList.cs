@@ -21,7 +21,7 @@ namespace EldeRen
         public FrmBackMoneyList(string arg_CollectRegid)
         {
             InitializeComponent();
-            OpenTrieve = "CollectRegid in(" + arg_CollectRegid;
+            OpenTrieve = "CollectRegid in(" + arg_CollectRegid + ")";
 
         }
 

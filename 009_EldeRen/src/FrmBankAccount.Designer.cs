@@ -315,7 +315,7 @@ namespace EldeRen
             this.in_isdef.DataPropertyName = "in_isdef";
             this.in_isdef.FalseValue = "0";
             this.in_isdef.FillWeight = 45F;
-            this.in_isdef.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.in_isdef.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.in_isdef.HeaderText = "收款默认";
             this.in_isdef.Name = "in_isdef";
             this.in_isdef.ReadOnly = true;
@@ -331,7 +331,7 @@ namespace EldeRen
             this.out_isdef.DataPropertyName = "out_isdef";
             this.out_isdef.FalseValue = "0";
             this.out_isdef.FillWeight = 45F;
-            this.out_isdef.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.out_isdef.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.out_isdef.HeaderText = "付款默认";
             this.out_isdef.Name = "out_isdef";
             this.out_isdef.ReadOnly = true;

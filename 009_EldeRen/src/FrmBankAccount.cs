@@ -160,7 +160,7 @@ namespace EldeRen
             {
                 // The combo column can only show values that are in its Items list, so the
                 // currencies are loaded before the data arrives.
-                Currency.Items.Add(elem["PriceLevel"]);
+                Currency.Items.Add(elem["Name"]);
             }
 
             //并启动线程

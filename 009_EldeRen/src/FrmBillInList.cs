@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Text;
 using System.IO;
-using MyControls.Common;
 using CyrivexLogic;
 using BaseClient;
 using SendMail;

@@ -139,7 +139,7 @@ namespace EldeRen
                 if (MainList.Rows.Count > 0)
                 {
                     MyBillID = long.Parse(MainList["CollectRegID", MainList.CurrentRow.Index].Value.ToString());
-                    FrmCollectReg frm = new FrmCollectReg(MyBillID, Mytable, false);
+                    FrmCollectReg frm = new FrmCollectReg(MyBillID, Mytable);
                     frm.Owner = this;
                     frm.Show();
                 }

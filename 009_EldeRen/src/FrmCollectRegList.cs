@@ -1271,7 +1271,7 @@ namespace EldeRen
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.MinimumWidth = 35;
@@ -1411,7 +1411,7 @@ namespace EldeRen
             this.currency.Width = 58;
             this.isShare.DataPropertyName = "isShare";
             this.isShare.FalseValue = "0";
-            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isShare.HeaderText = "分摊";
             this.isShare.Name = "isShare";
             this.isShare.ReadOnly = true;
@@ -1421,7 +1421,7 @@ namespace EldeRen
             this.isShare.Width = 66;
             this.isInvo.DataPropertyName = "isInvo";
             this.isInvo.FalseValue = "0";
-            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isInvo.HeaderText = "开票";
             this.isInvo.Name = "isInvo";
             this.isInvo.ReadOnly = true;

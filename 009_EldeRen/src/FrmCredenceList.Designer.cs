@@ -208,7 +208,7 @@ namespace EldeRen
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
             this.selec.FillWeight = 25F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";

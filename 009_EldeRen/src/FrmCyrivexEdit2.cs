@@ -1443,7 +1443,7 @@ namespace EldeRen
         /// </summary>
         private void IniDDW()
         {
-            string baseDept  = BaseClient.GetBaseData.UserDept;
+            DataTable baseDept  = BaseClient.GetBaseData.UserDept;
         }
         /// <summary>
         /// 关闭按钮动作

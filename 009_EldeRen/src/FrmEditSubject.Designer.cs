@@ -247,8 +247,8 @@ namespace EldeRen
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "folder.ico");
-            this.imageList1.Images.SetKeyName(1, "folder_open.ico");
+            this.imageList1.Images.Add("folder.ico", new System.Drawing.Bitmap(16, 16));
+            this.imageList1.Images.Add("folder_open.ico", new System.Drawing.Bitmap(16, 16));
             // 
             // Btn_Close
             // 

@@ -601,7 +601,7 @@ namespace EldeRen
 		    this.selec_cw.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
 		    this.selec_cw.DataPropertyName = "selec_cw";
 		    this.selec_cw.FalseValue = "False";
-		    this.selec_cw.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+		    this.selec_cw.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 		    this.selec_cw.HeaderText = "";
 		    this.selec_cw.Name = "selec_cw";
 		    this.selec_cw.TrueValue = "True";

@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using BaseClient;
 using CyrivexLogic;
-using CyrivexLogic.UserInfo;
 
 namespace EldeRen
 {

@@ -228,7 +228,7 @@ namespace EldeRen
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "select";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.MinimumWidth = 35;
             this.selec.Name = "select";
@@ -359,7 +359,7 @@ namespace EldeRen
             this.isShare.DataPropertyName = "isShare";
             this.isShare.FalseValue = "0";
             this.isShare.FillWeight = 40F;
-            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isShare.HeaderText = "分摊";
             this.isShare.Name = "isShare";
             this.isShare.ReadOnly = true;

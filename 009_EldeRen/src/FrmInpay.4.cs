@@ -6,7 +6,6 @@ namespace EldeRen
     using System.Data;
     using System.Windows.Forms;
     using BaseClient;
-    using CyrivexLogic.SQLCommand;
     using System.Runtime;
     using System.Runtime.CompilerServices;
     using CyrivexLogic;

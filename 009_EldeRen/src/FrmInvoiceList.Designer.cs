@@ -186,7 +186,7 @@ namespace EldeRen
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "False";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.MinimumWidth = 35;
@@ -318,7 +318,7 @@ namespace EldeRen
             // 
             this.isShare.DataPropertyName = "isShare";
             this.isShare.FalseValue = "False";
-            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isShare.HeaderText = "本位币分摊";
             this.isShare.Name = "isShare";
             this.isShare.ReadOnly = true;
@@ -331,7 +331,7 @@ namespace EldeRen
             // 
             this.isInvo.DataPropertyName = "isInvo";
             this.isInvo.FalseValue = "False";
-            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isInvo.HeaderText = "发票分摊";
             this.isInvo.Name = "isInvo";
             this.isInvo.ReadOnly = true;

@@ -200,7 +200,7 @@ namespace EldeRen
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.MinimumWidth = 35;
@@ -397,7 +397,7 @@ namespace EldeRen
             // 
             this.isShare.DataPropertyName = "isShare";
             this.isShare.FalseValue = "0";
-            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isShare.HeaderText = "是否共享";
             this.isShare.Name = "isShare";
             this.isShare.ReadOnly = true;
@@ -410,7 +410,7 @@ namespace EldeRen
             // 
             this.isInvo.DataPropertyName = "isInvo";
             this.isInvo.FalseValue = "0";
-            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isInvo.HeaderText = "是否开票";
             this.isInvo.Name = "isInvo";
             this.isInvo.ReadOnly = true;

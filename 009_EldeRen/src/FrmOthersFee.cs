@@ -17,7 +17,7 @@ namespace EldeRen
         {
             // One DataView serves both fee lists. Each RowFilter is set before its ToTable call,
             // so each list gets its own table.
-            DataView dv = new DataView(BaseClient.GetBaseData.GetFeeName());
+            DataView dv = new DataView(BaseClient.BaseOp.FeeName);
             // Only empty lists are filled, so calling this again keeps the fee, party and unit
             // lists already bound. The currency lists at the end are rebound on every call.
             if (Rfeename.Dt == null)
@@ -90,13 +90,13 @@ namespace EldeRen
             Rcurrency.SetColName = "CurrencyName";
             Rcurrency.SetFilterCol = "CurrencyShotName";
             Rcurrency.IsExists = false;
-            Rcurrency.Dt = BaseClient.GetBaseData.GetCur();
+            Rcurrency.Dt = BaseClient.BaseOp.CurrencyTable;
 
             Pcurrency.DisplayField = "CurrencyShotName";
             Pcurrency.SetColName = "CurrencyName";
             Pcurrency.SetFilterCol = "CurrencyShotName";
             Pcurrency.IsExists = false;
-            Pcurrency.Dt = BaseClient.GetBaseData.GetCur();
+            Pcurrency.Dt = BaseClient.BaseOp.CurrencyTable;
 
         }
         /// <summary>

@@ -207,7 +207,7 @@ namespace EldeRen
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
@@ -690,7 +690,7 @@ namespace EldeRen
             BaseOp.ButtonRole(this);
             this.ActiveControl = MainList;
 
-            string arg = "WHERE convert(numeric(9,2),accamt - cltr_amt-checkdamt-transfdamt) but 0 ";
+            string arg = "WHERE convert(numeric(9,2),accamt - cltr_amt-checkdamt-transfdamt) > 0 ";
             this.BeginWork(arg);
             this.CreateReportPrint();
         }
@@ -743,7 +743,7 @@ namespace EldeRen
         {
             this.ActiveControl = this.MainList;
 
-            string strWhere = "WHERE convert(numeric(9,2),accamt - cltr_amt-checkdamt-transfdamt) but 0 ";
+            string strWhere = "WHERE convert(numeric(9,2),accamt - cltr_amt-checkdamt-transfdamt) > 0 ";
             this.BeginWork(strWhere);
         }
 
@@ -751,7 +751,7 @@ namespace EldeRen
         {
             this.ActiveControl = this.MainList;
 
-            string strWhere = "WHERE " + "convert(numeric(9,2),accamt - cltr_amt-checkdamt-transfdamt) but 0 "
+            string strWhere = "WHERE " + "convert(numeric(9,2),accamt - cltr_amt-checkdamt-transfdamt) > 0 "
                               + " AND accdate >'" + BaseOp.GetServerDateTime().AddDays(-3).ToString("yyyy-MM-dd") + "' ";
             this.BeginWork(strWhere);
         }
@@ -760,7 +760,7 @@ namespace EldeRen
         {
             this.ActiveControl = this.MainList;
 
-            string strWhere = "WHERE " + "convert(numeric(9,2),accamt - cltr_amt-checkdamt-transfdamt) but 0 "
+            string strWhere = "WHERE " + "convert(numeric(9,2),accamt - cltr_amt-checkdamt-transfdamt) > 0 "
                               + " AND accdate >'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' ";
             this.BeginWork(strWhere);
         }

@@ -19,6 +19,7 @@ namespace EldeRen
         long accbill_MID = 0;
         BindingManagerBase MyBinding;
         string Itemtype="PREPAY";
+        string FormId = "FDS2500203";
         bool isDataChanged = false;
         bool isSh = false;
         bool isPay = false;

@@ -669,7 +669,7 @@ namespace EldeRen
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";
@@ -1398,7 +1398,7 @@ namespace EldeRen
         private void CreateReportPrint()
         {
             this.Btn_Print.DropDownItems.Clear();
-            DataRow[] drs = BaseOp.BillReport.Select("billtype='" + Billcode + "'", "orderid");
+            DataRow[] drs = BaseOp.BillReport.Select("billtype='" + Billtype + "'", "orderid");
             foreach (DataRow dr in drs)
             {
                 ToolStripMenuItem newItem = new ToolStripMenuItem();

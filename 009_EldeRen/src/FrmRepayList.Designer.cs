@@ -206,7 +206,7 @@ namespace EldeRen
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "Selec";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.MinimumWidth = 35;
@@ -403,7 +403,7 @@ namespace EldeRen
             // 
             this.isShare.DataPropertyName = "isShare";
             this.isShare.FalseValue = "0";
-            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isShare.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isShare.HeaderText = "已分摊";
             this.isShare.Name = "isShare";
             this.isShare.ReadOnly = true;
@@ -416,7 +416,7 @@ namespace EldeRen
             // 
             this.isInvo.DataPropertyName = "isInvo";
             this.isInvo.FalseValue = "0";
-            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.isInvo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.isInvo.HeaderText = "已开票";
             this.isInvo.Name = "isInvo";
             this.isInvo.ReadOnly = true;

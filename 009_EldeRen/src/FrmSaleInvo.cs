@@ -640,7 +640,7 @@ namespace EldeRen
             ishas.Dt = Dt; //开票标识
             Dt = BaseOp.CodeView("{CA7B54D9-95E0-4A1A-9022-8DB46E004218}").ToTable();
             unit.Dt = Dt; //计量单位
-            Dt = BaseClient.GetBaseData.GetDeptInfo();//部门
+            Dt = BaseClient.GetBaseData.UserDept;//部门
             dept.DisplayField = "deptname";			
 			dept.SetFilterCol = "isbrachorcom";
 			dept.SetColName = "deptname";

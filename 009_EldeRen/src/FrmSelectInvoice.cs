@@ -1436,7 +1436,7 @@ namespace EldeRen
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "0";
             this.selec.FillWeight = 25F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "选择";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

@@ -540,7 +540,7 @@ namespace EldeRen
 			this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
 			this.selec.DataPropertyName = StringTable.Get(2656);
 			this.selec.FalseValue = StringTable.Get(670);
-			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.selec.HeaderText = "";
 			this.selec.Name = StringTable.Get(2656);
 			this.selec.Resizable = System.Windows.Forms.DataGridViewTriState.True;

@@ -343,7 +343,7 @@ namespace EldeRen
             this.selec.DataPropertyName = "btn_select";
             this.selec.FalseValue = "0";
             this.selec.FillWeight = 27.19929F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "btn_select";

@@ -1,4 +1,3 @@
-using EldeRen.Properties;
 using MyControls;
 using System;
 using System.ComponentModel;

@@ -67,7 +67,7 @@ namespace EldeRen
             string[] BgEd = BaseOp.ThisMonthFirstDAyAndLastDay();
             Strbgdate = BgEd[0];
             Streddate = BgEd[1];
-            string arg_where = "pay.audit1 not null and pay.audit1<>'' and (cash=0 or (cash=1 and (billno like 'Q%' or melon_receiptBillNo.effectstatus = 1))) and pay.accdate>='" + Strbgdate + "' and pay.accdate <='" + Streddate + "'";
+            string arg_where = "pay.audit1 is not null and pay.audit1<>'' and (cash=0 or (cash=1 and (billno like 'Q%' or melon_receiptBillNo.effectstatus = 1))) and pay.accdate>='" + Strbgdate + "' and pay.accdate <='" + Streddate + "'";
             strShowDate = Strbgdate + "至" + Streddate;
             BeginWork(arg_where);
         }
@@ -126,7 +126,7 @@ namespace EldeRen
             string[] BgEd = BaseOp.PreMonthFirstDAyAndLastDay();
             Strbgdate = BgEd[0];
             Streddate = BgEd[1];
-            string arg_where = "pay.audit1 not null and pay.audit1<>'' and (cash=0 or (cash=1 and (billno like 'Q%' or melon_receiptBillNo.effectstatus = 1))) and pay.accdate>='" + Strbgdate + "' and pay.accdate <='" + Streddate + "'";
+            string arg_where = "pay.audit1 is not null and pay.audit1<>'' and (cash=0 or (cash=1 and (billno like 'Q%' or melon_receiptBillNo.effectstatus = 1))) and pay.accdate>='" + Strbgdate + "' and pay.accdate <='" + Streddate + "'";
             strShowDate = Strbgdate + "至" + Streddate;
             BeginWork(arg_where);
         }

@@ -602,7 +602,7 @@ namespace EldeRen
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "";
             this.selec.FillWeight = 20F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "0";

@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CyrivexLogic.Ctrl;
 using BaseClient;
 using MyControls;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar;
-using CyrivexLogic.Excel;
 
 namespace EldeRen
 {

@@ -542,7 +542,7 @@ namespace EldeRen
         private void IniDDW()
         {
             DataTable SetTable = null;
-            SetTable = BaseClient.GetBaseData.GetAccount();
+            SetTable = BaseClient.BaseOp.Account;
             bank.DisplayField = "accountname";
             bank.SetColName = "bank";
             bank.SetFilterCol = "accountname";

@@ -2,7 +2,6 @@ namespace EldeRen
 {
 	using BaseClient;
 	using CyrivexLogic;
-	using EldeRen.Properties;
 	using MyControls;
 	using SendMail;
 	using System;

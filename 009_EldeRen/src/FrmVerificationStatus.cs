@@ -35,6 +35,11 @@ namespace EldeRen
         /// <summary>
         /// 数据绑定
         /// </summary>
+        private void Ventstyle()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
+        }
+
         private void BeginWork()
         {
             // The IsBusy check ignores a second call while a load is running, because

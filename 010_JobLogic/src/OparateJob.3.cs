@@ -55,7 +55,7 @@ namespace JobLogic
                 string idcproperty = tmpds.Tables[0].Rows[0]["IDCPROPERTY"].ToString();
                 // When the code is not found, the seven description fields below keep whatever
                 // AddRow put in them.
-                DataRow drcs = BaseClient.SelectCs.GetcsInfo(idcproperty);
+                DataRow drcs = BaseClient.SelectCs.GetCsInfo(idcproperty);
                 if (drcs!=null)
                 {
                     tmpds.Tables[0].Rows[0]["SPROPERTYNAME"] = drcs["SDESCN"];
@@ -107,7 +107,7 @@ namespace JobLogic
                         // drcs is reused for each code lookup; ICCUTSIGN and ISIGN are set
                         // together only when the code resolves, so an unknown code leaves both
                         // unset.
-                        drcs = BaseClient.SelectCs.GetcsInfo(albl);
+                        drcs = BaseClient.SelectCs.GetCsInfo(albl);
                         if (drcs!= null)
                         {
                             tmpds.Tables[0].Rows[0]["ICCUTSIGN"] = drcs["SDESCN"];
@@ -132,7 +132,7 @@ namespace JobLogic
                     if (dr["GTBZ"].ToString().Trim() != "")
                     {
                         string albx = dr["GTBZ"].ToString();
-                        drcs = BaseClient.SelectCs.GetcsInfo(albx);
+                        drcs = BaseClient.SelectCs.GetCsInfo(albx);
                         if (drcs!=null)
                         {
                             tmpds.Tables[0].Rows[0]["ICSEALER"] = drcs["SDESCN"];
@@ -164,7 +164,7 @@ namespace JobLogic
                     if (dr["ADDTYPE"].ToString().Trim() != "")
                     {
                         string albm = dr["ADDTYPE"].ToString();
-                        drcs = BaseClient.SelectCs.GetcsInfo(albm);
+                        drcs = BaseClient.SelectCs.GetCsInfo(albm);
                         if (drcs != null)
                         {
                             tmpds.Tables[0].Rows[0]["ICADDTYPE"] = drcs["SDESCN"];

@@ -1,5 +1,6 @@
 using System;
-
+using System.Data;
+using BaseClient;
 using System.Runtime.CompilerServices;
 
 namespace JobLogic
@@ -157,6 +158,139 @@ namespace JobLogic
             // LogicComput runs last on purpose. It must see every copied and defaulted field, so
             // moving it earlier would compute totals from stale or partial values.
             LogicComput(Arg_ToRow);
+        }
+
+        /// <summary>
+        /// 表身数量计算：工作单表身与合同单表身同一套栏位和计算逻辑
+        /// </summary>
+        /// <param name="arg_Row"></param>
+        public void LogicComput(DataRow arg_Row)
+        {
+            new OparateContract().LogicComput(arg_Row);
+        }
+
+        /// <summary>
+        /// 检索工作单：[0]工作单 [1]发货人 [2]发货人货物 [3]报关单 [4]证书 [5]报关单货物(GM032='0')
+        /// [6]报关单货物(其他) [7]附加表 [8]附件 [9]发货人包装
+        /// </summary>
+        /// <param name="arg_jobid">工作单ID(GM010)</param>
+        /// <returns></returns>
+        public DataSet RetrieveRow(long arg_jobid)
+        {
+            string Usql = "select * from t_gmjob where GM010=@id;" +
+                "select * from t_gmjob_cs where GM010=@id;" +
+                "select * from t_gmjob_csgoods where GM010=@id;" +
+                "select * from t_gmjob_customs where GM010=@id;" +
+                "select * from t_gmjob_cert where GM010=@id;" +
+                "select * from t_gmjob_customsgoods where GM003=@id and GM032='0';" +
+                "select * from t_gmjob_customsgoods where GM003=@id and GM032<>'0';" +
+                "select * from t_gmjob_sub where GM010=@id;" +
+                "select * from t_gmjob_attach where GM010=@id;" +
+                "select * from t_gmjob_cspack where GM010=@id";
+            DataSet Uds = BaseOp.GetDsP(Usql, new string[] { "id" }, new string[] { arg_jobid.ToString() });
+            Uds.AcceptChanges();
+            return Uds;
+        }
+
+        /// <summary>
+        /// 新报关单：[0]报关单 [1]商品 [2]合并商品 [3]随附单据 [4]集装箱 [5][6]单据影像 [7]审核单
+        /// </summary>
+        /// <param name="arg_jobtype">业务类型</param>
+        /// <returns></returns>
+        public DataSet AddRow(string arg_jobtype)
+        {
+            string Usql = "select * from ck232 where 1=2;" +
+                "select * from ck232_goods where 1=2;" +
+                "select * from ck232_merge where 1=2;" +
+                "select * from ck232_doc where 1=2;" +
+                "select * from ck232_container where 1=2;" +
+                "select * from ck232_img where 1=2;" +
+                "select * from ck232_img where 1=2;" +
+                "select * from ck232_audit where 1=2";
+            DataSet ds = BaseOp.GetDs(Usql);
+            long Lnpkid = BaseOp.GetTableId("ck232");
+            DataRow Lr = ds.Tables[0].NewRow();
+            Lr["ID"] = Lnpkid;
+            Lr["ICITEMNO"] = Lnpkid.ToString();             // 报关单编号
+            Lr["JOBTYPE"] = arg_jobtype;
+            Lr["ORGID"] = BaseOp.Orgid;
+            Lr["CREATER"] = BaseOp.Username;
+            Lr["CREATETIME"] = BaseOp.GetServerDateTime();
+            ds.Tables[0].Rows.Add(Lr);
+            DataRow Br = ds.Tables[7].NewRow();
+            Br["ID"] = BaseOp.GetTableId("ck232_audit");
+            Br["CRPTNO"] = Lnpkid.ToString();
+            Br["BILLNO"] = BaseOp.GetBillNo(arg_jobtype);   // 审核单编号
+            ds.Tables[7].Rows.Add(Br);
+            return ds;
+        }
+
+        /// <summary>
+        /// 商品合并：商品编码(ICCURRENCY)相同的商品在合并表中为一行，件数、总价相加
+        /// </summary>
+        /// <param name="arg_bill_no">报关单编号</param>
+        /// <param name="arg_billno">审核单编号</param>
+        /// <param name="arg_goods">商品</param>
+        /// <param name="arg_merge">合并商品</param>
+        public void PdMerge(string arg_bill_no, string arg_billno, DataTable arg_goods, DataTable arg_merge)
+        {
+            foreach (DataRow Gr in arg_goods.Rows)
+            {
+                DataRow[] Mr = arg_merge.Select("ICCURRENCY='" + Gr["ICCURRENCY"].ToString().Replace("'", "''") + "'");
+                if (Mr.Length > 0)
+                {
+                    Mr[0]["NUM"] = Dec(Mr[0]["NUM"]) + Dec(Gr["NUM"]);
+                    Mr[0]["NGTOTALPRICE"] = Dec(Mr[0]["NGTOTALPRICE"]) + Dec(Gr["NGTOTALPRICE"]);
+                }
+                else
+                {
+                    DataRow Lr = arg_merge.NewRow();
+                    foreach (DataColumn colmn in arg_merge.Columns)
+                    {
+                        if (arg_goods.Columns.Contains(colmn.ColumnName))
+                        {
+                            Lr[colmn.ColumnName] = Gr[colmn.ColumnName];
+                        }
+                    }
+                    Lr["ID"] = BaseOp.GetTableId("ck232_merge");
+                    Lr["CRPTNO"] = arg_bill_no;
+                    Lr["BILLNO"] = arg_billno;
+                    arg_merge.Rows.Add(Lr);
+                }
+            }
+        }
+
+        private static decimal Dec(object arg_value)
+        {
+            return arg_value == DBNull.Value || arg_value.ToString() == "" ? 0 : Convert.ToDecimal(arg_value);
+        }
+
+        /// <summary>
+        /// 保存报关单
+        /// </summary>
+        /// <param name="Arg_Set"></param>
+        /// <returns></returns>
+        public int SaveData(DataSet Arg_Set)
+        {
+            string Usql = "";
+            int Lnr = 0;
+            Usql = BaseOp.SaveSql(Arg_Set.Tables[0], "ck232", "ID");
+            Usql += BaseOp.SaveSql(Arg_Set.Tables[1], "ck232_goods", "ID");
+            Usql += BaseOp.SaveSql(Arg_Set.Tables[2], "ck232_merge", "ID");
+            Usql += BaseOp.SaveSql(Arg_Set.Tables[3], "ck232_doc", "ID");
+            Usql += BaseOp.SaveSql(Arg_Set.Tables[4], "ck232_container", "ID");
+            Usql += BaseOp.SaveSql(Arg_Set.Tables[5], "ck232_img", "ID");
+            Usql += BaseOp.SaveSql(Arg_Set.Tables[6], "ck232_img", "ID");
+            Usql += BaseOp.SaveSql(Arg_Set.Tables[7], "ck232_audit", "ID");
+            if (Usql.Length > 0)
+            {
+                Lnr = BaseOp.ExcSql(Usql);
+                if (Lnr > 0)
+                {
+                    Arg_Set.AcceptChanges();
+                }
+            }
+            return Lnr;
         }
     }
 }

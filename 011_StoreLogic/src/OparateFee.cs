@@ -61,6 +61,7 @@ namespace StoreLogic
                 DataRow dr = fee.NewRow();
                 FillFee(dr, rate, bill.Rows[0], arg_csid, arg_storeid, now);
                 dr["feekind"] = rate["feekind"];
+                dr["role"] = StoreSql.FeeRole(rate["feekind"]);
                 dr["feeflag"] = arg_flag;
                 fee.Rows.Add(dr);
             }
@@ -99,6 +100,7 @@ namespace StoreLogic
                 DataRow dr = arg_fee.NewRow();
                 FillFee(dr, rate, bill.Rows[0], arg_csid, arg_storeid, now);
                 dr["feekind"] = rate["feekind"];
+                dr["role"] = StoreSql.FeeRole(rate["feekind"]);
                 dr["feeflag"] = arg_flag;
                 arg_fee.Rows.Add(dr);
             }

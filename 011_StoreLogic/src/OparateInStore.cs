@@ -113,7 +113,8 @@ namespace StoreLogic
             dr["houseid"] = id;
             dr["indate"] = now.Date;
             dr["housedate"] = now;
-            dr["auditing"] = "未审";
+            //入库确认列表（FrmInAffirmStoreList）审核未审的单据
+            dr["auditing"] = BaseOp.DataBaseIsApprove.No;
             dr["currentstatus"] = "NEW";
             dr["status"] = "NEW";
             dr["billstatus"] = "New";
@@ -149,6 +150,11 @@ namespace StoreLogic
         {
             DataRow head = arg_set.Tables[0].Rows[0];
             long storeid = SaveKeys(arg_set);
+            //单据打开时按cor_code取往来单位的联系人（GetLink）：未记单位代码的取往来单位id
+            if (head["cor_code"].ToString() == "" && head["csid"].ToString() != "")
+            {
+                head["cor_code"] = head["csid"];
+            }
             string sql = StoreSql.Save(arg_set.Tables[0], "store", "storeid") + ";"
                 + StoreSql.Save(arg_set.Tables[1], "storedetail", "storedetailid") + ";"
                 + StoreSql.Save(arg_set.Tables[2], "storefee", "feeid") + ";"

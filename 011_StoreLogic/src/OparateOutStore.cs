@@ -139,7 +139,8 @@ namespace StoreLogic
             dr["indate"] = now.Date;
             dr["adddate"] = now;
             dr["opertime"] = now;
-            dr["auditing"] = "未审";
+            //出库确认列表（FrmOutAffirmStoreList）以"false"/"true"记审核
+            dr["auditing"] = "false";
             dr["status"] = "0";
             dr["isdel"] = 0;
             dr["refered"] = 0;
@@ -450,12 +451,8 @@ namespace StoreLogic
         /// </summary>
         public DataTable SelectPdList(string arg_where, string arg_stype)
         {
-            string sql = StockList + " and g.qty>0";
-            if (!string.IsNullOrEmpty(arg_stype))
-            {
-                sql += " and isnull(g.storetype,'')=" + "'" + arg_stype.Replace("'", "''") + "'";
-            }
-            return BaseOp.GetDt(StoreSql.List(sql, "trackid", arg_where, "order by h.indate,h.trackid", "a|storage|trackid|trackid"));
+            string sql = StockList + " and g.qty>0 and (isnull(g.storetype,'')=@stype or @stype='')";
+            return StoreSql.Dt(StoreSql.List(sql, "trackid", arg_where, "order by h.indate,h.trackid", "a|storage|trackid|trackid"), "@stype", arg_stype ?? "");
         }
 
         private static readonly string[] StockCols = { "trackid", "pdid", "pdno", "pdname", "pdtype", "spec", "brand", "pdlevel", "country", "shoppingmark", "barcode", "lotno",
@@ -658,10 +655,10 @@ namespace StoreLogic
         public DataSet StatFee(string arg_csno, string arg_cs_no, string arg_tradeunitno, string arg_dept, string arg_bgdate, string arg_eddate, string arg_stype, string arg_billcode, string arg_storetype)
         {
             string where = " where isnull(s.isdel,0)=0 and f.feekind=@kind and (s.csno=@csno or @csno='') and (f.cs_no=@cs_no or @cs_no='') and (f.tradeunitno=@tradeunitno or @tradeunitno='')"
-                + " and (s.dept=@dept or @dept='') and (s.indate>=@bgdate or @bgdate='') and (s.indate<=@eddate or @eddate='') and (f.feetype=@stype or @stype='') and (s.storetype=@storetype or @storetype='')";
+                + " and (s.dept=@dept or @dept='') and s.indate>=@bgdate and s.indate<=@eddate and (f.feetype=@stype or @stype='') and (s.storetype=@storetype or @storetype='')";
             string kind = arg_billcode == "0" ? "R" : "P";
             object[] args = { "@kind", kind, "@csno", arg_csno ?? "", "@cs_no", arg_cs_no ?? "", "@tradeunitno", arg_tradeunitno ?? "", "@dept", arg_dept ?? "",
-                "@bgdate", arg_bgdate ?? "", "@eddate", arg_eddate ?? "", "@stype", arg_stype ?? "", "@storetype", arg_storetype ?? "" };
+                "@bgdate", string.IsNullOrEmpty(arg_bgdate) ? "1900-01-01" : arg_bgdate, "@eddate", string.IsNullOrEmpty(arg_eddate) ? "2999-12-31" : arg_eddate, "@stype", arg_stype ?? "", "@storetype", arg_storetype ?? "" };
             string src = " from storefee f join outstore s on s.storeid=f.storeid";
             return StoreSql.Ds("select row_number() over(order by s.indate,s.storeid,f.feeid) as 序号,f.feename as 费用类型,convert(varchar(10),s.indate,120) as 日期,s.csname as 客户名称,"
                 + "s.linkman as 联系人,f.csname as 结算单位,s.billtype as 业务类型,s.billno as 业务单号,s.orderno as 客户单号,s.carno as 车牌号,s.carriageno as 柜号,s.tanktype as 柜型,"
@@ -702,7 +699,7 @@ namespace StoreLogic
                 + "min(m.storeid) as storeidlist"
                 + " from (" + moves + ") m where m.daysdate>=@bgdate and m.daysdate<=@eddate group by m.daysdate," + keys;
             string cond = StoreSql.Cond(arg_where);
-            return StoreSql.Dt("select * from (" + sql + ") h" + (cond == "" ? "" : " where " + cond) + " order by h.daysdate", "@bgdate", arg_bgdate, "@eddate", arg_eddate);
+            return StoreSql.Dt("select * from (" + sql + ") h" + (cond == "" ? "" : " where " + cond) + " order by h.daysdate", "@bgdate", arg_bgdate ?? "", "@eddate", string.IsNullOrEmpty(arg_eddate) ? "9999-12-31" : arg_eddate);
         }
 
         /// <summary>

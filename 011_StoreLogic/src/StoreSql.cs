@@ -66,7 +66,7 @@ namespace StoreLogic
             values = new string[args.Length / 2];
             for (int i = 0; i < names.Length; i++)
             {
-                names[i] = args[2 * i].ToString();
+                names[i] = args[2 * i].ToString().TrimStart('@');
                 object v = args[2 * i + 1];
                 values[i] = v == null || v == DBNull.Value ? null : (v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss") : v.ToString());
             }
@@ -174,8 +174,22 @@ namespace StoreLogic
             {
                 arg_set.Tables[2].ExtendedProperties["feekind"] = "R";
                 arg_set.Tables[3].ExtendedProperties["feekind"] = "P";
+                //新加的费用行带上它那一边的费用权限（窗口按BaseOp.FeeRole筛选role）
+                if (arg_set.Tables[2].Columns.Contains("role"))
+                {
+                    arg_set.Tables[2].Columns["role"].DefaultValue = FeeRole("R");
+                    arg_set.Tables[3].Columns["role"].DefaultValue = FeeRole("P");
+                }
             }
             return arg_set;
+        }
+
+        /// <summary>
+        /// 费用行的权限码：应收（报价）5000，应付（成本）6000，与登录时BaseOp.FeeRole的取值相同
+        /// </summary>
+        public static string FeeRole(object arg_feekind)
+        {
+            return arg_feekind.ToString() == "P" ? "6000" : "5000";
         }
 
         public static double Num(object arg_value)

@@ -19,11 +19,20 @@ namespace MasterLogic
         {
             string cond = Strip(arg_where ?? "", arg_alias).Trim();
             string order = arg_order;
-            int at = TopLevel(cond, "order by");
-            if (at >= 0)
+            // 排序可能夹在条件中间（... order by x and y ...）：取最后一个，其余去掉
+            int at;
+            while ((at = TopLevel(cond, "order by")) >= 0)
             {
-                order = cond.Substring(at);
-                cond = cond.Substring(0, at).Trim();
+                System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(cond.Substring(at),
+                    @"^order\s+by\s+[\w.]+(\s+(asc|desc)\b)?(\s*,\s*[\w.]+(\s+(asc|desc)\b)?)*", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                if (!m.Success)
+                {
+                    order = cond.Substring(at);
+                    cond = cond.Substring(0, at).Trim();
+                    break;
+                }
+                order = m.Value;
+                cond = (cond.Substring(0, at) + " " + cond.Substring(at + m.Length)).Trim();
             }
             cond = Word(cond, "where");
             cond = Word(cond, "and");

@@ -13,7 +13,7 @@ namespace MasterLogic
         /// <summary>
         /// 列表：查询窗口用的列名（cusno、cusname、no、type）也作为列表列给出
         /// </summary>
-        private const string ListSql = "select 0 as selec,cs.*,cs.csno as cusno,cs.csname as cusname,cs.csno as no,"
+        private const string ListSql = "select 0 as selec,cs.*,cs.csid as cs_id,cs.csno as cusno,cs.csname as cusname,cs.csno as no,"
             + "case when cs.isuse in ('是','Y') then 1 else 0 end as type"
             + " from cs where cs.orgid=@orgid and isnull(cs.isdel,0)=0";
 
@@ -183,7 +183,6 @@ namespace MasterLogic
             head["orgid"] = arg_orgid;
             MasterSql.Set(head, "cs_id", csid);
             MasterSql.Set(head, "org_id", arg_orgid);
-            head["groupno"] = DBNull.Value;
             head["isselec"] = 0;
             string[] keys = { "", "cslink_id", "csbankid", "relatecsid", "", "consigneeid" };
             string[] names = { "", "CsLink", "csbank", "RelateCs", "", "consignee" };

@@ -24,6 +24,7 @@ namespace SettingLogic
             dr["userid"] = BaseOp.GetTableId("users");
             dr["Groupid"] = arg_groupid;
             dr["orgid"] = arg_orgid;
+            dr["deptid"] = BaseOp.Deptid;
             dr["offer"] = 0;
             dr["cost"] = 0;
             dr["hand"] = 0;

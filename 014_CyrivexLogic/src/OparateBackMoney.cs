@@ -38,12 +38,8 @@ namespace CyrivexLogic
 
         public DataTable RetrieveList(string arg_where)
         {
-            string sql = "select 0 as selec,checkflag as Auditing," + Fields + " from BackMoney where isnull(isdel,0)=0 and orgid=@p0";
-            if (arg_where.Trim() != "")
-            {
-                sql += " and (" + arg_where + ")";
-            }
-            return Param.GetDt(sql + " order by BackMoneyID desc", BaseOp.Orgid);
+            return Param.GetDt("select * from (select 0 as selec,checkflag as Auditing,Parentid as CollectRegid," + Fields + " from BackMoney where isnull(isdel,0)=0 and orgid=@p0) x where 1=1" +
+                OparateCyrivex.ListWhere(arg_where) + " order by BackMoneyID desc", BaseOp.Orgid);
         }
 
         public int SaveData(DataSet arg_set)

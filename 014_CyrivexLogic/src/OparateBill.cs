@@ -15,7 +15,7 @@ namespace CyrivexLogic
 
         public DataSet InsertRow(string arg_billtype)
         {
-            DataSet ds = Param.GetDs("select * from Bill_M where Bill_MID=-2;select * from Bill_D where Bill_MID=-2");
+            DataSet ds = Param.GetDs("select * from Bill_M where Bill_MID=-2;" + Lines + " where d.Bill_MID=-2");
             DataRow dr = ds.Tables[0].NewRow();
             DateTime now = BaseOp.GetServerDateTime();
             dr["Bill_MID"] = BaseOp.GetTableId("Bill_M");
@@ -31,6 +31,59 @@ namespace CyrivexLogic
             dr["isdel"] = 0;
             ds.Tables[0].Rows.Add(dr);
             return ds;
+        }
+
+        private const string Lines = "select d.Bill_DID,d.Bill_MID,d.fee_did,f.feename as feename_S1,f.carriageno as carriageno_S1,f.contractno as contractno_S1,f.indate as indate_S1," +
+            "f.currency as currency_S1,f.amt as amt_S1,f.alpay as alpay_S1,f.still_amt as still_amt_S1 from Bill_D d inner join Fee_D f on f.fee_did=d.fee_did";
+
+        public DataSet RetrieveRow(long arg_billmid)
+        {
+            return Param.GetDs("select * from Bill_M where Bill_MID=@p0;" + Lines + " where d.Bill_MID=@p0 order by d.fee_did", arg_billmid);
+        }
+
+        /// <summary>
+        /// 客户尚未出账单的费用加入账单.
+        /// </summary>
+        public void AddFee(DataSet arg_set)
+        {
+            DataRow head = arg_set.Tables[0].Rows[0];
+            DataTable fees = Param.GetDt("select f.fee_did from Fee_D f where isnull(f.isdel,0)=0 and f.orgid=@p0 and f.csid=@p1 and f.feetype=@p2 and f.bill_mid is null order by f.fee_did",
+                BaseOp.Orgid, head["csid"], OparateCyrivex.FeeType(head["billtype"].ToString()));
+            foreach (DataRow f in fees.Rows)
+            {
+                if (arg_set.Tables[1].Select("fee_did=" + f["fee_did"].ToString()).Length > 0) continue;
+                DataRow dr = arg_set.Tables[1].NewRow();
+                dr["Bill_DID"] = BaseOp.GetTableId("Bill_D");
+                dr["Bill_MID"] = head["Bill_MID"];
+                dr["fee_did"] = f["fee_did"];
+                DataRow info = Param.GetDt("select feename,carriageno,contractno,indate,currency,amt,alpay,still_amt from Fee_D where fee_did=@p0", f["fee_did"]).Rows[0];
+                foreach (DataColumn dc in info.Table.Columns)
+                {
+                    dr[dc.ColumnName + "_S1"] = info[dc];
+                }
+                arg_set.Tables[1].Rows.Add(dr);
+            }
+        }
+
+        /// <summary>
+        /// 保存账单; 账单中的费用记上账单号, 移出的费用放回未出账单.
+        /// </summary>
+        public int SaveData(DataSet arg_set)
+        {
+            DataRow head = arg_set.Tables[0].Rows[0];
+            if (head["Billno"] == DBNull.Value || head["Billno"].ToString() == "")
+            {
+                head["Billno"] = BaseOp.GetBillNo("BR");
+            }
+            string sql = BaseOp.SaveSql(arg_set.Tables[0], "Bill_M", "Bill_MID") + BaseOp.SaveSql(arg_set.Tables[1], "Bill_D", "Bill_DID") +
+                "update Fee_D set bill_mid=null where bill_mid=@p0 and fee_did not in (select fee_did from Bill_D where Bill_MID=@p0);" +
+                "update Fee_D set bill_mid=@p0 where fee_did in (select fee_did from Bill_D where Bill_MID=@p0);";
+            int ok = Param.ExcSql(sql, head["Bill_MID"]);
+            if (ok >= 0)
+            {
+                arg_set.AcceptChanges();
+            }
+            return ok;
         }
 
         public DataTable RetrieveList(string arg_billtype, string arg_where)

@@ -100,19 +100,15 @@ namespace CyrivexLogic
 
         private static string ListSql(string arg_where)
         {
-            string sql = "select 0 as selec,c.checkflag as Auditing,c.checkflag as Approve," +
+            return "select * from (select 0 as selec,c.checkflag as Auditing,c.checkflag as Approve," +
                 " case when isnull(r.amt,0)=0 then '未' when isnull(r.amt,0)+isnull(b.amt,0)<c.rmbamt then '部分' else '已' end as offstatu," +
                 " case when isnull(c.invno,'')='' then '未开票' else '已开票' end as KInvo," +
-                " c.CollectRegID,c.billno,c.billdate,c.accountdate,c.csid,c.csname,c.cslinker,c.csbank,c.bankuser,c.bank,c.Collecttype," +
-                " c.account,c.account as rate,c.account as amount,c.rmbamt,c.currency,c.isShare,c.isInvo,c.invno,c.username,c.remark,c.typeflag,c.ProfitLossAmt,c.isdel," +
+                " c.CollectRegID,c.billno,c.billdate,c.accountdate,c.csid,c.csname,c.cslinker,c.csbank,c.bankuser,c.bank,c.Collecttype,c.currency,c.exchange," +
+                " c.account,c.account as rate,c.account as amount,c.rmbamt,c.isShare,c.isInvo,c.invno,c.username,c.remark,c.typeflag,c.ProfitLossAmt," +
+                " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel," +
                 " isnull(r.amt,0) as combineamt,isnull(r.amt,0) as PayAmt,isnull(r.amt,0) as alpay,isnull(b.amt,0) as backamt,0 as adjustamt," +
                 " c.rmbamt-isnull(r.amt,0)-isnull(b.amt,0) as stillamt" +
-                " from CollectReg c" + Used + " where isnull(c.isdel,0)=0 and c.orgid=@p0";
-            if (arg_where.Trim() != "")
-            {
-                sql += " and (" + arg_where + ")";
-            }
-            return sql + " order by c.CollectRegID desc";
+                " from CollectReg c" + Used + " where isnull(c.isdel,0)=0 and c.orgid=@p0) x where 1=1" + OparateCyrivex.ListWhere(arg_where) + " order by CollectRegID desc";
         }
 
         public DataTable RetrieveList(string arg_where)

@@ -27,7 +27,7 @@ namespace CyrivexLogic
             {
                 return InsertCyrivex313();
             }
-            DataSet ds = Param.GetDs("select * from Accbill where accbill_MID=-2;select * from Accbill_D where accbill_MID=-2;select * from Accbill_Reg where accbill_MID=-2");
+            DataSet ds = Computed(Param.GetDs("select * from Accbill where accbill_MID=-2;select * from Accbill_D where accbill_MID=-2;select * from Accbill_Reg where accbill_MID=-2"));
             DataRow dr = ds.Tables[0].NewRow();
             DateTime now = BaseOp.GetServerDateTime();
             dr["accbill_MID"] = BaseOp.GetTableId("Accbill");
@@ -65,9 +65,22 @@ namespace CyrivexLogic
             return ds;
         }
 
+        /// <summary>
+        /// The editors add Thecost (FrmCyrivexEdit2) and dchgamt (FrmExpenseEdit) to the lines as computed
+        /// columns, saved with the lines; the table's own columns of those names are left out here.
+        /// </summary>
+        private static DataSet Computed(DataSet ds)
+        {
+            foreach (string col in new string[] { "thecost", "dchgamt" })
+            {
+                if (ds.Tables[1].Columns.Contains(col)) ds.Tables[1].Columns.Remove(col);
+            }
+            return ds;
+        }
+
         public DataSet RetrieveRow(long arg_mid)
         {
-            return Param.GetDs("select * from Accbill where accbill_MID=@p0;select * from Accbill_D where accbill_MID=@p0 order by Accbill_DID;select * from Accbill_Reg where accbill_MID=@p0", arg_mid);
+            return Computed(Param.GetDs("select * from Accbill where accbill_MID=@p0;select * from Accbill_D where accbill_MID=@p0 order by Accbill_DID;select * from Accbill_Reg where accbill_MID=@p0", arg_mid));
         }
 
         public int SaveData(DataSet arg_set)
@@ -346,7 +359,7 @@ namespace CyrivexLogic
             return int.Parse(Param.GetValue("select count(*) from Accbill where accbillno=@p0 and isnull(isdel,0)=0", arg_accbillno));
         }
 
-        private const string ListFields = "0 as selec,a.accbill_MID,a.accbillno,a.accdate,a.billtype,a.Auditing,a.Writeoff,a.csid,a.csname,a.cslinker,a.csbank,a.csaccount,a.paytype," +
+        private const string ListFields = "0 as selec,a.accbill_MID,a.accbillno,a.accdate,a.accdate as CollectDate,a.billtype,a.Auditing,a.Writeoff,a.csid,a.csname,a.cslinker,a.csbank,a.csaccount,a.paytype," +
             "a.currency,a.exchangerate,a.accamt,a.realamt,a.accamt*isnull(a.exchangerate,1) as bsaccamt,a.accamt*isnull(a.exchangerate,1) as bsaccamt_cw,a.saccdate,a.selfbank,a.selfaccount," +
             "a.payee,a.noteno,a.isinvo,a.invoicedate,a.isys,a.ParentID,a.is_exp,a.isbreakcontract,a.Result,a.stype,a.billtype as bty,a.AccType,a.fromtype,a.CollectRegNo,a.czamt as selectamt," +
             "a.createtime,a.createtime as fAddDate,a.dept,a.dept as deptname,a.isclosed,a.checkno,a.cashtype,a.cashtype as cash,a.userid,a.auditid,a.cltr_amt,a.checkdamt,a.transfdamt,a.isdel,0 as filecount," +
@@ -461,6 +474,15 @@ namespace CyrivexLogic
                 " from CollectReg a left join (select collectregid,sum(thispay) as amt from Accbill_Reg group by collectregid) r on r.collectregid=a.CollectRegID" +
                 " left join (select Parentid,sum(account) as amt from BackMoney where isnull(isdel,0)=0 group by Parentid) b on b.Parentid=a.CollectRegID" +
                 " where isnull(a.isdel,0)=0 and cast(a.csid as varchar(20))=@p0 " + arg_where + ") x where x.still_amt>0";
+        }
+
+        /// <summary>
+        /// 一笔费用所进的结算单 (FrmFeeSta).
+        /// </summary>
+        public DataTable FeeSettlement(long arg_feeid)
+        {
+            return Param.GetDt("select a.accbillno,a.accdate,a.billtype,a.csname,a.Auditing,d.sumamt,d.thispay,d.still_amt from Accbill_D d inner join Accbill a on a.accbill_MID=d.accbill_MID" +
+                " where d.fee_did=@p0 and isnull(d.isdel,0)=0 and isnull(a.isdel,0)=0 order by a.accdate", arg_feeid);
         }
 
         public DataSet BillPrint(long arg_mid, int arg_reportid)

@@ -199,7 +199,7 @@ namespace CyrivexLogic
         public DataTable SumDetailFee(string arg_kind, string arg_kind2, string arg_where)
         {
             string direction = arg_kind == "" || arg_kind == "OparateFee_p" ? "应付" : "应收";
-            string sql = "select * from (select 0 as selec,f.fee_did,f.fee_mid,f.storeid,f.csid,f.csname,f.csname as cname,f.csname as csfullname,f.feename,f.unit,f.qty,f.currency,f.amt,f.alpay,f.still_amt as stillamt," +
+            string sql = "select * from (select 0 as selec,f.fee_did,f.fee_mid,f.storeid,f.amt as sumamt,f.still_amt as thispay,f.csid,f.csname,f.csname as cname,f.csname as csfullname,f.feename,f.unit,f.qty,f.currency,f.amt,f.alpay,f.still_amt as stillamt," +
                 " f.remark,f.creater,f.billno,f.tabno,f.contractno,f.carriageno,f.truckno,f.sealno,f.indate,f.indate as Arrivedate,f.indate as costdate,f.indate as HAULDATE," +
                 " f.storetype,f.supervisetype,f.carryno,f.tradeunit,f.gys,f.jsdw,f.status,m.bgdate,m.eddate," +
                 " a.accbillno,a.accdate,a.saccdate,a.payee,a.selfaccount,a.Auditing as audit1,case when a.realamt>0 then 1 else 0 end as cash,1 as effectstatus," +

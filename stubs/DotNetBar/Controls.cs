@@ -43,6 +43,7 @@ namespace DevComponents.DotNetBar.Controls
     {
         public Color DisabledBackColor { get; set; }
         public Color DisabledForeColor { get; set; }
+        public bool IsStandalone { get; set; } = true;
 
         // The designer sets DrawMode.OwnerDrawFixed: the box draws its own items (ComboItem shows its Text).
         protected override void OnDrawItem(DrawItemEventArgs e)

@@ -14,6 +14,8 @@ root="$(cd "$here/../.." && pwd)"
 run="$root/bin/server"
 web="$here/web"
 mkdir -p "$run/files" "$run/nginx"
+exec 9>"$run/start.lock"
+flock 9   # one start at a time
 
 if [ ! -f "$web/bin/Server.dll" ]; then
   echo "server: $web/bin/Server.dll is missing; build stubs/server/Server.csproj first" >&2
@@ -46,7 +48,7 @@ if [ -f "$pidfile" ] && grep -q fastcgi-mono-server "/proc/$(cat "$pidfile")/cmd
   for i in $(seq 50); do [ -d "/proc/$(cat "$pidfile")" ] || break; sleep 0.1; done
 fi
 SERVER_FILES="$run/files" SERVER_LOG="$run/server.log" setsid fastcgi-mono-server4 \
-  --applications=/:"$web" --socket=tcp:127.0.0.1:9008 </dev/null >"$run/fastcgi.log" 2>&1 &
+  --applications=/:"$web" --socket=tcp:127.0.0.1:9008 </dev/null >"$run/fastcgi.log" 2>&1 9>&- &
 echo $! >"$pidfile"
 
 cat >"$run/nginx.conf" <<EOF
@@ -80,21 +82,30 @@ http {
 }
 EOF
 if [ -f "$run/nginx/nginx.pid" ] && kill -0 "$(cat "$run/nginx/nginx.pid")" 2>/dev/null; then
-  nginx -q -c "$run/nginx.conf" -s reload 2>/dev/null
+  nginx -q -c "$run/nginx.conf" -s reload 2>/dev/null 9>&-
 else
-  nginx -q -c "$run/nginx.conf" || exit 1
+  nginx -q -c "$run/nginx.conf" 9>&- || exit 1
 fi
 
-# Ready when the service answers
-for i in $(seq 120); do
-  code=$(curl -s -o /dev/null -w '%{http_code}' -m 5 -H 'Content-Type: text/xml; charset=utf-8' -H 'SOAPAction: "http://tempuri.org/GetVersion"' \
-       --data '<?xml version="1.0" encoding="utf-8"?><soap:Envelope xmlns:soap="http://schemas.xmlsoap.org/soap/envelope/"><soap:Body><GetVersion xmlns="http://tempuri.org/"/></soap:Body></soap:Envelope>' \
-       http://127.0.0.1:8080/CommonWebService.asmx 2>/dev/null)
-  if [ "$code" = 200 ] || [ "$code" = 500 ]; then
-    echo "server: http://127.0.0.1:8080 ready"
-    exit $failed
-  fi
-  sleep 0.5
-done
-echo "server: no answer from http://127.0.0.1:8080/CommonWebService.asmx (see $run/fastcgi.log)" >&2
-exit 1
+# Ready when the service answers (a SOAP call to GetVersion)
+python3 - "$run" <<'PY'
+import sys, time, urllib.request, urllib.error
+body = ('<?xml version="1.0" encoding="utf-8"?><soap:Envelope xmlns:soap="http://schemas.xmlsoap.org/soap/envelope/">'
+        '<soap:Body><GetVersion xmlns="http://tempuri.org/"/></soap:Body></soap:Envelope>').encode()
+for i in range(120):
+    try:
+        req = urllib.request.Request('http://127.0.0.1:8080/CommonWebService.asmx', body,
+            {'Content-Type': 'text/xml; charset=utf-8', 'SOAPAction': '"http://tempuri.org/GetVersion"'})
+        urllib.request.urlopen(req, timeout=5).read()
+        break
+    except urllib.error.HTTPError as e:
+        if e.code == 500: break
+    except Exception:
+        pass
+    time.sleep(0.5)
+else:
+    sys.exit('server: no answer from http://127.0.0.1:8080/CommonWebService.asmx (see %s/fastcgi.log)' % sys.argv[1])
+print('server: http://127.0.0.1:8080 ready')
+PY
+[ $? = 0 ] || exit 1
+exit $failed

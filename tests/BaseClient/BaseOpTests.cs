@@ -68,7 +68,7 @@ namespace Tests.BaseClient
             {
                 field.SetValue(null, file);
                 Assert.That(BaseOp.WriteIniData("setup", "version", "3"), Is.False, "no file, nothing written");
-                File.WriteAllText(file, "[setup]\nwebService=127.0.0.1\n");
+                System.IO.File.WriteAllText(file, "[setup]\nwebService=127.0.0.1\n");
                 Assert.That(BaseOp.WriteIniData("setup", "version", "3"), Is.True);
                 Assert.That(BaseOp.WriteIniData("其他设置", "默认目录", "/tmp/导出"), Is.True);
                 Assert.That(BaseOp.ReadIniData("setup", "webService", ""), Is.EqualTo("127.0.0.1"));
@@ -79,7 +79,7 @@ namespace Tests.BaseClient
             finally
             {
                 field.SetValue(null, saved);
-                File.Delete(file);
+                System.IO.File.Delete(file);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Tests.BaseClient
             }
             finally
             {
-                File.Delete(file);
+                System.IO.File.Delete(file);
             }
         }
 

@@ -102,6 +102,41 @@ namespace BaseClient.ReportWebService {
             return ((byte[])(results[0]));
         }
 
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Accoun", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] Accoun(string csno, string bgdate, string eddate, string type, string dept, long orgid) {
+            object[] results = this.Invoke("Accoun", new object[] { csno, bgdate, eddate, type, dept, orgid});
+            return ((byte[])(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AccounSummary", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] AccounSummary(string csno, string bgdate, string eddate, string type, string dept, long orgid) {
+            object[] results = this.Invoke("AccounSummary", new object[] { csno, bgdate, eddate, type, dept, orgid});
+            return ((byte[])(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SubjectBalance", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] SubjectBalance(string bgsubject, string edsubject, string bgdate, string eddate, string dept, long orgid) {
+            object[] results = this.Invoke("SubjectBalance", new object[] { bgsubject, edsubject, bgdate, eddate, dept, orgid});
+            return ((byte[])(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MulColumnAccount", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] MulColumnAccount(string subjectcode, string bgdate, string eddate, string dept, long orgid) {
+            object[] results = this.Invoke("MulColumnAccount", new object[] { subjectcode, bgdate, eddate, dept, orgid});
+            return ((byte[])(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AssetsOwes", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] AssetsOwes(int year, int month, long orgid) {
+            object[] results = this.Invoke("AssetsOwes", new object[] { year, month, orgid});
+            return ((byte[])(results[0]));
+        }
+
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]

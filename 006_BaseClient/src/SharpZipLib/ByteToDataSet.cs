@@ -18,6 +18,8 @@ namespace SharpZipLib
             {
                 ds.ReadXml(gz, XmlReadMode.ReadSchema);
             }
+            // The rows are what the server holds: unchanged, so that a later save only sends edits.
+            ds.AcceptChanges();
             return ds;
         }
     }

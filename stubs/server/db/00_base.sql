@@ -8,19 +8,23 @@
 --     trigger below), so text compares case-insensitively as on SQL Server; 'like' is sent as 'ilike';
 --   * SQL Server bit columns: smallint 0/1 (the client writes isdel=0, isdel='0');
 --   * no identity columns: the client takes every new key from GetTableId (table sys_tableid below).
+-- The services' own tables: users (Login), sys_tableid (GetTableId), billtype_rule and sys_billno (GetBillNo),
+-- sys_log (InsertLog), sys_version (GetVersion, InsertUpdateFile).
+-- A stored procedure the client runs (exec p a, b or a bare p) is called as select * from p(a, b): write it as a function.
 
 create extension if not exists citext;
 
 create or replace function tsql_citext_columns() returns event_trigger language plpgsql as $$
 declare r record;
 begin
-  for r in select a.attrelid::regclass as tbl, a.attname
+  for r in select a.attrelid::regclass as tbl, string_agg(format('alter column %I type citext', a.attname), ', ') as cols
              from pg_event_trigger_ddl_commands() d
              join pg_class c on c.oid = d.objid and c.relkind in ('r', 'p')
              join pg_attribute a on a.attrelid = c.oid and a.attnum > 0 and not a.attisdropped
             where a.atttypid in ('text'::regtype, 'varchar'::regtype, 'bpchar'::regtype)
+            group by a.attrelid
   loop
-    execute format('alter table %s alter column %I type citext', r.tbl, r.attname);
+    execute format('alter table %s %s', r.tbl, r.cols);
   end loop;
 end $$;
 drop event trigger if exists tsql_citext;

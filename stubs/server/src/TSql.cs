@@ -18,6 +18,8 @@ namespace Server
     ///   like                     -> ilike (text compares case-insensitively, as on SQL Server)
     ///   delete t where           -> delete from t where
     ///   update t set t.c = ...   -> update t set c = ...
+    ///   update a set ... from t a join u on c [where w] -> update t a set ... from u where c and (w)
+    ///   update t set ... from u, t where ...            -> update t set ... from u where ...
     ///   limit m, n               -> limit n offset m
     ///   exec p a, b / a bare name -> select * from p(a, b)
     /// </summary>
@@ -175,7 +177,9 @@ namespace Server
                 if (depth == 0 && cur.Count > 0 && x.K == K.Word && StatementWords.Contains(x.Low))
                 {
                     string prev = cur[cur.Count - 1].K == K.Word ? cur[cur.Count - 1].Low : cur[cur.Count - 1].T;
-                    bool cont = prev == "on" || prev == "for" || prev == "."
+                    string first = cur[0].K == K.Word ? cur[0].Low : "";
+                    bool ddl = (first == "alter" || first == "create" || first == "drop") && (x.Low == "alter" || x.Low == "create" || x.Low == "drop");
+                    bool cont = ddl || prev == "on" || prev == "for" || prev == "."
                         || (x.Low == "select" && (open || prev == "union" || prev == "all" || prev == "except" || prev == "intersect"));
                     if (!cont) { all.Add(cur); cur = new List<Tok>(); }
                 }
@@ -224,7 +228,89 @@ namespace Server
                 o.Add(new Tok(K.Sym, ")", ""));
                 return o;
             }
+            t = UpdateFrom(t);
             return Rw(t, 0, t.Count);
+        }
+
+        private static bool Is(Tok x, params string[] words)
+        {
+            foreach (var w in words) if (x.K == K.Word ? x.Low == w : x.T == w) return true;
+            return false;
+        }
+
+        /// <summary>update a set ... from t a join u on c where w  ->  update t a set ... from u where c and (w);
+        /// the same when the target is the table itself (update t set ... from t join u on c).</summary>
+        private static List<Tok> UpdateFrom(List<Tok> t)
+        {
+            if (t.Count < 8 || !Is(t[0], "update") || !IsName(t[1]) || !Is(t[2], "set")) return t;
+            int f = -1, depth = 0;
+            for (int i = 3; i < t.Count && f < 0; i++)
+            {
+                if (t[i].T == "(") depth++;
+                else if (t[i].T == ")") depth--;
+                else if (depth == 0 && Is(t[i], "where")) return t;
+                else if (depth == 0 && Is(t[i], "from")) f = i;
+            }
+            if (f < 0 || f + 2 >= t.Count || !IsName(t[f + 1])) return t;
+            string target = t[1].K == K.Word ? t[1].Low : t[1].T;
+            // update t set ... from u, t where ...  ->  update t set ... from u where ...
+            for (int i = f + 1; i + 1 < t.Count; i++)
+            {
+                bool before = t[i - 1].T == "," || i == f + 1, after = t[i + 1].T == "," || Is(t[i + 1], "where");
+                if (IsName(t[i]) && (t[i].K == K.Word ? t[i].Low : t[i].T) == target && before && after && (t[i - 1].T == "," || t[i + 1].T == ","))
+                {
+                    var r2 = new List<Tok>(t);
+                    r2.RemoveRange(t[i - 1].T == "," ? i - 1 : i, 2);
+                    if (t[i - 1].T == ",") r2[i - 1].Pre = t[i - 1].Pre == "" ? " " : t[i - 1].Pre;
+                    return r2;
+                }
+                if (Is(t[i], "where") || t[i].T == "(") break;
+            }
+            int j = f + 2;
+            Tok alias = null;
+            if (Is(t[j], "as")) j++;
+            if (j < t.Count && IsName(t[j]) && !Is(t[j], "inner", "join", "left", "where")) alias = t[j++];
+            string name = alias != null ? (alias.K == K.Word ? alias.Low : alias.T) : (t[f + 1].K == K.Word ? t[f + 1].Low : t[f + 1].T);
+            if (name != target) return t;
+            if (j < t.Count && Is(t[j], "inner")) j++;
+            if (j >= t.Count || !Is(t[j], "join")) return t;
+            int joinStart = j + 1, on = -1;
+            depth = 0;
+            for (int i = joinStart; i < t.Count && on < 0; i++)
+            {
+                if (t[i].T == "(") depth++;
+                else if (t[i].T == ")") depth--;
+                else if (depth == 0 && Is(t[i], "on")) on = i;
+            }
+            if (on < 0) return t;
+            int condEnd = t.Count, where = -1;
+            depth = 0;
+            for (int i = on + 1; i < t.Count; i++)
+            {
+                if (t[i].T == "(") depth++;
+                else if (t[i].T == ")") depth--;
+                else if (depth == 0 && Is(t[i], "inner", "left", "right", "full", "cross", "join", "where"))
+                {
+                    if (condEnd == t.Count) condEnd = i;
+                    if (Is(t[i], "where")) { where = i; break; }
+                }
+            }
+            var r = new List<Tok> { t[0], t[f + 1] };
+            t[f + 1].Pre = " ";
+            if (alias != null) { alias.Pre = " "; r.Add(alias); }
+            r.AddRange(t.GetRange(2, f - 2));                       // set ...
+            r.Add(t[f]);                                             // from
+            r.AddRange(t.GetRange(joinStart, on - joinStart));       // the joined table
+            r.AddRange(t.GetRange(condEnd, (where < 0 ? t.Count : where) - condEnd));   // further joins
+            r.Add(new Tok(K.Word, "where", " "));
+            r.AddRange(t.GetRange(on + 1, condEnd - on - 1));        // the join condition
+            if (where >= 0)
+            {
+                r.Add(new Tok(K.Word, "and (", " "));
+                r.AddRange(t.GetRange(where + 1, t.Count - where - 1));
+                r.Add(new Tok(K.Sym, ")", " "));
+            }
+            return r;
         }
 
         private static int Match(List<Tok> t, int open, int end)

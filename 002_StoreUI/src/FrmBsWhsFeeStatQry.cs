@@ -12,7 +12,7 @@ namespace StoreUI
     /// Collects search fields and hands the caller a condition string through StrWhere once the
     /// dialog returns OK.
     /// </summary>
-    public class FrmBsDetailQry : BaseClient.FrmBase
+    public class FrmBsWhsFeeStatQry : BaseClient.FrmBase
     {
         public string StrWhere;
         public string BgDate;
@@ -51,7 +51,7 @@ namespace StoreUI
         private MyDateTimePaicker indate_bg;
         private MyLabel lblindate;
 
-        public FrmBsDetailQry()
+        public FrmBsWhsFeeStatQry()
         {
             this.InitializeComponent();
             this.StrWhere = "";
@@ -63,7 +63,7 @@ namespace StoreUI
         /// Only "2" switches the labels to transfer wording; any other value keeps the delivery
         /// labels.
         /// </summary>
-        public FrmBsDetailQry(string arg_stype)
+        public FrmBsWhsFeeStatQry(string arg_stype)
         {
             this.InitializeComponent();
             this.StrWhere = "";
@@ -99,7 +99,8 @@ namespace StoreUI
             }
             else
             {
-                dt = BaseClient.GetBaseData.Getwhs();
+                BaseClient.GetBaseData.Getwhs();
+                dt = BaseOp.whs;
             }
             foreach (DataRow var in dt.Rows)
             {
@@ -218,7 +219,7 @@ namespace StoreUI
         [System.Diagnostics.DebuggerStepThrough]
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmBsDetailQry));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmBsWhsFeeStatQry));
             this.Btn_Close = new MyControls.MyButton();
             this.Btn_Find = new MyControls.MyButton();
             this.MyGroup = new System.Windows.Forms.GroupBox();
@@ -632,12 +633,12 @@ namespace StoreUI
             this.lblbillno.TabIndex = 21;
             this.lblbillno.Text = "送货单号";
             this.lblbillno.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // FrmBsDetailQry
+            // FrmBsWhsFeeStatQry
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(136)))), ((int)(((byte)(173)))), ((int)(((byte)(217)))));
             this.ClientSize = new System.Drawing.Size(535, 281);
             this.MinimizeBox = false;
-            this.Name = "FrmBsDetailQry";
+            this.Name = "FrmBsWhsFeeStatQry";
             this.Text = "查询";
             this.Load += new System.EventHandler(this.FrmBsDetailQry_Load);
             this.PanrentPanel.ResumeLayout(false);

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BaseClient;
+using NUnit.Framework;
+using Tests.Setting;
+
+namespace Tests.File
+{
+    /// <summary>
+    /// FileManage's forms as the menu (007 UserFileManage) opens them, and its jobs against the file
+    /// service of the server stand-in.
+    /// </summary>
+    [TestFixture]
+    public class FileManageTests
+    {
+        private CallFileManageService Service;
+
+        [OneTimeSetUp]
+        public void Login()
+        {
+            Session.Login();
+            Service = new CallFileManageService();
+        }
+
+        private static string LocalFile(string arg_text)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "filetest-" + Guid.NewGuid().ToString("N") + ".txt");
+            System.IO.File.WriteAllText(file, arg_text);
+            return file;
+        }
+
+        private bool Listed(string arg_direct, string arg_name)
+        {
+            return Service.GetFiles(arg_direct).Select("filename='" + arg_name + "'").Length == 1;
+        }
+
+        [TestCase("FrmFileList")]
+        [TestCase("FrmUploadFile")]
+        public void MenuOpensTheForm(string arg_form)
+        {
+            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("FileManage", arg_form));
+            Assert.That(problems, Is.Empty);
+        }
+
+        // FrmUploadFile: the chosen file goes up (gzip) into ForModifyFile/ below PubVoid.LocalFilePath.
+        [Test]
+        public void UploadFormSendsTheFile()
+        {
+            string local = LocalFile("upload");
+            string name = Path.GetFileName(local);
+            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("FileManage", "FrmUploadFile"), frm =>
+            {
+                FormProbe.Field<Control>(frm, "txt_path").Text = local;
+                frm.GetType().GetField("strFilename", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(frm, name);
+                ((Button)FormProbe.Field<Control>(frm, "btn_send")).PerformClick();
+            });
+            Assert.That(problems, Is.EqualTo(new[] { "message: 上传成功" }));
+            Assert.That(Service.FileExists("ForModifyFile/", name), Is.True);
+            Service.DelFile("ForModifyFile/", name);
+            System.IO.File.Delete(local);
+        }
+
+        // A file sent up, listed by FrmFileList, renamed through its FrmRename, fetched back and deleted.
+        [Test]
+        public void FileListJob()
+        {
+            string local = LocalFile("list job");
+            string name = Path.GetFileName(local);
+            string newname = "renamed-" + name;
+            Assert.That(Service.Decompress(Service.Compress(local), "", name), Is.EqualTo(8));
+
+            Timer renamer = new Timer { Interval = 100 };
+            renamer.Tick += (s, e) =>
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is FileManage.FrmRename);
+                if (dlg != null)
+                {
+                    dlg.Controls.Find("NewName", true)[0].Text = newname;
+                    ((Button)dlg.Controls.Find("Btn_OK", true)[0]).PerformClick();
+                }
+            };
+            int rows = 0;
+            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("FileManage", "FrmFileList"), frm =>
+            {
+                DataGridView grid = FormProbe.Field<DataGridView>(frm, "MainList");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["FileName"].Value.ToString() == name);
+                rows = 1;
+                grid.CurrentCell = row.Cells["FileName"];
+                renamer.Start();
+                FormProbe.Field<ToolStripItem>(frm, "Btn_Rename").PerformClick();
+                renamer.Stop();
+            });
+            Assert.That(problems, Is.Empty);
+            Assert.That(rows, Is.EqualTo(1), "listed");
+            Assert.That(Listed("", name), Is.False);
+            Assert.That(Listed("", newname), Is.True);
+
+            string back = local + ".back";
+            Assert.That(Service.Decompress(Service.Compress("", newname), back), Is.EqualTo(8));
+            Assert.That(System.IO.File.ReadAllText(back), Is.EqualTo("list job"));
+
+            Service.DelFile("", newname);
+            Assert.That(Listed("", newname), Is.False);
+            System.IO.File.Delete(local);
+            System.IO.File.Delete(back);
+        }
+    }
+}

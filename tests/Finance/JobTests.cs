@@ -1,0 +1,213 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseClient;
+using CyrivexLogic;
+using NUnit.Framework;
+
+namespace Tests.Finance
+{
+    /// <summary>
+    /// The finance jobs end to end against the server stand-in: a receivable settled against a receipt
+    /// registration, a refund, a statement, a payment's voucher; and the rules they rest on.
+    /// </summary>
+    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    public class JobTests
+    {
+        private static decimal Dec(string sql, params object[] values)
+        {
+            string[] names = new string[values.Length], texts = new string[values.Length];
+            for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }
+            DataTable dt = BaseOp.GetDtP(sql, names, texts);
+            return dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value ? 0 : Convert.ToDecimal(dt.Rows[0][0]);
+        }
+
+        /// <summary>A receivable (应收) of arg_amt for a new customer, saved through OparateFee as FrmInputFee saves it.</summary>
+        private static DataRow Receivable(long csid, decimal amt, string contractno)
+        {
+            OparateFee fee = new OparateFee();
+            DataSet ds = fee.InsertRow(0, 0, "应收", "test");
+            ds.Tables[0].Rows[0]["csid"] = csid;
+            ds.Tables[0].Rows[0]["csname"] = "客户" + csid;
+            DataRow line = ds.Tables[1].NewRow();
+            line["fee_did"] = BaseOp.GetTableId("Fee_D");
+            line["feename"] = "仓储费";
+            line["qty"] = 1;
+            line["prc"] = amt;
+            line["amt"] = amt;
+            line["contractno"] = contractno;
+            ds.Tables[1].Rows.Add(line);
+            Assert.That(fee.SaveData(ds), Is.GreaterThan(0), "fee saved");
+            return line;
+        }
+
+        /// <summary>A receipt registration of arg_amt for the customer, saved as FrmCollectReg saves it.</summary>
+        private static long Receipt(long csid, decimal amt)
+        {
+            OparateCollectReg reg = new OparateCollectReg();
+            DataSet ds = reg.InsertRow();
+            DataRow dr = ds.Tables[0].Rows[0];
+            dr["csid"] = csid;
+            dr["csname"] = "客户" + csid;
+            dr["billno"] = BaseOp.GetBillNo("CRE");
+            dr["Collecttype"] = "电汇";
+            dr["bank"] = "银行";
+            dr["bankuser"] = "1";
+            dr["account"] = amt;
+            dr["rmbamt"] = amt;
+            Assert.That(reg.SaveData(ds), Is.GreaterThan(0), "receipt saved");
+            return Convert.ToInt64(dr["CollectRegID"]);
+        }
+
+        [Test]
+        public void ReceivableSettledAgainstReceipt()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            DataRow fee = Receivable(csid, 100, "C" + csid);
+            long regid = Receipt(csid, 100);
+            OparateCollectReg reg = new OparateCollectReg();
+
+            // as FrmCollectRegList's 收款核销: the selected registrations open the settlement editor
+            Form frm = new EldeRen.FrmCyrivexEdit("1", csid.ToString(), "客户" + csid, reg.SelectCollectReg(csid.ToString(), regid.ToString()), null);
+            try
+            {
+                frm.Show();
+                FinanceForms.Pump(frm);
+                DataSet set = (DataSet)FinanceForms.Field(frm, "MySet");
+                long mid = Convert.ToInt64(set.Tables[0].Rows[0]["accbill_mid"]);
+                // the fee FrmSelectInvoice offers for this customer, picked in full
+                OparateCyrivex logic = new OparateCyrivex();
+                DataRow[] open = logic.SelectStillInvoice(csid, "1", "").Select("isys_id=" + fee["fee_did"]);
+                Assert.That(open.Length, Is.EqualTo(1), "the receivable is open");
+                open[0]["this_pay"] = open[0]["still_amt"];
+                logic.AddItem(set.Tables[1], mid, open, false);
+                FinanceForms.Click(frm, "Btn_Save_Click");
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                Assert.That(FinanceForms.Messages, Is.Empty, "the save's checks pass");
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "fee settled");
+            Assert.That(Dec("select alpay from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(100));
+            Assert.That(reg.GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
+            Assert.That(reg.isStrike(regid), Is.EqualTo(1), "the receipt is settled (no delete)");
+            Assert.That(new OparateCyrivex().SelectStillInvoice(csid, "1", "").Rows.Count, Is.EqualTo(0), "nothing left to settle");
+        }
+
+        [Test]
+        public void SettlementDeletedReopensFee()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            DataRow fee = Receivable(csid, 80, "C" + csid);
+            OparateCyrivex logic = new OparateCyrivex();
+            DataSet ds = logic.InsertRow("1", 0);
+            long mid = Convert.ToInt64(ds.Tables[0].Rows[0]["accbill_MID"]);
+            DataRow[] open = logic.SelectStillInvoice(csid, "1", "").Select();
+            open[0]["this_pay"] = 30;
+            logic.AddItem(ds.Tables[1], mid, open, false);
+            logic.ComputBillAmt(ds, null);
+            Assert.That(ds.Tables[0].Rows[0]["accamt"], Is.EqualTo(30m), "header total is the lines' payment");
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            logic.UpdateFeeStatus(mid.ToString(), "1");
+            Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(50), "partly settled");
+            logic.DelBill(mid, "1");
+            Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(80), "open again after the delete");
+        }
+
+        [Test]
+        public void RefundReducesReceipt()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            long regid = Receipt(csid, 100);
+            OparateBackMoney back = new OparateBackMoney();
+            DataSet ds = back.InsertRow();
+            ds.Tables[0].Rows[0]["Parentid"] = regid;
+            ds.Tables[0].Rows[0]["csid"] = csid;
+            ds.Tables[0].Rows[0]["account"] = 30;
+            ds.Tables[0].Rows[0]["rmbamt"] = 30;
+            Assert.That(back.SaveData(ds), Is.GreaterThan(0));
+            OparateCollectReg reg = new OparateCollectReg();
+            Assert.That(reg.GetStillAmt(regid), Is.EqualTo(70));
+            Assert.That(reg.isBackMoney(regid), Is.EqualTo(1), "a refunded receipt cannot be deleted");
+            // FrmBackMoneyList opened from the receipt list shows that refund
+            Assert.That(back.RetrieveList("CollectRegid in(" + regid + ")").Rows.Count, Is.EqualTo(1));
+        }
+
+        [Test]
+        public void StatementTakesUnbilledFees()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            string contract = "C" + csid;
+            DataRow fee = Receivable(csid, 60, contract);
+            OparateBill bill = new OparateBill();
+            Assert.That(bill.NotTab("1", "CSID=" + csid).Rows.Count, Is.EqualTo(1), "unbilled");
+            // FrmBillInList's 批量生成账单 for the contract
+            DataTable list = bill.RetrieveList("1", "1=2");
+            bill.BeComeTab(bill.InsertRow("1"), "1", contract, "test", "", list);
+            Assert.That(list.Rows.Count, Is.EqualTo(1), "the new statement joins the list");
+            long billmid = Convert.ToInt64(list.Rows[0]["Bill_MID"]);
+            Assert.That(bill.TabFeeDetail(billmid).Rows.Count, Is.EqualTo(1));
+            Assert.That(bill.NotTab("1", "CSID=" + csid).Rows.Count, Is.EqualTo(0), "billed");
+            // the statement turned into a receipt settlement: its open fee is offered
+            Assert.That(bill.Cyrivexl(billmid).Tables[1].Rows[0]["thispay"], Is.EqualTo(60m));
+            bill.DelBill(billmid);
+            Assert.That(bill.NotTab("1", "CSID=" + csid).Rows.Count, Is.EqualTo(1), "unbilled again");
+        }
+
+        [Test]
+        public void ApprovedPaymentMakesBalancedVoucher()
+        {
+            FinanceForms.Start();
+            OparateCyrivex logic = new OparateCyrivex();
+            DataSet ds = logic.InsertRow("0", 0);
+            DataRow head = ds.Tables[0].Rows[0];
+            head["accbillno"] = BaseOp.GetBillNo("SA");
+            head["accamt"] = 50;
+            head["exchangerate"] = 2;
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            long mid = Convert.ToInt64(head["accbill_MID"]);
+            // as FrmPaymentList's approval
+            Assert.That(logic.Approve(mid, "已批准"), Is.GreaterThan(0));
+            new OparateCredence().PayCredence(mid.ToString(), "已批准");
+            Assert.That(logic.isPay("0", mid), Is.EqualTo("0"), "voucher made");
+            DataSet voucher = new OparateCredence().RetrieveBill(mid, "0");
+            Assert.That(voucher.Tables[1].Rows.Count, Is.EqualTo(2));
+            Assert.That(voucher.Tables[1].Compute("sum(debitamt)", ""), Is.EqualTo(100m), "amount in the base currency");
+            Assert.That(voucher.Tables[1].Compute("sum(creditamt)", ""), Is.EqualTo(100m));
+            Assert.That(voucher.Tables[1].Select("debitamt>0")[0]["subjectcode"], Is.EqualTo(SubjectCode.Payable));
+            // taken back: the voucher goes
+            new OparateCredence().PayCredence(mid.ToString(), "未通过");
+            Assert.That(logic.isPay("0", mid), Is.EqualTo("1"));
+        }
+
+        [Test]
+        public void VoucherSavesOnlyWhenBalanced()
+        {
+            FinanceForms.Start();
+            OparateCredence logic = new OparateCredence();
+            DataSet ds = logic.InsertRow();
+            foreach (decimal[] amt in new[] { new[] { 40m, 0m }, new[] { 0m, 30m } })
+            {
+                DataRow dr = ds.Tables[1].NewRow();
+                dr["Credence_DID"] = BaseOp.GetTableId("Credence_D");
+                dr["subjectcode"] = SubjectCode.Bank;
+                dr["debitamt"] = amt[0];
+                dr["creditamt"] = amt[1];
+                ds.Tables[1].Rows.Add(dr);
+            }
+            Assert.That(logic.SaveData(ds), Is.EqualTo(-1), "40 against 30 is refused");
+            ds.Tables[1].Rows[1]["creditamt"] = 40m;
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0), "balanced");
+            long id = Convert.ToInt64(ds.Tables[0].Rows[0]["CredenceID"]);
+            Assert.That(logic.RetrieveRow(id).Tables[1].Rows.Count, Is.EqualTo(2));
+            Assert.That(OparateCredence.IsBalance(logic.RetrieveRow(-1).Tables[1]), Is.False, "an empty voucher is not balanced");
+        }
+    }
+}

@@ -1,0 +1,154 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using MyControls;
+using NUnit.Framework;
+
+namespace Tests.MyControls
+{
+    /// <summary>
+    /// The lookup pickers as forms use them: a MyComBox given Dt, DisplayField, SetColName and
+    /// SetFilterCol, typed into from the keyboard; and the DataWindow editor of FrmSetFilter's field
+    /// column. Keys are pressed through the X test extension, after the form's window has been given
+    /// the input focus (Xvfb has no window manager to do it).
+    /// </summary>
+    [TestFixture]
+    public class PickerTests
+    {
+        private Form form;
+        private MyComBox combo;
+        private DataRowView chosen;
+
+        [SetUp]
+        public void OpenForm()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("code");
+            dt.Columns.Add("name");
+            dt.Columns.Add("sjm");
+            dt.Rows.Add("001", "上海仓库", "shck");
+            dt.Rows.Add("002", "北京仓库", "bjck");
+            dt.Rows.Add("003", "广州门店", "gzmd");
+            dt.Rows.Add("004", "上海门店", "shmd");
+            form = new Form { Name = "FrmPicker" };
+            combo = new MyComBox { DisplayField = "code,name", SetColName = "name", SetFilterCol = "code,name,sjm", IsExists = false };
+            combo.Dt = dt;
+            combo.AfterSelector += (s, e) => chosen = e.Row;
+            chosen = null;
+            form.Controls.Add(combo);
+            form.Controls.Add(new TextBox { Top = 40 });
+            Activate(form);
+        }
+
+        [TearDown]
+        public void CloseForm()
+        {
+            form.Dispose();
+        }
+
+        [TestCase("c k Return", "上海仓库", Description = "filter over sjm; Enter takes the first match")]
+        [TestCase("c k Down Return", "北京仓库", Description = "Down moves within the filtered rows")]
+        [TestCase("m d Down Down Return", "上海门店", Description = "Down stops at the last match")]
+        [TestCase("bracketleft Return", null, Description = "a pattern character is matched as typed, so nothing matches")]
+        public void TypingFiltersAndEnterChooses(string keys, string expected)
+        {
+            combo.Focus();
+            Press(keys);
+            Assert.AreEqual(expected, chosen == null ? null : chosen["name"]);
+            if (expected != null)
+            {
+                Assert.AreEqual(expected, combo.Text);
+            }
+        }
+
+        [TestCase(false, "", Description = "IsExists false: text matching no row is cleared on leaving")]
+        [TestCase(true, "zz", Description = "IsExists true: any text stays")]
+        public void LeavingWithUnknownText(bool isExists, string expected)
+        {
+            combo.IsExists = isExists;
+            combo.Focus();
+            Press("z z");
+            form.Controls[1].Focus();
+            Pump(200);
+            Assert.AreEqual(expected, combo.Text);
+            Assert.IsNull(chosen);
+        }
+
+        [Test]
+        public void FilterDialogFieldColumnChoosesField()
+        {
+            // FrmSetFilter offers the grid's visible columns; its DataWindow filters them by initials.
+            MyDataGridView grid = new MyDataGridView { Name = "MainList" };
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "code", HeaderText = "Code", DataPropertyName = "code" });
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "Name", DataPropertyName = "name" });
+            form.Controls.Add(grid);
+            using (FrmSetFilter dialog = new FrmSetFilter(grid, true))
+            {
+                dialog.Show(form);
+                Activate(dialog);
+                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                Pump(300);
+                Press("n a Return");
+                Assert.AreEqual("name", dialog.MainList["FieldName", 0].Value);
+                Assert.AreEqual("Name", dialog.MainList["字段名称", 0].Value);
+            }
+        }
+
+        /// <summary>Presses and releases each key (X keysym names, space-separated) in turn.</summary>
+        private static void Press(string keys)
+        {
+            foreach (string key in keys.Split(' '))
+            {
+                uint code = XKeysymToKeycode(display, XStringToKeysym(key));
+                XTestFakeKeyEvent(display, code, true, IntPtr.Zero);
+                XTestFakeKeyEvent(display, code, false, IntPtr.Zero);
+                XSync(display, false);
+                Pump(50);
+            }
+            Pump(300);
+        }
+
+        private static void Pump(int ms)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revert, IntPtr time);
+        [DllImport("libX11.so.6")] private static extern int XSync(IntPtr display, bool discard);
+        [DllImport("libX11.so.6")] private static extern IntPtr XStringToKeysym(string name);
+        [DllImport("libX11.so.6")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
+        [DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
+        [DllImport("libX11.so.6")] private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+        private static IntPtr display;
+
+        /// <summary>Shows the form and gives its top-level X window the input focus.</summary>
+        private static void Activate(Form frm)
+        {
+            frm.Show();
+            Pump(200);
+            if (display == IntPtr.Zero)
+            {
+                display = XOpenDisplay(IntPtr.Zero);
+            }
+            IntPtr window = frm.Handle, root, parent, children;
+            int count;
+            while (XQueryTree(display, window, out root, out parent, out children, out count) != 0 && parent != root)
+            {
+                window = parent;
+            }
+            XSetInputFocus(display, window, 1, IntPtr.Zero);
+            XSync(display, false);
+            Pump(300);
+        }
+    }
+}

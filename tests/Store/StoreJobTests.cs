@@ -1,0 +1,178 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BaseClient;
+using NUnit.Framework;
+using StoreLogic;
+
+namespace Tests.Store
+{
+    /// <summary>
+    /// The warehouse jobs: an inbound bill saved in its editor puts a lot into stock, approving it in the
+    /// inbound confirmation list computes its fees, an outbound bill takes from that stock and gives it
+    /// back when deleted, a dispatch note is made from an outbound bill; and the rules they rest on.
+    /// </summary>
+    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    public class StoreJobTests
+    {
+        private const string Whs = "总仓";
+
+        [SetUp]
+        public void SetUp()
+        {
+            StoreForms.Start();
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            StoreForms.CloseAll();
+        }
+
+        private static string NewPdno()
+        {
+            return "T" + DateTime.Now.Ticks % 100000000;
+        }
+
+        private static double Num(string sql)
+        {
+            string v = BaseOp.GetValue(sql);
+            return v == "" ? 0 : double.Parse(v);
+        }
+
+        /// <summary>An inbound bill of one line, saved as FrmNewInstore saves it; returns its storeid.</summary>
+        private static long Inbound(string pdno, double qty, long csid)
+        {
+            OparateInStore logic = new OparateInStore();
+            DataSet ds = logic.AddRow("");
+            DataRow head = ds.Tables[0].Rows[0];
+            head["whsname"] = Whs;
+            head["csid"] = csid;
+            head["csname"] = "测试客户";
+            head["sumqty"] = qty;
+            DataRow line = ds.Tables[1].NewRow();
+            line["isnew"] = "0";
+            line["pdno"] = pdno;
+            line["pdname"] = "测试货品";
+            line["qty"] = qty;
+            line["placeno"] = "A-01";
+            ds.Tables[1].Rows.Add(line);
+            Assert.That(logic.SaveData(ds), Is.Not.EqualTo(-1), "inbound saved");
+            return Convert.ToInt64(head["storeid"]);
+        }
+
+        /// <summary>An outbound bill taking arg_qty of the lot of pdno, as FrmNewOutstore fills and saves it.</summary>
+        private static long Outbound(string pdno, double qty, long csid)
+        {
+            OparateOutStore logic = new OparateOutStore();
+            DataSet ds = logic.AddRow("");
+            DataRow head = ds.Tables[0].Rows[0];
+            head["whsname"] = Whs;
+            head["csid"] = csid;
+            head["csname"] = "测试客户";
+            DataTable stock = logic.SelectPd(Whs, "", pdno, csid);
+            Assert.That(stock.Rows.Count, Is.EqualTo(1), "the lot is found by its item number");
+            DataRow line = ds.Tables[1].NewRow();
+            line["isnew"] = "0";
+            ds.Tables[1].Rows.Add(line);
+            logic.SetItem(stock.Rows[0], line);
+            line["qty"] = qty;
+            Assert.That(logic.SaveData(ds), Is.Not.EqualTo(-1), "outbound saved");
+            return Convert.ToInt64(head["storeid"]);
+        }
+
+        private static void Type(Form frm, string name, string text)
+        {
+            Control c = (Control)StoreForms.Field(frm, name);
+            c.Focus();
+            c.Text = text;
+            StoreForms.Pump(frm);
+        }
+
+        [Test]
+        public void InboundBillSavedInItsEditorPutsALotIntoStock()
+        {
+            string pdno = NewPdno();
+            BaseOp.ExcSql("insert into zone(zoneid,whsid,zoneno,isdel) values(990001,1,'TZ',0) on conflict do nothing;"
+                + "insert into bin(binid,whsid,zoneid,binno,isdel) values(990001,1,990001,'TZ-01',0) on conflict do nothing");
+            // FrmInStoreList's new bill
+            Form frm = StoreForms.Open(() => new StoreUI.FrmNewInstore(null, "", true, true));
+            Type(frm, "whsname", Whs);
+            Type(frm, "csname", "测试客户");
+            Type(frm, "pdno", pdno);
+            Type(frm, "pdname", "测试货品");
+            Type(frm, "qty", "10");
+            ((Control)StoreForms.Field(frm, "pdno")).Focus();
+            // the bin is picked in FrmSelectBin
+            StoreForms.OnDialog = f => { Assert.That(f, Is.InstanceOf<StoreUI.FrmSelectBin>()); StoreForms.Pump(f); StoreForms.Click(f, "Btn_OK_Click"); };
+            StoreForms.Click(frm, "Btn_SelecBin_Click");
+            DataSet set = (DataSet)StoreForms.Field(frm, "MySet");
+            // the handler ends with EndCurrentEdit, which on .NET writes the disabled box into the line; Mono's does not
+            set.Tables[1].Rows[0]["placeno"] = ((Control)StoreForms.Field(frm, "placeno")).Text;
+            long mark = StoreForms.LogMark();
+            StoreForms.Click(frm, "Btn_Save_Click");
+
+            Assert.That(StoreForms.Messages, Is.Empty);
+            Assert.That(StoreForms.FailedSince(mark), Is.Empty);
+            long storeid = Convert.ToInt64(set.Tables[0].Rows[0]["storeid"]);
+            Assert.That(BaseOp.GetValue("select billno from store where storeid=" + storeid), Does.StartWith("I"));
+            Assert.That(Num("select sum(qty) from storage where storeid=" + storeid + " and pdno='" + pdno + "' and placeno='TZ-01'"), Is.EqualTo(10));
+        }
+
+        [Test]
+        public void ApprovingAnInboundBillComputesItsFees()
+        {
+            long csid = 990000 + DateTime.Now.Ticks % 1000;
+            BaseOp.ExcSql("delete from storefeerate where csid=" + csid + ";insert into storefeerate(rateid,csid,feename,feekind,basis,prc,isdel)"
+                + " values(" + BaseOp.GetTableId("storefeerate") + "," + csid + ",'装卸费','R','件',2.5,0)");
+            long storeid = Inbound(NewPdno(), 8, csid);
+            // FrmInAffirmStoreList as the workbench opens it for one bill (it opens the bill's editor too)
+            Form frm = StoreForms.Open(() => new StoreUI.FrmInAffirmStoreList(storeid.ToString()));
+            StoreForms.Click(frm, "Btn_Approve_Click");
+
+            Assert.That(new OparateInStore().isApprove(storeid), Is.EqualTo(BaseOp.DataBaseIsApprove.Yes));
+            Assert.That(Num("select sum(amt) from storefee where storeid=" + storeid + " and feekind='R' and role='5000'"), Is.EqualTo(20));
+            // approving again leaves the fees as they are
+            StoreForms.Click(frm, "Btn_Approve_Click");
+            Assert.That(Num("select count(*) from storefee where storeid=" + storeid), Is.EqualTo(1));
+        }
+
+        [Test]
+        public void OutboundTakesFromStockAndDeletingItGivesItBack()
+        {
+            string pdno = NewPdno();
+            long instore = Inbound(pdno, 10, 7);
+            long outstore = Outbound(pdno, 4, 7);
+            Assert.That(Num("select useqty from storage where storeid=" + instore), Is.EqualTo(6));
+            Assert.That(new OparateInStore().IsBillOutWhs(instore.ToString()), Is.EqualTo(1), "the inbound bill is referred to");
+
+            new OparateOutStore().DelBill(outstore);
+            Assert.That(Num("select useqty from storage where storeid=" + instore), Is.EqualTo(10));
+            Assert.That(new OparateInStore().IsBillOutWhs(instore.ToString()), Is.EqualTo(0));
+        }
+
+        [Test]
+        public void StockAlreadyTakenIsNotOfferedAgain()
+        {
+            string pdno = NewPdno();
+            Inbound(pdno, 5, 7);
+            Outbound(pdno, 5, 7);
+            Assert.That(new OparateOutStore().SelectPd(Whs, "", pdno, 7).Rows, Is.Empty);
+        }
+
+        [Test]
+        public void DispatchNoteIsMadeFromAnOutboundBill()
+        {
+            string pdno = NewPdno();
+            Inbound(pdno, 10, 7);
+            long outstore = Outbound(pdno, 3, 7);
+            // FrmOutAffirmStoreList's "send" makes the note with FrmNewSend(csid, storeid), i.e. BecomeSend
+            OparateSendStore logic = new OparateSendStore();
+            DataSet ds = logic.BecomeSend("7", outstore.ToString());
+            Assert.That(ds.Tables[1].Rows.Count, Is.EqualTo(1));
+            Assert.That(logic.SaveData(ds), Is.Not.EqualTo(-1));
+            long id = Convert.ToInt64(ds.Tables[0].Rows[0]["id"]);
+            Assert.That(Num("select sumqty from sendstoredetail where id=" + id + " and outstoreid=" + outstore), Is.EqualTo(3));
+        }
+    }
+}

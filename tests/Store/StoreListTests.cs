@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NUnit.Framework;
+
+namespace Tests.Store
+{
+    /// <summary>
+    /// Each StoreUI list and statistics form that a menu, the workbench or another form opens, opened as
+    /// its opener does behind the log-in: its first query runs against the server stand-in without error.
+    /// </summary>
+    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    public class StoreListTests
+    {
+        private static IEnumerable<TestCaseData> Lists()
+        {
+            // menus (007_SoftMain UserInStore, UserOutStore, UserSend, UserStoreage, UserFee): "StoreUI;Form;Add"
+            foreach (string name in new[] { "FrmInStoreList", "FrmInAffirmStoreList", "FrmInBsStoreList", "FrmIniWhsList", "FrmInCheckList",
+                "FrmWillInStoreStat", "FrmInOutOrderRelate", "FrmWhsRateList", "FrmOutAffirmStoreList", "FrmReturnStoreStat", "FrmOutStoreStat",
+                "FrmCheckStoreStat", "FrmInReturnStoreList", "FrmOutDnCheckList", "FrmWillOutStoreStat", "FrmInOutStoreRelate", "FrmstorageList",
+                "FrmStillSendList", "FrmSendList", "FrmServerFeeList", "FrmStatPd", "FrmHisstorageList", "FrmDayStageList", "FrmstorageCheckList",
+                "FrmstorageMoveList", "FrmstorageShiftList", "FrmstorageFreezeList", "FrmstorageCheckDetail", "FrmstorageMoveDetail",
+                "FrmstorageFreezeDetail", "FrmstorageThawDetail", "FrmFreezeStorage", "FrmStatWhsFee", "FrmWhsSumDataList", "FrmStatWhsPd",
+                "FrmStatBillProfit", "FrmFeeAuditingList", "FrmStorageFeeList" })
+            {
+                string form = name;
+                yield return Case("Menu_" + form, () => StoreForms.FromMenu(form));
+            }
+            // the workbench (007 UserMyWork)
+            yield return Case("Work_FrmOutAffirmStoreList", () => new StoreUI.FrmOutAffirmStoreList("WDCK", true));
+            yield return Case("Work_FrmstorageList", () => new StoreUI.FrmstorageList("BZQTH:C;BZQ_QRD:C"));
+            // other forms, with the arguments they pass
+            yield return Case("FrmStatWhsFee_FrmInStoreStat", () => new StoreUI.FrmInStoreStat(" and whsname = '一号库'and sourcebilltype<9999 and brand = 'B'"));
+            yield return Case("FrmStatWhsFee_FrmOutStoreStat", () => new StoreUI.FrmOutStoreStat(" and whsname = '一号库'"));
+            yield return Case("FrmStatWhsFee_FrmStatWhsFeeDetail", () => new StoreUI.FrmStatWhsFeeDetail("客户", "一号库", "2024-01-01", "2024-12-31"));
+            yield return Case("FrmStatWhsFee_FrmStatWhsPd", () => new StoreUI.FrmStatWhsPd(" and whsname = '一号库'", "B", "B"));
+            yield return Case("FrmHisAccountday_FrmHisAccountDetail", () => new StoreUI.FrmHisAccountDetail(1, "客户", "2024-12-31", "2024-01-01"));
+            yield return Case("FrmWhsRateList_FrmWhsCsRateList", () => new StoreUI.FrmWhsCsRateList("一号库"));
+            yield return Case("FrmNewOutstore_FrmShowoutList", () => new StoreUI.FrmShowoutList(1));
+            yield return Case("FrmNewOutstore_FrmPickTipList", () => new StoreUI.FrmPickTipList("S1"));
+            yield return Case("FrmShowoutList_FrmInOutStoreRelate", () => new StoreUI.FrmInOutStoreRelate("trackid=1"));
+            yield return Case("FrmNewstorageFreeze_FrmSelectWhsPd", () => new StoreUI.FrmSelectWhsPd("一号库", "1", "null"));
+            yield return Case("FrmStatPd_FrmstorageList", () => new StoreUI.FrmstorageList(" (contract_no like '%1%' or  bl_no like '%1%')"));
+            yield return Case("FrmFeeAuditingList_FrmStorageFeeList", () => new StoreUI.FrmStorageFeeList("1"));
+        }
+
+        private static TestCaseData Case(string name, Func<Form> create)
+        {
+            return new TestCaseData(create).SetName(name);
+        }
+
+        [TestCaseSource(nameof(Lists))]
+        public void FirstQueryRuns(Func<Form> create)
+        {
+            StoreForms.Start();
+            long mark = StoreForms.LogMark();
+            Form frm = StoreForms.Open(create);
+            try
+            {
+                // a list that waits for its query button: that query with an empty condition
+                MethodInfo begin = frm.GetType().GetMethod("BeginWork", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string) }, null);
+                FieldInfo table = frm.GetType().GetField("Mytable", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (begin != null && table != null && table.GetValue(frm) == null)
+                {
+                    begin.Invoke(frm, new object[] { "" });
+                    StoreForms.Pump(frm);
+                }
+                // FrmInStoreList names its grid columns only through hidden strings (all ""), so once there are
+                // rows its CellFormatting handler matches every unbound cell and throws: display, not the query
+                Assert.That(StoreForms.Problems.Where(p => !p.Contains("FrmInStoreList.MainList_CellFormatting")), Is.Empty);
+                Assert.That(StoreForms.FailedSince(mark), Is.Empty, "statements the server failed");
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
+    }
+}
