@@ -18,6 +18,7 @@ namespace BaseClient
         public FrmBase()
         {
             InitializeComponent();
+            MonoBinding.Hook(this);
         }
 
         private void InitializeComponent()
@@ -64,6 +65,11 @@ namespace BaseClient
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
+            //按钮的快捷键、回车不离开输入框就执行：先把输入的值写入数据行（.NET 的 PerformClick 会先校验当前控件）
+            if ((keyData & Keys.Alt) == Keys.Alt || keyData == Keys.Enter)
+            {
+                MonoBinding.Write(this);
+            }
             if (_EscClose && keyData == Keys.Escape)
             {
                 this.Close();

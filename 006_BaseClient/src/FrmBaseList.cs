@@ -22,6 +22,7 @@ namespace BaseClient
         public FrmBaseList()
         {
             InitializeComponent();
+            MonoBinding.Hook(this);
         }
 
         private void InitializeComponent()

@@ -9,7 +9,8 @@ namespace MasterLogic
     /// </summary>
     public class OparateWhs
     {
-        private const string ListSql = "select w.*,w.whslinkperson as whslink,w.whstelephone as whstel,w.whsarea as area,w.whsvol as vol,w.whssalvercount as salvercount"
+        // FrmWhsList hands this table on as BaseOp.whs: id and name as GetBaseData.Getwhs names them
+        private const string ListSql = "select w.*,w.whsid as id,w.whsname as name,w.whslinkperson as whslink,w.whstelephone as whstel,w.whsarea as area,w.whsvol as vol,w.whssalvercount as salvercount"
             + " from whs w where w.orgid=@orgid and isnull(w.isdel,0)=0";
 
         public DataTable RetrieveWhsList(string arg_where)

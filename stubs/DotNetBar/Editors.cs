@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -51,6 +52,9 @@ namespace DevComponents.Editors.DateTimeAdv
     }
 
     // A date box that may be empty (ValueObject null, Text ""), as it starts; picking a date fills it, Delete empties it.
+    // A binding to Value carries null both ways (DBNull shows the box empty, an empty box writes DBNull): to
+    // bindings Value is an object property that reads and writes ValueObject.
+    [TypeDescriptionProvider(typeof(ValueAsObject))]
     public class DateTimeInput : VisualControlBase
     {
         private bool empty = true;
@@ -111,6 +115,7 @@ namespace DevComponents.Editors.DateTimeAdv
             Apply();
             OnTextChanged(EventArgs.Empty);
             ValueObjectChanged?.Invoke(this, EventArgs.Empty);
+            base.OnValueChanged(EventArgs.Empty);
         }
 
         private void Apply()
@@ -127,9 +132,12 @@ namespace DevComponents.Editors.DateTimeAdv
 
         protected override void OnValueChanged(EventArgs e)
         {
-            base.OnValueChanged(e);
             if (empty) SetEmpty(false);
-            else ValueObjectChanged?.Invoke(this, EventArgs.Empty);
+            else
+            {
+                base.OnValueChanged(e);
+                ValueObjectChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         protected override void OnCloseUp(EventArgs e)
@@ -142,6 +150,43 @@ namespace DevComponents.Editors.DateTimeAdv
         {
             if (e.KeyCode == Keys.Delete) SetEmpty(true);
             base.OnKeyDown(e);
+        }
+
+        private class ValueAsObject : TypeDescriptionProvider
+        {
+            public ValueAsObject() : base(TypeDescriptor.GetProvider(typeof(VisualControlBase))) { }
+
+            public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance)
+            {
+                return new Descriptor(base.GetTypeDescriptor(objectType, instance));
+            }
+        }
+
+        private class Descriptor : CustomTypeDescriptor
+        {
+            public Descriptor(ICustomTypeDescriptor parent) : base(parent) { }
+
+            public override PropertyDescriptorCollection GetProperties() { return GetProperties(null); }
+
+            public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+            {
+                return new PropertyDescriptorCollection(base.GetProperties(attributes).Cast<PropertyDescriptor>()
+                    .Select(p => p.Name == "Value" ? new ValueProperty() : p).ToArray());
+            }
+        }
+
+        private class ValueProperty : PropertyDescriptor
+        {
+            public ValueProperty() : base("Value", null) { }
+
+            public override Type ComponentType { get { return typeof(DateTimeInput); } }
+            public override Type PropertyType { get { return typeof(object); } }
+            public override bool IsReadOnly { get { return false; } }
+            public override bool CanResetValue(object component) { return false; }
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) { return false; }
+            public override object GetValue(object component) { return ((DateTimeInput)component).ValueObject ?? DBNull.Value; }
+            public override void SetValue(object component, object value) { ((DateTimeInput)component).ValueObject = value; }
         }
     }
 }

@@ -24,7 +24,7 @@ fi
 
 # PostgreSQL
 pg_lsclusters -h 2>/dev/null | grep -q '^15 *main ' || pg_createcluster 15 main >/dev/null
-pg_lsclusters -h | grep -q '^15 *main .* online' || pg_ctlcluster 15 main start || exit 1
+pg_lsclusters -h | grep -q '^15 *main .* online' || pg_ctlcluster 15 main start 9>&- || exit 1
 export PGOPTIONS='-c client_min_messages=warning'
 asroot() { runuser -u postgres -- psql -qAtX -v ON_ERROR_STOP=1 "$@"; }
 asroot -c "select 1 from pg_roles where rolname = 'softmain'" | grep -q 1 \

@@ -2,6 +2,10 @@ using System;
 using BaseClient;
 using NUnit.Framework;
 
+// Every test on one STA thread: Mono's WinForms keeps a message queue per thread, and forms, timers and
+// modal loops of one test must not meet those of another thread.
+[assembly: Apartment(System.Threading.ApartmentState.STA)]
+
 namespace Tests
 {
     /// <summary>

@@ -12,7 +12,7 @@ namespace Tests.Finance
     /// The finance jobs end to end against the server stand-in: a receivable settled against a receipt
     /// registration, a refund, a statement, a payment's voucher; and the rules they rest on.
     /// </summary>
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    [TestFixture]
     public class JobTests
     {
         private static decimal Dec(string sql, params object[] values)

@@ -9,7 +9,7 @@ namespace Tests.Finance
     /// does: its first query (on Load, else the first quick query its toolbar offers) runs against the
     /// server stand-in without error.
     /// </summary>
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    [TestFixture]
     public class ListFormTests
     {
         private static readonly object[] Lists = {

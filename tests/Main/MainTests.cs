@@ -15,7 +15,7 @@ namespace Tests.Main
     /// The start as the program runs it: FrmLogin's own login up to the licence check, then, behind
     /// the check, FrmMain with its module buttons and a page's menu button.
     /// </summary>
-    [TestFixture, Apartment(ApartmentState.STA)]
+    [TestFixture]
     public class MainTests
     {
         private static T Field<T>(object arg_obj, string arg_name)
@@ -32,7 +32,7 @@ namespace Tests.Main
         /// Runs arg_act, then the message loop until a BaseOp.Msg box shows (answered with arg_answer)
         /// or arg_done holds; gives back the box's text, null when none showed.
         /// </summary>
-        private static string Pump(Action arg_act, DialogResult arg_answer, Func<bool> arg_done)
+        private string Pump(Action arg_act, DialogResult arg_answer, Func<bool> arg_done)
         {
             string shown = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -52,6 +52,7 @@ namespace Tests.Main
             Stopwatch sw = Stopwatch.StartNew();
             while (shown == null && !arg_done() && sw.ElapsedMilliseconds < 60000)
             {
+                loop.Run();
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
@@ -60,6 +61,29 @@ namespace Tests.Main
         }
 
         private static readonly System.Collections.Generic.List<Exception> errors = new System.Collections.Generic.List<Exception>();
+
+        /// <summary>
+        /// Runs what background workers hand back to the window on this thread, in Pump (Mono's
+        /// WindowsFormsSynchronizationContext hands it to the thread that first made one).
+        /// </summary>
+        private sealed class LoopContext : SynchronizationContext
+        {
+            private readonly System.Collections.Concurrent.ConcurrentQueue<Action> posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                posted.Enqueue(() => d(state));
+            }
+
+            public void Run()
+            {
+                Action a;
+                while (posted.TryDequeue(out a)) a();
+            }
+        }
+
+        private LoopContext loop;
+        private SynchronizationContext before;
 
         [OneTimeSetUp]
         public void CatchUnhandled()
@@ -71,12 +95,15 @@ namespace Tests.Main
         public void WinFormsContext()
         {
             errors.Clear();
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            before = SynchronizationContext.Current;
+            loop = new LoopContext();
+            SynchronizationContext.SetSynchronizationContext(loop);
         }
 
         [TearDown]
         public void NothingUnhandled()
         {
+            SynchronizationContext.SetSynchronizationContext(before);
             Assert.That(errors, Is.Empty, "exceptions in the message loop");
         }
 
@@ -118,7 +145,7 @@ namespace Tests.Main
             return main;
         }
 
-        private static void CloseMain(FrmMain arg_main)
+        private void CloseMain(FrmMain arg_main)
         {
             Pump(() => arg_main.Close(), DialogResult.Yes, () => arg_main.IsDisposed);
         }

@@ -9,7 +9,7 @@ namespace Tests.Master
     /// The master-data jobs, each through its list and edit form as the program joins them: a record
     /// entered and saved in the edit form reaches the list, and the list's search finds it.
     /// </summary>
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    [TestFixture]
     public class JobTests
     {
         private static string Unique(string prefix)
@@ -19,13 +19,7 @@ namespace Tests.Master
 
         private static void Set(Form frm, string control, string text)
         {
-            // typed, then the field is left: the binding writes the text to the row
-            Control c = MasterForms.Control<Control>(frm, control);
-            c.Text = text;
-            foreach (Binding b in c.DataBindings)
-            {
-                b.WriteValue();
-            }
+            MasterForms.Control<Control>(frm, control).Text = text;
         }
 
         private static DataTable List(Form frm)
@@ -55,9 +49,7 @@ namespace Tests.Master
                 Set(edit, "currency", "RMB");
                 Set(edit, "WeightUnit", "KG");
                 Set(edit, "CsCountDate", "30");
-                CheckBox ifcs = MasterForms.Control<CheckBox>(edit, "ifcs");
-                ifcs.Checked = true;
-                ifcs.DataBindings["Checked"].WriteValue();
+                MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
                 Save(edit);
             });
             Assert.That(List(list).Select("csname='" + name + "'"), Has.Length.EqualTo(1), "the saved customer is shown in the list");

@@ -8,7 +8,7 @@ namespace Tests.Master
     /// Each MasterUI list form that a menu Tag or another form opens, opened as its opener does: the
     /// first query runs against the server stand-in without error.
     /// </summary>
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    [TestFixture]
     public class ListFormTests
     {
         private static readonly object[] Lists = {

@@ -11,7 +11,7 @@ namespace Tests.Master
     /// The rules the master jobs rest on: each list accepts its callers' filters in the forms they
     /// send them, the in-use check guards deletes, a failed save says so, and the customs lookup.
     /// </summary>
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    [TestFixture]
     public class RuleTests
     {
         private string No;

@@ -8,7 +8,7 @@ using NUnit.Framework;
 namespace Tests.Server
 {
     /// <summary>The server stand-in (stubs/server) through the client's own CallCommonService.</summary>
-    [TestFixture, Apartment(ApartmentState.STA)]
+    [TestFixture]
     public class CommonServiceTests
     {
         [OneTimeSetUp]

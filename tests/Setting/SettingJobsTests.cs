@@ -25,17 +25,9 @@ namespace Tests.Setting
             Session.Login();
         }
 
-        /// <summary>
-        /// Typing into a field and leaving it: the text goes into the bound row.
-        /// </summary>
         private static void Text(Form arg_form, string arg_control, string arg_text)
         {
-            Control c = FormProbe.Field<Control>(arg_form, arg_control);
-            c.Text = arg_text;
-            foreach (Binding b in c.DataBindings)
-            {
-                b.WriteValue();
-            }
+            FormProbe.Field<Control>(arg_form, arg_control).Text = arg_text;
         }
 
         [Test]
@@ -242,9 +234,7 @@ namespace Tests.Setting
         {
             Assert.That(FormProbe.Open(() => new FrmMessageEdit(), frm =>
             {
-                ComboBox to = FormProbe.Field<ComboBox>(frm, "inceptuseid");
-                to.SelectedValue = BaseOp.Userid;
-                to.DataBindings[0].WriteValue();
+                FormProbe.Field<ComboBox>(frm, "inceptuseid").SelectedValue = BaseOp.Userid;
                 Text(frm, "title", "标题" + Stamp);
                 Text(frm, "memo", "内容");
                 FormProbe.Click(frm, "Btn_Send_Click");

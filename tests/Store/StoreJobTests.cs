@@ -12,7 +12,7 @@ namespace Tests.Store
     /// inbound confirmation list computes its fees, an outbound bill takes from that stock and gives it
     /// back when deleted, a dispatch note is made from an outbound bill; and the rules they rest on.
     /// </summary>
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    [TestFixture]
     public class StoreJobTests
     {
         private const string Whs = "总仓";
@@ -94,7 +94,8 @@ namespace Tests.Store
         {
             string pdno = NewPdno();
             BaseOp.ExcSql("insert into zone(zoneid,whsid,zoneno,isdel) values(990001,1,'TZ',0) on conflict do nothing;"
-                + "insert into bin(binid,whsid,zoneid,binno,isdel) values(990001,1,990001,'TZ-01',0) on conflict do nothing");
+                + "insert into bin(binid,whsid,zoneid,binno,isdel) values(990001,1,990001,'TZ-01',0) on conflict do nothing;"
+                + "insert into cs(csid,orgid,csno,csname) values(990001,1,'TC','测试客户') on conflict do nothing");
             // FrmInStoreList's new bill
             Form frm = StoreForms.Open(() => new StoreUI.FrmNewInstore(null, "", true, true));
             Type(frm, "whsname", Whs);
@@ -107,8 +108,6 @@ namespace Tests.Store
             StoreForms.OnDialog = f => { Assert.That(f, Is.InstanceOf<StoreUI.FrmSelectBin>()); StoreForms.Pump(f); StoreForms.Click(f, "Btn_OK_Click"); };
             StoreForms.Click(frm, "Btn_SelecBin_Click");
             DataSet set = (DataSet)StoreForms.Field(frm, "MySet");
-            // the handler ends with EndCurrentEdit, which on .NET writes the disabled box into the line; Mono's does not
-            set.Tables[1].Rows[0]["placeno"] = ((Control)StoreForms.Field(frm, "placeno")).Text;
             long mark = StoreForms.LogMark();
             StoreForms.Click(frm, "Btn_Save_Click");
 

@@ -11,7 +11,7 @@ namespace Tests.Store
     /// Each StoreUI list and statistics form that a menu, the workbench or another form opens, opened as
     /// its opener does behind the log-in: its first query runs against the server stand-in without error.
     /// </summary>
-    [TestFixture, Apartment(System.Threading.ApartmentState.STA)]
+    [TestFixture]
     public class StoreListTests
     {
         private static IEnumerable<TestCaseData> Lists()

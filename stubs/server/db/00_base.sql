@@ -130,6 +130,22 @@ create operator + (leftarg = timestamp, rightarg = numeric, function = tsql_addd
 drop operator if exists - (timestamp, numeric);
 create operator - (leftarg = timestamp, rightarg = numeric, function = tsql_subdays);
 
+-- text compared with a number is read as a number, as in T-SQL ('' is 0)
+create or replace function tsql_num(a citext) returns numeric language sql immutable as
+  $$select case when trim(a::text) = '' then 0 else a::text::numeric end$$;
+create or replace function tsql_gt(a citext, b int) returns boolean language sql immutable as 'select tsql_num(a) > b';
+create or replace function tsql_lt(a citext, b int) returns boolean language sql immutable as 'select tsql_num(a) < b';
+create or replace function tsql_ge(a citext, b int) returns boolean language sql immutable as 'select tsql_num(a) >= b';
+create or replace function tsql_le(a citext, b int) returns boolean language sql immutable as 'select tsql_num(a) <= b';
+drop operator if exists > (citext, int);
+create operator > (leftarg = citext, rightarg = int, function = tsql_gt);
+drop operator if exists < (citext, int);
+create operator < (leftarg = citext, rightarg = int, function = tsql_lt);
+drop operator if exists >= (citext, int);
+create operator >= (leftarg = citext, rightarg = int, function = tsql_ge);
+drop operator if exists <= (citext, int);
+create operator <= (leftarg = citext, rightarg = int, function = tsql_le);
+
 -- GetTableId: one counter per name (case-insensitive, database and schema parts dropped); a new
 -- counter starts above the highest key of the table of that name when it has a one-column key
 create table if not exists sys_tableid (name citext primary key, id bigint not null);

@@ -297,3 +297,7 @@ create table if not exists totalsetdecl (
   arrive varchar(50), kind varchar(50), tradecountry varchar(50), dclcusflag varchar(50), dclcustypecd varchar(50), dectype varchar(50),
   shipport varchar(50), consignee varchar(100), consigner varchar(100), tradeunit varchar(100), inputname varchar(50), isnew varchar(1)
 );
+
+-- the seeded warehouse of code_common (00_base.sql), kept by FrmWhsList (its keys come from the counter whsinfo)
+insert into whs (whsinfo, whsid, orgid, whsno, whsname, isdel) values (1, 1, 1, '01', '总仓', 0) on conflict do nothing;
+insert into sys_tableid (name, id) values ('whsinfo', 1) on conflict do nothing;

@@ -94,7 +94,7 @@ namespace Server
                         for (int i = 0; names != null && i < names.Length; i++)
                         {
                             var p = cmd.Parameters.Add(names[i].TrimStart('@', ':'), NpgsqlDbType.Unknown);
-                            p.Value = values == null || i >= values.Length || values[i] == null ? (object)DBNull.Value : values[i];
+                            p.Value = values == null || i >= values.Length || values[i] == null ? (object)DBNull.Value : TSql.Date(values[i]);
                         }
                         try { each(st, cmd); }
                         catch (Exception e)

@@ -120,5 +120,19 @@ namespace Server
                 + " group by s.subjecttype, s.subjectcode, s.subjectname, s.directid order by s.subjectcode",
                 new[] { "bg", "ed", "orgid" }, new[] { bg.ToString("yyyy-MM-dd"), ed.ToString("yyyy-MM-dd"), orgid.ToString() }));
         }
-    }
+
+        /// <summary>外币收入表 (EldeRen FrmForeignTabList): the settlements in a foreign currency (accbill c)
+        /// that swhere picks, with what was received on them, then the invoiced ones (isinvo) that fwhere
+        /// picks, with the invoice's date and amount; swhere and fwhere are the client's "and ..." conditions.</summary>
+        [WebMethod]
+        public byte[] ForeignTab(string swhere, string fwhere)
+        {
+            const string from = " from accbill c where isnull(c.isdel, 0) = 0 and isnull(c.currency, 'RMB') <> 'RMB' ";
+            return Db.ToBytes(Db.Query("select c.csname, c.accdate as sdate, c.cslinker, c.accamt as account, c.noteno as contractno,"
+                + " null as invoiceno, c.carriageno, null as Fdate, null as thispay, c.currency as billcur, c.realamt as RevBsthispay,"
+                + " c.counterfee as RevCounterFee, c.revsumamt as RevSumamt, null as stillamt" + from + swhere
+                + " union all select c.csname, null, c.cslinker, null, c.noteno, c.checkno, c.carriageno, c.invoicedate, c.accamt, c.currency,"
+                + " null, null, null, null" + from + "and c.isinvo = 1 " + fwhere));
+        }
+}
 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Server
 {
@@ -15,6 +16,7 @@ namespace Server
     ///   convert(type, x[, style])-> tsql_str(x, style, length) for text types, else cast(x as type)
     ///   cast(x as datetime ...)  -> the PostgreSQL type names
     ///   datediff(dd, ...)        -> datediff('dd', ...) (the same for dateadd, datepart, datename)
+    ///   '2026年12月13日'          -> '2026-12-13' (a Chinese client's long date, as its server read it)
     ///   like                     -> ilike (text compares case-insensitively, as on SQL Server)
     ///   delete t where           -> delete from t where
     ///   update t set t.c = ...   -> update t set c = ...
@@ -53,6 +55,16 @@ namespace Server
                 result.Add(new[] { Join(o).Trim(), original });
             }
             return result;
+        }
+
+        private static readonly Regex LongDate = new Regex(@"^(\d{4})年(\d{1,2})月(\d{1,2})日$");
+
+        /// <summary>A date as a Chinese client shows it (its long date, 2026年12月13日) in ISO form; any
+        /// other text as it is. Statements and parameters both carry such dates from the date boxes.</summary>
+        public static string Date(string text)
+        {
+            Match m = LongDate.Match(text ?? "");
+            return m.Success ? m.Groups[1].Value + "-" + m.Groups[2].Value.PadLeft(2, '0') + "-" + m.Groups[3].Value.PadLeft(2, '0') : text;
         }
 
         /// <summary>Column names as the statement spells them (the alias or the last name of each
@@ -118,6 +130,7 @@ namespace Server
                         i++;
                     }
                     k = K.Str; text = s.Substring(b, i - b);
+                    if (text.Length > 2) text = "'" + Date(text.Substring(1, text.Length - 2)) + "'";
                 }
                 else if (c == '[' || c == '"')
                 {
@@ -529,7 +542,14 @@ namespace Server
         private static string Join(List<Tok> o)
         {
             var sb = new StringBuilder();
-            foreach (var x in o) sb.Append(x.Pre).Append(x.T);
+            K last = K.Sym;
+            foreach (var x in o)
+            {
+                // T-SQL reads "1and" as 1 and; PostgreSQL 15 refuses a number run into a word
+                if (last == K.Num && x.K == K.Word && x.Pre == "") sb.Append(' ');
+                sb.Append(x.Pre).Append(x.T);
+                last = x.K;
+            }
             return sb.ToString();
         }
     }
