@@ -32,7 +32,7 @@ namespace SoftMain
         private void ButtonItem_Click(object sender, System.EventArgs e)
         {
             // Every button in both containers is wired to this one handler. The clicked control
-            // arrives as sender. Each button's Tag is set to its own name, so a new button should
+            // arrives as sender. Each button's Tag names its form ("Assembly;Form;Add"), so a new button should
             // follow the same pattern and subscribe here.
             BaseClient.BaseOp.ButtonClicked(sender, e);
         }

@@ -147,14 +147,23 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 尚未出账单的费用, 每个客户 (及合同、业务类型) 一行.
+        /// Fee_D 加上 FrmSelectDate 条件所用的名字 (与 SumDataQry 同义): ABID 应收 1 应付 0, DECLAREDATE 费用日期,
+        /// ARRIVEDATE 最近一次结算 (Accbill) 的日期, SACCDATE 结算的转出 (使用) 日期, ORIGINCODE 来源.
+        /// </summary>
+        private const string FeeNames = " (select f.*,case when f.feetype='应收' then 1 else 0 end as ABID,f.indate as DECLAREDATE,f.fromtype as ORIGINCODE," +
+            "(select max(a.accdate) from Accbill_D ad inner join Accbill a on a.accbill_MID=ad.accbill_MID where ad.fee_did=f.fee_did and isnull(ad.isdel,0)=0 and isnull(a.isdel,0)=0) as ARRIVEDATE," +
+            "(select max(a.saccdate) from Accbill_D ad inner join Accbill a on a.accbill_MID=ad.accbill_MID where ad.fee_did=f.fee_did and isnull(ad.isdel,0)=0 and isnull(a.isdel,0)=0) as SACCDATE" +
+            " from Fee_D f) f";
+
+        /// <summary>
+        /// 尚未出账单的费用, 每个客户 (及合同、业务类型) 一行; 条件作用于各笔费用.
         /// </summary>
         public DataTable NotTab(string arg_feetype, string arg_where)
         {
             string sql = "select * from (select 0 as selec,f.csid as CSID,f.csname as CSNAME,f.contractno as contractNo,f.fromtype as busstype,f.indate,f.storeid," +
                 " sum(f.amt) as SUMAMT,sum(f.alpay) as ALPAYAMT,0 as ADJUSTAMT,sum(f.still_amt) as STILL_AMT" +
-                " from Fee_D f where isnull(f.isdel,0)=0 and f.orgid=@p0 and f.feetype=@p1 and f.bill_mid is null" +
-                " group by f.csid,f.csname,f.contractno,f.fromtype,f.indate,f.storeid) x where 1=1" + OparateCyrivex.ListWhere(arg_where);
+                " from" + FeeNames + " where isnull(f.isdel,0)=0 and f.orgid=@p0 and f.feetype=@p1 and f.bill_mid is null" + OparateCyrivex.ListWhere(arg_where) +
+                " group by f.csid,f.csname,f.contractno,f.fromtype,f.indate,f.storeid) x";
             return Param.GetDt(sql, BaseOp.Orgid, OparateCyrivex.FeeType(arg_feetype));
         }
 
@@ -163,7 +172,7 @@ namespace CyrivexLogic
         /// </summary>
         public void BeComeTab(DataSet arg_set, string arg_billtype, string arg_contractno, string arg_busstype, string arg_where, DataTable arg_list)
         {
-            DataTable fees = Param.GetDt("select * from (select f.* from Fee_D f where isnull(f.isdel,0)=0 and f.orgid=@p0 and f.feetype=@p1 and f.bill_mid is null" +
+            DataTable fees = Param.GetDt("select * from (select f.* from" + FeeNames + " where isnull(f.isdel,0)=0 and f.orgid=@p0 and f.feetype=@p1 and f.bill_mid is null" +
                 " and f.contractno=@p2 and isnull(f.fromtype,'')=@p3) x where 1=1" + OparateCyrivex.ListWhere(arg_where),
                 BaseOp.Orgid, OparateCyrivex.FeeType(arg_billtype), arg_contractno, arg_busstype);
             if (fees.Rows.Count == 0)

@@ -209,5 +209,70 @@ namespace Tests.Finance
             Assert.That(logic.RetrieveRow(id).Tables[1].Rows.Count, Is.EqualTo(2));
             Assert.That(OparateCredence.IsBalance(logic.RetrieveRow(-1).Tables[1]), Is.False, "an empty voucher is not balanced");
         }
+
+        /// <summary>An unbilled fee of the customer, as a plain row of Fee_D.</summary>
+        private static long Fee(long csid, string csname, string feetype, string feename, decimal amt, decimal alpay, string indate)
+        {
+            long id = BaseOp.GetTableId("Fee_D");
+            Assert.That(BaseOp.ExcSqlP("insert into Fee_D (fee_did, csid, csname, feetype, feename, amt, alpay, still_amt, indate, fromtype, orgid, isdel)" +
+                " values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, 'test', 1, 0)", new[] { "p0", "p1", "p2", "p3", "p4", "p5", "p6", "p7", "p8" },
+                new[] { id.ToString(), csid.ToString(), csname, feetype, feename, amt.ToString(), alpay.ToString(), (amt - alpay).ToString(), indate }), Is.GreaterThan(0));
+            return id;
+        }
+
+        [Test]
+        public void SelectDateDetailSumsFeesByName()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            string csname = "客户" + csid + "甲";
+            Fee(csid, csname, "应收", "仓储费", 100, 30, "2024-03-05");
+            Fee(csid, csname, "应收", "仓储费", 50, 0, "2024-03-10");
+            Fee(csid, csname, "应收", "装卸费", 20, 5, "2024-03-10");
+            // left out of the list and the detail: a payable, a billed fee, a fee before the dates asked for
+            Fee(csid, csname, "应付", "仓储费", 7, 0, "2024-03-10");
+            long billed = Fee(csid, csname, "应收", "装卸费", 9, 0, "2024-03-10");
+            BaseOp.ExcSqlP("update Fee_D set bill_mid=-1 where fee_did=@p0", new[] { "p0" }, new[] { billed.ToString() });
+            Fee(csid, csname, "应收", "装卸费", 11, 0, "2024-02-01");
+
+            // as FrmBillInList's 批量生成账单 opens it (Billtype "1"); the list's 查询 for the customer
+            Form frm = FinanceForms.Open("FrmSelectDate", new object[] { "1" });
+            DataTable detail = null;
+            try
+            {
+                ((Control)FinanceForms.Field(frm, "Jsdw")).Text = csname;
+                ((Control)FinanceForms.Field(frm, "declaredate_bg")).Text = "2024/03/01";
+                ((Control)FinanceForms.Field(frm, "declaredate_ed")).Text = "2024/03/31";
+                FinanceForms.Click(frm, "Btn_Sx_Click");
+                DataTable list = (DataTable)((DataGridView)FinanceForms.Field(frm, "MainList")).DataSource;
+                Assert.That(list.Select("CSNAME='" + csname + "'").Length, Is.EqualTo(list.Rows.Count).And.GreaterThan(0), "the customer's unbilled lines");
+                Assert.That(list.Compute("sum(SUMAMT)", ""), Is.EqualTo(170m));
+                Assert.That(list.Compute("sum(ALPAYAMT)", ""), Is.EqualTo(35m));
+                Assert.That(list.Compute("sum(STILL_AMT)", ""), Is.EqualTo(135m));
+                // a double click on the line opens its detail (FrmDoubleOpenDetail, modal): read its table and close it
+                Closer.Use((s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f is EldeRen.FrmDoubleOpenDetail) { detail = (DataTable)FinanceForms.Field(f, "Mytable"); f.Close(); break; }
+                    }
+                });
+                FinanceForms.Click(frm, "MainList_DoubleClick");
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(detail, Is.Not.Null, "the detail opened");
+            Assert.That(detail.Rows.Count, Is.EqualTo(2));
+            DataRow store = detail.Select("TYPENAME='仓储费'")[0], handling = detail.Select("TYPENAME='装卸费'")[0];
+            Assert.That(store["TYPEID"], Is.EqualTo(1L));
+            Assert.That(store["SUMAMT"], Is.EqualTo(150m));
+            Assert.That(store["ALPAYAMT"], Is.EqualTo(30m));
+            Assert.That(store["STILL_AMT"], Is.EqualTo(120m));
+            Assert.That(handling["SUMAMT"], Is.EqualTo(20m));
+            Assert.That(handling["STILL_AMT"], Is.EqualTo(15m));
+        }
     }
 }

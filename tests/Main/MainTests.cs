@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using BaseClient;
 using NUnit.Framework;
 using SoftMain;
+using Tests.Master;
 
 namespace Tests.Main
 {
@@ -153,6 +154,7 @@ namespace Tests.Main
         [Test]
         public void EachModuleButtonOpensItsPage()
         {
+            long mark = MasterForms.LogMark();
             FrmMain main = OpenMain();
             try
             {
@@ -174,6 +176,12 @@ namespace Tests.Main
                     Assert.That(TabMain.Controls[0], Is.InstanceOf(p.Item2), p.Item1);
                     Assert.That(TabMain.Text, Is.EqualTo(btn.Text));
                 }
+                // the workbench's reminder counts have been queried once its first refresh is done;
+                // GetShTxTip's own statement fails on any server (it counts columns its subquery lacks)
+                Field<Button>(main, "Btn_Work").PerformClick();
+                UserMyWork work = (UserMyWork)TabMain.Controls[0];
+                Pump(() => { }, DialogResult.OK, () => work.MyTimer.Interval > 100);
+                Assert.That(MasterForms.FailedSince(mark), Does.Not.Match("failed: 42(P01|703):"), "statements on missing tables or columns");
             }
             finally
             {

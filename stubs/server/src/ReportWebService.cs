@@ -192,5 +192,25 @@ namespace Server
                 from (" + string.Format(bills, "入库", "store") + " union all " + string.Format(bills, "出库", "outstore") + @") h
                where 1 = 1" + f.Sql + " order by ottime", f.Names.ToArray(), f.Values.ToArray()));
         }
+
+        /// <summary>The unbilled fees behind one customer line of FrmSelectDate, summed by fee name (TYPEID, TYPENAME);
+        /// where is the client's fragment on CSID, ABID (1 receivable, 0 payable), DECLAREDATE (the fee's date),
+        /// ARRIVEDATE (its last settlement's date), ORIGINCODE (fromtype), ending in the group by it asks for.</summary>
+        [WebMethod]
+        public byte[] SumDataQry(string where)
+        {
+            string group = "TYPEID, TYPENAME";
+            Match m = Regex.Match(where ?? "", @"^((?:[^']|'[^']*')*?)\bgroup\s+by\b(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            if (m.Success) { where = m.Groups[1].Value; group = m.Groups[2].Value; }
+            var f = new Filter().Arg(null, where);
+            return Db.ToBytes(Db.Query(@"select TYPEID, TYPENAME, sum(amt) as SUMAMT, sum(alpay) as ALPAYAMT, 0 as ADJUSTAMT, sum(still_amt) as STILL_AMT
+                from (select f.csid, f.csname, case when f.feetype = '应收' then 1 else 0 end as abid, f.indate as declaredate,
+                        (select max(a.accdate) from accbill_d ad join accbill a on a.accbill_mid = ad.accbill_mid
+                          where ad.fee_did = f.fee_did and isnull(ad.isdel, 0) = 0 and isnull(a.isdel, 0) = 0) as arrivedate,
+                        f.fromtype as origincode, (select min(c.id) from code_feename c where c.feename = f.feename and c.orgid = f.orgid) as typeid,
+                        f.feename as typename, isnull(f.amt, 0) as amt, isnull(f.alpay, 0) as alpay, isnull(f.still_amt, 0) as still_amt
+                   from fee_d f where isnull(f.isdel, 0) = 0 and f.bill_mid is null) x
+               where 1 = 1" + f.Sql + " group by " + group + " order by TYPENAME", f.Names.ToArray(), f.Values.ToArray()));
+        }
     }
 }
