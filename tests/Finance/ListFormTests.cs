@@ -38,7 +38,7 @@ namespace Tests.Finance
         public void FirstQueryRuns(string name, object[] args)
         {
             FinanceForms.Start();
-            long mark = FinanceForms.LogMark();
+            long mark = ServerLog.Mark();
             Form frm = FinanceForms.Open(name, args);
             try
             {
@@ -58,7 +58,7 @@ namespace Tests.Finance
                     }
                 }
                 Assert.That(FinanceForms.Errors, Is.Empty, name);
-                Assert.That(FinanceForms.FailedSince(mark), Is.Empty, name + ": statements the server failed");
+                Assert.That(ServerLog.FailedSince(mark), Is.Empty, name + ": statements the server failed");
                 Assert.That(FinanceForms.Field(frm, "Mytable") ?? FinanceForms.Field(frm, "MySet"), Is.Not.Null, name + ": the list's data");
             }
             finally

@@ -154,7 +154,7 @@ namespace Tests.Main
         [Test]
         public void EachModuleButtonOpensItsPage()
         {
-            long mark = MasterForms.LogMark();
+            long mark = ServerLog.Mark();
             FrmMain main = OpenMain();
             try
             {
@@ -181,7 +181,7 @@ namespace Tests.Main
                 Field<Button>(main, "Btn_Work").PerformClick();
                 UserMyWork work = (UserMyWork)TabMain.Controls[0];
                 Pump(() => { }, DialogResult.OK, () => work.MyTimer.Interval > 100);
-                Assert.That(MasterForms.FailedSince(mark), Does.Not.Match("failed: 42(P01|703):"), "statements on missing tables or columns");
+                Assert.That(ServerLog.FailedSince(mark), Does.Not.Match("failed: 42(P01|703):"), "statements on missing tables or columns");
             }
             finally
             {

@@ -29,7 +29,7 @@ namespace Tests.Master
         public void FirstQueryRuns(string name, object[] args)
         {
             MasterForms.Start();
-            long mark = MasterForms.LogMark();
+            long mark = ServerLog.Mark();
             Form frm = MasterForms.Open(name, args);
             try
             {
@@ -40,7 +40,7 @@ namespace Tests.Master
                     MasterForms.Pump(frm);
                 }
                 Assert.That(MasterForms.Errors, Is.Empty, name);
-                Assert.That(MasterForms.FailedSince(mark), Is.Empty, name + ": statements the server failed");
+                Assert.That(ServerLog.FailedSince(mark), Is.Empty, name + ": statements the server failed");
                 Assert.That(MasterForms.Field(frm, "Mytable") ?? MasterForms.Field(frm, "Myset"), Is.Not.Null, name + ": the list's data");
             }
             finally

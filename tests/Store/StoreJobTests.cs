@@ -108,11 +108,11 @@ namespace Tests.Store
             StoreForms.OnDialog = f => { Assert.That(f, Is.InstanceOf<StoreUI.FrmSelectBin>()); StoreForms.Pump(f); StoreForms.Click(f, "Btn_OK_Click"); };
             StoreForms.Click(frm, "Btn_SelecBin_Click");
             DataSet set = (DataSet)StoreForms.Field(frm, "MySet");
-            long mark = StoreForms.LogMark();
+            long mark = ServerLog.Mark();
             StoreForms.Click(frm, "Btn_Save_Click");
 
             Assert.That(StoreForms.Messages, Is.Empty);
-            Assert.That(StoreForms.FailedSince(mark), Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             long storeid = Convert.ToInt64(set.Tables[0].Rows[0]["storeid"]);
             Assert.That(BaseOp.GetValue("select billno from store where storeid=" + storeid), Does.StartWith("I"));
             Assert.That(Num("select sum(qty) from storage where storeid=" + storeid + " and pdno='" + pdno + "' and placeno='TZ-01'"), Is.EqualTo(10));

@@ -55,7 +55,7 @@ namespace Tests.Store
         public void FirstQueryRuns(Func<Form> create)
         {
             StoreForms.Start();
-            long mark = StoreForms.LogMark();
+            long mark = ServerLog.Mark();
             Form frm = StoreForms.Open(create);
             try
             {
@@ -70,7 +70,7 @@ namespace Tests.Store
                 // FrmInStoreList names its grid columns only through hidden strings (all ""), so once there are
                 // rows its CellFormatting handler matches every unbound cell and throws: display, not the query
                 Assert.That(StoreForms.Problems.Where(p => !p.Contains("FrmInStoreList.MainList_CellFormatting")), Is.Empty);
-                Assert.That(StoreForms.FailedSince(mark), Is.Empty, "statements the server failed");
+                Assert.That(ServerLog.FailedSince(mark), Is.Empty, "statements the server failed");
             }
             finally
             {
