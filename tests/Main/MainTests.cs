@@ -33,7 +33,7 @@ namespace Tests.Main
         /// Runs arg_act, then the message loop until a BaseOp.Msg box shows (answered with arg_answer)
         /// or arg_done holds; gives back the box's text, null when none showed.
         /// </summary>
-        private string Pump(Action arg_act, DialogResult arg_answer, Func<bool> arg_done)
+        private static string Pump(Action arg_act, DialogResult arg_answer, Func<bool> arg_done)
         {
             string shown = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -53,7 +53,6 @@ namespace Tests.Main
             Stopwatch sw = Stopwatch.StartNew();
             while (shown == null && !arg_done() && sw.ElapsedMilliseconds < 60000)
             {
-                loop.Run();
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
@@ -62,29 +61,6 @@ namespace Tests.Main
         }
 
         private static readonly System.Collections.Generic.List<Exception> errors = new System.Collections.Generic.List<Exception>();
-
-        /// <summary>
-        /// Runs what background workers hand back to the window on this thread, in Pump (Mono's
-        /// WindowsFormsSynchronizationContext hands it to the thread that first made one).
-        /// </summary>
-        private sealed class LoopContext : SynchronizationContext
-        {
-            private readonly System.Collections.Concurrent.ConcurrentQueue<Action> posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
-
-            public override void Post(SendOrPostCallback d, object state)
-            {
-                posted.Enqueue(() => d(state));
-            }
-
-            public void Run()
-            {
-                Action a;
-                while (posted.TryDequeue(out a)) a();
-            }
-        }
-
-        private LoopContext loop;
-        private SynchronizationContext before;
 
         [OneTimeSetUp]
         public void CatchUnhandled()
@@ -96,15 +72,12 @@ namespace Tests.Main
         public void WinFormsContext()
         {
             errors.Clear();
-            before = SynchronizationContext.Current;
-            loop = new LoopContext();
-            SynchronizationContext.SetSynchronizationContext(loop);
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         }
 
         [TearDown]
         public void NothingUnhandled()
         {
-            SynchronizationContext.SetSynchronizationContext(before);
             Assert.That(errors, Is.Empty, "exceptions in the message loop");
         }
 
@@ -146,7 +119,7 @@ namespace Tests.Main
             return main;
         }
 
-        private void CloseMain(FrmMain arg_main)
+        private static void CloseMain(FrmMain arg_main)
         {
             Pump(() => arg_main.Close(), DialogResult.Yes, () => arg_main.IsDisposed);
         }
