@@ -314,8 +314,9 @@ namespace SoftMain
             }
             // Tag must hold three '|'-separated fields: the assembly name (also used as the
             // namespace), the form class name and "True" to dock the form as a tab. With no Tag
-            // the click is ignored.
-            string[] p1 = buttonpublic.Split('|');
+            // the click is ignored. The pages' menu buttons, shared with FrmMain, carry its
+            // "Assembly;Form;Add" form, which is taken the same way.
+            string[] p1 = buttonpublic.Split('|', ';');
             if (buttonpublic != "")
             {
                 thefilename = p1[0];
@@ -339,7 +340,7 @@ namespace SoftMain
             // Duplicate detection therefore depends on the form's Name being equal to the class
             // name in the Tag.
             this.AddOwnedForm(obj);
-            if (strStyle == "True")
+            if (strStyle == "True" || strStyle == "Add")
             {
                 Addtab(obj);
             }

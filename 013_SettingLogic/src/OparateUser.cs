@@ -75,7 +75,13 @@ namespace SettingLogic
             {
                 return 0;
             }
-            return BaseOp.ExcSqlP("update users set UserPwd=@p1 where userid=@p0", new string[] { "p0", "p1" }, new string[] { BaseOp.Userid.ToString(), arg_newpwd }) > 0 ? 1 : 0;
+            if (BaseOp.ExcSqlP("update users set UserPwd=@p1 where userid=@p0", new string[] { "p0", "p1" }, new string[] { BaseOp.Userid.ToString(), arg_newpwd }) <= 0)
+            {
+                return 0;
+            }
+            // the session's password, which FrmLock asks for, is the new one from now on
+            BaseOp.UserPwd = arg_newpwd;
+            return 1;
         }
 
         /// <summary>

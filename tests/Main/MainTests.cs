@@ -104,8 +104,11 @@ namespace Tests.Main
             }
         }
 
-        /// <summary>FrmLogin's Load (as every start runs it), then FrmMain as FrmLogin opens it after a pass.</summary>
-        private static FrmMain OpenMain()
+        /// <summary>
+        /// FrmLogin's Load (as every start runs it), then FrmMain, or FrmFrame where [setup] changeviewtype
+        /// is true, as FrmLogin opens it after a pass.
+        /// </summary>
+        private static T OpenMain<T>() where T : Form, new()
         {
             Session.Login();
             using (FrmLogin login = new FrmLogin())
@@ -113,14 +116,47 @@ namespace Tests.Main
                 login.Show();
                 login.Hide();
             }
-            FrmMain main = new FrmMain();
+            T main = new T();
             main.Show();
             Application.DoEvents();
             return main;
         }
 
-        private static void CloseMain(FrmMain arg_main)
+        private static FrmMain OpenMain()
         {
+            return OpenMain<FrmMain>();
+        }
+
+        /// <summary>
+        /// While the test lasts, answers BaseOp.Msg boxes with OK, collecting their texts, and each time a
+        /// T shows with no box over it runs the next step on it from the message loop.
+        /// </summary>
+        private static System.Collections.Generic.List<string> Drive<T>(params Action<T>[] arg_steps) where T : Form
+        {
+            var shown = new System.Collections.Generic.List<string>();
+            int next = 0;
+            Closer.Use((s, e) =>
+            {
+                FrmMsg box = Application.OpenForms.OfType<FrmMsg>().FirstOrDefault(f => f.Modal);
+                if (box != null)
+                {
+                    shown.Add(box.Controls.Find("Lbl_Msg", true)[0].Text);
+                    box.DialogResult = DialogResult.OK;
+                    return;
+                }
+                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dlg != null && next < arg_steps.Length)
+                {
+                    Action<T> step = arg_steps[next++];
+                    dlg.BeginInvoke((Action)(() => step(dlg)));
+                }
+            });
+            return shown;
+        }
+
+        private static void CloseMain(Form arg_main)
+        {
+            Closer.Stop();
             Pump(() => arg_main.Close(), DialogResult.Yes, () => arg_main.IsDisposed);
         }
 
@@ -182,6 +218,142 @@ namespace Tests.Main
             finally
             {
                 CloseMain(main);
+            }
+        }
+
+        [Test]
+        public void FrameOpensAModuleAndAMenuFormAsATab()
+        {
+            FrmFrame frame = OpenMain<FrmFrame>();
+            try
+            {
+                var bar = Field<global::MyControls.ToolBarH>(frame, "MainToolBar");
+                Assert.That(bar.Items.Select(i => i.Text), Is.EqualTo(new[] { "我的工作", "采购入库", "库存管理", "销售出库", "运输物流", "财务往来", "基础资料", "系统设置", "档案资料" }));
+                TabPage TabMain = Field<TabPage>(frame, "TabMain");
+                Assert.That(TabMain.Controls[0], Is.InstanceOf<UserMyWork>());
+                // a click on the toolbar's item as its own mouse handlers and FrmFrame's MainToolBar_Click take it
+                bar.Refresh();
+                int row = bar.Items.FindIndex(i => i.Text == "系统设置");
+                var at = new MouseEventArgs(MouseButtons.Left, 1, bar.Padding.Left + 5, bar.Padding.Top + row * (bar.ItemSize.Height + bar.ItemSpace) + 5, 0);
+                foreach (string on in new[] { "OnMouseDown", "OnMouseUp", "OnClick" })
+                    typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { on == "OnClick" ? EventArgs.Empty : at });
+                Assert.That(TabMain.Text, Is.EqualTo("系统设置"));
+                Button menu = Field<Button>((UserSystem)TabMain.Controls.Cast<Control>().Single(), "FrmSyspara");
+                string shown = Pump(() => menu.PerformClick(), DialogResult.OK, () => frame.OwnedForms.Length > 0);
+                Assert.That(shown, Is.Null);
+                Form frm = Field<TabControl>(frame, "MyTabList").SelectedTab.Controls.OfType<Form>().Single();
+                Assert.That(frm.GetType().FullName, Is.EqualTo("SettingUI.FrmSyspara"));
+            }
+            finally
+            {
+                CloseMain(frame);
+            }
+        }
+
+        [Test]
+        public void LockOpensOnlyWithThePassword()
+        {
+            FrmMain main = OpenMain();
+            try
+            {
+                int tries = 0;
+                var shown = Drive<FrmLock>(
+                    f => { tries++; Field<TextBox>(f, "password").Text = "wrong"; Field<Button>(f, "Btn_Ok").PerformClick(); },
+                    f => { tries++; Field<TextBox>(f, "password").Text = Session.Password; Field<Button>(f, "Btn_Ok").PerformClick(); });
+                Field<Button>(main, "Btn_Lock").PerformClick();
+                Assert.That(tries, Is.EqualTo(2), "still locked after the wrong password");
+                Assert.That(shown, Is.EqualTo(new[] { "密码输入错误！" }));
+                Assert.That(Application.OpenForms.OfType<FrmLock>(), Is.Empty);
+            }
+            finally
+            {
+                CloseMain(main);
+            }
+        }
+
+        [Test]
+        public void PasswordChangeIsSavedAndLogsIn()
+        {
+            // a user of its own, so the seeded admin keeps admin/admin for the other tests
+            string[] names = { "p0", "p1" }, user = { "pwd007", "old" };
+            BaseOp.ExcSqlP("delete from users where userno=@p0", names, user);
+            BaseOp.ExcSqlP("insert into users (userid, userno, username, userpwd, groupid, orgid, deptid) select max(userid)+1, @p0, @p0, @p1, 1, 1, 1 from users", names, user);
+            FrmMain main = OpenMain();
+            CallCommonService cs = new CallCommonService();
+            try
+            {
+                Assert.That(cs.Login("pwd007", "old"), Is.GreaterThan(0));
+                Action<SettingUI.FrmModifyPassWord, string> enter = (f, old) =>
+                {
+                    Field<TextBox>(f, "oldpwd").Text = old;
+                    Field<TextBox>(f, "newpwd").Text = Field<TextBox>(f, "againpwd").Text = "new";
+                    Field<Button>(f, "Btn_Ok").PerformClick();
+                };
+                var shown = Drive<SettingUI.FrmModifyPassWord>(f => enter(f, "wrong"), f => enter(f, "old"));
+                Field<ToolStripMenuItem>(main, "MumnModifyPwd").PerformClick();
+                Assert.That(shown.Count, Is.EqualTo(1), "a wrong old password is refused");
+                Assert.That(BaseOp.UserPwd, Is.EqualTo("new"), "FrmLock asks for the new password");
+                Assert.That(cs.Login("pwd007", "old"), Is.EqualTo(0));
+                Assert.That(cs.Login("pwd007", "new"), Is.GreaterThan(0));
+            }
+            finally
+            {
+                cs.Login(Session.UserNo, Session.Password);
+                BaseOp.ExcSqlP("delete from users where userno=@p0", names, user);
+                CloseMain(main);
+            }
+        }
+
+        [Test]
+        public void PictureAndWorkSettingsGoToFileIni()
+        {
+            string ini = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "File.ini");
+            byte[] kept = System.IO.File.ReadAllBytes(ini);
+            FrmMain main = OpenMain();
+            try
+            {
+                Drive<FrmChangPic>(f => Field<Button>(f, "Btn_03").PerformClick());
+                Field<ToolStripMenuItem>(main, "Menu_ChangePic").PerformClick();
+                Assert.That(BaseOp.ReadIniData("setup", "picturetype", ""), Does.EndWith("02.jpg"));
+                Assert.That(BaseOp.MyBackColor, Is.EqualTo(System.Drawing.Color.FromArgb(80, 79, 84)));
+
+                Field<Button>(main, "Btn_MySet").PerformClick();
+                FrmSetMyWork set = main.OwnedForms.OfType<FrmSetMyWork>().Single();
+                Field<TextBox>(set, "Exportpath").Text = "/tmp/export007";
+                Field<CheckBox>(set, "KeepQry").Checked = true;
+                Pump(() => Field<Button>(set, "Btn_Ok").PerformClick(), DialogResult.OK, () => set.IsDisposed);
+                Assert.That(set.IsDisposed, Is.True);
+                Assert.That(BaseOp.ReadIniData(BaseOp.GetMyVersion, "Exportpath", ""), Is.EqualTo("/tmp/export007"));
+                Assert.That(BaseOp.ReadIniData(BaseOp.GetMyVersion, "KeepQry", ""), Is.EqualTo("true"));
+            }
+            finally
+            {
+                CloseMain(main);
+                System.IO.File.WriteAllBytes(ini, kept);
+            }
+        }
+
+        [Test]
+        public void LogoutGoesBackToTheLogin()
+        {
+            FrmMain main = OpenMain();
+            FieldInfo context = typeof(FrmMain).Assembly.GetType("SoftMain.Program").GetField("context");
+            context.SetValue(null, new ApplicationContext(main));
+            try
+            {
+                string shown = Pump(() => Field<Button>(main, "Btn_Logout").PerformClick(), DialogResult.Yes, () => main.IsDisposed);
+                Assert.That(shown, Is.EqualTo("您确定要退出系统吗？"));
+                Assert.That(main.IsDisposed, Is.True);
+                FrmLogin login = Application.OpenForms.OfType<FrmLogin>().Single();
+                Assert.That(login.Visible, Is.True);
+                Assert.That(((ApplicationContext)context.GetValue(null)).MainForm, Is.SameAs(login));
+                Assert.That(GetBaseData.MyWorkList, Is.Empty);
+            }
+            finally
+            {
+                foreach (FrmLogin f in Application.OpenForms.OfType<FrmLogin>().ToList()) f.Dispose();
+                context.SetValue(null, null);
+                if (!main.IsDisposed) CloseMain(main);
             }
         }
     }
