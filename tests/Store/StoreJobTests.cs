@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using BaseClient;
 using NUnit.Framework;
@@ -134,6 +135,40 @@ namespace Tests.Store
             // approving again leaves the fees as they are
             StoreForms.Click(frm, "Btn_Approve_Click");
             Assert.That(Num("select count(*) from storefee where storeid=" + storeid), Is.EqualTo(1));
+        }
+
+        /// <summary>Runs a statement with its values as parameters @p0, @p1, ...</summary>
+        private static void Sql(string sql, params object[] values)
+        {
+            string[] names = new string[values.Length], texts = new string[values.Length];
+            for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }
+            Assert.That(BaseOp.ExcSqlP(sql, names, texts), Is.GreaterThan(0), sql);
+        }
+
+        [Test]
+        public void TimedStorageFeeIsChargedUpToTheAccountDay()
+        {
+            long csid = BaseOp.GetTableId("CS"), storeid = BaseOp.GetTableId("store");
+            string billno = "TSF" + storeid;
+            Sql("insert into store(storeid,billno,indate,csid,csname,sumqty,isdel,orgid) values(@p0,@p1,'2024-03-01',@p2,'测试客户',10,0,1)", storeid, billno, csid);
+            Sql("insert into storage(trackid,storeid,csid,qty,vol,isdel) values(@p0,@p1,@p2,10,2,0)", BaseOp.GetTableId("storedetail"), storeid, csid);
+            Sql("insert into storefeerate(rateid,csid,feename,feekind,basis,prc,isdel) values(@p0,@p1,'仓储费','R','天件',0.5,0)", BaseOp.GetTableId("storefeerate"), csid);
+            // the menu's 计时仓储费, the bill found by its number
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmTimeStorageFeeList"));
+            ((Control)StoreForms.Field(frm, "TxtSearch")).Text = billno;
+            frm.GetType().GetMethod("TxtSearch_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, new KeyEventArgs(Keys.Return) });
+            StoreForms.Pump(frm);
+            // 设置结账日: the account day is picked in FrmAccountday, then confirmed
+            StoreForms.OnDialog = f => { ((Control)StoreForms.Field(f, "Txt_Accountday")).Text = "2024-03-11"; StoreForms.Click(f, "Btn_OK_Click"); };
+            long mark = ServerLog.Mark();
+            StoreForms.Click(frm, "Btn_Modify_Click");
+
+            Assert.That(StoreForms.Problems, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(StoreForms.Messages, Has.Count.EqualTo(1), "the confirmation only");
+            // 10 pieces for 10 days at 0.5
+            Assert.That(Num("select sum(amt) from storefee where storeid=" + storeid + " and feename='仓储费' and feekind='R'"), Is.EqualTo(50));
+            Assert.That(BaseOp.GetValue("select accountday from store where storeid=" + storeid), Does.StartWith("2024-03-11"));
         }
 
         [Test]

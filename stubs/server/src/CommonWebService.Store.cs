@@ -87,14 +87,15 @@ namespace Server
             return GetFeeAmt(orgid, csid, storID, feetype, feename);
         }
 
-        /// <summary>Month-end closing (FrmEnding): the organisation's accounts of year-month and before are closed
-        /// (isend 1, endmonth yyyy-MM); FrmEnding's reopening clears them again.</summary>
+        /// <summary>Month-end closing (FrmEnding): called once for each account row FrmEnding loaded, with the
+        /// row's CodeID as year and its OrgID as month; that account and its detail rows are closed (isend 1,
+        /// endmonth their own yyyy-MM); FrmEnding's reopening clears them again.</summary>
         [WebMethod]
         public void CodeEnding(long orgid, int year, int month, string dept)
         {
-            Db.Execute(@"update fn_code set isend = 1, endmonth = @ym where orgid = @orgid and isend = 0 and codemonth < cast(cast(@ym as text) || '-01' as timestamp) + interval '1 month'
-                update fn_codedetail set isend = 1, endmonth = @ym where orgid = @orgid and isend = 0 and codemonth < cast(cast(@ym as text) || '-01' as timestamp) + interval '1 month'",
-                new[] { "orgid", "ym" }, new[] { orgid.ToString(), year.ToString("0000") + "-" + month.ToString("00") });
+            Db.Execute(@"update fn_code set isend = 1, endmonth = to_char(codemonth, 'YYYY-MM') where codeid = @codeid
+                update fn_codedetail set isend = 1, endmonth = to_char(codemonth, 'YYYY-MM') where codeid = @codeid",
+                new[] { "codeid" }, new[] { year.ToString() });
         }
     }
 }
