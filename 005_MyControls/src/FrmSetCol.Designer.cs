@@ -139,7 +139,7 @@ namespace MyControls
             this.ColVisible.DataPropertyName = "ColVisible";
             this.ColVisible.FalseValue = "0";
             this.ColVisible.FillWeight = 40F;
-            this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ColVisible.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ColVisible.HeaderText = "是否显示";
             this.ColVisible.Name = "ColVisible";
             this.ColVisible.Resizable = System.Windows.Forms.DataGridViewTriState.True;

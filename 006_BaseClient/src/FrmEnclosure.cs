@@ -186,7 +186,7 @@ namespace BaseClient
             this.selec.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "IsSelected";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = FlatStyle.Popup;
+            this.selec.FlatStyle = FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.TrueValue = "1";

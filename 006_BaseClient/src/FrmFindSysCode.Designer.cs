@@ -419,7 +419,7 @@ namespace BaseClient
 			this.selec.DataPropertyName = "selec";
 			this.selec.FalseValue = "N";
 			this.selec.FillWeight = 37.30964F;
-			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+			this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.selec.HeaderText = "";
 			this.selec.Name = "selec";
 			this.selec.TrueValue = "Y";

@@ -311,7 +311,7 @@ namespace BaseClient
             this.selec.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.selec.DataPropertyName = "selec";
             this.selec.FillWeight = 20F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";
             this.selec.Resizable = System.Windows.Forms.DataGridViewTriState.True;
@@ -365,7 +365,7 @@ namespace BaseClient
             this.ifcs.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifcs.DataPropertyName = "是否客户";
             this.ifcs.FalseValue = "0";
-            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifcs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifcs.HeaderText = "客户";
             this.ifcs.Name = "是否客户";
             this.ifcs.ReadOnly = true;
@@ -377,7 +377,7 @@ namespace BaseClient
             this.ifpv.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.ifpv.DataPropertyName = "是否供应商";
             this.ifpv.FalseValue = "0";
-            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.ifpv.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ifpv.HeaderText = "供应商";
             this.ifpv.Name = "是否供应商";
             this.ifpv.ReadOnly = true;

@@ -759,7 +759,7 @@ namespace BaseClient
             // 
             this.selec.DataPropertyName = "select";
             this.selec.FalseValue = "0";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "";
             this.selec.Name = "select";
             this.selec.TrueValue = "1";

@@ -1324,7 +1324,7 @@ namespace BaseClient
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FalseValue = "False";
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.Frozen = true;
             this.selec.HeaderText = "";
             this.selec.Name = "selec";

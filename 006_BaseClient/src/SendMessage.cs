@@ -332,7 +332,7 @@ namespace BaseClient
             // 
             this.selec.DataPropertyName = "selec";
             this.selec.FillWeight = 20F;
-            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.selec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.selec.HeaderText = "Select";
             this.selec.Name = "selec";
             this.selec.Resizable = System.Windows.Forms.DataGridViewTriState.True;
