@@ -93,7 +93,7 @@ namespace SoftMain
             // in by code.
             creater.ReadOnly = true;
             Createtime.ReadOnly = true;
-            DataRow dr = BaseOp.AddRow(this.dgvlist, Mytable, "2004", "SoftMain.FrmMyInfo");
+            DataRow dr = BaseOp.AddRow(this.dgvlist, Mytable, "MyInfo", "id");
 
             dr["creater"] = BaseOp.Username;
             // Stored as a date-only string, for example 2024-03-05, to match the column format.
@@ -130,7 +130,7 @@ namespace SoftMain
                 TxtSearch.Focus();
                 this.BindingContext[Mytable].EndCurrentEdit();
 
-                i = BaseOp.SaveRow(Mytable, "2004", "SoftMain.FrmMyInfo");
+                i = BaseOp.SaveRow(Mytable, "MyInfo", "id");
                 if (i >= 0)
                 {
                     // Changes are accepted only when SaveRow returns zero or more, so a failed
@@ -581,6 +581,7 @@ namespace SoftMain
             this.Controls.Add(this.MainTool);
             this.Name = "FrmMyInfo";
             this.Text = "我的信息";
+            this.FormClosing += new FormClosingEventHandler(this.FrmMyInfo_FormClosing);
             this.Load += new EventHandler(this.FrmMyInfo_Load);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.lbl_Title, 0);

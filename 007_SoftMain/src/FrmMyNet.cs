@@ -120,6 +120,7 @@ namespace SoftMain
             // 
             this.dgvlist.AllowUserToAddRows = false;
             this.dgvlist.AllowUserToDeleteRows = false;
+            this.dgvlist.AutoGenerateColumns = true;
             this.dgvlist.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvlist.BackgroundColor = Color.White;
             this.dgvlist.Dock = DockStyle.Fill;

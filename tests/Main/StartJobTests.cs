@@ -1,17 +1,53 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using BaseClient;
 using NUnit.Framework;
+using SoftMain;
 using Tests.Setting;
 
 namespace Tests.Main
 {
     /// <summary>
-    /// Jobs at the start and behind it: the seeded role's toolbar rights.
+    /// Jobs at the start and behind it: the seeded role's toolbar rights, the registration request
+    /// from the licence question, the workbench's 我的信息.
     /// </summary>
     [TestFixture]
     public class StartJobTests
     {
+        private static T Field<T>(object arg_obj, string arg_name)
+        {
+            for (Type t = arg_obj.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(arg_name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (fi != null) return (T)fi.GetValue(arg_obj);
+            }
+            throw new MissingFieldException(arg_obj.GetType().Name, arg_name);
+        }
+
+        /// <summary>Runs the message loop until arg_done holds (60 s at most).</summary>
+        private static void Until(Func<bool> arg_done)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!arg_done() && sw.ElapsedMilliseconds < 60000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        [SetUp]
+        public void WinFormsContext()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
         [Test]
         public void SeededRoleSeesAListFormsAddButton()
         {
@@ -21,6 +57,109 @@ namespace Tests.Main
                 f => visible = f.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).Single(i => i.Text == "新增").Visible);
             Assert.That(visible, Is.True, "新增 after BaseOp.ButtonRole in the form's Load");
             Assert.That(problems, Is.Empty);
+        }
+
+        [Test]
+        public void RegistrationRequestIsSavedAndTheLoginComesBack()
+        {
+            string remark = "req" + DateTime.Now.Ticks;
+            var shown = new List<string>();
+            FrmLogin login = new FrmLogin();
+            Closer.Use((s, e) =>
+            {
+                FrmMsg box = Application.OpenForms.OfType<FrmMsg>().FirstOrDefault(f => f.Modal);
+                if (box != null)
+                {
+                    shown.Add(box.Controls.Find("Lbl_Msg", true)[0].Text);
+                    // 是 to the licence question, 确定 to the form's own message
+                    box.DialogResult = shown.Count == 1 ? DialogResult.Yes : DialogResult.OK;
+                    return;
+                }
+                FrmRegCompute reg = Application.OpenForms.OfType<FrmRegCompute>().FirstOrDefault(f => f.Visible && f.Tag == null);
+                if (reg != null)
+                {
+                    reg.Tag = "filled";
+                    reg.BeginInvoke((Action)(() =>
+                    {
+                        Field<TextBox>(reg, "remark").Text = remark;
+                        Field<Button>(reg, "Btn_Reg").PerformClick();
+                    }));
+                }
+            });
+            try
+            {
+                login.Show();
+                Field<TextBox>(login, "Txt_UserNo").Text = Session.UserNo;
+                Field<TextBox>(login, "Txt_Pwd").Text = Session.Password;
+                BackgroundWorker work = Field<BackgroundWorker>(login, "MyWork");
+                Field<Button>(login, "btn_ok").PerformClick();
+                Until(() => shown.Count >= 2 && !work.IsBusy && login.Visible);
+                Assert.That(shown, Is.EqualTo(new[] { "此电脑没有注册或系统已到期，是否要注册授权", "没有读取到邮箱！" }));
+                Assert.That(login.Visible, Is.True, "the login window is back");
+                Assert.That(Application.OpenForms.OfType<FrmRegCompute>(), Is.Empty);
+                DataTable req = BaseOp.GetDtP("select username, authness from tblRegReq where remark = @p0", new[] { "p0" }, new[] { remark });
+                Assert.That(req.Rows.Count, Is.EqualTo(1));
+                Assert.That(req.Rows[0]["username"], Is.EqualTo(BaseOp.Username));
+            }
+            finally
+            {
+                Closer.Stop();
+                login.Dispose();
+            }
+        }
+
+        [Test]
+        public void MyInfoSavesTwoContactsThatShowAgain()
+        {
+            Session.Login();
+            long mark = ServerLog.Mark();
+            string[] names = { "A" + DateTime.Now.Ticks, "B" + DateTime.Now.Ticks };
+            using (FrmLogin login = new FrmLogin())
+            {
+                login.Show();
+                login.Hide();
+            }
+            FrmMain main = new FrmMain();
+            main.Show();
+            Application.DoEvents();
+            try
+            {
+                TabControl tabs = Field<TabControl>(main, "MyTabList");
+                int before = tabs.TabCount;
+                Func<FrmMyInfo> open = () =>
+                {
+                    Field<Button>(Field<TabPage>(main, "TabMain").Controls.OfType<UserMyWork>().Single(), "Btn_MyInfo").PerformClick();
+                    FrmMyInfo f = tabs.SelectedTab.Controls.OfType<FrmMyInfo>().Single();
+                    Until(() => !Field<BackgroundWorker>(f, "MyWork").IsBusy && Field<DataGridView>(f, "dgvlist").DataSource != null);
+                    return f;
+                };
+                FrmMyInfo info = open();
+                DataGridView grid = Field<DataGridView>(info, "dgvlist");
+                foreach (string name in names)
+                {
+                    Field<ToolStripButton>(info, "Btn_New").PerformClick();
+                    grid["Copname", grid.CurrentCell.RowIndex].Value = name;
+                }
+                Field<ToolStripButton>(info, "Btn_Save").PerformClick();
+                Field<ToolStripButton>(info, "Btn_Close").PerformClick();
+                Application.DoEvents();
+                Assert.That(tabs.TabCount, Is.EqualTo(before), "关闭 takes the form's tab away");
+
+                info = open();
+                var shownNames = ((DataTable)Field<DataGridView>(info, "dgvlist").DataSource).Rows.Cast<DataRow>().Select(r => r["Copname"].ToString());
+                Assert.That(shownNames, Is.SupersetOf(names));
+                Assert.That(ServerLog.FailedSince(mark), Does.Not.Contain("MyInfo"), "the workbench's own reminder queries fail apart from this");
+            }
+            finally
+            {
+                Closer.Use((s, e) =>
+                {
+                    foreach (FrmMsg box in Application.OpenForms.OfType<FrmMsg>().Where(f => f.Modal).ToList()) box.DialogResult = DialogResult.Yes;
+                });
+                main.Close();
+                Until(() => main.IsDisposed);
+                Closer.Stop();
+            }
         }
     }
 }

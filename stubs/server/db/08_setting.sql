@@ -69,6 +69,13 @@ create table if not exists Sys_SetEmail (
   ISEMAIL boolean default false, MEMO varchar(500)
 );
 
+-- Each user's own mail account (SendMail.FrmBillSendEmail and SoftMain.FrmSendMail read the row of
+-- KH_ID = the user's id)
+create table if not exists T_SystemPostion (
+  KH_ID bigint, EmailUserName varchar(100), EmailPassWord varchar(100), EmailServer varchar(100),
+  EmailPort varchar(10), issl smallint default 0
+);
+
 -- Registration requests (BaseClient's FrmRegCompute writes them; FrmRegComputeList marks them
 -- valid or not). They do not take part in the log-in's licence check.
 create table if not exists tblRegReq (
@@ -76,6 +83,9 @@ create table if not exists tblRegReq (
   username varchar(50), regdate varchar(20), remark varchar(200), authnote varchar(200), authness varchar(20)
 );
 alter table tblRegReq add column if not exists isvalid varchar(20);
+
+-- Where a registration request is mailed (FrmRegCompute.SendEmail reads the first row; none is seeded)
+create table if not exists tblSysSet (emailid varchar(100), emailpwd varchar(100), emailgae varchar(100), emailccid varchar(100));
 
 -- Registered WeChat accounts (FrmRegWeChatNoList, FrmRegWeChatNo)
 create table if not exists OA_EMP_CS (
