@@ -108,7 +108,7 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Getwhs()
         {
-            StringBuilder lstr = new StringBuilder("SELECT B.ID ID,B.FTYPE, B.NAME, B.ENAME FROM CODE_COMMON B WHERE B.ORGID = {0} ORDER BY B.ID");
+            StringBuilder lstr = new StringBuilder("SELECT B.ID ID,B.FTYPE, B.NAME, B.ENAME, B.NAME WHSNAME FROM CODE_COMMON B WHERE B.ORGID = {0} ORDER BY B.ID");
             BaseOp.whs = BaseOp.GetDt(string.Format(lstr.ToString(),BaseOp.Orgid.ToString()));
         }
 

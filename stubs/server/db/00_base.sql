@@ -292,6 +292,7 @@ create table if not exists exp_feetemplet (
   exchangerate numeric(18, 6), price numeric(18, 4), amount numeric(18, 2), remark varchar(200), balfeecode varchar(50), basisqty numeric(18, 4)
 );
 create table if not exists report_pre (id bigint primary key, ftype varchar(20), userid bigint, doctype varchar(50), openflag smallint default 0);
+-- a user's own code_common rows (GetUserRole: customers, ports, warehouses, store types); none seeded, so none limits the administrator
 create table if not exists userrole (user_id bigint, role_id bigint);
 create table if not exists code_account (
   id bigint primary key, orgid bigint, corp varchar(100), crop varchar(100), dept varchar(100), person varchar(100), bank varchar(100),
@@ -333,7 +334,6 @@ insert into sys_para (id, orgid, paracode, paraname, paravalue) values
   (3, 1, 'isallowoverunitprice', '允许超单价', 'false') on conflict do nothing;
 insert into credit_currency (id, name, exchangerate, isvalid, sortno) values (1, 'RMB', 1, 1, 1), (2, 'USD', 7.1, 1, 2), (3, 'HKD', 0.91, 1, 3) on conflict do nothing;
 insert into code_common (id, orgid, ftype, name, ename, status) values (1, 1, 4, '总仓', 'Main warehouse', 1) on conflict do nothing;
-insert into userrole (user_id, role_id) select 1, 1 where not exists (select 1 from userrole where user_id = 1 and role_id = 1);
 insert into code_feename (id, orgid, ctype, feegrpname, feename, currency, isvalid) values
   (1, 1, 1, '仓储费', '仓储费', 'RMB', 1), (2, 1, 1, '装卸费', '装卸费', 'RMB', 1) on conflict do nothing;
 insert into code_account (id, orgid, corp, crop, bank, accountwords, accountno, isaccount, flag) values (1, 1, '总公司', '总公司', '银行', '总公司', '0000000000', 1, 1) on conflict do nothing;
