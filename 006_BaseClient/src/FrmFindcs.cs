@@ -67,33 +67,33 @@ namespace BaseClient
 
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
-            System.Text.StringBuilder strCommand = new System.Text.StringBuilder();
+            System.Text.StringBuilder strCommand = new System.Text.StringBuilder(" where 1=1");
 
             if (txt_csno.Text.Length > 0)
             {
                 // Single quotes are doubled so the value stays inside its SQL string literal.
-                strCommand.Append(" where Cscode = '" + txt_csno.Text.Replace("'", "''") + "'");
+                strCommand.Append(" and Cscode = '" + txt_csno.Text.Replace("'", "''") + "'");
             }
             if (txtsjm.Text.Length > 0)
             {
-                strCommand.Append(" where Sjm = '" + txtsjm.Text.Replace("'", "''") + "'");
+                strCommand.Append(" and Sjm = '" + txtsjm.Text.Replace("'", "''") + "'");
             }
             if (txt_csname.Text.Length > 0)
             {
-                strCommand.Append(" where Csname = '" + txt_csname.Text.Replace("'", "''") + "'");
+                strCommand.Append(" and Csname = '" + txt_csname.Text.Replace("'", "''") + "'");
             }
             if (txt_link.Text.Length > 0)
             {
-                strCommand.Append(" where Link = '" + txt_link.Text.Replace("'", "''") + "'");
+                strCommand.Append(" and Link = '" + txt_link.Text.Replace("'", "''") + "'");
             }
             if (cstype.Length > 0)
             {
-                strCommand.Append(" where Cssubtypes = '" + cstype.Replace("'", "''") + "'");
+                strCommand.Append(" and Cssubtypes = '" + cstype.Replace("'", "''") + "'");
             }
 
             if (isUse.Length > 0)
             {
-                strCommand.Append(" where  status = '" + isUse.Replace("'", "''") + "'");
+                strCommand.Append(" and status = '" + isUse.Replace("'", "''") + "'");
             }
 
             if (isCs.Length > 0)
@@ -102,11 +102,11 @@ namespace BaseClient
                 // suppliers.
                 if (isCs == "1")
                 {
-                    strCommand.Append(" where  ifcs = 1");
+                    strCommand.Append(" and ifcs = 1");
                 }
                 else
                 {
-                    strCommand.Append(" where  ifpv = 1");
+                    strCommand.Append(" and ifpv = 1");
                 }               
             }
 
@@ -136,7 +136,7 @@ namespace BaseClient
 
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
-            System.Text.StringBuilder strbuilder = new StringBuilder(@"select  cscode as 客户编号,csname as 客户名称,fullname as 客户全名,sjm as 首简码,(select typename from E_Cstype where typeid = cssubtypes ) as 客户分类
+            System.Text.StringBuilder strbuilder = new StringBuilder(@"select 0 as selec,c_cs.*,cscode as 客户编号,csname as 客户名称,fullname as 客户全名,sjm as 首简码,(select typename from E_Cstype where typeid = cssubtypes ) as 客户分类
 ,link as 联系人,ifcs as 是否客户,ifpv as 是否供应商 from c_cs ");
             //如果登录部位没客户权限，则根据客户等级过滤
             if (BaseClient.GetBaseData.UserCs.Rows.Count > 0)

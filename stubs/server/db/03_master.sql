@@ -18,6 +18,8 @@ create table if not exists pd (
 );
 -- FrmWhsPdList deletes shop products through this name
 create or replace view t_whs_pd as select * from pd;
+-- The product picker (FrmSelectPd) lists the products in use as vproductrel, under the names it reads
+create or replace view vproductrel as select pd.*, pdno as f_number, pdname as f_name, pdtype as f_type, 1 as status from pd where isdel = 0;
 create table if not exists pdpic (
   pdpicid bigint primary key, pdid bigint, filesname varchar(200), createtime timestamp, memo varchar(200), serverpath varchar(300),
   filetype varchar(20), filesize numeric(18, 2)
@@ -58,6 +60,15 @@ create table if not exists cs (
 );
 -- FrmCsList and FrmExternalsupplierList delete through this name
 create or replace view cs_table as select * from cs;
+-- The customer picker (FrmFindcs) lists these customers as c_cs: status 'useflag' for those not frozen (isuse Y),
+-- and the picked row's columns as FrmNewInstore (csnumber, the price types, dutytype) and FrmCollectReg read them
+create or replace view c_cs as
+  select cs.*, csid as csnumber, case when coalesce(isuse, '') <> 'Y' then 'useflag' end as status, weightunit as dutytype,
+         cast(null as varchar) as cuttingpricetype, cast(null as varchar) as dissoloderpricetype, cast(null as varchar) as fittingspricetype,
+         cast(null as varchar) as kgpricetype, cast(null as varchar) as lackwpricetype, link as contact, bankname as csbank, accountno as mmno
+    from cs where isdel = 0;
+create table if not exists e_cstype (typeid varchar(50) primary key, typename varchar(100), parent varchar(50), valid smallint default 1);
+create table if not exists u_userrightcs (csid varchar(50), userid bigint);
 create table if not exists cslink (
   cslink_id bigint primary key, cs_id bigint, linkname varchar(50), duty varchar(50), linkphone varchar(50), linkemail varchar(100),
   email varchar(100), qq varchar(50), linkfax varchar(50), linkaddress varchar(200), remark varchar(200), isdef varchar(20),

@@ -1,0 +1,134 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using NUnit.Framework;
+using Tests.Finance;
+using Tests.Master;
+using Tests.Store;
+
+namespace Tests.MyControls
+{
+    /// <summary>
+    /// The pickers as the bills open them: the customer picker (FrmFindcs) lists the customers entered
+    /// in 客户资料 and hands the picked one to the bill; the product picker (FrmSelectPd) puts the
+    /// picked products into the bill's lines; the query dialogs list the warehouses.
+    /// </summary>
+    [TestFixture]
+    public class PickerJobTests
+    {
+        [TearDown]
+        public void CloseForms()
+        {
+            StoreForms.CloseAll();
+        }
+
+        private static string Unique(string prefix)
+        {
+            return prefix + (DateTime.Now.Ticks / 10000 % 100000000);
+        }
+
+        /// <summary>A customer (and supplier) entered in FrmCs from FrmCsList's Add, as the user fills it.</summary>
+        private static void NewCustomer(Form list, string name)
+        {
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmCs", edit =>
+            {
+                foreach (string[] f in new[] { new[] { "cstyper", "有限公司" }, new[] { "csname", name }, new[] { "fullname", name + "有限公司" },
+                    new[] { "Datetype", "A" }, new[] { "currency", "RMB" }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
+                {
+                    MasterForms.Control<Control>(edit, f[0]).Text = f[1];
+                }
+                MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
+                MasterForms.Control<CheckBox>(edit, "ifpv").Checked = true;
+                MasterForms.Click(edit, "Btn_Save_Click");
+                Assert.That(MasterForms.Messages, Is.Empty, "messages on saving the customer");
+            });
+        }
+
+        [Test]
+        public void CustomerPickedFromTheReceiptsFindButtonLandsInTheBill()
+        {
+            MasterForms.Start();
+            Form cslist = MasterForms.Open("FrmCsList");
+            string first = Unique("P"), second = first + "B";
+            NewCustomer(cslist, first);
+            NewCustomer(cslist, second);
+
+            // FrmCollectRegList's Add opens a new receipt; its 客户 find button opens the picker
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            MasterForms.Click(list, "Btn_Add_Click");
+            Form bill = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCollectReg");
+            string[] listed = null;
+            try
+            {
+                MasterForms.Edit(bill, "Btn_FindCsno_Click", "FrmFindcs", picker =>
+                {
+                    MasterForms.Click(picker, "Btn_Qry_Click");
+                    listed = ((DataTable)MasterForms.Field(picker, "Mytable")).Rows.Cast<DataRow>().Select(r => r["客户名称"].ToString()).ToArray();
+                    // the user ticks the second customer's check cell
+                    MasterForms.Control<DataGridView>(picker, "MainList")["selec", Array.IndexOf(listed, second)].Value = 1;
+                    MasterForms.Click(picker, "Btn_Ok_Click");
+                });
+            }
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException.StackTrace.Contains("BaseOp.Exchangerate"))
+            {
+                // GetCsInfo ends in BaseOp.Exchangerate, after the customer's columns are in the bill (issue 22)
+            }
+
+            Assert.That(listed, Is.SupersetOf(new[] { first, second }), "the picker lists the customers entered in 客户资料");
+            DataSet set = (DataSet)MasterForms.Field(bill, "MySet");
+            Assert.That(set.Tables[0].Rows[0]["csname"], Is.EqualTo(second), "the picked customer's name is in the bill");
+            Assert.That(set.Tables[0].Rows[0]["cscur"], Is.EqualTo("RMB"), "and its currency");
+            list.Dispose();
+            cslist.Dispose();
+        }
+
+        [Test]
+        public void ProductsPickedInTheProductPickerBecomeTheBillsLines()
+        {
+            string pdno = Unique("Q");
+            MasterForms.Start();
+            Form pdlist = MasterForms.Open("FrmPdList");
+            // two products entered in 物品资料
+            foreach (string no in new[] { pdno + "1", pdno + "2" })
+            {
+                MasterForms.Edit(pdlist, "Btn_Add_Click", "FrmPd", edit =>
+                {
+                    MasterForms.Control<Control>(edit, "pdno").Text = no;
+                    MasterForms.Control<Control>(edit, "pdname").Text = "测试物品";
+                    MasterForms.Control<Control>(edit, "packtype").Text = "件";
+                    MasterForms.Control<Control>(edit, "ciqno").Text = "1234567890";
+                    MasterForms.Click(edit, "Btn_Save_Click");
+                });
+            }
+            Assert.That(MasterForms.Messages, Is.Empty, "messages on saving the products");
+            // FrmInStoreList's new inbound bill; its 选择商品 button opens the product picker in query mode
+            Form bill = StoreForms.Open(() => new StoreUI.FrmNewInstore(null, "", true, true));
+            int listed = 0;
+            MasterForms.Edit(bill, "Btn_SelecPd_Click", "FrmSelectPd", picker =>
+            {
+                MasterForms.Control<Control>(picker, "txt_pdno").Text = pdno;
+                MasterForms.Click(picker, "Btn_Qry_Click");
+                listed = MasterForms.Control<DataGridView>(picker, "MainList").Rows.Count;
+                MasterForms.Click(picker, "Btn_Ok_Click");
+            });
+
+            Assert.That(listed, Is.EqualTo(2), "the picker lists the two products, all ticked");
+            DataSet set = (DataSet)StoreForms.Field(bill, "MySet");
+            Assert.That(set.Tables[1].Rows.Cast<DataRow>().Select(r => r["pdno"].ToString()), Is.EquivalentTo(new[] { pdno + "1", pdno + "2" }));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            pdlist.Dispose();
+        }
+
+        [Test]
+        public void InboundQueryListsTheWarehouses()
+        {
+            StoreForms.Start();
+            // FrmInStoreList's 查询
+            Form qry = StoreForms.Open(() => new StoreUI.FrmInstoreQry(""));
+            ComboBox whsname = (ComboBox)StoreForms.Field(qry, "whsname");
+            Assert.That(whsname.Items.Cast<object>().Select(o => o.ToString()), Has.Member("总仓"));
+            Assert.That(StoreForms.Problems, Is.Empty);
+        }
+    }
+}
