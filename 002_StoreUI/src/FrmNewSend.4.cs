@@ -187,7 +187,7 @@ namespace StoreUI
         private void Btn_Print_Click(object sender, EventArgs e)
         {
 
-            string bag = MySet.Tables[0].Rows[0]["BillNo"].ToString();
+            string bag = MySet.Tables[0].Rows[0]["id"].ToString();
             Logic.BillPrint(bag, "SendBill");
         }
 
