@@ -1566,6 +1566,16 @@ alter table sys_reportset add column if not exists text varchar(100);
 alter table sys_reportset add column if not exists isseal varchar(50);
 alter table sys_reportset add column if not exists formcode varchar(100);
 alter table sys_reportset add column if not exists sort int;
+alter table sys_reportset add column if not exists printid int;
+alter table sys_reportset add column if not exists printname varchar(100);
+alter table sys_reportset add column if not exists reportype int;
+alter table sys_reportset add column if not exists reporturl varchar(100);
+alter table sys_reportset add column if not exists reportcode varchar(100);
+-- one print-menu row per list form, naming its template in bin/History (FrmInAffirmStoreList: isseal + "/InStoreList.frx")
+insert into sys_reportset (id, billtype, text) values (1, '进仓报检单', '进仓报检单');
+insert into sys_reportset (id, billcode, billname, printid, printname) values (2, '5000', '退仓单', 1, 'InReturnStore');
+insert into sys_reportset (id, billtype, reportname, reportype, reporturl) values (3, '5000', '出库确认单', 1, 'OutAffirmStore');
+insert into sys_reportset (id, formcode, sort, reportname, reportcode) values (4, 'FrmOutstore', 1, '待发货单', 'StillSend');
 
 -- a partner's links (GetBaseData.GetLink: ctype 0, GetAddSend: ctype 1), read by the bill editors
 create table if not exists share_station (

@@ -256,6 +256,23 @@ alter table sys_reportset add column if not exists nid int;
 alter table sys_reportset add column if not exists billreportsetid int;
 alter table sys_reportset add column if not exists repbillreportid int;
 alter table sys_reportset add column if not exists report_id int;
+-- one print-menu row per finance list form, naming its template in bin/History (the form adds its suffix)
+insert into sys_reportset (id, billno, reportid, newreportname, reportname) values (11, 'FeeOther', 1, '其他费用单', 'FeeOther');
+insert into sys_reportset (id, billtype, reportid, reportname, reportfilename, orderid) values (12, 'FDS2500203', 1, '预收款单', 'PreInpay', 1);
+insert into sys_reportset (id, repbilltypecode, repbillreportid, repname, repbillpath) values (13, '预付款', 1, '预付款单', 'PayReport');
+insert into sys_reportset (id, billareas, billtype, bill_id, reportname, filename) values (14, '1', 'I', 1, '收款单', 'Gathering');
+insert into sys_reportset (id, billtype, reportid, reportname, reportfile) values (15, '4', 1, '费用报销单', 'Expense');
+insert into sys_reportset (id, form_name, report_xh, report_id, report_name, report_form) values (16, 'SaleInvo', 1, 1, '销售发票', 'SaleInvo');
+insert into sys_reportset (id, tablename, menuseq, billreportsetid, reportname, billreportname) values (17, 'FrmCollectReg', 1, 1, '还款单', 'Repay');
+insert into sys_reportset (id, billtype, isshow, sortid, rid, billname, reportname) values (18, '55510', 1, 1, 1, '核销单', 'FeeStrike');
+insert into sys_reportset (id, massigeid, reportname, reportfile) values (19, '2', '借款单', 'Loan');
+insert into sys_reportset (id, billtype, reportid, name, billreport) values (20, 'fundfee', 1, '资金付款单', 'Fund');
+insert into sys_reportset (id, billclass, syscustom, listid, reportid, reportname, pathname) values (21, '收款', 0, 1, 1, '退款单', '退款');
+insert into sys_reportset (id, billtypeid, reportorder, reportid, reportname, filename) values (22, 0, 1, 1, '收款单', 'Inpay');
+-- FrmCollectRegList reads the columns by position: doctype (id), reportname (text), selecttype (template "1_Temp_0")
+insert into sys_reportset (id, billtype, reportno, doctype, reportname, selecttype) values (23, 'CollectReg', 1, 1, '收款登记单', 1);
+insert into sys_reportset (id, strtype, nstatus, nindex, nid, sreportname, sformname) values (24, '0', 1, 1, 1, '付款单', 'Payment');
+insert into sys_reportset (id, reporttype, portpath, sortid, reportname) values (25, 'BD_ADJUSTRECV', 'FeeAdjust', 1, '费用调整单');
 
 -- fund transfers
 create table if not exists fundfee (
