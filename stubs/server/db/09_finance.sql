@@ -157,7 +157,7 @@ create table if not exists credence (
 create table if not exists credence_d (
   credence_did bigint primary key, credenceid bigint, prev_id bigint, credencetype varchar(50), subjectcode varchar(50),
   subjectname varchar(200), summary varchar(500), sstype varchar(10), debitamt numeric(18, 4) default 0, creditamt numeric(18, 4) default 0,
-  deptid int, deptname varchar(100), orgid bigint, year int, month int, isdel smallint default 0
+  deptid int, deptname varchar(100), orgid bigint, year int, month int, isdel smallint default 0, isnew varchar(1)
 );
 -- period ending (FrmEnding)
 create table if not exists fn_credence (

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseClient;
+using MyControls;
+using NUnit.Framework;
+
+namespace Tests.Finance
+{
+    /// <summary>
+    /// The accounts jobs of the 财务管理 page as a user does them, through the forms' own handlers:
+    /// vouchers and opening balances, bank accounts, receipts, payments, other-fee bills, subjects,
+    /// period end, and an accounts report on the entered vouchers.
+    /// </summary>
+    [TestFixture]
+    public class AccountsJobTests
+    {
+        /// <summary>Runs a handler that opens the modal dialog name, and hands the dialog to work; the
+        /// message boxes on the way are answered Yes and kept in FinanceForms.Messages.</summary>
+        private static void Modal(Form frm, string handler, string name, Action<Form> work)
+        {
+            bool done = false;
+            Exception failure = null;
+            Closer.Use((s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    string type = f.GetType().Name;
+                    if (f.Modal && (type == "FrmMsg" || type == "FrmMsgCancle"))
+                    {
+                        FinanceForms.Messages.Add(Texts(f));
+                        f.DialogResult = DialogResult.Yes;
+                        f.Close();
+                    }
+                    else if (!done && f.Modal && f.Visible && type == name)
+                    {
+                        done = true;
+                        Form dialog = f;
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            try { work(dialog); }
+                            catch (Exception err) { failure = err; }
+                            dialog.Dispose();
+                        }));
+                    }
+                }
+            });
+            FinanceForms.Click(frm, handler);
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.That(done, Is.True, handler + " opened " + name);
+        }
+
+        private static string Texts(Control c)
+        {
+            string s = c is Label || c is TextBox ? c.Text : "";
+            foreach (Control child in c.Controls) s += Texts(child);
+            return s;
+        }
+
+        private static T Get<T>(Form frm, string name)
+        {
+            return (T)FinanceForms.Field(frm, name);
+        }
+
+        /// <summary>A picker (MyComBox) as a user uses it: types text, then takes the first row offered (Enter).</summary>
+        private static void Pick(MyComBox box, string text)
+        {
+            box.Focus();
+            MethodInfo key = typeof(MyComBox).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            key.Invoke(box, new object[] { new KeyEventArgs(Keys.A) });
+            box.Text = text;
+            typeof(MyComBox).GetMethod("SetData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, null);
+        }
+
+        private static string Value(string sql, params object[] values)
+        {
+            return BaseOp.GetDtP(sql, values.Select((v, i) => "p" + i).ToArray(), values.Select(v => v.ToString()).ToArray()).Rows[0][0].ToString();
+        }
+
+        /// <summary>A voucher line as FrmCredenceInput's 增加分录 adds it, with the cells typed in.</summary>
+        private static void Line(Form input, string code, decimal debit, decimal credit)
+        {
+            FinanceForms.Click(input, "Btn_Add_Click");
+            DataGridView grid = Get<DataGridView>(input, "GridList");
+            int row = grid.CurrentCell.RowIndex;
+            grid["subjectcode", row].Value = code;
+            grid["debitamt", row].Value = debit;
+            grid["creditamt", row].Value = credit;
+        }
+
+        /// <summary>物流付款凭单录入 › 新增: a voucher of two lines, saved.</summary>
+        private static void Voucher(string summary, string debitcode, string creditcode, decimal amt)
+        {
+            Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
+            try
+            {
+                Modal(list, "Btn_Insert_Click", "FrmCredenceInput", input =>
+                {
+                    Get<Control>(input, "summary").Text = summary;
+                    Line(input, debitcode, amt, 0);
+                    Line(input, creditcode, 0, amt);
+                    FinanceForms.Click(input, "Btn_Save_Click");
+                });
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Test]
+        public void VoucherEnteredAndSaved()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string summary = "V" + DateTime.Now.Ticks;
+            Voucher(summary, "1002", "1122", 100);
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataTable lines = BaseOp.GetDtP("select d.subjectcode, d.subjectname, d.debitamt, d.creditamt from credence_d d join credence c on c.credenceid = d.credenceid" +
+                " where c.summary = @p0 order by d.credence_did", new[] { "p0" }, new[] { summary });
+            Assert.That(lines.Rows.Count, Is.EqualTo(2));
+            Assert.That(lines.Rows[0]["subjectname"], Is.EqualTo("银行存款"));
+            Assert.That(Convert.ToDecimal(lines.Rows[0]["debitamt"]), Is.EqualTo(100m));
+            Assert.That(Convert.ToDecimal(lines.Rows[1]["creditamt"]), Is.EqualTo(100m));
+        }
+    }
+}
