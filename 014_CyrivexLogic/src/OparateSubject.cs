@@ -55,7 +55,7 @@ namespace CyrivexLogic
 
         public DataTable RetrieveIniList()
         {
-            return Param.GetDt("select credence_did,CredenceID,prev_id,credencetype,subjectcode,subjectname,debitamt,creditamt,summary,deptname,deptid,orgid,year,month,isdel" +
+            return Param.GetDt("select credence_did,CredenceID,prev_id,credencetype,subjectcode,subjectname,debitamt,creditamt,summary,deptname,deptid,orgid,year,month,isdel,isnew" +
                 " from Credence_D where credencetype='0' and orgid=@p0 and isnull(isdel,0)=0 order by subjectcode", BaseOp.Orgid);
         }
 

@@ -128,5 +128,31 @@ namespace Tests.Finance
             Assert.That(Convert.ToDecimal(lines.Rows[0]["debitamt"]), Is.EqualTo(100m));
             Assert.That(Convert.ToDecimal(lines.Rows[1]["creditamt"]), Is.EqualTo(100m));
         }
+        [Test]
+        public void OpeningBalanceAdded()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmIniSubject", new object[0]);
+            try
+            {
+                FinanceForms.Click(frm, "Btn_Add_Click");
+                DataGridView grid = Get<DataGridView>(frm, "MainList");
+                int row = grid.CurrentCell.RowIndex;
+                // (a subject code typed here is looked up through PublicSelectSubject, whose answer
+                // SetSubject cannot read: see the note)
+                grid["debitamt", row].Value = 500m;
+                grid["summary", row].Value = "O" + row;
+                FinanceForms.Click(frm, "Btn_Save_Click");
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
+        }
     }
 }
