@@ -909,10 +909,10 @@ namespace BaseClient
             double returnvalue = 1;
 
             DataTable dt = CurrencyTable;
-            DataRow[] datarow = dt.Select("bill_type='币别' and batch_name='" + arg_curname + "'");
+            DataRow[] datarow = dt.Select("Name='" + arg_curname + "'");
             if (datarow.Length > 0)
             {
-                returnvalue = double.Parse(datarow[0]["num1"].ToString());
+                returnvalue = double.Parse(datarow[0]["Exchangerate"].ToString());
             }
 
             return returnvalue;
