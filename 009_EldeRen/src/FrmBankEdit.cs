@@ -106,9 +106,9 @@ namespace EldeRen
             Mytable.ColumnChanged += Mytable_ColumnChanged;
             DataTable myTable = BaseOp.CurrencyTable;
             //货币类型
-            Currency.DisplayField = "Kai_name";
-            Currency.SetColName = "Currencyid";
-            Currency.SetFilterCol = "Kai_name";
+            Currency.DisplayField = "Name";
+            Currency.SetColName = "Name";
+            Currency.SetFilterCol = "Name";
             Currency.Dt = myTable;
         }
 
@@ -126,18 +126,18 @@ namespace EldeRen
         private void DataBings()
         {
             Kai_name.DataBindings.Clear();
-            Kai_name.DataBindings.Add(new Binding("EditValue", Mytable, "Kai_name", false));
+            Kai_name.DataBindings.Add(new Binding("Text", Mytable, "Kai_name", false));
             BankUeser.DataBindings.Clear();
-            BankUeser.DataBindings.Add(new Binding("EditValue", Mytable, "BankUser", false));
+            BankUeser.DataBindings.Add(new Binding("Text", Mytable, "BankUser", false));
             Accountno.DataBindings.Clear();
-            Accountno.DataBindings.Add(new Binding("EditValue", Mytable, "Accountno", false));
+            Accountno.DataBindings.Add(new Binding("Text", Mytable, "Accountno", false));
             Currency.DataBindings.Clear();
-            Currency.DataBindings.Add(new Binding("EditValue", Mytable, "aCurrency", false));
+            Currency.DataBindings.Add(new Binding("Text", Mytable, "aCurrency", false));
             //现金银行科目代码
             threesubjectcode.DataBindings.Clear();
-            threesubjectcode.DataBindings.Add(new Binding("EditValue", Mytable, "three_id", false));
+            threesubjectcode.DataBindings.Add(new Binding("Text", Mytable, "three_id", false));
             subject.DataBindings.Clear();
-            subject.DataBindings.Add(new Binding("EditValue", Mytable, "three_subject", false));
+            subject.DataBindings.Add(new Binding("Text", Mytable, "three_subject", false));
             // Kept so that EndCurrentEdit can push pending control edits into the row before it is
             // saved or read.
             MyBind = BindingContext[Mytable];

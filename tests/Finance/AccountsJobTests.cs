@@ -19,8 +19,8 @@ namespace Tests.Finance
     public class AccountsJobTests
     {
         /// <summary>Runs a handler that opens the modal dialog name, and hands the dialog to work; the
-        /// message boxes on the way are answered Yes and kept in FinanceForms.Messages.</summary>
-        private static void Modal(Form frm, string handler, string name, Action<Form> work)
+        /// message boxes on the way are answered reply and kept in FinanceForms.Messages.</summary>
+        private static void Modal(Form frm, string handler, string name, Action<Form> work, DialogResult reply = DialogResult.Yes)
         {
             bool done = false;
             Exception failure = null;
@@ -32,7 +32,7 @@ namespace Tests.Finance
                     if (f.Modal && (type == "FrmMsg" || type == "FrmMsgCancle"))
                     {
                         FinanceForms.Messages.Add(Texts(f));
-                        f.DialogResult = DialogResult.Yes;
+                        f.DialogResult = reply;
                         f.Close();
                     }
                     else if (!done && f.Modal && f.Visible && type == name)
@@ -50,7 +50,15 @@ namespace Tests.Finance
             });
             FinanceForms.Click(frm, handler);
             if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
-            Assert.That(done, Is.True, handler + " opened " + name);
+            Assert.That(done || name == null, Is.True, handler + " opened " + name);
+        }
+
+        /// <summary>The form of type name that a handler opened with Show.</summary>
+        private static Form Shown(string name)
+        {
+            Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType().Name == name);
+            Assert.That(f, Is.Not.Null, name + " shown");
+            return f;
         }
 
         private static string Texts(Control c)
@@ -73,6 +81,13 @@ namespace Tests.Finance
             key.Invoke(box, new object[] { new KeyEventArgs(Keys.A) });
             box.Text = text;
             typeof(MyComBox).GetMethod("SetData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, null);
+            Leave(box);
+        }
+
+        /// <summary>The user leaves a box he typed into (the form writes its value into the row then).</summary>
+        private static void Leave(Control box)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
         }
 
         private static string Value(string sql, params object[] values)
@@ -153,6 +168,40 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
+        }
+        /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved (no subject: its question answered No).</summary>
+        private static void BankAccount(string bank, string accountno)
+        {
+            Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmBankEdit");
+                Get<Control>(edit, "BankUeser").Text = bank;
+                Get<Control>(edit, "Kai_name").Text = "总公司";
+                Get<Control>(edit, "Accountno").Text = accountno;
+                Pick(Get<MyComBox>(edit, "Currency"), "RMB");
+                Modal(edit, "Btn_Save_Click", null, f => { }, DialogResult.No);
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Test]
+        public void BankAccountAdded()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string no = "62" + DateTime.Now.Ticks;
+            BankAccount("工商银行", no);
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "确认现金银行科目代码是否存在?" }), "only the question about the subject");
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("工商银行"));
+            Assert.That(Value("select currency from read_bankaccount where accountno = @p0", no), Is.EqualTo("RMB"));
         }
     }
 }

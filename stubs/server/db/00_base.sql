@@ -293,11 +293,6 @@ create table if not exists exp_feetemplet (
 );
 create table if not exists report_pre (id bigint primary key, ftype varchar(20), userid bigint, doctype varchar(50), openflag smallint default 0);
 create table if not exists userrole (user_id bigint, role_id bigint);
-create table if not exists code_account (
-  id bigint primary key, orgid bigint, corp varchar(100), crop varchar(100), dept varchar(100), person varchar(100), bank varchar(100),
-  cardtype varchar(50), accountwords varchar(100), accountno varchar(50), validtime timestamp, hastime timestamp, cmpayno varchar(50),
-  overamount numeric(18, 2), owedamount numeric(18, 2), limitamount numeric(18, 2), checkreduce numeric(18, 4), isaccount smallint default 1, flag smallint default 1
-);
 create table if not exists code_feename (
   id bigint primary key, orgid bigint, ctype int default 1, terminalsn varchar(50), feegrpname varchar(100), feename varchar(100),
   balpartyid bigint, currency varchar(20), feeratiou numeric(18, 6), feevalueu numeric(18, 4), feeratiol numeric(18, 6), feevaluel numeric(18, 4),
@@ -336,7 +331,6 @@ insert into code_common (id, orgid, ftype, name, ename, status) values (1, 1, 4,
 insert into userrole (user_id, role_id) select 1, 1 where not exists (select 1 from userrole where user_id = 1 and role_id = 1);
 insert into code_feename (id, orgid, ctype, feegrpname, feename, currency, isvalid) values
   (1, 1, 1, '仓储费', '仓储费', 'RMB', 1), (2, 1, 1, '装卸费', '装卸费', 'RMB', 1) on conflict do nothing;
-insert into code_account (id, orgid, corp, crop, bank, accountwords, accountno, isaccount, flag) values (1, 1, '总公司', '总公司', '银行', '总公司', '0000000000', 1, 1) on conflict do nothing;
 insert into sys_rolerights (roleid, menuid, menuname, buttonindex, pid, actiontype)
   select 1, m.n, m.n, '', 0, '' from (values ('工作台'), ('入库管理'), ('仓库管理'), ('出库管理'), ('发货管理'), ('财务管理'),
                                             ('基础资料'), ('系统设置'), ('档案管理'), ('帮助手册')) m(n)

@@ -182,17 +182,27 @@ create table if not exists fin_subject (
   useflag smallint
 );
 
--- own bank accounts
-create table if not exists read_bankaccount (
-  accountid bigint primary key, orgid bigint, deptid int, kai_name varchar(200), bank varchar(200), accountno varchar(100),
-  currency varchar(20), bankueser varchar(100), isuer varchar(20), subject varchar(200), subjectcode varchar(50),
-  threesubjectcode varchar(50), money numeric(18, 4) default 0, in_isdef smallint default 0, out_isdef smallint default 0,
-  isdel smallint default 0
-);
+-- own bank accounts: FrmBankEdit keeps them in finaccount (its dates hold the placeholder "0" it writes);
+-- the list (FrmBankAccount) reads and edits them as read_bankaccount, the pickers (BaseOp.Account,
+-- GetBaseData.GetAccount and GetAllAccount) read them as code_account
 create table if not exists finaccount (
-  accountid bigint primary key, orgid bigint, accountno varchar(100), acurrency varchar(20), createdate timestamp, creator varchar(50),
-  editdate timestamp, isstop smallint default 0
+  accountid bigint primary key, orgid bigint, deptid int, bankuser varchar(200), kai_name varchar(200), accountno varchar(100),
+  acurrency varchar(20), three_id varchar(50), three_subject varchar(200), parent_id varchar(50), parent_code varchar(50), grade varchar(20),
+  subject_type varchar(50), money numeric(18, 4) default 0, in_isdef smallint default 0, out_isdef smallint default 0, isuer varchar(20),
+  createdate varchar(20), creator varchar(50), editdate varchar(20), isstop smallint default 0, isdel smallint default 0
 );
+create or replace view read_bankaccount as
+  select accountid, orgid, deptid, bankuser as bankueser, kai_name, accountno, acurrency as currency, three_id as threesubjectcode,
+         three_subject as subject, parent_code as subjectcode, money, in_isdef, out_isdef, isuer, isdel, bankuser || ' ' || accountno as bank
+    from finaccount;
+create or replace view code_account as
+  select accountid as id, orgid, kai_name as corp, kai_name as crop, cast(null as varchar(100)) as dept, kai_name as person,
+         bankuser as bank, cast(null as varchar(50)) as cardtype, kai_name as accountwords, accountno, cast(null as timestamp) as validtime,
+         cast(null as timestamp) as hastime, cast(null as varchar(50)) as cmpayno, cast(0 as numeric(18, 2)) as overamount,
+         cast(0 as numeric(18, 2)) as owedamount, cast(0 as numeric(18, 2)) as limitamount, cast(0 as numeric(18, 4)) as checkreduce,
+         1 as isaccount, 1 - isstop as flag, isdel, accountno as bankid, accountno as account, acurrency as currency,
+         bankuser || ' ' || accountno as descr, accountno as acccode
+    from finaccount;
 
 -- currencies: the base table widened with the columns of the currency settings screen
 alter table credit_currency add column if not exists orgid bigint;

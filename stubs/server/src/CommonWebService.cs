@@ -30,10 +30,12 @@ namespace Server
             return Db.ToBytes(Db.Query(sql));
         }
 
+        /// <summary>"0" when there is no row: BaseOp.GetValue's callers read it so (FrmEnding's voucher of the
+        /// month, FrmBankEdit's account number taken).</summary>
         [WebMethod]
         public string ReturnString(string sql)
         {
-            return Db.Scalar(sql);
+            return Db.Scalar(sql, null, null, "0");
         }
 
         /// <summary>"rows|true", or "-1|message" when a statement fails (the batch is then undone).</summary>

@@ -71,11 +71,11 @@ namespace Server
             return rows;
         }
 
-        /// <summary>The first value of the first row of the batch's first result ("" for none or null).</summary>
-        public static string Scalar(string sql, string[] names = null, string[] values = null)
+        /// <summary>The first value of the first row of the batch's first result ("" for null, none for no row).</summary>
+        public static string Scalar(string sql, string[] names = null, string[] values = null, string none = "")
         {
             var ds = Query(sql, names, values);
-            if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Columns.Count == 0) return "";
+            if (ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Columns.Count == 0) return none;
             object v = ds.Tables[0].Rows[0][0];
             if (v is DateTime) return ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss");
             return Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture);
