@@ -203,5 +203,33 @@ namespace Tests.Finance
             Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("工商银行"));
             Assert.That(Value("select currency from read_bankaccount where accountno = @p0", no), Is.EqualTo("RMB"));
         }
+        [Test]
+        public void PaymentSaved()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmPaymentList", new object[0]);
+            string payee = "P" + DateTime.Now.Ticks;
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmPaymentEdit");
+                // 新增明细 offers the open payables (FrmSelectInvoice); none taken here
+                Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", f => FinanceForms.Click(f, "Btn_Close_Click"));
+                Control box = Get<Control>(edit, "payee");
+                box.Text = payee;
+                Leave(box);
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select count(*) from accbill where payee = @p0 and billtype = '0'", payee), Is.EqualTo("1"));
+        }
     }
 }

@@ -21,6 +21,9 @@ create table if not exists fee_d (
   orgid bigint, isdel smallint default 0
 );
 
+-- the people FrmSelectInvoice offers as 创建人: the users
+create or replace view cf_person as select userid as pid, username as pname, orgid from users;
+
 -- customer bank accounts and remitters
 create table if not exists fi_csbank (
   id bigint primary key, csid bigint, csno varchar(50), cslinker varchar(100), bank varchar(200), account varchar(100), currency varchar(20),
@@ -200,7 +203,7 @@ create or replace view code_account as
          bankuser as bank, cast(null as varchar(50)) as cardtype, kai_name as accountwords, accountno, cast(null as timestamp) as validtime,
          cast(null as timestamp) as hastime, cast(null as varchar(50)) as cmpayno, cast(0 as numeric(18, 2)) as overamount,
          cast(0 as numeric(18, 2)) as owedamount, cast(0 as numeric(18, 2)) as limitamount, cast(0 as numeric(18, 4)) as checkreduce,
-         1 as isaccount, 1 - isstop as flag, isdel, accountno as bankid, accountno as account, acurrency as currency,
+         1 as isaccount, 1 - isstop as flag, isnull(isdel, 0) as isdel, accountno as bankid, accountno as account, acurrency as currency,
          bankuser || ' ' || accountno as descr, accountno as acccode
     from finaccount;
 
