@@ -18,12 +18,13 @@ namespace BaseClient
     {
         private static readonly ConditionalWeakTable<object, object> Hooked = new ConditionalWeakTable<object, object>();
         private static readonly ConditionalWeakTable<Control, object> Typing = new ConditionalWeakTable<Control, object>();
+        private static readonly ConditionalWeakTable<Control, object> TextBound = new ConditionalWeakTable<Control, object>();
 
         public static void Hook(Control arg_control)
         {
             if (!Mark(arg_control)) return;
             arg_control.ControlAdded += (s, e) => Hook(e.Control);
-            arg_control.DataBindings.CollectionChanged += (s, e) => Bind(e.Element as Binding);
+            arg_control.DataBindings.CollectionChanged += (s, e) => { Bind(e.Element as Binding); Cleared(arg_control, e.Action); };
             arg_control.KeyDown += (s, e) => Typing.GetOrCreateValue(arg_control);
             EventHandler left = (s, e) => { Typing.Remove(arg_control); Write(arg_control); };
             arg_control.Leave += left;
@@ -41,6 +42,16 @@ namespace BaseClient
             foreach (Control c in arg_control.Controls) Write(c);
         }
 
+        /// <summary>
+        /// A control whose bindings were all cleared (a form binding a new row, FrmCollectReg's 新增) shows no
+        /// value until it is bound again: the new binding then shows its row's value, also an empty one, which
+        /// Mono's binding does not put over a shown value.
+        /// </summary>
+        private static void Cleared(Control arg_control, CollectionChangeAction arg_action)
+        {
+            if (arg_action == CollectionChangeAction.Refresh && arg_control.DataBindings.Count == 0 && TextBound.TryGetValue(arg_control, out _)) arg_control.Text = "";
+        }
+
         private static bool Mark(object arg_obj)
         {
             if (arg_obj == null || Hooked.TryGetValue(arg_obj, out _)) return false;
@@ -51,9 +62,11 @@ namespace BaseClient
         private static void Bind(Binding arg_binding)
         {
             if (!Mark(arg_binding)) return;
-            // written here, not by Mono's validation
-            if (arg_binding.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation) arg_binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            // written here, not by Mono's validation nor on Mono's property change (which parses an emptied box
+            // of a formatted number and throws)
+            if (arg_binding.DataSourceUpdateMode != DataSourceUpdateMode.Never) arg_binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             Control c = arg_binding.Control;
+            if (arg_binding.PropertyName == "Text") TextBound.GetValue(c, k => null);
             EventDescriptor changed = TypeDescriptor.GetEvents(c)[arg_binding.PropertyName + "Changed"];
             if (changed != null && changed.EventType == typeof(EventHandler))
             {

@@ -585,7 +585,7 @@ namespace EldeRen
             this.Collecttype.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.Collecttype.DisabledBackColor = System.Drawing.Color.White;
             this.Collecttype.DisabledForeColor = System.Drawing.Color.Black;
-            this.Collecttype.DisplayField = "codename";
+            this.Collecttype.DisplayField = "SysName";
             this.Collecttype.DisplayMember = "Text";
             this.Collecttype.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.Collecttype.Dt = null;
@@ -596,8 +596,8 @@ namespace EldeRen
             this.Collecttype.Location = new System.Drawing.Point(565, 56);
             this.Collecttype.Name = "Collecttype";
             this.Collecttype.PopAutosize = true;
-            this.Collecttype.SetColName = "code";
-            this.Collecttype.SetFilterCol = "code,codename";
+            this.Collecttype.SetColName = "SysCode";
+            this.Collecttype.SetFilterCol = "SysCode,SysName";
             this.Collecttype.Size = new System.Drawing.Size(163, 21);
             this.Collecttype.TabIndex = 50;
             // 

@@ -29,7 +29,7 @@ namespace CyrivexLogic
             dr["id"] = dr["CollectRegID"];
             dr["billdate"] = now.Date;
             dr["accountdate"] = now.Date;
-            dr["checkflag"] = "0";
+            dr["checkflag"] = "否";
             dr["exchange"] = 1;
             dr["typeflag"] = "Normal";
             dr["isshare"] = 0;
@@ -103,7 +103,7 @@ namespace CyrivexLogic
             return "select * from (select 0 as selec,c.checkflag as Auditing,c.checkflag as Approve," +
                 " case when isnull(r.amt,0)=0 then '未' when isnull(r.amt,0)+isnull(b.amt,0)<c.rmbamt then '部分' else '已' end as offstatu," +
                 " case when isnull(c.invno,'')='' then '未开票' else '已开票' end as KInvo," +
-                " c.CollectRegID,c.billno,c.billdate,c.accountdate,c.csid,c.csname,c.cslinker,c.csbank,c.bankuser,c.bank,c.Collecttype,c.currency,c.exchange," +
+                " c.CollectRegID,c.billno,c.billdate,c.accountdate,c.billdate as CollectDate,c.accountdate as CollectManagedate,c.csid,c.csname,c.cslinker,c.csbank,c.bankuser,c.bank,c.Collecttype,c.currency,c.exchange," +
                 " c.account,c.account as rate,c.account as amount,c.rmbamt,c.isShare,c.isInvo,c.invno,c.username,c.remark,c.typeflag,c.ProfitLossAmt," +
                 " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel," +
                 " isnull(r.amt,0) as combineamt,isnull(r.amt,0) as PayAmt,isnull(r.amt,0) as alpay,isnull(b.amt,0) as backamt,0 as adjustamt," +

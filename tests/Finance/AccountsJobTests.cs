@@ -73,14 +73,26 @@ namespace Tests.Finance
             return (T)FinanceForms.Field(frm, name);
         }
 
-        /// <summary>A picker (MyComBox) as a user uses it: types text, then takes the first row offered (Enter).</summary>
+        /// <summary>A picker (MyComBox) as a user uses it: types text, moves to the row offered whose value to
+        /// take (SetColName) or shown value is that text, and takes it (Enter), then leaves the box.</summary>
         private static void Pick(MyComBox box, string text)
         {
             box.Focus();
-            MethodInfo key = typeof(MyComBox).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
-            key.Invoke(box, new object[] { new KeyEventArgs(Keys.A) });
+            BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(MyComBox).GetMethod("OnKeyDown", any).Invoke(box, new object[] { new KeyEventArgs(Keys.A) });
             box.Text = text;
-            typeof(MyComBox).GetMethod("SetData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, null);
+            if (!(bool)typeof(MyComBox).GetProperty("PopOpened", any).GetValue(box)) typeof(MyComBox).GetMethod("MoveDown", any).Invoke(box, null);
+            DataView view = (DataView)typeof(MyComBox).GetField("view", any).GetValue(box);
+            string[] cols = (box.SetColName + "," + box.DisplayField).Split(',');
+            for (int i = 0; i < view.Count; i++)
+            {
+                if (cols.Any(c => view.Table.Columns.Contains(c) && view[i][c].ToString() == text))
+                {
+                    typeof(MyComBox).GetMethod("SelectRow", any).Invoke(box, new object[] { i });
+                    break;
+                }
+            }
+            typeof(MyComBox).GetMethod("SetData", any).Invoke(box, null);
             Leave(box);
         }
 
@@ -230,6 +242,117 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select count(*) from accbill where payee = @p0 and billtype = '0'", payee), Is.EqualTo("1"));
+        }
+        /// <summary>基础资料 › 客户: a customer entered through FrmCsList and FrmCs (as Tests.Master.JobTests does).</summary>
+        private static string Customer()
+        {
+            string name = "K" + DateTime.Now.Ticks % 100000000;
+            Master.MasterForms.Start();
+            Form list = Master.MasterForms.Open("FrmCsList");
+            Master.MasterForms.Edit(list, "Btn_Add_Click", "FrmCs", edit =>
+            {
+                foreach (string[] v in new[] { new[] { "cstyper", "有限公司" }, new[] { "csname", name }, new[] { "fullname", name + "有限公司" },
+                    new[] { "Datetype", "A" }, new[] { "currency", "RMB" }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
+                    Master.MasterForms.Control<Control>(edit, v[0]).Text = v[1];
+                Master.MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
+                Master.MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            list.Dispose();
+            Assert.That(Master.MasterForms.Errors, Is.Empty);
+            return name;
+        }
+
+        /// <summary>FrmCollectReg's fields as a user fills them for a receipt of amt from the customer into the account.</summary>
+        private static void Receipt(Form reg, string csname, string accountno, string amt)
+        {
+            foreach (string[] v in new[] { new[] { "csname", csname }, new[] { "account", amt } })
+            {
+                Control box = Get<Control>(reg, v[0]);
+                box.Focus();
+                box.Text = v[1];
+                Leave(box);
+            }
+            Pick(Get<MyComBox>(reg, "Collecttype"), "电汇");
+            Pick(Get<MyComBox>(reg, "bankuser"), accountno);
+            Modal(reg, "Btn_Save_Click", null, f => { });
+        }
+
+        [Test]
+        public void ReceiptsRegisteredAuditedAndFound()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string no = "88" + DateTime.Now.Ticks;
+            BankAccount("农业银行", no);
+            GetBaseData.GetAccount(); // the accounts the next login loads
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = Shown("FrmCollectReg");
+                Receipt(reg, cs, no, "100");
+                FinanceForms.Click(reg, "Btn_New_Click");
+                Receipt(reg, cs, no, "50");
+                reg.Close();
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                Assert.That(FinanceForms.Messages, Is.Empty);
+                DataTable rows = BaseOp.GetDtP("select csname, tradetype, bankuser, accountno, account, checkflag from collectreg where accountno = @p0 order by account desc",
+                    new[] { "p0" }, new[] { no });
+                Assert.That(rows.Rows.Cast<DataRow>().Select(r => r["csname"] + " " + r["tradetype"] + " " + Convert.ToDecimal(r["account"]).ToString("0")),
+                    Is.EqualTo(new[] { cs + " 01 100", cs + " 01 50" }));
+
+                // 审核 of both (ticked in the list, which shows the saved rows)
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                foreach (DataRow r in shown.Select("csname='" + cs + "'")) r["selec"] = 1;
+                FinanceForms.Click(list, "Btn_Cash_Click");
+                Assert.That(Value("select count(*) from collectreg where accountno = @p0 and checkflag = '是'", no), Is.EqualTo("2"));
+
+                // 查询 by the dialog's dates (the last three months)
+                Modal(list, "Btn_Qry_Click", "FrmCollectRegQry", q => FinanceForms.Click(q, "Btn_Qry_Click"));
+                FinanceForms.Pump(list);
+                shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                Assert.That(shown.Select("csname='" + cs + "'"), Has.Length.EqualTo(2));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 物流其它科目余额调整 › 新增: the bill's rate is the chosen currency's (BaseOp.Exchangerate on GetCur's table)
+        [Test]
+        public void OtherFeeBillSaved()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string cs = "F" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmFeeOther");
+                foreach (string[] v in new[] { new[] { "csname", cs }, new[] { "amt", "200" } })
+                {
+                    Control box = Get<Control>(edit, v[0]);
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                Pick(Get<MyComBox>(edit, "currency"), "USD");
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select currency + ' ' + cast(amt as varchar) + ' ' + cast(exchangerate as varchar) from companyfee where csname = @p0", cs),
+                Is.EqualTo("USD 200.0000 7.100000"));
         }
     }
 }

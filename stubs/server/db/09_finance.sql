@@ -162,7 +162,8 @@ create table if not exists credence_d (
   subjectname varchar(200), summary varchar(500), sstype varchar(10), debitamt numeric(18, 4) default 0, creditamt numeric(18, 4) default 0,
   deptid int, deptname varchar(100), orgid bigint, year int, month int, isdel smallint default 0, isnew varchar(1)
 );
--- period ending (FrmEnding)
+-- period ending (FrmEnding); closeorder: the closed months PublicClass.IsEnd looks up (none closed: no row)
+create table if not exists closeorder (intyear int, intmonth int, orgid bigint, isclose smallint default 0);
 create table if not exists fn_credence (
   credenceid bigint primary key, credencemonth timestamp, credencetype int, orgid bigint, successed smallint default 0
 );
@@ -379,3 +380,9 @@ insert into subject (subjectid, fatherid, subjectlevel, subjecttype, subjectcode
     from (values (1, '资产', '1002', '银行存款', '0'), (2, '资产', '1122', '应收账款', '0'), (3, '负债', '2202', '应付账款', '1'),
                  (4, '损益', '6602', '管理费用', '0'), (5, '资产', '1601', '固定资产', '0')) v(id, t, c, n, d)
    where not exists (select 1 from subject);
+
+-- receipt types (收款类型, FrmCollectReg's picker reads sys_dictionary's systype 'tradingttype'); version 2, so that a
+-- client's cached code table (databuffer/sysCode.xml) of version 1 is loaded again
+insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
+  select 'tradingttype', v.c, v.n, v.s, '2' from (values ('01', '电汇', 1), ('02', '现金', 2), ('03', '支票', 3), ('04', '汇票', 4)) v(c, n, s)
+   where not exists (select 1 from sys_dictionary where systype = 'tradingttype');
