@@ -181,7 +181,8 @@ namespace EldeRen
         {
             // AddMonths handles the year change, so in January this selects December of the
             // previous year. GetCredenceid reads SelectedItem, so the text must match one of the
-            // listed years.
+            // listed years: the designer's list, which ends at 2024, goes on to this year.
+            for (int y = int.Parse(Txt_BgYear.Items[Txt_BgYear.Items.Count - 1].ToString()) + 1; y <= DateTime.Today.Year; y++) Txt_BgYear.Items.Add(new DevComponents.Editors.ComboItem { Text = y.ToString() });
             Txt_BgYear.Text =DateTime.Today .AddMonths (-1).Year.ToString ();
             Txt_BgMonth.Text =DateTime.Today .AddMonths (-1).Month.ToString ();
             GetCredenceid();

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BaseClient;
 using MyControls;
 using NUnit.Framework;
+using Tests.Setting;
 
 namespace Tests.Finance
 {
@@ -353,6 +354,99 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select currency + ' ' + cast(amt as varchar) + ' ' + cast(exchangerate as varchar) from companyfee where csname = @p0", cs),
                 Is.EqualTo("USD 200.0000 7.100000"));
+        }
+        // 物流其它明细科目余额 (期末结账): opens on last month, whatever the year, and closes it
+        [Test]
+        public void PeriodEndOpensAndClosesTheMonth()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmEnding", new object[0]);
+            try
+            {
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                Assert.That(Get<ComboBox>(frm, "Txt_BgYear").SelectedItem.ToString(), Is.EqualTo(DateTime.Today.AddMonths(-1).Year.ToString()));
+                FinanceForms.Click(frm, "Btn_OK_Click");
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(FinanceForms.Messages, Has.Count.EqualTo(2), "the question and 期末结账已完成");
+        }
+
+        /// <summary>物流明细科目维护 › 增加: a top-level subject of the open tab, through FrmSubject.</summary>
+        private static void Subject(Form tree, string code, string name, string direction)
+        {
+            TreeView nodes = Get<TreeView>(tree, "TreeList");
+            if (nodes.Nodes.Count > 0) nodes.SelectedNode = nodes.Nodes[0];
+            FinanceForms.Click(tree, "Btn_Padd_Click");
+            Form edit = Shown("FrmSubject");
+            Get<Control>(edit, "subjectcode").Text = code;
+            Get<Control>(edit, "subjectname").Text = name;
+            Get<Control>(edit, "direction").Text = direction;
+            FinanceForms.Click(edit, "Btn_Edit_Click");
+            edit.Close();
+        }
+
+        /// <summary>A report of 001_ReportUI from the menu, filled and previewed: the table it shows.</summary>
+        private static DataTable Report(string form, Action<Form> fill)
+        {
+            DataTable printed = null;
+            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("ReportUI", form), frm =>
+            {
+                fill(frm);
+                List<System.ComponentModel.BackgroundWorker> workers = FormProbe.Workers(frm);
+                FormProbe.Field<Button>(frm, "Btn_Prew").PerformClick();
+                FormProbe.Pump(workers);
+                Form print = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is FrmPrint);
+                printed = print == null ? null : FormProbe.Field<DataSet>(print, "MySet").Tables[0];
+            });
+            Assert.That(problems, Is.Empty);
+            Assert.That(printed, Is.Not.Null, form + " shown");
+            return printed;
+        }
+
+        // Two subjects entered with their balance sides (借, 贷), two vouchers of two lines on them: the
+        // subject balance and the balance sheet show the entered amounts, the liability on its credit side.
+        [Test]
+        public void ReportsShowTheEnteredVouchers()
+        {
+            FinanceForms.Start();
+            string stamp = (DateTime.Now.Ticks / 10000 % 10000000).ToString();
+            string asset = "7" + stamp, owes = "5" + stamp;
+            Form tree = FinanceForms.Open("FrmEditSubject", new object[0]);
+            try
+            {
+                Subject(tree, asset, "资" + stamp, "借");
+                Get<DevComponents.DotNetBar.TabControl>(tree, "tabType").SelectedTabIndex = 1;
+                Subject(tree, owes, "负" + stamp, "贷");
+            }
+            finally
+            {
+                tree.Close();
+            }
+            Assert.That(Value("select directid from subject where subjectcode = @p0", owes), Is.EqualTo("贷"));
+            Voucher("R1" + stamp, asset, owes, 100);
+            Voucher("R2" + stamp, asset, owes, 30);
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+
+            DataTable balance = Report("FrmSubjectBalance", frm =>
+            {
+                Get<Control>(frm, "bgsubjectcode").Text = owes;
+                Get<Control>(frm, "edsubjectcode").Text = asset;
+                Get<Control>(frm, "Txt_Year").Text = DateTime.Today.Year.ToString();
+                Get<Control>(frm, "Txt_Month").Text = DateTime.Today.Month.ToString();
+            });
+            DataRow a = balance.Select("subjectcode='" + asset + "'")[0], o = balance.Select("subjectcode='" + owes + "'")[0];
+            Assert.That(new[] { a["debitamt"], a["enddebit"], o["creditamt"], o["endcredit"] }.Select(Convert.ToDecimal), Is.EqualTo(new[] { 130m, 130m, 130m, 130m }));
+
+            DataTable sheet = Report("FrmAssetsOwes", frm => { });
+            Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + asset + "'")[0]["endamt"]), Is.EqualTo(130m));
+            Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + owes + "'")[0]["endamt"]), Is.EqualTo(130m), "a credit subject on its credit side");
         }
     }
 }

@@ -238,12 +238,10 @@ namespace Tests.Finance
                 Sql("insert into Fn_Code(codeid,orgid,codetype,codeproperty,codegrade1,codemonth,isend,endmonth) values(@p0,@p1,1,1,1,@p2,0,'')", code[0], BaseOp.Orgid, code[1]);
             }
             Sql("insert into Fn_CodeDetail(id,codeid,orgid,codemonth,isend,endmonth) values(@p0,@p1,@p2,'2024-03-01',0,'')", detail, march, BaseOp.Orgid);
-            // the menu's 期末结账 for 2024-3 (its year list ends at 2024, so after January 2025 its load finds
-            // no item for last month's year and stops before the voucher label; that error is not the job's)
+            // the menu's 期末结账 for 2024-3
             Form frm = FinanceForms.Open("FrmEnding", new object[0]);
             try
             {
-                FinanceForms.Errors.Clear();
                 ((Control)FinanceForms.Field(frm, "Txt_BgYear")).Text = "2024";
                 ((Control)FinanceForms.Field(frm, "Txt_BgMonth")).Text = "3";
                 FinanceForms.Click(frm, "Btn_OK_Click");

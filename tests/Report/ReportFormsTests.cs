@@ -48,8 +48,8 @@ namespace Tests.Report
                 Id("fee_d"), Id("fee_d"), Id("fee_d"), fee, Cs);
             string parent = Id("subject");
             Sql("insert into subject (subjectid, fatherid, subjectlevel, subjecttype, subjectcode, subjectname, directid, del, orgid) values"
-                + " (@p0, 0, 1, '资产', @p4, 'P', '0', '0', @p8), (@p1, @p0, 2, '资产', @p5, 'P1', '0', '0', @p8),"
-                + " (@p2, @p0, 2, '资产', @p6, 'P2', '0', '0', @p8), (@p3, 0, 1, '负债', @p7, 'L', '1', '0', @p8)",
+                + " (@p0, 0, 1, '资产', @p4, 'P', '借', '0', @p8), (@p1, @p0, 2, '资产', @p5, 'P1', '借', '0', @p8),"
+                + " (@p2, @p0, 2, '资产', @p6, 'P2', '借', '0', @p8), (@p3, 0, 1, '负债', @p7, 'L', '贷', '0', @p8)",
                 parent, Id("subject"), Id("subject"), Id("subject"), Subject, Subject + "01", Subject + "02", Owes, org);
             string c1 = Id("credence"), c2 = Id("credence");
             Sql("insert into credence (credenceid, credence_billno, credence_date, orgid, isdel) values (@p0, 'PZ1', @p2, @p4, 0), (@p1, 'PZ2', @p3, @p4, 0)",

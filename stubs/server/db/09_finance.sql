@@ -175,7 +175,8 @@ create table if not exists fn_codedetail (
   id bigint primary key, codeid bigint, orgid bigint, codemonth timestamp, isend smallint default 0, endmonth varchar(20)
 );
 
--- chart of accounts (three levels) and the subjects BaseOp.CreateSubject adds
+-- chart of accounts (three levels) and the subjects BaseOp.CreateSubject adds; directid is the balance side as
+-- FrmSubject writes it (借, 贷)
 create table if not exists subject (
   subjectid bigint primary key, fatherid bigint default 0, subjectlevel int, subjecttype varchar(50), subjectcode varchar(50),
   subjectname varchar(200), directid varchar(10), hide varchar(10), del varchar(10) default '0', orgid bigint, lgb varchar(10),
@@ -377,8 +378,8 @@ create table if not exists inv_storage (
 -- seed: the subjects that vouchers generated from bills use, for organisation 1
 insert into subject (subjectid, fatherid, subjectlevel, subjecttype, subjectcode, subjectname, directid, hide, del, orgid, lgb)
   select v.id, 0, 1, v.t, v.c, v.n, v.d, '0', '0', 1, '0'
-    from (values (1, '资产', '1002', '银行存款', '0'), (2, '资产', '1122', '应收账款', '0'), (3, '负债', '2202', '应付账款', '1'),
-                 (4, '损益', '6602', '管理费用', '0'), (5, '资产', '1601', '固定资产', '0')) v(id, t, c, n, d)
+    from (values (1, '资产', '1002', '银行存款', '借'), (2, '资产', '1122', '应收账款', '借'), (3, '负债', '2202', '应付账款', '贷'),
+                 (4, '损益', '6602', '管理费用', '借'), (5, '资产', '1601', '固定资产', '借')) v(id, t, c, n, d)
    where not exists (select 1 from subject);
 
 -- receipt types (收款类型, FrmCollectReg's picker reads sys_dictionary's systype 'tradingttype'); version 2, so that a

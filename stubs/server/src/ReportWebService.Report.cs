@@ -113,8 +113,8 @@ namespace Server
         {
             DateTime bg = new DateTime(year, 1, 1), ed = new DateTime(year, month, 1).AddMonths(1).AddDays(-1);
             return Db.ToBytes(Db.Query("select s.subjecttype, s.subjectcode, s.subjectname,"
-                + " isnull(sum(case when v.credence_date < convert(datetime, @bg) then v.debitamt - v.creditamt else 0 end), 0) * case when s.directid = '1' then -1 else 1 end as yearbegin,"
-                + " isnull(sum(v.debitamt - v.creditamt), 0) * case when s.directid = '1' then -1 else 1 end as endamt"
+                + " isnull(sum(case when v.credence_date < convert(datetime, @bg) then v.debitamt - v.creditamt else 0 end), 0) * case when s.directid = '贷' then -1 else 1 end as yearbegin,"
+                + " isnull(sum(v.debitamt - v.creditamt), 0) * case when s.directid = '贷' then -1 else 1 end as endamt"
                 + " from subject s left join" + Vouchers("") + " on v.subjectcode like s.subjectcode + '%' and v.orgid = s.orgid"
                 + " where s.fatherid = 0 and s.del = '0' and s.orgid = @orgid and s.subjecttype in ('资产', '负债', '权益')"
                 + " group by s.subjecttype, s.subjectcode, s.subjectname, s.directid order by s.subjectcode",
