@@ -21,6 +21,9 @@ create table if not exists fee_d (
   orgid bigint, isdel smallint default 0
 );
 
+-- the people FrmSelectInvoice offers as 创建人: the users
+create or replace view cf_person as select userid as pid, username as pname, orgid from users;
+
 -- customer bank accounts and remitters
 create table if not exists fi_csbank (
   id bigint primary key, csid bigint, csno varchar(50), cslinker varchar(100), bank varchar(200), account varchar(100), currency varchar(20),
@@ -157,9 +160,10 @@ create table if not exists credence (
 create table if not exists credence_d (
   credence_did bigint primary key, credenceid bigint, prev_id bigint, credencetype varchar(50), subjectcode varchar(50),
   subjectname varchar(200), summary varchar(500), sstype varchar(10), debitamt numeric(18, 4) default 0, creditamt numeric(18, 4) default 0,
-  deptid int, deptname varchar(100), orgid bigint, year int, month int, isdel smallint default 0
+  deptid int, deptname varchar(100), orgid bigint, year int, month int, isdel smallint default 0, isnew varchar(1)
 );
--- period ending (FrmEnding)
+-- period ending (FrmEnding); closeorder: the closed months PublicClass.IsEnd looks up (none closed: no row)
+create table if not exists closeorder (intyear int, intmonth int, orgid bigint, isclose smallint default 0);
 create table if not exists fn_credence (
   credenceid bigint primary key, credencemonth timestamp, credencetype int, orgid bigint, successed smallint default 0
 );
@@ -171,7 +175,8 @@ create table if not exists fn_codedetail (
   id bigint primary key, codeid bigint, orgid bigint, codemonth timestamp, isend smallint default 0, endmonth varchar(20)
 );
 
--- chart of accounts (three levels) and the subjects BaseOp.CreateSubject adds
+-- chart of accounts (three levels) and the subjects BaseOp.CreateSubject adds; directid is the balance side as
+-- FrmSubject writes it (借, 贷)
 create table if not exists subject (
   subjectid bigint primary key, fatherid bigint default 0, subjectlevel int, subjecttype varchar(50), subjectcode varchar(50),
   subjectname varchar(200), directid varchar(10), hide varchar(10), del varchar(10) default '0', orgid bigint, lgb varchar(10),
@@ -182,17 +187,27 @@ create table if not exists fin_subject (
   useflag smallint
 );
 
--- own bank accounts
-create table if not exists read_bankaccount (
-  accountid bigint primary key, orgid bigint, deptid int, kai_name varchar(200), bank varchar(200), accountno varchar(100),
-  currency varchar(20), bankueser varchar(100), isuer varchar(20), subject varchar(200), subjectcode varchar(50),
-  threesubjectcode varchar(50), money numeric(18, 4) default 0, in_isdef smallint default 0, out_isdef smallint default 0,
-  isdel smallint default 0
-);
+-- own bank accounts: FrmBankEdit keeps them in finaccount (its dates hold the placeholder "0" it writes);
+-- the list (FrmBankAccount) reads and edits them as read_bankaccount, the pickers (BaseOp.Account,
+-- GetBaseData.GetAccount and GetAllAccount) read them as code_account
 create table if not exists finaccount (
-  accountid bigint primary key, orgid bigint, accountno varchar(100), acurrency varchar(20), createdate timestamp, creator varchar(50),
-  editdate timestamp, isstop smallint default 0
+  accountid bigint primary key, orgid bigint, deptid int, bankuser varchar(200), kai_name varchar(200), accountno varchar(100),
+  acurrency varchar(20), three_id varchar(50), three_subject varchar(200), parent_id varchar(50), parent_code varchar(50), grade varchar(20),
+  subject_type varchar(50), money numeric(18, 4) default 0, in_isdef smallint default 0, out_isdef smallint default 0, isuer varchar(20),
+  createdate varchar(20), creator varchar(50), editdate varchar(20), isstop smallint default 0, isdel smallint default 0
 );
+create or replace view read_bankaccount as
+  select accountid, orgid, deptid, bankuser as bankueser, kai_name, accountno, acurrency as currency, three_id as threesubjectcode,
+         three_subject as subject, parent_code as subjectcode, money, in_isdef, out_isdef, isuer, isdel, bankuser || ' ' || accountno as bank
+    from finaccount;
+create or replace view code_account as
+  select accountid as id, orgid, kai_name as corp, kai_name as crop, cast(null as varchar(100)) as dept, kai_name as person,
+         bankuser as bank, cast(null as varchar(50)) as cardtype, kai_name as accountwords, accountno, cast(null as timestamp) as validtime,
+         cast(null as timestamp) as hastime, cast(null as varchar(50)) as cmpayno, cast(0 as numeric(18, 2)) as overamount,
+         cast(0 as numeric(18, 2)) as owedamount, cast(0 as numeric(18, 2)) as limitamount, cast(0 as numeric(18, 4)) as checkreduce,
+         1 as isaccount, 1 - isstop as flag, isnull(isdel, 0) as isdel, accountno as bankid, accountno as account, acurrency as currency,
+         bankuser || ' ' || accountno as descr, accountno as acccode
+    from finaccount;
 
 -- currencies: the base table widened with the columns of the currency settings screen
 alter table credit_currency add column if not exists orgid bigint;
@@ -380,6 +395,12 @@ create table if not exists inv_storage (
 -- seed: the subjects that vouchers generated from bills use, for organisation 1
 insert into subject (subjectid, fatherid, subjectlevel, subjecttype, subjectcode, subjectname, directid, hide, del, orgid, lgb)
   select v.id, 0, 1, v.t, v.c, v.n, v.d, '0', '0', 1, '0'
-    from (values (1, '资产', '1002', '银行存款', '0'), (2, '资产', '1122', '应收账款', '0'), (3, '负债', '2202', '应付账款', '1'),
-                 (4, '损益', '6602', '管理费用', '0'), (5, '资产', '1601', '固定资产', '0')) v(id, t, c, n, d)
+    from (values (1, '资产', '1002', '银行存款', '借'), (2, '资产', '1122', '应收账款', '借'), (3, '负债', '2202', '应付账款', '贷'),
+                 (4, '损益', '6602', '管理费用', '借'), (5, '资产', '1601', '固定资产', '借')) v(id, t, c, n, d)
    where not exists (select 1 from subject);
+
+-- receipt types (收款类型, FrmCollectReg's picker reads sys_dictionary's systype 'tradingttype'); version 2, so that a
+-- client's cached code table (databuffer/sysCode.xml) of version 1 is loaded again
+insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
+  select 'tradingttype', v.c, v.n, v.s, '2' from (values ('01', '电汇', 1), ('02', '现金', 2), ('03', '支票', 3), ('04', '汇票', 4)) v(c, n, s)
+   where not exists (select 1 from sys_dictionary where systype = 'tradingttype');

@@ -1,0 +1,452 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseClient;
+using MyControls;
+using NUnit.Framework;
+using Tests.Setting;
+
+namespace Tests.Finance
+{
+    /// <summary>
+    /// The accounts jobs of the 财务管理 page as a user does them, through the forms' own handlers:
+    /// vouchers and opening balances, bank accounts, receipts, payments, other-fee bills, subjects,
+    /// period end, and an accounts report on the entered vouchers.
+    /// </summary>
+    [TestFixture]
+    public class AccountsJobTests
+    {
+        /// <summary>Runs a handler that opens the modal dialog name, and hands the dialog to work; the
+        /// message boxes on the way are answered reply and kept in FinanceForms.Messages.</summary>
+        private static void Modal(Form frm, string handler, string name, Action<Form> work, DialogResult reply = DialogResult.Yes)
+        {
+            bool done = false;
+            Exception failure = null;
+            Closer.Use((s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    string type = f.GetType().Name;
+                    if (f.Modal && (type == "FrmMsg" || type == "FrmMsgCancle"))
+                    {
+                        FinanceForms.Messages.Add(Texts(f));
+                        f.DialogResult = reply;
+                        f.Close();
+                    }
+                    else if (!done && f.Modal && f.Visible && type == name)
+                    {
+                        done = true;
+                        Form dialog = f;
+                        f.BeginInvoke(new Action(() =>
+                        {
+                            try { work(dialog); }
+                            catch (Exception err) { failure = err; }
+                            dialog.Dispose();
+                        }));
+                    }
+                }
+            });
+            FinanceForms.Click(frm, handler);
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.That(done || name == null, Is.True, handler + " opened " + name);
+        }
+
+        /// <summary>The form of type name that a handler opened with Show.</summary>
+        private static Form Shown(string name)
+        {
+            Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType().Name == name);
+            Assert.That(f, Is.Not.Null, name + " shown");
+            return f;
+        }
+
+        private static string Texts(Control c)
+        {
+            string s = c is Label || c is TextBox ? c.Text : "";
+            foreach (Control child in c.Controls) s += Texts(child);
+            return s;
+        }
+
+        private static T Get<T>(Form frm, string name)
+        {
+            return (T)FinanceForms.Field(frm, name);
+        }
+
+        /// <summary>A picker (MyComBox) as a user uses it: types text, moves to the row offered whose value to
+        /// take (SetColName) or shown value is that text, and takes it (Enter), then leaves the box.</summary>
+        private static void Pick(MyComBox box, string text)
+        {
+            box.Focus();
+            BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(MyComBox).GetMethod("OnKeyDown", any).Invoke(box, new object[] { new KeyEventArgs(Keys.A) });
+            box.Text = text;
+            if (!(bool)typeof(MyComBox).GetProperty("PopOpened", any).GetValue(box)) typeof(MyComBox).GetMethod("MoveDown", any).Invoke(box, null);
+            DataView view = (DataView)typeof(MyComBox).GetField("view", any).GetValue(box);
+            string[] cols = (box.SetColName + "," + box.DisplayField).Split(',');
+            for (int i = 0; i < view.Count; i++)
+            {
+                if (cols.Any(c => view.Table.Columns.Contains(c) && view[i][c].ToString() == text))
+                {
+                    typeof(MyComBox).GetMethod("SelectRow", any).Invoke(box, new object[] { i });
+                    break;
+                }
+            }
+            typeof(MyComBox).GetMethod("SetData", any).Invoke(box, null);
+            Leave(box);
+        }
+
+        /// <summary>The user leaves a box he typed into (the form writes its value into the row then).</summary>
+        private static void Leave(Control box)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        private static string Value(string sql, params object[] values)
+        {
+            return BaseOp.GetDtP(sql, values.Select((v, i) => "p" + i).ToArray(), values.Select(v => v.ToString()).ToArray()).Rows[0][0].ToString();
+        }
+
+        /// <summary>A voucher line as FrmCredenceInput's 增加分录 adds it, with the cells typed in.</summary>
+        private static void Line(Form input, string code, decimal debit, decimal credit)
+        {
+            FinanceForms.Click(input, "Btn_Add_Click");
+            DataGridView grid = Get<DataGridView>(input, "GridList");
+            int row = grid.CurrentCell.RowIndex;
+            grid["subjectcode", row].Value = code;
+            grid["debitamt", row].Value = debit;
+            grid["creditamt", row].Value = credit;
+        }
+
+        /// <summary>物流付款凭单录入 › 新增: a voucher of two lines, saved.</summary>
+        private static void Voucher(string summary, string debitcode, string creditcode, decimal amt)
+        {
+            Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
+            try
+            {
+                Modal(list, "Btn_Insert_Click", "FrmCredenceInput", input =>
+                {
+                    Get<Control>(input, "summary").Text = summary;
+                    Line(input, debitcode, amt, 0);
+                    Line(input, creditcode, 0, amt);
+                    FinanceForms.Click(input, "Btn_Save_Click");
+                });
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Test]
+        public void VoucherEnteredAndSaved()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string summary = "V" + DateTime.Now.Ticks;
+            Voucher(summary, "1002", "1122", 100);
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataTable lines = BaseOp.GetDtP("select d.subjectcode, d.subjectname, d.debitamt, d.creditamt from credence_d d join credence c on c.credenceid = d.credenceid" +
+                " where c.summary = @p0 order by d.credence_did", new[] { "p0" }, new[] { summary });
+            Assert.That(lines.Rows.Count, Is.EqualTo(2));
+            Assert.That(lines.Rows[0]["subjectname"], Is.EqualTo("银行存款"));
+            Assert.That(Convert.ToDecimal(lines.Rows[0]["debitamt"]), Is.EqualTo(100m));
+            Assert.That(Convert.ToDecimal(lines.Rows[1]["creditamt"]), Is.EqualTo(100m));
+        }
+        [Test]
+        public void OpeningBalanceAdded()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmIniSubject", new object[0]);
+            try
+            {
+                FinanceForms.Click(frm, "Btn_Add_Click");
+                DataGridView grid = Get<DataGridView>(frm, "MainList");
+                int row = grid.CurrentCell.RowIndex;
+                // (a subject code typed here is looked up through PublicSelectSubject, whose answer
+                // SetSubject cannot read: see the note)
+                grid["debitamt", row].Value = 500m;
+                grid["summary", row].Value = "O" + row;
+                FinanceForms.Click(frm, "Btn_Save_Click");
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
+        }
+        /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved (no subject: its question answered No).</summary>
+        private static void BankAccount(string bank, string accountno)
+        {
+            Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmBankEdit");
+                Get<Control>(edit, "BankUeser").Text = bank;
+                Get<Control>(edit, "Kai_name").Text = "总公司";
+                Get<Control>(edit, "Accountno").Text = accountno;
+                Pick(Get<MyComBox>(edit, "Currency"), "RMB");
+                Modal(edit, "Btn_Save_Click", null, f => { }, DialogResult.No);
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+        }
+
+        [Test]
+        public void BankAccountAdded()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string no = "62" + DateTime.Now.Ticks;
+            BankAccount("工商银行", no);
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "确认现金银行科目代码是否存在?" }), "only the question about the subject");
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("工商银行"));
+            Assert.That(Value("select currency from read_bankaccount where accountno = @p0", no), Is.EqualTo("RMB"));
+        }
+        [Test]
+        public void PaymentSaved()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmPaymentList", new object[0]);
+            string payee = "P" + DateTime.Now.Ticks;
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmPaymentEdit");
+                // 新增明细 offers the open payables (FrmSelectInvoice); none taken here
+                Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", f => FinanceForms.Click(f, "Btn_Close_Click"));
+                Control box = Get<Control>(edit, "payee");
+                box.Text = payee;
+                Leave(box);
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select count(*) from accbill where payee = @p0 and billtype = '0'", payee), Is.EqualTo("1"));
+        }
+        /// <summary>基础资料 › 客户: a customer entered through FrmCsList and FrmCs (as Tests.Master.JobTests does).</summary>
+        private static string Customer()
+        {
+            string name = "K" + DateTime.Now.Ticks % 100000000;
+            Master.MasterForms.Start();
+            Form list = Master.MasterForms.Open("FrmCsList");
+            Master.MasterForms.Edit(list, "Btn_Add_Click", "FrmCs", edit =>
+            {
+                foreach (string[] v in new[] { new[] { "cstyper", "有限公司" }, new[] { "csname", name }, new[] { "fullname", name + "有限公司" },
+                    new[] { "Datetype", "A" }, new[] { "currency", "RMB" }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
+                    Master.MasterForms.Control<Control>(edit, v[0]).Text = v[1];
+                Master.MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
+                Master.MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            list.Dispose();
+            Assert.That(Master.MasterForms.Errors, Is.Empty);
+            return name;
+        }
+
+        /// <summary>FrmCollectReg's fields as a user fills them for a receipt of amt from the customer into the account.</summary>
+        private static void Receipt(Form reg, string csname, string accountno, string amt)
+        {
+            foreach (string[] v in new[] { new[] { "csname", csname }, new[] { "account", amt } })
+            {
+                Control box = Get<Control>(reg, v[0]);
+                box.Focus();
+                box.Text = v[1];
+                Leave(box);
+            }
+            Pick(Get<MyComBox>(reg, "Collecttype"), "电汇");
+            Pick(Get<MyComBox>(reg, "bankuser"), accountno);
+            Modal(reg, "Btn_Save_Click", null, f => { });
+        }
+
+        [Test]
+        public void ReceiptsRegisteredAuditedAndFound()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string no = "88" + DateTime.Now.Ticks;
+            BankAccount("农业银行", no);
+            GetBaseData.GetAccount(); // the accounts the next login loads
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = Shown("FrmCollectReg");
+                Receipt(reg, cs, no, "100");
+                FinanceForms.Click(reg, "Btn_New_Click");
+                Receipt(reg, cs, no, "50");
+                reg.Close();
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                Assert.That(FinanceForms.Messages, Is.Empty);
+                DataTable rows = BaseOp.GetDtP("select csname, tradetype, bankuser, accountno, account, checkflag from collectreg where accountno = @p0 order by account desc",
+                    new[] { "p0" }, new[] { no });
+                Assert.That(rows.Rows.Cast<DataRow>().Select(r => r["csname"] + " " + r["tradetype"] + " " + Convert.ToDecimal(r["account"]).ToString("0")),
+                    Is.EqualTo(new[] { cs + " 01 100", cs + " 01 50" }));
+
+                // 审核 of both (ticked in the list, which shows the saved rows)
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                foreach (DataRow r in shown.Select("csname='" + cs + "'")) r["selec"] = 1;
+                FinanceForms.Click(list, "Btn_Cash_Click");
+                Assert.That(Value("select count(*) from collectreg where accountno = @p0 and checkflag = '是'", no), Is.EqualTo("2"));
+
+                // 查询 by the dialog's dates (the last three months)
+                Modal(list, "Btn_Qry_Click", "FrmCollectRegQry", q => FinanceForms.Click(q, "Btn_Qry_Click"));
+                FinanceForms.Pump(list);
+                shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                Assert.That(shown.Select("csname='" + cs + "'"), Has.Length.EqualTo(2));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 物流其它科目余额调整 › 新增: the bill's rate is the chosen currency's (BaseOp.Exchangerate on GetCur's table)
+        [Test]
+        public void OtherFeeBillSaved()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string cs = "F" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmFeeOther");
+                foreach (string[] v in new[] { new[] { "csname", cs }, new[] { "amt", "200" } })
+                {
+                    Control box = Get<Control>(edit, v[0]);
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                Pick(Get<MyComBox>(edit, "currency"), "USD");
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select currency + ' ' + cast(amt as varchar) + ' ' + cast(exchangerate as varchar) from companyfee where csname = @p0", cs),
+                Is.EqualTo("USD 200.0000 7.100000"));
+        }
+        // 物流其它明细科目余额 (期末结账): opens on last month, whatever the year, and closes it
+        [Test]
+        public void PeriodEndOpensAndClosesTheMonth()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmEnding", new object[0]);
+            try
+            {
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                Assert.That(Get<ComboBox>(frm, "Txt_BgYear").SelectedItem.ToString(), Is.EqualTo(DateTime.Today.AddMonths(-1).Year.ToString()));
+                FinanceForms.Click(frm, "Btn_OK_Click");
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(FinanceForms.Messages, Has.Count.EqualTo(2), "the question and 期末结账已完成");
+        }
+
+        /// <summary>物流明细科目维护 › 增加: a top-level subject of the open tab, through FrmSubject.</summary>
+        private static void Subject(Form tree, string code, string name, string direction)
+        {
+            TreeView nodes = Get<TreeView>(tree, "TreeList");
+            if (nodes.Nodes.Count > 0) nodes.SelectedNode = nodes.Nodes[0];
+            FinanceForms.Click(tree, "Btn_Padd_Click");
+            Form edit = Shown("FrmSubject");
+            Get<Control>(edit, "subjectcode").Text = code;
+            Get<Control>(edit, "subjectname").Text = name;
+            Get<Control>(edit, "direction").Text = direction;
+            FinanceForms.Click(edit, "Btn_Edit_Click");
+            edit.Close();
+        }
+
+        /// <summary>A report of 001_ReportUI from the menu, filled and previewed: the table it shows.</summary>
+        private static DataTable Report(string form, Action<Form> fill)
+        {
+            DataTable printed = null;
+            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("ReportUI", form), frm =>
+            {
+                fill(frm);
+                List<System.ComponentModel.BackgroundWorker> workers = FormProbe.Workers(frm);
+                FormProbe.Field<Button>(frm, "Btn_Prew").PerformClick();
+                FormProbe.Pump(workers);
+                Form print = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is FrmPrint);
+                printed = print == null ? null : FormProbe.Field<DataSet>(print, "MySet").Tables[0];
+            });
+            Assert.That(problems, Is.Empty);
+            Assert.That(printed, Is.Not.Null, form + " shown");
+            return printed;
+        }
+
+        // Two subjects entered with their balance sides (借, 贷), two vouchers of two lines on them: the
+        // subject balance and the balance sheet show the entered amounts, the liability on its credit side.
+        [Test]
+        public void ReportsShowTheEnteredVouchers()
+        {
+            FinanceForms.Start();
+            string stamp = (DateTime.Now.Ticks / 10000 % 10000000).ToString();
+            string asset = "7" + stamp, owes = "5" + stamp;
+            Form tree = FinanceForms.Open("FrmEditSubject", new object[0]);
+            try
+            {
+                Subject(tree, asset, "资" + stamp, "借");
+                Get<DevComponents.DotNetBar.TabControl>(tree, "tabType").SelectedTabIndex = 1;
+                Subject(tree, owes, "负" + stamp, "贷");
+            }
+            finally
+            {
+                tree.Close();
+            }
+            Assert.That(Value("select directid from subject where subjectcode = @p0", owes), Is.EqualTo("贷"));
+            Voucher("R1" + stamp, asset, owes, 100);
+            Voucher("R2" + stamp, asset, owes, 30);
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+
+            DataTable balance = Report("FrmSubjectBalance", frm =>
+            {
+                Get<Control>(frm, "bgsubjectcode").Text = owes;
+                Get<Control>(frm, "edsubjectcode").Text = asset;
+                Get<Control>(frm, "Txt_Year").Text = DateTime.Today.Year.ToString();
+                Get<Control>(frm, "Txt_Month").Text = DateTime.Today.Month.ToString();
+            });
+            DataRow a = balance.Select("subjectcode='" + asset + "'")[0], o = balance.Select("subjectcode='" + owes + "'")[0];
+            Assert.That(new[] { a["debitamt"], a["enddebit"], o["creditamt"], o["endcredit"] }.Select(Convert.ToDecimal), Is.EqualTo(new[] { 130m, 130m, 130m, 130m }));
+
+            DataTable sheet = Report("FrmAssetsOwes", frm => { });
+            Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + asset + "'")[0]["endamt"]), Is.EqualTo(130m));
+            Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + owes + "'")[0]["endamt"]), Is.EqualTo(130m), "a credit subject on its credit side");
+        }
+    }
+}
