@@ -101,9 +101,10 @@ namespace StoreUI
                 BaseOp.Msg("保存发生错误！");
                 return;
             }
+            //表头表的第一列是单据的键（bsstore.storeid、whscheck.whscheck_mid、whsshift.whsshift_mid），列表也有此列
             if (TableList != null && TableList.Columns.Count > 0)
             {
-                BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], TableList.Columns[0].ColumnName);
+                BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], MySet.Tables[0].Columns[0].ColumnName);
             }
         }
 

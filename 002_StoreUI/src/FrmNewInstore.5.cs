@@ -440,7 +440,7 @@ namespace StoreUI
 
                 // The saved header row is shared back to the list only when the form was opened
                 // from one.
-                BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], ConstString.INSTORENO, "instorelotno", "CHECK");
+                BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "storeid", "instorelotno", "CHECK");
             }
             if (Status == "NEW")
             {

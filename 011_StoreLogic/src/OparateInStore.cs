@@ -16,7 +16,7 @@ namespace StoreLogic
         private const string HeadSql = "select s.*,s.storeid as driverage,s.storeid as produceage,s.csid as driverbalanceid from store s";
 
         /// <summary>
-        /// 入库列表：各列表共用，条件由各窗口给出
+        /// 入库列表：各列表共用，条件由各窗口给出；instorelotno标记编辑窗口存盘后加入列表的行（FrmNewInstore）
         /// </summary>
         private const string ListSql = "select 0 as selec,s.storeid,s.storeid as feeid,s.storeid as billid,s.storeid as inid,s.auditing,s.billno,s.indate,s.csid,s.csname,s.owname,s.ownerinput,s.sealno,s.instoreno,"
             + "s.storetype,s.orderno,s.orderno as purchaseorder,s.carno,s.truckno,s.carriageno,s.tanktype,isnull(nullif(s.whsname,''),s.whscode) as whsname,"
@@ -24,7 +24,7 @@ namespace StoreLogic
             + "(select min(d.brand) from storedetail d where d.storeid=s.storeid) as pdbrand,s.sumqty,s.sumnetweight,s.sumvol,s.sumgrossweight,s.sumfee,"
             + "isnull((select sum(r.sumqty) from store r where r.refid=s.storeid and isnull(r.isdel,0)=0),0) as alqty,"
             + "s.sumqty-isnull((select sum(r.sumqty) from store r where r.refid=s.storeid and isnull(r.isdel,0)=0),0) as stillqty,"
-            + "s.saccountday,s.accountday,s.creater,s.updater,s.createtime,s.updatetime,s.storememo,s.cmid,s.shipid,s.jobtype,s.email,s.isdel,s.refid,s.offstatu,s.billtype,s.pdtype,s.isaffirm,s.dept,s.orgid"
+            + "s.saccountday,s.accountday,s.creater,s.updater,s.createtime,s.updatetime,s.storememo,s.cmid,s.shipid,s.jobtype,s.email,s.isdel,s.refid,s.offstatu,s.billtype,s.pdtype,s.isaffirm,s.dept,s.orgid,'' as instorelotno"
             + " from store s where isnull(s.isdel,0)=0";
 
         private static readonly string[] ListAlias = {
