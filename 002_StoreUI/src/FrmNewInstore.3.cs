@@ -120,6 +120,7 @@ namespace StoreUI
             RevList.DataSource = MySet.Tables[2];
             PayList.DataSource = MySet.Tables[3];
             Status = MySet.Tables[0].Rows[0]["currentstatus"].ToString();
+            isModify = true;
             DataBinds();
             Btn_AddPd_Click(null, null);
 
