@@ -130,6 +130,8 @@ namespace StoreLogic
             dr["sumqty"] = 0;
             dr["sumnetweight"] = 0;
             dr["sumvol"] = 0;
+            //新单还没有往来单位：客户带出联系人时GetLink按cor_code取，0为没有
+            dr["cor_code"] = 0;
         }
 
         /// <summary>
@@ -150,8 +152,8 @@ namespace StoreLogic
         {
             DataRow head = arg_set.Tables[0].Rows[0];
             long storeid = SaveKeys(arg_set);
-            //单据打开时按cor_code取往来单位的联系人（GetLink）：未记单位代码的取往来单位id
-            if (head["cor_code"].ToString() == "" && head["csid"].ToString() != "")
+            //单据打开时按cor_code取往来单位的联系人（GetLink）：未记单位代码（空或新单的0）的取往来单位id
+            if ((head["cor_code"].ToString() == "" || head["cor_code"].ToString() == "0") && head["csid"].ToString() != "")
             {
                 head["cor_code"] = head["csid"];
             }
