@@ -215,6 +215,11 @@ namespace StoreLogic
                     dr["storeid"] = storeid;
                 }
                 dr["trackid"] = dr["storedetailid"];
+                //进仓卸货单的查询按明细的客户名（b.csname）找单据
+                if (dr["csname"].ToString() != head["csname"].ToString())
+                {
+                    dr["csname"] = head["csname"];
+                }
                 if (dr["isdel"] == DBNull.Value)
                 {
                     dr["isdel"] = 0;
