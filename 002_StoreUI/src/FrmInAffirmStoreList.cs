@@ -296,8 +296,9 @@ namespace StoreUI
                         return;
                     }
 
+                    //isSaccount为结算日期，未结算为空（与FrmInReturnStoreList同读）
                     string isSaccountOK = Logic.isSaccount(storeid);
-                    if (isSaccountOK != BaseOp.DataBaseIsDel.No)
+                    if (isSaccountOK != "")
                     {
                         BaseOp.Msg("该订单已结算，不可删除！");
                         return;

@@ -132,6 +132,8 @@ namespace StoreLogic
             dr["sumvol"] = 0;
             //新单还没有往来单位：客户带出联系人时GetLink按cor_code取，0为没有
             dr["cor_code"] = 0;
+            //不由通知单生成的单据：删除时按refid反审的来源单为0（没有）
+            dr["refid"] = 0;
         }
 
         /// <summary>
