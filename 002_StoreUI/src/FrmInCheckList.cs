@@ -498,6 +498,8 @@ namespace StoreUI {
       // Rows are cleared but the columns stay, so Mytable keeps the schema of the tk_check_h query
       // above, even when that query found no rows.
       Mytable.Rows.Clear();
+      // BaseOp.AddRow marks each row new in isnew, a column the tk_check_h query above does not return.
+      Mytable.Columns.Add("isnew");
       #region 产生发货单
       foreach (System.Data.DataRow dr1 in PrtTable.Rows) {
         System.Data.DataRow dr = BaseOp.AddRow(Mytable, "billno", "barcode");

@@ -1359,7 +1359,7 @@ create table if not exists tk_check_h (
   checktime timestamp,
   creater varchar(200),
   cusno varchar(200),
-  dp_id varchar(200),
+  dp_id bigint,
   pdate timestamp,
   prtno varchar(200),
   qty numeric(18,4),
@@ -1367,6 +1367,28 @@ create table if not exists tk_check_h (
   sku varchar(200),
   wh_no varchar(200)
 );
+
+-- the dispatch notices FrmInCheckList checks against (a notice's number is barcode_des), with their
+-- cargo and customers
+create table if not exists vmi_dispatch_cargo (
+  barcode varchar(200),
+  barcode_des varchar(200),
+  action_code varchar(200),
+  dp_id bigint,
+  prtno varchar(200),
+  tranno varchar(200),
+  lgcode varchar(200),
+  lgname varchar(200),
+  length varchar(200),
+  lgthick varchar(200),
+  af_lgcode varchar(200),
+  alias varchar(200),
+  anqi varchar(200),
+  grade varchar(200),
+  clsname varchar(200)
+);
+create table if not exists tk_cargo (wh_no varchar(200), prt_no varchar(200), barcode varchar(200), cus_no varchar(200));
+create table if not exists tk_cust (cusno varchar(200), pdate timestamp);
 
 create table if not exists my_instore (
   customid bigint,
