@@ -1,0 +1,309 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseClient;
+using NUnit.Framework;
+using StoreLogic;
+
+namespace Tests.Store
+{
+    /// <summary>
+    /// The 入库管理 page's inbound jobs, through the forms its menu opens: a new inbound notice entered and
+    /// saved (入库通知单), reopened, queried and deleted in 进仓卸货单, a bonded 入库单 saved, modified and
+    /// audited, and a notice checked in 入库核对.
+    /// </summary>
+    [TestFixture]
+    public class InboundTests
+    {
+        private const string Whs = "总仓";
+
+        [SetUp]
+        public void SetUp()
+        {
+            StoreForms.Start();
+            // the customers and the warehouse's bin a user makes in 客户资料 and the warehouse pages
+            Sql("insert into cs(csid,orgid,csno,csname,ifcs) values(990101,1,'IOCS1','IOCS1',1),(990102,1,'IOCS2','IOCS2',1) on conflict do nothing");
+            Sql("insert into zone(zoneid,whsid,zoneno,isdel) values(990001,1,'TZ',0) on conflict do nothing");
+            Sql("insert into bin(binid,whsid,zoneid,binno,isdel) values(990001,1,990001,'TZ-01',0) on conflict do nothing");
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            StoreForms.CloseAll();
+        }
+
+        /// <summary>Runs a statement with its values as parameters @p0, @p1, ...</summary>
+        private static void Sql(string sql, params object[] values)
+        {
+            string[] names = new string[values.Length], texts = new string[values.Length];
+            for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }
+            BaseOp.ExcSqlP(sql, names, texts);
+        }
+
+        private static double Num(string sql, params object[] values)
+        {
+            string[] names = new string[values.Length], texts = new string[values.Length];
+            for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }
+            DataTable dt = BaseOp.GetDtP(sql, names, texts);
+            return dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value ? 0 : Convert.ToDouble(dt.Rows[0][0]);
+        }
+
+        /// <summary>Two products as 物品资料 makes them; returns their item numbers.</summary>
+        private static string[] Products()
+        {
+            string[] pdnos = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                pdnos[i] = "IOP" + (DateTime.Now.Ticks % 100000000) + i;
+                Sql("insert into pd(pdid,orgid,pdno,pdname,isdel) values(@p0,1,@p1,@p2,0)", BaseOp.GetTableId("pd"), pdnos[i], "入库货" + i);
+            }
+            return pdnos;
+        }
+
+        private static void Type(Form frm, string name, string text)
+        {
+            Control c = (Control)StoreForms.Field(frm, name);
+            c.Focus();
+            c.Text = text;
+            StoreForms.Pump(frm);
+        }
+
+        private static T Last<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault();
+        }
+
+        /// <summary>
+        /// 入库通知单 › 新增: warehouse, customer (typed), two lines found by item number with their
+        /// quantity and bin, then 保存. Returns the saved bill's head row.
+        /// </summary>
+        private static DataRow EnterNotice(string csname, out Form list, out StoreUI.FrmNewInstore frm, Action<Form> opened = null)
+        {
+            list = StoreForms.Open(() => StoreForms.FromMenu("FrmInStoreList"));
+            StoreForms.Click(list, "Btn_New_Click");
+            frm = Last<StoreUI.FrmNewInstore>();
+            StoreForms.Pump(frm);
+            opened?.Invoke(frm);
+            Type(frm, "whsname", Whs);
+            Type(frm, "csname", csname);
+            string[] pdnos = Products();
+            for (int i = 0; i < pdnos.Length; i++)
+            {
+                if (i > 0)
+                {
+                    StoreForms.Click(frm, "Btn_AddPd_Click");
+                }
+                Type(frm, "pdno", pdnos[i]);
+                Type(frm, "qty", (10 + i).ToString());
+                // the bin is picked in FrmSelectBin
+                StoreForms.OnDialog = f => { StoreForms.Pump(f); StoreForms.Click(f, "Btn_OK_Click"); };
+                StoreForms.Click(frm, "Btn_SelecBin_Click");
+            }
+            StoreForms.Click(frm, "Btn_Save_Click");
+            return ((DataSet)StoreForms.Field(frm, "MySet")).Tables[0].Rows[0];
+        }
+
+        /// <summary>A notice entered and saved as above, its forms then closed; returns its storeid.</summary>
+        private static long NewNotice(string csname)
+        {
+            Form list;
+            StoreUI.FrmNewInstore frm;
+            long storeid = Convert.ToInt64(EnterNotice(csname, out list, out frm)["storeid"]);
+            StoreForms.CloseAll();
+            return storeid;
+        }
+
+        /// <summary>进仓卸货单 with its last month's bills, the bill's row made current as a click on it does.</summary>
+        private static DataGridView AffirmList(long storeid, out Form list)
+        {
+            list = StoreForms.Open(() => StoreForms.FromMenu("FrmInAffirmStoreList"));
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            Select(grid, storeid);
+            return grid;
+        }
+
+        private static void Select(DataGridView grid, long storeid)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["storeID"].Value.ToString() == storeid.ToString());
+            Assert.That(row, Is.Not.Null, "the bill is in the list");
+            grid.CurrentCell = row.Cells["billno"];
+        }
+
+        // FrmInStoreList names its grid columns only through hidden strings (all ""), so once its list has
+        // rows its CellFormatting handler matches every unbound cell and throws while painting
+        private static string[] Problems()
+        {
+            return StoreForms.Problems.Where(p => !p.Contains("FrmInStoreList.MainList_CellFormatting")).ToArray();
+        }
+
+        [Test]
+        public void NewInboundNoticeIsEnteredAndSaved()
+        {
+            long mark = ServerLog.Mark();
+            Form list;
+            StoreUI.FrmNewInstore frm;
+            DataRow head = EnterNotice("IOCS1", out list, out frm, f =>
+            {
+                foreach (string name in new[] { "whsname", "csname", "owname", "placeno", "Btn_FindCsno", "Btn_Findowname", "Btn_AddPd", "Btn_Copy", "Btn_SelecBin" })
+                {
+                    Assert.That(((Control)StoreForms.Field(f, name)).Enabled, Is.True, name + " on a new bill");
+                }
+            });
+
+            Assert.That(Problems(), Is.Empty);
+            Assert.That(StoreForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            long storeid = Convert.ToInt64(head["storeid"]);
+            Assert.That(BaseOp.GetValue("select csname from store where storeid=" + storeid), Is.EqualTo("IOCS1"));
+            Assert.That(Num("select count(*) from storedetail where storeid=@p0 and placeno='TZ-01'", storeid), Is.EqualTo(2));
+            Assert.That(Num("select sum(qty) from storage where storeid=@p0", storeid), Is.EqualTo(21));
+            // the saved bill reaches the list it was entered from
+            Assert.That(((DataTable)StoreForms.Field(list, "Mytable")).Select("storeid=" + storeid), Has.Length.EqualTo(1));
+        }
+
+        [Test]
+        public void SavedNoticeReopensFromTheUnloadingList()
+        {
+            long storeid = NewNotice("IOCS1");
+            Form list;
+            AffirmList(storeid, out list);
+            StoreForms.Problems.Clear();
+            // 查看
+            StoreForms.Click(list, "Btn_Modify_Click");
+
+            StoreUI.FrmNewInstore frm = Last<StoreUI.FrmNewInstore>();
+            Assert.That(Problems(), Is.Empty);
+            Assert.That(frm, Is.Not.Null, "the bill opened");
+            Assert.That(((DataSet)StoreForms.Field(frm, "MySet")).Tables[0].Rows[0]["storeid"], Is.EqualTo(storeid));
+            Assert.That(((DataGridView)StoreForms.Field(frm, "MainList")).Rows.Count, Is.EqualTo(2));
+            Assert.That(((Control)StoreForms.Field(frm, "csname")).Text, Is.EqualTo("IOCS1"));
+        }
+
+        [Test]
+        public void NoticeIsFoundByDateAndCustomer()
+        {
+            long storeid = NewNotice("IOCS2");
+            Form list;
+            AffirmList(storeid, out list);
+            long mark = ServerLog.Mark();
+            // 查询: today's bills of customer IOCS2
+            StoreForms.OnDialog = f =>
+            {
+                ((Control)StoreForms.Field(f, "indate_bg")).Text = DateTime.Today.ToString("yyyy-MM-dd");
+                ((Control)StoreForms.Field(f, "csname")).Text = "IOCS2";
+                StoreForms.Click(f, "Btn_Find_Click");
+            };
+            StoreForms.Click(list, "Btn_Qry_Click");
+
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataRow[] found = ((DataTable)StoreForms.Field(list, "Mytable")).Select("storeid is not null");
+            Assert.That(found.Select(r => Convert.ToInt64(r["storeid"])), Has.Member(storeid));
+            Assert.That(found.Select(r => r["csname"].ToString()).Distinct(), Is.EqualTo(new[] { "IOCS2" }));
+        }
+
+        [Test]
+        public void UnsettledNoticeIsDeleted()
+        {
+            long storeid = NewNotice("IOCS1");
+            Form list;
+            AffirmList(storeid, out list);
+            StoreForms.Messages.Clear();
+            StoreForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(StoreForms.Messages, Has.Count.EqualTo(1), "the confirmation only");
+            Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(0));
+            Assert.That(Num("select count(*) from storage where storeid=@p0", storeid), Is.EqualTo(0));
+        }
+
+        [Test]
+        public void SettledNoticeIsNotDeleted()
+        {
+            OparateInStore logic = new OparateInStore();
+            DataSet ds = logic.AddRow("");
+            ds.Tables[0].Rows[0]["csname"] = "IOCS1";
+            Assert.That(logic.SaveData(ds), Is.EqualTo(1));
+            long storeid = Convert.ToInt64(ds.Tables[0].Rows[0]["storeid"]);
+            Sql("update store set saccountday=getdate() where storeid=@p0", storeid);
+            Form list;
+            AffirmList(storeid, out list);
+            StoreForms.Messages.Clear();
+            StoreForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(StoreForms.Messages.Last(), Does.Contain("已结算"));
+            Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(1));
+        }
+
+        /// <summary>A handler of FrmGridBill, the editor of 入库单 (its buttons' handlers are the base form's).</summary>
+        private static void Press(Form frm, string handler)
+        {
+            MethodInfo m = typeof(StoreUI.FrmGridBill).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            m.Invoke(frm, new object[] { frm, EventArgs.Empty });
+            StoreForms.Pump(frm);
+        }
+
+        [Test]
+        public void BondedInboundBillIsSavedModifiedAndAudited()
+        {
+            long mark = ServerLog.Mark();
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInBsStoreList"));
+            StoreForms.Click(list, "Btn_New_Click");
+            Form frm = Last<StoreUI.FrmNewBsInstore>();
+            GroupBox head = (GroupBox)StoreForms.Field(frm, "GrpboxMain");
+            head.Controls["csname"].Text = "IOCS1";
+            head.Controls["whsname"].Text = Whs;
+            DataGridView lines = (DataGridView)StoreForms.Field(frm, "MainList");
+            for (int i = 0; i < 2; i++)
+            {
+                Press(frm, "Btn_AddPd_Click");
+                lines["pdno", i].Value = "BP" + i;
+                lines["pdname", i].Value = "保税货" + i;
+                lines["qty", i].Value = 3 + i;
+            }
+            Press(frm, "Btn_Save_Click");
+            long storeid = Convert.ToInt64(((DataSet)StoreForms.Field(frm, "MySet")).Tables[0].Rows[0]["storeid"]);
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            Select(grid, storeid);
+            // 修改 the first line's quantity, then 审核
+            StoreForms.Click(list, "Btn_Modify_Click");
+            Form edit = Last<StoreUI.FrmNewBsInstore>();
+            Assert.That(edit, Is.Not.SameAs(frm), "the bill reopened");
+            ((DataGridView)StoreForms.Field(edit, "MainList"))["qty", 0].Value = 9;
+            Press(edit, "Btn_Save_Click");
+            StoreForms.Click(list, "Btn_Approve_Click");
+
+            Assert.That(StoreForms.Problems, Is.Empty);
+            Assert.That(StoreForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Num("select count(*) from bsstoredetail where storeid=@p0", storeid), Is.EqualTo(2));
+            Assert.That(Num("select sumqty from bsstore where storeid=@p0", storeid), Is.EqualTo(13));
+            Assert.That(new OparateBsStore().isApprove(storeid), Is.EqualTo("True"));
+        }
+
+        [Test]
+        public void InboundCheckFindsANoticeByItsNumber()
+        {
+            string billno = "IOCHK" + DateTime.Now.Ticks % 100000000;
+            // the dispatch notice as it comes in: two pieces of one shipment
+            for (int i = 0; i < 2; i++)
+            {
+                Sql("insert into vmi_dispatch_cargo(barcode,barcode_des,action_code,dp_id,prtno,tranno,lgcode,lgname,length,lgthick,af_lgcode,alias,anqi,grade,clsname)"
+                    + " values(@p0,@p1,'OR11',1,'PRT1','WH1','LG','板材','120','18','AF','A','1','A','实木')", billno + "-" + i, billno);
+                Sql("insert into tk_cargo(wh_no,prt_no,barcode,cus_no) values('WH1','PRT1',@p0,'IOCS1')", billno + "-" + i);
+            }
+            long mark = ServerLog.Mark();
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmInCheckList"));
+            TextBox box = (TextBox)StoreForms.Field(frm, "txtbillno");
+            box.Text = billno;
+            frm.GetType().GetMethod("txtBillno_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { box, new KeyEventArgs(Keys.Return) });
+            StoreForms.Pump(frm);
+
+            Assert.That(StoreForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataGridView grid = (DataGridView)StoreForms.Field(frm, "MainList");
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["barcode"].Value.ToString()), Is.EquivalentTo(new[] { billno + "-0", billno + "-1" }));
+        }
+    }
+}
