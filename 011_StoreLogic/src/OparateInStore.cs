@@ -16,7 +16,7 @@ namespace StoreLogic
         private const string HeadSql = "select s.*,s.storeid as driverage,s.storeid as produceage,s.csid as driverbalanceid from store s";
 
         /// <summary>
-        /// 入库列表：各列表共用，条件由各窗口给出
+        /// 入库列表：各列表共用，条件由各窗口给出；instorelotno标记编辑窗口存盘后加入列表的行（FrmNewInstore）
         /// </summary>
         private const string ListSql = "select 0 as selec,s.storeid,s.storeid as feeid,s.storeid as billid,s.storeid as inid,s.auditing,s.billno,s.indate,s.csid,s.csname,s.owname,s.ownerinput,s.sealno,s.instoreno,"
             + "s.storetype,s.orderno,s.orderno as purchaseorder,s.carno,s.truckno,s.carriageno,s.tanktype,isnull(nullif(s.whsname,''),s.whscode) as whsname,"
@@ -24,7 +24,7 @@ namespace StoreLogic
             + "(select min(d.brand) from storedetail d where d.storeid=s.storeid) as pdbrand,s.sumqty,s.sumnetweight,s.sumvol,s.sumgrossweight,s.sumfee,"
             + "isnull((select sum(r.sumqty) from store r where r.refid=s.storeid and isnull(r.isdel,0)=0),0) as alqty,"
             + "s.sumqty-isnull((select sum(r.sumqty) from store r where r.refid=s.storeid and isnull(r.isdel,0)=0),0) as stillqty,"
-            + "s.saccountday,s.accountday,s.creater,s.updater,s.createtime,s.updatetime,s.storememo,s.cmid,s.shipid,s.jobtype,s.email,s.isdel,s.refid,s.offstatu,s.billtype,s.pdtype,s.isaffirm,s.dept,s.orgid"
+            + "s.saccountday,s.accountday,s.creater,s.updater,s.createtime,s.updatetime,s.storememo,s.cmid,s.shipid,s.jobtype,s.email,s.isdel,s.refid,s.offstatu,s.billtype,s.pdtype,s.isaffirm,s.dept,s.orgid,'' as instorelotno"
             + " from store s where isnull(s.isdel,0)=0";
 
         private static readonly string[] ListAlias = {
@@ -132,6 +132,10 @@ namespace StoreLogic
             dr["sumqty"] = 0;
             dr["sumnetweight"] = 0;
             dr["sumvol"] = 0;
+            //新单还没有往来单位：客户带出联系人时GetLink按cor_code取，0为没有
+            dr["cor_code"] = 0;
+            //不由通知单生成的单据：删除时按refid反审的来源单为0（没有）
+            dr["refid"] = 0;
         }
 
         /// <summary>
@@ -152,8 +156,8 @@ namespace StoreLogic
         {
             DataRow head = arg_set.Tables[0].Rows[0];
             long storeid = SaveKeys(arg_set);
-            //单据打开时按cor_code取往来单位的联系人（GetLink）：未记单位代码的取往来单位id
-            if (head["cor_code"].ToString() == "" && head["csid"].ToString() != "")
+            //单据打开时按cor_code取往来单位的联系人（GetLink）：未记单位代码（空或新单的0）的取往来单位id
+            if ((head["cor_code"].ToString() == "" || head["cor_code"].ToString() == "0") && head["csid"].ToString() != "")
             {
                 head["cor_code"] = head["csid"];
             }
@@ -215,6 +219,11 @@ namespace StoreLogic
                     dr["storeid"] = storeid;
                 }
                 dr["trackid"] = dr["storedetailid"];
+                //进仓卸货单的查询按明细的客户名（b.csname）找单据
+                if (dr["csname"].ToString() != head["csname"].ToString())
+                {
+                    dr["csname"] = head["csname"];
+                }
                 if (dr["isdel"] == DBNull.Value)
                 {
                     dr["isdel"] = 0;
