@@ -111,8 +111,9 @@ namespace StoreLogic
             dr["storeid"] = id;
             dr["id"] = id;
             dr["houseid"] = id;
-            //FrmNewInstore打印、费用计算按produceage取单据id
+            //FrmNewInstore打印、费用计算按produceage、审批按driverage取单据id
             dr["produceage"] = id;
+            dr["driverage"] = id;
             dr["indate"] = now.Date;
             dr["housedate"] = now;
             //入库确认列表（FrmInAffirmStoreList）审核未审的单据
