@@ -725,7 +725,7 @@ namespace BaseClient
                 str_del.Append(arg_colname + "=");
                 str_del.Append(arg_keyvalue.ToString());
                 csn.ExcSql(str_del.ToString());
-                Arg_Grid.Rows.RemoveAt(Arg_Grid.CurrentRow.Index);
+                MonoBinding.RemoveAt(Arg_Grid, Arg_Grid.CurrentRow.Index);
                 Arg_Grid.Focus();
                 Arg_Grid.Rows[Arg_Grid.CurrentRow.Index].Selected = true;
                 return 1;
@@ -747,7 +747,7 @@ namespace BaseClient
                 str_del.Append(arg_colname + "='");
                 str_del.Append(arg_keyvalue.ToString().Replace("'", "''") + "'");
                 csn.ExcSql(str_del.ToString());
-                Arg_Grid.Rows.RemoveAt(Arg_Grid.CurrentRow.Index);
+                MonoBinding.RemoveAt(Arg_Grid, Arg_Grid.CurrentRow.Index);
                 Arg_Grid.Focus();
                 Arg_Grid.Rows[Arg_Grid.CurrentRow.Index].Selected = true;
                 return 1;
@@ -763,7 +763,7 @@ namespace BaseClient
             try
             {
                 Int32 i = arg_grid.CurrentRow.Index;
-                arg_grid.Rows.RemoveAt(i);
+                MonoBinding.RemoveAt(arg_grid, i);
                 arg_grid.Focus();
                 arg_grid.Rows[arg_grid.CurrentRow.Index].Selected = true;
             }
@@ -2002,7 +2002,7 @@ namespace BaseClient
         {
             int m_index = 0;
             bool retb = false;
-            arg_dgv.EndEdit();
+            MonoBinding.EndEdit(arg_dgv);
             string m_Str = "";
             string m_str = value;
             for (int i = 0; i < arg_dgv.Rows.Count; i++)

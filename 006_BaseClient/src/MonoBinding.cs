@@ -30,6 +30,26 @@ namespace BaseClient
             arg_control.Validating += (s, e) => left(s, e);
             foreach (Binding b in arg_control.DataBindings) Bind(b);
             foreach (Control c in arg_control.Controls) Hook(c);
+            DataGridView grid = arg_control as DataGridView;
+            if (grid == null) return;
+            // Mono commits an edit after its bound list has changed: a row whose item has left the list takes its edit
+            // with it, and the current cell leaves it, so that the grid shows the list's rows again
+            grid.DataError += (s, e) =>
+            {
+                if ((e.Context & DataGridViewDataErrorContexts.Commit) == 0 || grid.DataSource == null || grid.CurrentCell == null || grid.CurrentCell.OwningRow.DataBoundItem != null) return;
+                grid.CancelEdit();
+                grid.CurrentCell = null;
+            };
+            // .NET makes one cell of a read-only column editable by moving the mark from the column to its other cells, and
+            // takes no mark on a column while the grid is read-only; Mono kept such cells and columns read-only
+            grid.CellStateChanged += (s, e) =>
+            {
+                DataGridViewColumn col = e.Cell.OwningColumn;
+                if (e.Cell.ReadOnly || col == null || !col.ReadOnly) return;
+                col.ReadOnly = false;
+                foreach (DataGridViewRow r in grid.Rows) if (r.Index != e.Cell.RowIndex) r.Cells[col.Index].ReadOnly = true;
+            };
+            grid.ReadOnlyChanged += (s, e) => { if (!grid.ReadOnly) foreach (DataGridViewColumn c in grid.Columns) c.ReadOnly = false; };
         }
 
         /// <summary>
@@ -39,6 +59,36 @@ namespace BaseClient
         {
             foreach (Binding b in arg_control.DataBindings) Sync(b, true);
             foreach (Control c in arg_control.Controls) Write(c);
+        }
+
+        /// <summary>
+        /// DataGridView.EndEdit where the cell's edit has something to commit. Mono commits while the cell is
+        /// still in edit mode and raises CellValueChanged again for an equal value, so a CellValueChanged
+        /// handler that ends the edit (BaseOp.Repetion) re-entered the commit without end; .NET leaves edit
+        /// mode before committing.
+        /// </summary>
+        public static bool EndEdit(DataGridView arg_dgv)
+        {
+            DataGridViewCell cell = arg_dgv.CurrentCell;
+            if (cell != null && cell.IsInEditMode && Same(cell.EditedFormattedValue, cell.Value)) return true;
+            return arg_dgv.EndEdit();
+        }
+
+        /// <summary>
+        /// Rows.RemoveAt as .NET does it: a bound row goes from its list, and so from the grid. Mono's drops
+        /// the grid's row only, leaving the list's row, and the grid then misses its last row instead.
+        /// </summary>
+        public static void RemoveAt(DataGridView arg_grid, int arg_index)
+        {
+            DataRowView view = arg_grid.Rows[arg_index].DataBoundItem as DataRowView;
+            if (view == null)
+            {
+                arg_grid.Rows.RemoveAt(arg_index);
+                return;
+            }
+            // the edit ends while the list still holds its row (Mono would commit it into the row that follows)
+            arg_grid.CurrentCell = null;
+            view.Delete();
         }
 
         private static bool Mark(object arg_obj)

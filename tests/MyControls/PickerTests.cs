@@ -98,7 +98,7 @@ namespace Tests.MyControls
         }
 
         /// <summary>Presses and releases each key (X keysym names, space-separated) in turn.</summary>
-        private static void Press(string keys)
+        internal static void Press(string keys)
         {
             foreach (string key in keys.Split(' '))
             {
@@ -132,7 +132,7 @@ namespace Tests.MyControls
         private static IntPtr display;
 
         /// <summary>Shows the form and gives its top-level X window the input focus.</summary>
-        private static void Activate(Form frm)
+        internal static void Activate(Form frm)
         {
             frm.Show();
             Pump(200);

@@ -250,12 +250,12 @@ create table if not exists huoquandetail (huoquandetailid bigint primary key, hu
 -- (FrmDuicList), epidemic countries (FrmEpidemicList), exchange rates, sharing, quotations, customs fee prices
 create table if not exists syscode (
   code_did bigint primary key, code_no varchar(50), code_name varchar(100), sjm varchar(50), code_ename varchar(100),
-  memo varchar(200), codetype varchar(50), isdel smallint not null default 0
+  memo varchar(200), codetype varchar(50), isdel smallint default 0
 );
 create table if not exists sysfeename (
   feecode varchar(50) primary key, orgid bigint, feename varchar(100), unit varchar(20), timelongunit varchar(20), ys varchar(10),
   yf varchar(10), dd varchar(10), datacome varchar(20), sjm varchar(50), memo varchar(200), servertype varchar(50), isshow smallint default 1,
-  feeclass varchar(20), code_did bigint, issys varchar(10), isdel smallint not null default 0
+  feeclass varchar(20), code_did bigint, issys varchar(10), isdel smallint default 0
 );
 create table if not exists gy_sfxm (orgid bigint, sfxmmc varchar(100), sjm varchar(50));
 create table if not exists code_code (
