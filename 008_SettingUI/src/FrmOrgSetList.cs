@@ -62,16 +62,15 @@ namespace SettingUI
         {
             if ((this.MainList.RowCount > 0) && (BaseOp.Msg("确认要删除该行吗?", 2) == DialogResult.Yes))
             {
-                long num = 0L;
-                num = long.Parse(this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["orgno"].Value.ToString());
+                string num = this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["orgno"].Value.ToString();
                 // The unit numbered 1 is never deleted from this screen.
-                if (num == 1L)
+                if (num == "1")
                 {
                     BaseOp.Msg("此信息不允许删除");
                 }
                 else
                 {
-                    BaseOp.DeleteRow(this.MainList, "YRP_SET_Org", "orgno", num);
+                    BaseOp.DeleteRow(this.MainList, "YRP_SET_Org", "orgno", num, true);
                 }
             }
         }

@@ -9,7 +9,7 @@ namespace CyrivexLogic
     /// </summary>
     public class OparateCur
     {
-        private const string Fields = "id,orgid,curcode,curname,curchinesname,exchangerate,name,isvalid,sortno,isdel";
+        private const string Fields = "id,orgid,curcode,curname,curchinesname,exchangerate,name,isvalid,sortno,isdel,isnew";
 
         public DataTable RetrieveList()
         {

@@ -3,7 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using NUnit.Framework;
+using Tests.Finance;
 using Tests.MyControls;
+using Tests.Setting;
 
 namespace Tests.Master
 {
@@ -83,6 +85,91 @@ namespace Tests.Master
         public void FeeNamesTypedSavedReopenedAndOneDeleted()
         {
             TypedSavedReopenedAndOneDeleted("FrmSysFeeName", "Right Right ", "feename");
+        }
+
+        [Test]
+        public void CurrencyAddedIsListedWithItsCodeAndName()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string code = Unique().Substring(0, 6);
+            Form frm = FinanceForms.Open("FrmCurSet", new object[0]);
+            PickerTests.Activate(frm);
+            FinanceForms.Click(frm, "Btn_modify_Click");
+            FinanceForms.Click(frm, "Btn_Add_Click");
+            DataGridView grid = (DataGridView)FinanceForms.Field(frm, "MainList");
+            PickerTests.Press(Keys(code));
+            grid.CurrentCell = grid["curname", grid.CurrentCell.RowIndex];
+            PickerTests.Press("n a m e " + Keys(code));
+            FinanceForms.Click(frm, "Btn_Save_Click");
+            frm.Dispose();
+
+            frm = FinanceForms.Open("FrmCurSet", new object[0]);
+            DataTable list = (DataTable)FinanceForms.Field(frm, "Mytable");
+            Assert.That(list.Select("curcode='" + code + "'").Select(r => r["curname"]), Is.EqualTo(new[] { "name" + code }));
+            Assert.That(list.Select("curcode='RMB'").Select(r => r["curname"]), Is.EqualTo(new[] { "Renminbi" }), "a seeded currency");
+            frm.Dispose();
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        [Test]
+        public void MiddleOfThreeWarehousesDeletedLeavesTheOtherTwo()
+        {
+            MasterForms.Start();
+            string stamp = Unique();
+            string[] names = { stamp + "a", stamp + "b", stamp + "c" };
+            Form list = MasterForms.Open("FrmWhsList");
+            foreach (string name in names)
+            {
+                MasterForms.Edit(list, "Btn_Add_Click", "FrmWhs", edit =>
+                {
+                    MasterForms.Control<Control>(edit, "Whsno").Text = name;
+                    MasterForms.Control<Control>(edit, "whsname").Text = name;
+                    MasterForms.Click(edit, "Btn_Save_Click");
+                });
+            }
+            MasterForms.Search(list, stamp);
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            Assert.That(grid.Rows.Count, Is.EqualTo(3));
+            grid.CurrentCell = grid.Rows[1].Cells["whsname"];
+            string middle = grid.CurrentCell.Value.ToString();
+            MasterForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["whsname"].Value.ToString()), Is.EquivalentTo(names.Where(n => n != middle)), "the other two stay shown");
+            Assert.That(global::BaseClient.BaseOp.GetDt("select whsname from whs where whsname like '" + stamp + "%'").Rows.Cast<DataRow>().Select(r => r[0].ToString()),
+                Is.EquivalentTo(names.Where(n => n != middle)), "the middle one is deleted in the database");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            list.Dispose();
+        }
+
+        [Test]
+        public void OrganisationEnteredInItsCardIsDeletedFromTheList()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string no = "O" + Unique();
+            Form list = FormProbe.FromMenu("SettingUI", "FrmOrgSetList");
+            list.Show();
+            MasterForms.Pump(list);
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmOrgEdit", edit =>
+            {
+                foreach (string field in new[] { "orgno", "OrgName", "fullName", "address" }) MasterForms.Control<Control>(edit, field).Text = field == "orgno" ? no : "机构" + no;
+                MasterForms.Control<Control>(edit, "Orgtype").Text = "内部";
+                MasterForms.Control<Control>(edit, "currency").Text = "RMB";
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            Assert.That(grid.CurrentRow.Cells["orgno"].Value, Is.EqualTo(no), "the new organisation, current in the list");
+            MasterForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orgno"].Value.ToString()), Has.None.EqualTo(no));
+            Assert.That(global::BaseClient.BaseOp.GetValue("select count(*) from code_org where orgno='" + no + "'"), Is.EqualTo("0"));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(MasterForms.Messages.Where(m => !m.Contains("确认要删除")), Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
         }
     }
 }

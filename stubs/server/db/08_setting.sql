@@ -168,8 +168,9 @@ create table if not exists wh_message (
   successful_sign smallint default 1
 );
 
--- Organisation settings copied by FrmOrgSetList's save-as; organisations to pick (FrmSelectOrg)
-create table if not exists YRP_SET_Org (orgno bigint primary key, orgid bigint, isdel smallint default 0);
+-- FrmOrgSetList deletes organisations (Code_Org) through YRP_SET_Org; organisation settings copied by its save-as;
+-- organisations to pick (FrmSelectOrg)
+create or replace view YRP_SET_Org as select orgno, id as orgid from code_org;
 create table if not exists YRP_SET_OrgTwo (ParentsNo bigint primary key, Orgno bigint, orgid bigint, isdel smallint default 0);
 create table if not exists YRP_SET_OrgThree (Orgno bigint primary key, orgid bigint, isdel smallint default 0);
 create table if not exists orgif (

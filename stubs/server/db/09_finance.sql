@@ -200,6 +200,11 @@ alter table credit_currency add column if not exists curcode varchar(20);
 alter table credit_currency add column if not exists curname varchar(50);
 alter table credit_currency add column if not exists curchinesname varchar(50);
 alter table credit_currency add column if not exists isdel smallint default 0;
+alter table credit_currency add column if not exists isnew varchar(1);
+-- the seeded currencies (00_base.sql gives their code as name, which the base data reads) in the screen's columns
+update credit_currency c set curcode = c.name, curname = v.curname, curchinesname = v.chinese
+  from (values ('RMB', 'Renminbi', '人民币'), ('USD', 'US Dollar', '美元'), ('HKD', 'Hong Kong Dollar', '港币')) v(code, curname, chinese)
+  where c.name = v.code and c.curcode is null;
 
 -- the print menus of the finance lists filter, sort and read the report rows (BaseOp.BillReport) by these columns
 alter table sys_reportset add column if not exists billclass varchar(200);
