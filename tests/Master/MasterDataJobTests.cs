@@ -108,6 +108,15 @@ namespace Tests.Master
             DataTable list = (DataTable)FinanceForms.Field(frm, "Mytable");
             Assert.That(list.Select("curcode='" + code + "'").Select(r => r["curname"]), Is.EqualTo(new[] { "name" + code }));
             Assert.That(list.Select("curcode='RMB'").Select(r => r["curname"]), Is.EqualTo(new[] { "Renminbi" }), "a seeded currency");
+            // and deleted again: the delete reaches the database with the save
+            FinanceForms.Click(frm, "Btn_modify_Click");
+            grid = (DataGridView)FinanceForms.Field(frm, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["curcode"].Value.ToString() == code).Cells["curcode"];
+            FinanceForms.Click(frm, "Btn_Del_Click");
+            FinanceForms.Click(frm, "Btn_Save_Click");
+            frm.Dispose();
+            frm = FinanceForms.Open("FrmCurSet", new object[0]);
+            Assert.That(((DataTable)FinanceForms.Field(frm, "Mytable")).Select("curcode='" + code + "'"), Is.Empty, "deleted, after reopening");
             frm.Dispose();
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.Empty);
@@ -118,6 +127,7 @@ namespace Tests.Master
         public void MiddleOfThreeWarehousesDeletedLeavesTheOtherTwo()
         {
             MasterForms.Start();
+            DataTable whs = global::BaseClient.BaseOp.whs;
             string stamp = Unique();
             string[] names = { stamp + "a", stamp + "b", stamp + "c" };
             Form list = MasterForms.Open("FrmWhsList");
@@ -142,6 +152,8 @@ namespace Tests.Master
                 Is.EquivalentTo(names.Where(n => n != middle)), "the middle one is deleted in the database");
             Assert.That(MasterForms.Errors, Is.Empty);
             list.Dispose();
+            // the list puts its rows, now those of the search, into the base data; the other tests keep the logged-in ones
+            global::BaseClient.BaseOp.whs = whs;
         }
 
         [Test]
