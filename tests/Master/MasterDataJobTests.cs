@@ -1,0 +1,187 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using NUnit.Framework;
+using Tests.Finance;
+using Tests.MyControls;
+using Tests.Setting;
+
+namespace Tests.Master
+{
+    /// <summary>
+    /// The master-data jobs of FrmMain's 基础资料 page that edit in a grid and save it (system codes, fee
+    /// names, currencies) or delete from a bound list (warehouses, organisations), through the forms'
+    /// own handlers; names are typed into the grid's editing control from the keyboard.
+    /// </summary>
+    [TestFixture]
+    public class MasterDataJobTests
+    {
+        /// <summary>Letters only, so that their initials (sjm) are the letters themselves.</summary>
+        private static string Unique()
+        {
+            return new string((DateTime.Now.Ticks / 10000 % 100000000).ToString().Select(c => (char)('k' + c - '0')).ToArray());
+        }
+
+        /// <summary>Keys for a text of letters and digits (X keysym names).</summary>
+        private static string Keys(string text)
+        {
+            return string.Join(" ", text.Select(c => c.ToString()));
+        }
+
+        private static DataTable Table(Form frm, string field)
+        {
+            object o = MasterForms.Field(frm, field);
+            return o as DataTable ?? ((DataSet)o).Tables[0];
+        }
+
+        /// <summary>
+        /// A grid-then-save list (FrmSysCode, FrmSysFeeName): two rows added with Btn_Add, the name column
+        /// typed from the keyboard, saved, seen after reopening; one deleted and saved, gone after reopening.
+        /// </summary>
+        private static void TypedSavedReopenedAndOneDeleted(string form, string keys, string column)
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string stamp = Unique();
+            string[] names = { "a" + stamp, "b" + stamp };
+            Form frm = MasterForms.Open(form);
+            PickerTests.Activate(frm);
+            foreach (string name in names)
+            {
+                MasterForms.Click(frm, "Btn_Add_Click");
+                PickerTests.Press(keys + Keys(name) + " Right");
+            }
+            DataTable table = Table(frm, "Myset");
+            Assert.That(table.Select(column + " like '%" + stamp + "'").Select(r => r["sjm"].ToString()), Is.EquivalentTo(new[] { names[0].ToUpper(), names[1].ToUpper() }),
+                "the typed names are in the rows, their initials derived");
+            MasterForms.Click(frm, "Btn_Save_Click");
+            frm.Dispose();
+
+            frm = MasterForms.Open(form);
+            DataGridView grid = MasterForms.Control<DataGridView>(frm, "MainList");
+            DataGridViewRow first = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[column].Value.ToString() == names[0]);
+            grid.CurrentCell = first.Cells[column];
+            MasterForms.Click(frm, "Btn_Del_Click");
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()), Has.None.EqualTo(names[0]), "the deleted row leaves the grid");
+            MasterForms.Click(frm, "Btn_Save_Click");
+            frm.Dispose();
+
+            frm = MasterForms.Open(form);
+            Assert.That(Table(frm, "Myset").Select(column + " like '%" + stamp + "'").Select(r => r[column]), Is.EqualTo(new[] { names[1] }), "after reopening");
+            frm.Dispose();
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(MasterForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        [Test]
+        public void SystemCodesTypedSavedReopenedAndOneDeleted()
+        {
+            TypedSavedReopenedAndOneDeleted("FrmSysCode", "", "code_name");
+        }
+
+        [Test]
+        public void FeeNamesTypedSavedReopenedAndOneDeleted()
+        {
+            TypedSavedReopenedAndOneDeleted("FrmSysFeeName", "Right Right ", "feename");
+        }
+
+        [Test]
+        public void CurrencyAddedIsListedWithItsCodeAndName()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string code = Unique().Substring(0, 6);
+            Form frm = FinanceForms.Open("FrmCurSet", new object[0]);
+            PickerTests.Activate(frm);
+            FinanceForms.Click(frm, "Btn_modify_Click");
+            FinanceForms.Click(frm, "Btn_Add_Click");
+            DataGridView grid = (DataGridView)FinanceForms.Field(frm, "MainList");
+            PickerTests.Press(Keys(code));
+            grid.CurrentCell = grid["curname", grid.CurrentCell.RowIndex];
+            PickerTests.Press("n a m e " + Keys(code));
+            FinanceForms.Click(frm, "Btn_Save_Click");
+            frm.Dispose();
+
+            frm = FinanceForms.Open("FrmCurSet", new object[0]);
+            DataTable list = (DataTable)FinanceForms.Field(frm, "Mytable");
+            Assert.That(list.Select("curcode='" + code + "'").Select(r => r["curname"]), Is.EqualTo(new[] { "name" + code }));
+            Assert.That(list.Select("curcode='RMB'").Select(r => r["curname"]), Is.EqualTo(new[] { "Renminbi" }), "a seeded currency");
+            // and deleted again: the delete reaches the database with the save
+            FinanceForms.Click(frm, "Btn_modify_Click");
+            grid = (DataGridView)FinanceForms.Field(frm, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["curcode"].Value.ToString() == code).Cells["curcode"];
+            FinanceForms.Click(frm, "Btn_Del_Click");
+            FinanceForms.Click(frm, "Btn_Save_Click");
+            frm.Dispose();
+            frm = FinanceForms.Open("FrmCurSet", new object[0]);
+            Assert.That(((DataTable)FinanceForms.Field(frm, "Mytable")).Select("curcode='" + code + "'"), Is.Empty, "deleted, after reopening");
+            frm.Dispose();
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        [Test]
+        public void MiddleOfThreeWarehousesDeletedLeavesTheOtherTwo()
+        {
+            MasterForms.Start();
+            DataTable whs = global::BaseClient.BaseOp.whs;
+            string stamp = Unique();
+            string[] names = { stamp + "a", stamp + "b", stamp + "c" };
+            Form list = MasterForms.Open("FrmWhsList");
+            foreach (string name in names)
+            {
+                MasterForms.Edit(list, "Btn_Add_Click", "FrmWhs", edit =>
+                {
+                    MasterForms.Control<Control>(edit, "Whsno").Text = name;
+                    MasterForms.Control<Control>(edit, "whsname").Text = name;
+                    MasterForms.Click(edit, "Btn_Save_Click");
+                });
+            }
+            MasterForms.Search(list, stamp);
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            Assert.That(grid.Rows.Count, Is.EqualTo(3));
+            grid.CurrentCell = grid.Rows[1].Cells["whsname"];
+            string middle = grid.CurrentCell.Value.ToString();
+            MasterForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["whsname"].Value.ToString()), Is.EquivalentTo(names.Where(n => n != middle)), "the other two stay shown");
+            Assert.That(global::BaseClient.BaseOp.GetDt("select whsname from whs where whsname like '" + stamp + "%'").Rows.Cast<DataRow>().Select(r => r[0].ToString()),
+                Is.EquivalentTo(names.Where(n => n != middle)), "the middle one is deleted in the database");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            list.Dispose();
+            // the list puts its rows, now those of the search, into the base data; the other tests keep the logged-in ones
+            global::BaseClient.BaseOp.whs = whs;
+        }
+
+        [Test]
+        public void OrganisationEnteredInItsCardIsDeletedFromTheList()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string no = "O" + Unique();
+            Form list = FormProbe.FromMenu("SettingUI", "FrmOrgSetList");
+            list.Show();
+            MasterForms.Pump(list);
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmOrgEdit", edit =>
+            {
+                foreach (string field in new[] { "orgno", "OrgName", "fullName", "address" }) MasterForms.Control<Control>(edit, field).Text = field == "orgno" ? no : "机构" + no;
+                MasterForms.Control<Control>(edit, "Orgtype").Text = "内部";
+                MasterForms.Control<Control>(edit, "currency").Text = "RMB";
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            Assert.That(grid.CurrentRow.Cells["orgno"].Value, Is.EqualTo(no), "the new organisation, current in the list");
+            MasterForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orgno"].Value.ToString()), Has.None.EqualTo(no));
+            Assert.That(global::BaseClient.BaseOp.GetValue("select count(*) from code_org where orgno='" + no + "'"), Is.EqualTo("0"));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(MasterForms.Messages.Where(m => !m.Contains("确认要删除")), Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
+        }
+    }
+}
