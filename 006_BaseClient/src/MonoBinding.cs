@@ -13,6 +13,9 @@ namespace BaseClient
     /// typed from the keyboard when the control is left or validated (or at Write), so that keystrokes do not
     /// run the row's ColumnChanged handlers; a value equal to the row's is not written again (Mono's own
     /// validation would); and a change of the bound column of the current row is shown in the control.
+    /// A grid's combo column bound to a list shows its item's DisplayMember, where Mono's combo cell shows the
+    /// raw value; such a cell (or one with no items yet) is not edited in place, as Mono's would commit the
+    /// shown text into the value and, failing, keep the current cell where it is.
     /// </summary>
     internal static class MonoBinding
     {
@@ -30,6 +33,7 @@ namespace BaseClient
             arg_control.Validating += (s, e) => left(s, e);
             foreach (Binding b in arg_control.DataBindings) Bind(b);
             foreach (Control c in arg_control.Controls) Hook(c);
+            Grid(arg_control as DataGridView);
         }
 
         /// <summary>
@@ -101,6 +105,33 @@ namespace BaseClient
             {
                 return false;
             }
+        }
+
+        // A combo column bound to a list: the item's DisplayMember shown for the value, and no edit in place.
+        private static void Grid(DataGridView arg_grid)
+        {
+            if (arg_grid == null) return;
+            arg_grid.CellBeginEdit += (s, e) =>
+            {
+                DataGridViewComboBoxColumn col = arg_grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+                if (col != null && (col.DataSource != null || col.Items.Count == 0)) e.Cancel = true;
+            };
+            arg_grid.CellFormatting += (s, e) =>
+            {
+                DataGridViewComboBoxColumn col = e.ColumnIndex < 0 ? null : arg_grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+                if (col == null || col.DataSource == null || e.Value == null || arg_grid.BindingContext == null
+                    || string.IsNullOrEmpty(col.ValueMember) || string.IsNullOrEmpty(col.DisplayMember)) return;
+                foreach (object item in ((CurrencyManager)arg_grid.BindingContext[col.DataSource]).List)
+                {
+                    PropertyDescriptor value = TypeDescriptor.GetProperties(item).Find(col.ValueMember, true);
+                    PropertyDescriptor shown = TypeDescriptor.GetProperties(item).Find(col.DisplayMember, true);
+                    if (value == null || shown == null) return;
+                    if (Convert.ToString(value.GetValue(item)) != Convert.ToString(e.Value)) continue;
+                    e.Value = Convert.ToString(shown.GetValue(item));
+                    e.FormattingApplied = true;
+                    return;
+                }
+            };
         }
     }
 }

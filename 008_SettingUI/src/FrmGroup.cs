@@ -113,8 +113,8 @@ namespace SettingUI
             if (e.KeyCode == Keys.Enter && TxtSearch.Text.Trim() != "")
             {
                 // Quotes are doubled so an apostrophe cannot break the expression; "A'b" gives
-                // "OrgName like 'A''b%'".
-                MySet.Tables[0].DefaultView.RowFilter = "OrgName like '" + TxtSearch.Text.Replace("'", "''") + "%'";
+                // "GroupName like 'A''b%'".
+                MySet.Tables[0].DefaultView.RowFilter = "GroupName like '" + TxtSearch.Text.Replace("'", "''") + "%'";
                 TxtSearch.SelectAll();
             }
         }

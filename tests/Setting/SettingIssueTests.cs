@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using BaseClient;
+using NUnit.Framework;
+
+namespace Tests.Setting
+{
+    /// <summary>
+    /// The jobs of the 系统设置 and 档案管理 pages (groups, report settings, on-line users, the log file,
+    /// must-input items, the file list, the user picker), through the forms' own handlers.
+    /// </summary>
+    [TestFixture]
+    public class SettingIssueTests
+    {
+        private static readonly string Stamp = DateTime.Now.ToString("HHmmssfff");
+
+        [OneTimeSetUp]
+        public void Login()
+        {
+            Session.Login();
+        }
+
+        private static DataGridView Grid(Form arg_form)
+        {
+            return FormProbe.Field<DataGridView>(arg_form, "MainList");
+        }
+
+        [Test]
+        public void GroupOtherThanAdministratorsIsSelectedDeletedAndGroupsFoundByName()
+        {
+            string name = "组" + Stamp;
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmGroup"), frm =>
+            {
+                DataGridView grid = Grid(frm);
+                FormProbe.Click(frm, "Btn_Add_Click");
+                grid.EditingControl.Text = name;
+                FormProbe.Click(frm, "Btn_Save_Click");
+                Assert.That(grid["orgid", 0].FormattedValue, Is.EqualTo(BaseOp.ReturnOrgName().Select("orgid=1")[0]["orgname"]));
+                grid.CurrentCell = grid[0, 0];
+                grid.CurrentCell = grid[0, grid.Rows.Count - 1];
+                Assert.That(grid.CurrentRow.Cells["GroupNmae"].Value, Is.EqualTo(name));
+                FormProbe.Click(frm, "Btn_Del_Click");
+                FormProbe.Click(frm, "Btn_Save_Click");
+                Control search = FormProbe.Field<Control>(frm, "TxtSearch");
+                search.Text = "Admin";
+                frm.GetType().GetMethod("TxtSearch_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(frm, new object[] { search, new KeyEventArgs(Keys.Enter) });
+                Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GroupNmae"].Value), Is.EqualTo(new[] { "Administrators" }));
+            });
+            Assert.That(problems, Is.Empty);
+            // the row leaves the table through BaseOp.DeleteRow (Mono's Rows.RemoveAt is mended under issue 23)
+            Assert.That(BaseOp.GetDtP("select GroupID from UserGroup where GroupName=@n", new[] { "n" }, new[] { name }).Rows.Count, Is.EqualTo(0));
+        }
+    }
+}
