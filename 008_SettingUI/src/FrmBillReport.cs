@@ -15,6 +15,7 @@ namespace SettingUI
         public FrmBillReport()
         {
             Logic = new OparateSyspara();
+            base.pkName = "Params_BillReport";
             InitializeComponent();
         }
 
@@ -75,6 +76,7 @@ namespace SettingUI
             int i = MainList.Rows.Count;
             System.Data.DataRow dr = BaseOp.AddRow(MainList, MyTable, base.pkName,"billreportID");
             dr["isvalid"] = 1;
+            dr["isdel"] = 0;
             dr["rwcount"] = 0;
             // A new row sorts by its own key, so it lands after existing rows only while rptsort
             // values stay below new key values.

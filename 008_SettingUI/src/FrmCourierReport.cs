@@ -130,6 +130,7 @@ namespace SettingUI
             int k = MainList.Rows.Count;
             DataRow row = BaseOp.AddRow(MainList, MyTable, "Params_BillReport", "billreportID");
             row["isvalid"] = 1;
+            row["isdel"] = 0;
             row["rptsort"] = 10;
             // The new row's sort key is its own billreportID, so it sorts after existing rows
             // whose keys came from earlier ids; the 10 above never survives.

@@ -53,5 +53,33 @@ namespace Tests.Setting
             // the row leaves the table through BaseOp.DeleteRow (Mono's Rows.RemoveAt is mended under issue 23)
             Assert.That(BaseOp.GetDtP("select GroupID from UserGroup where GroupName=@n", new[] { "n" }, new[] { name }).Rows.Count, Is.EqualTo(0));
         }
+
+        /// <summary>A user's typing into a grid cell: into the cell's editor while one is open.</summary>
+        private static void Type(DataGridView arg_grid, string arg_column, int arg_row, string arg_text)
+        {
+            arg_grid.CurrentCell = arg_grid[arg_column, arg_row];
+            if (arg_grid.IsCurrentCellInEditMode) arg_grid.EditingControl.Text = arg_text;
+            else arg_grid.CurrentCell.Value = arg_text;
+        }
+
+        [TestCase("FrmBillReport")]
+        [TestCase("FrmCourierReport")]
+        public void ReportSettingsAddedTwiceAreListedAgainAfterReopening(string arg_form)
+        {
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", arg_form), frm =>
+            {
+                FormProbe.Click(frm, "Btn_Modify_Click");
+                foreach (string name in new[] { "A", "B" })
+                {
+                    FormProbe.Click(frm, "Btn_New_Click");
+                    Type(Grid(frm), "rptname", Grid(frm).Rows.Count - 1, arg_form + name + Stamp);
+                }
+                FormProbe.Click(frm, "Btn_Save_Click");
+            });
+            Assert.That(problems, Is.Empty);
+            DataTable listed = null;
+            Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", arg_form), frm => listed = FormProbe.Field<DataTable>(frm, "MyTable")), Is.Empty);
+            Assert.That(listed.Select("rptname in ('" + arg_form + "A" + Stamp + "', '" + arg_form + "B" + Stamp + "')").Length, Is.EqualTo(2));
+        }
     }
 }
