@@ -118,6 +118,8 @@ namespace BaseClient
             l_sql = "delete from usersignin where userid=" + BaseClient.BaseOp.Userid.ToString() + "";
 
             BaseOp.ExcSql(l_sql);
+            //在线用户(FrmSysOnline)的会话随之结束
+            BaseOp.ExcSqlP("update SYSPARA set isdel=1 where UserNO=@userno", new[] { "userno" }, new[] { BaseClient.BaseOp.Userno });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -81,5 +81,25 @@ namespace Tests.Setting
             Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", arg_form), frm => listed = FormProbe.Field<DataTable>(frm, "MyTable")), Is.Empty);
             Assert.That(listed.Select("rptname in ('" + arg_form + "A" + Stamp + "', '" + arg_form + "B" + Stamp + "')").Length, Is.EqualTo(2));
         }
+
+        [Test]
+        public void LoggedInAdministratorIsListedOnLineUntilLogout()
+        {
+            Func<int> listed = () =>
+            {
+                DataTable dt = null;
+                Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmSysOnline"), frm => dt = FormProbe.Field<DataTable>(frm, "MyTable")), Is.Empty);
+                return dt.Select("UserNO='" + Session.UserNo + "'").Length;
+            };
+            Func<string> reLogin = () => BaseOp.GetValue("select online_stus from sys_online where username='" + BaseOp.Username + "'");
+            PublicClass.SetLogOut();
+            Assert.That(new CallCommonService().Login(Session.UserNo, Session.Password), Is.GreaterThan(0));
+            Assert.That(reLogin(), Is.EqualTo("true"));
+            Assert.That(listed(), Is.EqualTo(1));
+            Assert.That(new CallCommonService().Login(Session.UserNo, Session.Password), Is.GreaterThan(0));
+            Assert.That(reLogin(), Is.EqualTo("false"), "FrmLogin refuses a second session to a user held to one");
+            PublicClass.SetLogOut();
+            Assert.That(listed(), Is.EqualTo(0));
+        }
     }
 }

@@ -12,16 +12,28 @@ namespace Server
     {
         private static readonly string[] No = new string[0];
 
-        /// <summary>The user's row under the column names CallCommonService.Login reads; none for a wrong password.</summary>
+        /// <summary>The user's row under the column names CallCommonService.Login reads; none for a wrong password.
+        /// A login is recorded as the session FrmSysOnline lists (a SYSPARA row of the user with its sysonline row,
+        /// ended by the logout's isdel=1) and in sys_online for FrmLogin's re-login check ('false' while another
+        /// session of the user is open).</summary>
         [WebMethod]
         public DataSet Login(string userno, string pwd)
         {
-            return Db.Query(@"select userid as id, userno, username, tel, userpwd as pwd, officeaddress, emp_id, groupid, reminder,
+            DataSet user = Db.Query(@"select userid as id, userno, username, tel, userpwd as pwd, officeaddress, emp_id, groupid, reminder,
                 feerang, rptorgmodify as datarang, deptname as dept, deptid, orgid,
                 case when offer = 1 then 'True' else 'False' end as offer, case when cost = 1 then 'True' else 'False' end as cost,
                 case when hand = 1 then 'True' else 'False' end as hand, online, ysfee, yffee, maccode
                 from users where userno = @userno and userpwd = @pwd and isdel = 0",
                 new[] { "userno", "pwd" }, new[] { userno, pwd });
+            if (user.Tables[0].Rows.Count == 0) return user;
+            Db.Execute(@"delete from sys_online where username = @name;
+                insert into sys_online (username, online_stus, logdate)
+                  select @name, case when exists (select 1 from SYSPARA where UserNO = @userno and isdel = 0) then 'false' else 'true' end, localtimestamp;
+                insert into SYSPARA (SysparaID, UserNO, UserName, isdel) values (@id, @userno, @name, 0);
+                insert into sysonline (SysparaID, logincomputer, status) values (@id, @ip, '在线')",
+                new[] { "id", "userno", "name", "ip" }, new[] { Db.Scalar("select get_table_id('line')"), userno,
+                    Convert.ToString(user.Tables[0].Rows[0]["username"]), Context == null ? "" : Context.Request.UserHostAddress });
+            return user;
         }
 
         [WebMethod]
