@@ -7,13 +7,15 @@
 # Connect with psql:  PGPASSWORD=softmain psql -h 127.0.0.1 -U softmain softmain
 # Apply one file:     PGPASSWORD=softmain psql -h 127.0.0.1 -U softmain softmain -f stubs/server/db/02_store.sql
 # Files of the file service: bin/server/files (also served at http://127.0.0.1:8080/ and /LogisticsService/)
-# Failing statements are logged in bin/server/server.log.
+# Failing statements are logged in bin/server/server.log, which the file service's Log folder holds as
+# server.txt (FrmSysLog).
 set -u
 here="$(cd "$(dirname "$0")" && pwd)"
 root="$(cd "$here/../.." && pwd)"
 run="$root/bin/server"
 web="$here/web"
-mkdir -p "$run/files" "$run/nginx"
+mkdir -p "$run/files/Log" "$run/nginx"
+touch "$run/server.log" && ln -sfn ../../server.log "$run/files/Log/server.txt"
 exec 9>"$run/start.lock"
 flock 9   # one start at a time
 

@@ -101,5 +101,19 @@ namespace Tests.Setting
             PublicClass.SetLogOut();
             Assert.That(listed(), Is.EqualTo(0));
         }
+
+        [Test]
+        public void SystemLogShowsTheServersLogFiles()
+        {
+            // a failing statement: the stand-in logs it in its Log folder's text file
+            BaseOp.GetValue("select no_such_column_" + Stamp + " from users");
+            string shown = null;
+            Assert.That(FormProbe.Open(() => new global::Setting.UI.FrmSysLog(), frm =>
+            {
+                FormProbe.Click(frm, "Btn_OpenLog_Click");
+                shown = FormProbe.Field<RichTextBox>(frm, "txtLog").Text;
+            }), Is.Empty);
+            Assert.That(shown, Does.Contain("no_such_column_" + Stamp));
+        }
     }
 }

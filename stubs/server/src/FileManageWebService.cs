@@ -29,15 +29,20 @@ namespace Server
             return rel == "" ? Root : Root + "/" + rel;
         }
 
-        /// <summary>Download: the file, gzip-compressed.</summary>
+        /// <summary>Download: the file, gzip-compressed; a name with * or ? gives every match in the folder, one
+        /// after another (FrmSysLog's "*.txt" of the Log folder).</summary>
         [WebMethod]
         public byte[] Compress(string direct, string fileName)
         {
+            string dir = Folder(direct);
+            string[] files = fileName.IndexOfAny(new[] { '*', '?' }) >= 0 ? Directory.GetFiles(dir, fileName) : new[] { dir + "/" + fileName };
+            Array.Sort(files, StringComparer.Ordinal);
             using (var ms = new MemoryStream())
             {
                 using (var gz = new GZipStream(ms, CompressionMode.Compress, true))
-                using (var f = File.OpenRead(Folder(direct) + "/" + fileName))
-                    f.CopyTo(gz);
+                    foreach (string file in files)
+                        using (var f = File.OpenRead(file))
+                            f.CopyTo(gz);
                 return ms.ToArray();
             }
         }
