@@ -115,5 +115,21 @@ namespace Tests.Setting
             }), Is.Empty);
             Assert.That(shown, Does.Contain("no_such_column_" + Stamp));
         }
+
+        [Test]
+        public void MustInputItemsAreSavedAndReloaded()
+        {
+            BaseOp.ExcSqlP("delete from MustInput where orgid=@o", new[] { "o" }, new[] { BaseOp.Orgid.ToString() });
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmMustInput"), frm =>
+            {
+                FormProbe.Click(frm, "Btn_Modify_Click");
+                FormProbe.Click(frm, "Btn_Add_Click");
+                FormProbe.Click(frm, "Btn_Save_Click");
+            });
+            Assert.That(problems, Is.Empty);
+            DataTable reloaded = null;
+            Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmMustInput"), frm => reloaded = FormProbe.Field<DataTable>(frm, "Mytable")), Is.Empty);
+            Assert.That(reloaded.Select("FieldName='Minzu' and isMust=1").Length, Is.EqualTo(1));
+        }
     }
 }

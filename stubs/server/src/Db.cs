@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text.RegularExpressions;
 using System.IO;
 using System.IO.Compression;
 using Npgsql;
@@ -35,25 +36,33 @@ namespace Server
                     if (r.FieldCount == 0) return;
                     var dt = ds.Tables.Add("Table" + (ds.Tables.Count == 0 ? "" : ds.Tables.Count.ToString()));
                     var spellings = TSql.ColumnSpellings(st[1]);
+                    var at = new int[r.FieldCount];
                     for (int i = 0; i < r.FieldCount; i++)
                     {
                         string name = r.GetName(i);
                         string spelt;
                         if (spellings.TryGetValue(name, out spelt)) name = spelt;
                         if (name == "" || name == "?column?") name = "Column" + (i + 1);
+                        // select *, 0 as x (FrmMustInput): a constant named like a column of the table takes
+                        // that column's place, so that the rows save back under the table's own columns
+                        if (dt.Columns.Contains(name) && Regex.IsMatch(st[1], @"\*\s*(,\s*(\d+|'[^']*')\s+as\s+\w+\s*)*,\s*(\d+|'[^']*')\s+as\s+" + Regex.Escape(name) + @"\b", RegexOptions.IgnoreCase))
+                        {
+                            at[i] = dt.Columns[name].Ordinal;
+                            continue;
+                        }
                         string unique = name;
                         for (int k = 1; dt.Columns.Contains(unique); k++) unique = name + k;
                         Type type;
                         try { type = r.GetFieldType(i); } catch (Exception) { type = typeof(string); }
-                        dt.Columns.Add(unique, type ?? typeof(string));
+                        at[i] = dt.Columns.Add(unique, type ?? typeof(string)).Ordinal;
                     }
-                    var row = new object[r.FieldCount];
+                    var row = new object[dt.Columns.Count];
                     while (r.Read())
                     {
                         for (int i = 0; i < r.FieldCount; i++)
                         {
-                            try { row[i] = r.GetValue(i); }
-                            catch (InvalidCastException) { row[i] = r.GetFieldType(i) == typeof(string) ? r.GetString(i) : (object)DBNull.Value; }
+                            try { row[at[i]] = r.GetValue(i); }
+                            catch (InvalidCastException) { row[at[i]] = r.GetFieldType(i) == typeof(string) ? r.GetString(i) : (object)DBNull.Value; }
                         }
                         dt.Rows.Add(row);
                     }
