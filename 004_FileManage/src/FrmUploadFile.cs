@@ -86,7 +86,7 @@ namespace FileManage
             // user-state argument passed to ReportProgress is not used.
             strUserState = "正在校验文件...";
             backwork.ReportProgress(1, strUserState);
-            Exist = Op.FileExists(PubVoid.LocalFilePath + "ForModifyFile/", strFilename);
+            Exist = Op.FileExists(PubVoid.LocalFilePath, strFilename);
             // When the file already exists nothing is sent, and intResult keeps its value from the
             // previous run, so the result shown afterwards may come from an earlier upload.
             if (!Exist)
@@ -96,7 +96,7 @@ namespace FileManage
                 byte[] zip = Op.Compress(ZipFile);
                 strUserState = "正在传输文件...";
                 backwork.ReportProgress(100, strUserState);
-                intResult = Op.Decompress(zip, PubVoid.LocalFilePath + "ForModifyFile/", strFilename);
+                intResult = Op.Decompress(zip, PubVoid.LocalFilePath, strFilename);
             }
         }
 

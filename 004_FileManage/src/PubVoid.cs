@@ -6,7 +6,7 @@ namespace FileManage
     internal static class PubVoid
     {
         /// <summary>
-        /// 文件服务上存放上传文档的目录前缀（其下为 ForModifyFile/）；空为文件服务的根目录
+        /// 文件服务上存放上传文档的目录（FrmFileList 列出、下载、打开、删除、改名的同一目录）；空为文件服务的根目录
         /// </summary>
         public const string LocalFilePath = "";
     }

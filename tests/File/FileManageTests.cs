@@ -46,7 +46,7 @@ namespace Tests.File
             Assert.That(problems, Is.Empty);
         }
 
-        // FrmUploadFile: the chosen file goes up (gzip) into ForModifyFile/ below PubVoid.LocalFilePath.
+        // FrmUploadFile: the chosen file goes up (gzip) into PubVoid.LocalFilePath, the folder FrmFileList lists.
         [Test]
         public void UploadFormSendsTheFile()
         {
@@ -59,8 +59,8 @@ namespace Tests.File
                 ((Button)FormProbe.Field<Control>(frm, "btn_send")).PerformClick();
             });
             Assert.That(problems, Is.EqualTo(new[] { "message: 上传成功" }));
-            Assert.That(Service.FileExists("ForModifyFile/", name), Is.True);
-            Service.DelFile("ForModifyFile/", name);
+            Assert.That(Service.FileExists("", name), Is.True);
+            Service.DelFile("", name);
             System.IO.File.Delete(local);
         }
 

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.IO;
+using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using BaseClient;
@@ -130,6 +132,67 @@ namespace Tests.Setting
             DataTable reloaded = null;
             Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmMustInput"), frm => reloaded = FormProbe.Field<DataTable>(frm, "Mytable")), Is.Empty);
             Assert.That(reloaded.Select("FieldName='Minzu' and isMust=1").Length, Is.EqualTo(1));
+        }
+
+        [Test]
+        public void TwoUploadedFilesAreListedDownloadedAndDeleted()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "files" + Stamp);
+            Directory.CreateDirectory(dir);
+            string[] names = { "a" + Stamp + ".txt", "b" + Stamp + ".txt" };
+            foreach (string name in names)
+            {
+                System.IO.File.WriteAllText(Path.Combine(dir, name), name);
+                Assert.That(FormProbe.Open(() => FormProbe.FromMenu("FileManage", "FrmUploadFile"), frm =>
+                {
+                    FormProbe.Field<Control>(frm, "txt_path").Text = Path.Combine(dir, name);
+                    frm.GetType().GetField("strFilename", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, name);
+                    ((Button)FormProbe.Field<Control>(frm, "btn_send")).PerformClick();
+                }), Is.EqualTo(new[] { "message: 上传成功" }));
+            }
+            string down = Path.Combine(dir, "down");
+            Directory.CreateDirectory(down);
+            var messages = new System.Collections.Generic.List<string>();
+            Closer.Use((s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                    FolderBrowserDialog folder = owner == null ? null : owner.GetValue(f) as FolderBrowserDialog;
+                    if (folder != null)
+                    {
+                        folder.SelectedPath = down;
+                        f.DialogResult = DialogResult.OK;
+                    }
+                    else if (f.GetType().Name == "FrmMsg" || f.GetType().Name == "FrmMsgCancle")
+                    {
+                        string text = string.Join(" ", f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).Where(c => c is Label || c is TextBox).Select(c => c.Text));
+                        messages.Add(text);
+                        // deleting: yes; opening the downloaded file: no
+                        f.DialogResult = text.Contains("打开") ? DialogResult.No : DialogResult.Yes;
+                    }
+                }
+            });
+            Form list = FormProbe.FromMenu("FileManage", "FrmFileList");
+            list.Show();
+            FormProbe.Pump(FormProbe.Workers(list));
+            DataGridView grid = Grid(list);
+            Func<string, DataGridViewRow> row = name => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["FileName"].Value.ToString() == name);
+            Assert.That(names.Select(row), Has.All.Not.Null, "listed");
+            grid.CurrentCell = row(names[0]).Cells["FileName"];
+            FormProbe.Click(list, "Btn_Down_Click");
+            FormProbe.Pump(FormProbe.Workers(list));
+            Assert.That(System.IO.File.ReadAllText(Path.Combine(down, names[0])), Is.EqualTo(names[0]));
+            foreach (string name in names)
+            {
+                grid.CurrentCell = row(name).Cells["FileName"];
+                FormProbe.Click(list, "Btn_Del_Click");
+            }
+            list.Dispose();
+            Closer.Stop();
+            Assert.That(new CallFileManageService().GetFiles("").Select("filename in ('" + names[0] + "', '" + names[1] + "')"), Is.Empty);
+            Assert.That(messages.Count, Is.EqualTo(3), string.Join(" | ", messages));
+            Directory.Delete(dir, true);
         }
     }
 }
