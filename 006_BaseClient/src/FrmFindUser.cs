@@ -162,17 +162,11 @@ namespace BaseClient
             }
             else
             {
-                // dept comes only from an id with exactly one main-job row; with none or several,
-                // dept is null but the user is still listed.
+                // Every user with his whole row (the pick's userid, userno, username, ...) and the unticked
+                // selec flag the other pickers select; Btn_Qry's conditions name its columns unqualified.
                 Mytable = BaseOp.GetDt(@"
-                select a.id, name, dept
-                from eim_user a
-                left join (
-		            select id, count(*) cnt, dept 
-		            from eim_user 
-		            where ismainjob = 1 
-		            group by id
-                )b on a.id = b.id and isnull(b.Cnt, 0) = 1
+                select '0' selec, *
+                from eim_user
                 where orgid = "  + BaseOp.Orgid.ToString() + e.Argument.ToString());
             }
         }
@@ -224,14 +218,14 @@ namespace BaseClient
             }
             else
             {
-                // Each node's name and text is the Dept value, so choosing it filters on that
-                // exact value.
+                // Each node's name and text is the department's name (UserDept's name, the users'
+                // dept), so choosing it filters on that exact value.
                 DataTable TreeTable = GetBaseData.UserDept;
                 string leavecode;
 
                 foreach (DataRow mydr in TreeTable.Rows)
                 {
-                    leavecode = mydr["Dept"].ToString();
+                    leavecode = mydr["name"].ToString();
                     this.TVwList.Nodes[0].Nodes.Add(leavecode, 
                     leavecode, 1);
                 }

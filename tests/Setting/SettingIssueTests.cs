@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BaseClient;
 using NUnit.Framework;
+using SettingUI;
 
 namespace Tests.Setting
 {
@@ -193,6 +194,41 @@ namespace Tests.Setting
             Assert.That(new CallFileManageService().GetFiles("").Select("filename in ('" + names[0] + "', '" + names[1] + "')"), Is.Empty);
             Assert.That(messages.Count, Is.EqualTo(3), string.Join(" | ", messages));
             Directory.Delete(dir, true);
+        }
+
+        private static void Handler(Form arg_form, string arg_handler)
+        {
+            arg_form.GetType().GetMethod(arg_handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(arg_form, new object[] { arg_form, EventArgs.Empty });
+            FormProbe.Pump(FormProbe.Workers(arg_form));
+        }
+
+        [Test]
+        public void UserIsPickedForADataRole()
+        {
+            bool picked = false;
+            Closer.Use((s, e) =>
+            {
+                FrmFindUser find = Application.OpenForms.OfType<FrmFindUser>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (find == null || picked) return;
+                picked = true;
+                find.BeginInvoke(new Action(() =>
+                {
+                    Handler(find, "Btn_Qry_Click");
+                    find.MainList.CurrentCell = find.MainList.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["UserNo"].Value.ToString() == Session.UserNo).Cells["UserName"];
+                    Handler(find, "MainList_DoubleClick");
+                }));
+            });
+            DataRow role = null;
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmQryDataRole"), frm =>
+            {
+                FormProbe.Click(frm, "Btn_Add_Click");
+                Form edit = Application.OpenForms.OfType<FrmQryDataEdit>().Single();
+                Handler(edit, "Btn_FindCsno_Click");
+                role = FormProbe.Field<DataSet>(edit, "Myset").Tables[0].Rows[0];
+            });
+            Assert.That(picked, Is.True);
+            Assert.That(problems, Is.Empty);
+            Assert.That(role["userid"] + "|" + role["userno"] + "|" + role["username"] + "|" + role["dept_cw"], Is.EqualTo("1|admin|管理员|综合部"));
         }
     }
 }
