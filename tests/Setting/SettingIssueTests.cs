@@ -1,0 +1,234 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Linq;
+using System.Windows.Forms;
+using BaseClient;
+using NUnit.Framework;
+using SettingUI;
+
+namespace Tests.Setting
+{
+    /// <summary>
+    /// The jobs of the 系统设置 and 档案管理 pages (groups, report settings, on-line users, the log file,
+    /// must-input items, the file list, the user picker), through the forms' own handlers.
+    /// </summary>
+    [TestFixture]
+    public class SettingIssueTests
+    {
+        private static readonly string Stamp = DateTime.Now.ToString("HHmmssfff");
+
+        [OneTimeSetUp]
+        public void Login()
+        {
+            Session.Login();
+        }
+
+        private static DataGridView Grid(Form arg_form)
+        {
+            return FormProbe.Field<DataGridView>(arg_form, "MainList");
+        }
+
+        [Test]
+        public void GroupOtherThanAdministratorsIsSelectedDeletedAndGroupsFoundByName()
+        {
+            string name = "组" + Stamp;
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmGroup"), frm =>
+            {
+                DataGridView grid = Grid(frm);
+                FormProbe.Click(frm, "Btn_Add_Click");
+                grid.EditingControl.Text = name;
+                FormProbe.Click(frm, "Btn_Save_Click");
+                Assert.That(grid["orgid", 0].FormattedValue, Is.EqualTo(BaseOp.ReturnOrgName().Select("orgid=1")[0]["orgname"]));
+                grid.CurrentCell = grid[0, 0];
+                grid.CurrentCell = grid[0, grid.Rows.Count - 1];
+                Assert.That(grid.CurrentRow.Cells["GroupNmae"].Value, Is.EqualTo(name));
+                FormProbe.Click(frm, "Btn_Del_Click");
+                FormProbe.Click(frm, "Btn_Save_Click");
+                Control search = FormProbe.Field<Control>(frm, "TxtSearch");
+                search.Text = "Admin";
+                frm.GetType().GetMethod("TxtSearch_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(frm, new object[] { search, new KeyEventArgs(Keys.Enter) });
+                Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GroupNmae"].Value), Is.EqualTo(new[] { "Administrators" }));
+            });
+            Assert.That(problems, Is.Empty);
+            // the row leaves the table through BaseOp.DeleteRow (Mono's Rows.RemoveAt is mended under issue 23)
+            Assert.That(BaseOp.GetDtP("select GroupID from UserGroup where GroupName=@n", new[] { "n" }, new[] { name }).Rows.Count, Is.EqualTo(0));
+        }
+
+        /// <summary>A user's typing into a grid cell: into the cell's editor while one is open.</summary>
+        private static void Type(DataGridView arg_grid, string arg_column, int arg_row, string arg_text)
+        {
+            arg_grid.CurrentCell = arg_grid[arg_column, arg_row];
+            if (arg_grid.IsCurrentCellInEditMode) arg_grid.EditingControl.Text = arg_text;
+            else arg_grid.CurrentCell.Value = arg_text;
+        }
+
+        [TestCase("FrmBillReport")]
+        [TestCase("FrmCourierReport")]
+        public void ReportSettingsAddedTwiceAreListedAgainAfterReopening(string arg_form)
+        {
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", arg_form), frm =>
+            {
+                FormProbe.Click(frm, "Btn_Modify_Click");
+                foreach (string name in new[] { "A", "B" })
+                {
+                    FormProbe.Click(frm, "Btn_New_Click");
+                    Type(Grid(frm), "rptname", Grid(frm).Rows.Count - 1, arg_form + name + Stamp);
+                }
+                FormProbe.Click(frm, "Btn_Save_Click");
+            });
+            Assert.That(problems, Is.Empty);
+            DataTable listed = null;
+            Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", arg_form), frm => listed = FormProbe.Field<DataTable>(frm, "MyTable")), Is.Empty);
+            Assert.That(listed.Select("rptname in ('" + arg_form + "A" + Stamp + "', '" + arg_form + "B" + Stamp + "')").Length, Is.EqualTo(2));
+        }
+
+        [Test]
+        public void LoggedInAdministratorIsListedOnLineUntilLogout()
+        {
+            Func<int> listed = () =>
+            {
+                DataTable dt = null;
+                Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmSysOnline"), frm => dt = FormProbe.Field<DataTable>(frm, "MyTable")), Is.Empty);
+                return dt.Select("UserNO='" + Session.UserNo + "'").Length;
+            };
+            Func<string> reLogin = () => BaseOp.GetValue("select online_stus from sys_online where username='" + BaseOp.Username + "'");
+            PublicClass.SetLogOut();
+            Assert.That(new CallCommonService().Login(Session.UserNo, Session.Password), Is.GreaterThan(0));
+            Assert.That(reLogin(), Is.EqualTo("true"));
+            Assert.That(listed(), Is.EqualTo(1));
+            Assert.That(new CallCommonService().Login(Session.UserNo, Session.Password), Is.GreaterThan(0));
+            Assert.That(reLogin(), Is.EqualTo("false"), "FrmLogin refuses a second session to a user held to one");
+            PublicClass.SetLogOut();
+            Assert.That(listed(), Is.EqualTo(0));
+        }
+
+        [Test]
+        public void SystemLogShowsTheServersLogFiles()
+        {
+            // a failing statement: the stand-in logs it in its Log folder's text file
+            BaseOp.GetValue("select no_such_column_" + Stamp + " from users");
+            string shown = null;
+            Assert.That(FormProbe.Open(() => new global::Setting.UI.FrmSysLog(), frm =>
+            {
+                FormProbe.Click(frm, "Btn_OpenLog_Click");
+                shown = FormProbe.Field<RichTextBox>(frm, "txtLog").Text;
+            }), Is.Empty);
+            Assert.That(shown, Does.Contain("no_such_column_" + Stamp));
+        }
+
+        [Test]
+        public void MustInputItemsAreSavedAndReloaded()
+        {
+            BaseOp.ExcSqlP("delete from MustInput where orgid=@o", new[] { "o" }, new[] { BaseOp.Orgid.ToString() });
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmMustInput"), frm =>
+            {
+                FormProbe.Click(frm, "Btn_Modify_Click");
+                FormProbe.Click(frm, "Btn_Add_Click");
+                FormProbe.Click(frm, "Btn_Save_Click");
+            });
+            Assert.That(problems, Is.Empty);
+            DataTable reloaded = null;
+            Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmMustInput"), frm => reloaded = FormProbe.Field<DataTable>(frm, "Mytable")), Is.Empty);
+            Assert.That(reloaded.Select("FieldName='Minzu' and isMust=1").Length, Is.EqualTo(1));
+        }
+
+        [Test]
+        public void TwoUploadedFilesAreListedDownloadedAndDeleted()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "files" + Stamp);
+            Directory.CreateDirectory(dir);
+            string[] names = { "a" + Stamp + ".txt", "b" + Stamp + ".txt" };
+            foreach (string name in names)
+            {
+                System.IO.File.WriteAllText(Path.Combine(dir, name), name);
+                Assert.That(FormProbe.Open(() => FormProbe.FromMenu("FileManage", "FrmUploadFile"), frm =>
+                {
+                    FormProbe.Field<Control>(frm, "txt_path").Text = Path.Combine(dir, name);
+                    frm.GetType().GetField("strFilename", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, name);
+                    ((Button)FormProbe.Field<Control>(frm, "btn_send")).PerformClick();
+                }), Is.EqualTo(new[] { "message: 上传成功" }));
+            }
+            string down = Path.Combine(dir, "down");
+            Directory.CreateDirectory(down);
+            var messages = new System.Collections.Generic.List<string>();
+            Closer.Use((s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                    FolderBrowserDialog folder = owner == null ? null : owner.GetValue(f) as FolderBrowserDialog;
+                    if (folder != null)
+                    {
+                        folder.SelectedPath = down;
+                        f.DialogResult = DialogResult.OK;
+                    }
+                    else if (f.GetType().Name == "FrmMsg" || f.GetType().Name == "FrmMsgCancle")
+                    {
+                        string text = string.Join(" ", f.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Concat(new[] { c })).Where(c => c is Label || c is TextBox).Select(c => c.Text));
+                        messages.Add(text);
+                        // deleting: yes; opening the downloaded file: no
+                        f.DialogResult = text.Contains("打开") ? DialogResult.No : DialogResult.Yes;
+                    }
+                }
+            });
+            Form list = FormProbe.FromMenu("FileManage", "FrmFileList");
+            list.Show();
+            FormProbe.Pump(FormProbe.Workers(list));
+            DataGridView grid = Grid(list);
+            Func<string, DataGridViewRow> row = name => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["FileName"].Value.ToString() == name);
+            Assert.That(names.Select(row), Has.All.Not.Null, "listed");
+            grid.CurrentCell = row(names[0]).Cells["FileName"];
+            FormProbe.Click(list, "Btn_Down_Click");
+            FormProbe.Pump(FormProbe.Workers(list));
+            Assert.That(System.IO.File.ReadAllText(Path.Combine(down, names[0])), Is.EqualTo(names[0]));
+            foreach (string name in names)
+            {
+                grid.CurrentCell = row(name).Cells["FileName"];
+                FormProbe.Click(list, "Btn_Del_Click");
+            }
+            list.Dispose();
+            Closer.Stop();
+            Assert.That(new CallFileManageService().GetFiles("").Select("filename in ('" + names[0] + "', '" + names[1] + "')"), Is.Empty);
+            Assert.That(messages.Count, Is.EqualTo(3), string.Join(" | ", messages));
+            Directory.Delete(dir, true);
+        }
+
+        private static void Handler(Form arg_form, string arg_handler)
+        {
+            arg_form.GetType().GetMethod(arg_handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(arg_form, new object[] { arg_form, EventArgs.Empty });
+            FormProbe.Pump(FormProbe.Workers(arg_form));
+        }
+
+        [Test]
+        public void UserIsPickedForADataRole()
+        {
+            bool picked = false;
+            Closer.Use((s, e) =>
+            {
+                FrmFindUser find = Application.OpenForms.OfType<FrmFindUser>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (find == null || picked) return;
+                picked = true;
+                find.BeginInvoke(new Action(() =>
+                {
+                    Handler(find, "Btn_Qry_Click");
+                    find.MainList.CurrentCell = find.MainList.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["UserNo"].Value.ToString() == Session.UserNo).Cells["UserName"];
+                    Handler(find, "MainList_DoubleClick");
+                }));
+            });
+            DataRow role = null;
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmQryDataRole"), frm =>
+            {
+                FormProbe.Click(frm, "Btn_Add_Click");
+                Form edit = Application.OpenForms.OfType<FrmQryDataEdit>().Single();
+                Handler(edit, "Btn_FindCsno_Click");
+                role = FormProbe.Field<DataSet>(edit, "Myset").Tables[0].Rows[0];
+            });
+            Assert.That(picked, Is.True);
+            Assert.That(problems, Is.Empty);
+            Assert.That(role["userid"] + "|" + role["userno"] + "|" + role["username"] + "|" + role["dept_cw"], Is.EqualTo("1|admin|管理员|综合部"));
+        }
+    }
+}
