@@ -138,7 +138,10 @@ namespace Tests.Main
                 foreach (string name in names)
                 {
                     Field<ToolStripButton>(info, "Btn_New").PerformClick();
-                    grid["Copname", grid.CurrentCell.RowIndex].Value = name;
+                    grid.CurrentCell = grid["Copname", grid.CurrentCell.RowIndex];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = name;
+                    grid.EndEdit();
                 }
                 Field<ToolStripButton>(info, "Btn_Save").PerformClick();
                 Field<ToolStripButton>(info, "Btn_Close").PerformClick();

@@ -61,8 +61,10 @@ namespace Tests.Setting
         private static void Type(DataGridView arg_grid, string arg_column, int arg_row, string arg_text)
         {
             arg_grid.CurrentCell = arg_grid[arg_column, arg_row];
-            if (arg_grid.IsCurrentCellInEditMode) arg_grid.EditingControl.Text = arg_text;
-            else arg_grid.CurrentCell.Value = arg_text;
+            arg_grid.BeginEdit(true);
+            arg_grid.EditingControl.Text = arg_text;
+            // the save moves the focus off the grid, which ends the edit; a form not activated by a test keeps it
+            arg_grid.EndEdit();
         }
 
         [TestCase("FrmBillReport")]
