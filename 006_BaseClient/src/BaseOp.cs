@@ -1045,7 +1045,7 @@ namespace BaseClient
         public static string ExportToExcel(DataGridView dgv, string m_strTitle)
         {
             // 读取路径
-            string MyPath = ReadIniData("File", "OutPathTemp", "");
+            string MyPath = ReadIniData(GetMyVersion, "Exportpath", "");
             // 确定路径
             string FileFug = MyPath + "\\" + m_strTitle + ".xls";
             if (MyPath == "")
@@ -1133,7 +1133,7 @@ namespace BaseClient
         public static void ExportToExcel(DataGridView dgv, string m_strTitle, bool arg_showtitle)
         {
             // 读取路径
-            string MyPath = ReadIniData("File", "OutPathTemp", "");
+            string MyPath = ReadIniData(GetMyVersion, "Exportpath", "");
             // 确定路径
             string FileFug = MyPath + "\\" + m_strTitle + ".xls";
             if (MyPath == "")
@@ -1228,7 +1228,7 @@ namespace BaseClient
 
         public static void ExportToExcel(DataGridView dgv, string m_strTitle, string arg_csname, string daterang, bool arg_showtitle)
         {
-            string MyPath = ReadIniData("File", "OutPathTemp", "");
+            string MyPath = ReadIniData(GetMyVersion, "Exportpath", "");
             // 确定路径
             string FileFug = MyPath + "\\" + m_strTitle + ".xls";
             if (MyPath == "")
@@ -1639,7 +1639,7 @@ namespace BaseClient
 
         public static string ExportToPdf(DataSet arg_MySet, string arg_ReportName, string arg_Filename)
         {
-            string MyPath = ReadIniData("File", "OutPathTemp", "");
+            string MyPath = ReadIniData(GetMyVersion, "Exportpath", "");
             string filfeneame = MyPath + "\\" + arg_Filename + "-" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".pdf";
             if (MyPath == "")
             {

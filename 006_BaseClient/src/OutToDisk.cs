@@ -450,10 +450,10 @@ namespace BaseClient
 
             int ID = 0;
             string str = "";
-            string temppath = BaseOp.ReadIniData("PATH", "EXCELTEMPPATH", "");
-            // The file goes to the EXCELTEMPPATH folder and is named after the sheet. For example,
-            // "D:\\tmp" with sheet "Sales" gives "D:\\tmp\\Sales.xls", and a later export with the
-            // same name overwrites it.
+            string temppath = BaseOp.ReadIniData(BaseOp.GetMyVersion, "Exportpath", "");
+            // The file goes to the export folder that FrmSetMyWork sets and is named after the sheet.
+            // For example, "D:\\tmp" with sheet "Sales" gives "D:\\tmp\\Sales.xls", and a later
+            // export with the same name overwrites it.
             string fn = temppath + "\\" + arg_SheetName + ".xls";
 
             // With no folder configured, the user may open the settings form, but the method still
