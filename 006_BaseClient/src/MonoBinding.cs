@@ -13,6 +13,8 @@ namespace BaseClient
     /// typed from the keyboard when the control is left or validated (or at Write), so that keystrokes do not
     /// run the row's ColumnChanged handlers; a value equal to the row's is not written again (Mono's own
     /// validation would); and a change of the bound column of the current row is shown in the control.
+    /// A grid's columns bound through DataPropertyName take their field's type as ValueType, which .NET's
+    /// binding sets and Mono's leaves null.
     /// </summary>
     internal static class MonoBinding
     {
@@ -30,6 +32,19 @@ namespace BaseClient
             arg_control.Validating += (s, e) => left(s, e);
             foreach (Binding b in arg_control.DataBindings) Bind(b);
             foreach (Control c in arg_control.Controls) Hook(c);
+            DataGridView grid = arg_control as DataGridView;
+            if (grid != null) grid.DataBindingComplete += (s, e) => Types(grid);
+        }
+
+        private static void Types(DataGridView arg_grid)
+        {
+            if (arg_grid.DataSource == null || arg_grid.BindingContext == null) return;
+            PropertyDescriptorCollection fields = arg_grid.BindingContext[arg_grid.DataSource, arg_grid.DataMember].GetItemProperties();
+            foreach (DataGridViewColumn col in arg_grid.Columns)
+            {
+                PropertyDescriptor field = col.DataPropertyName == "" ? null : fields.Find(col.DataPropertyName, true);
+                if (field != null) col.ValueType = field.PropertyType;
+            }
         }
 
         /// <summary>
