@@ -1109,7 +1109,7 @@ namespace BaseClient
                         }
                         else
                         {
-                            celValue = dgv[m_str_colname, i].Value == System.DBNull.Value ? "" : dgv[m_str_colname, i].Value.ToString();
+                            celValue = Convert.ToString(dgv[m_str_colname, i].Value);
                         }
                         string celVType = "String";
                         if (m_str_valuetype != "String" && m_str_valuetype != "DateTime" && IsNum(celValue))
@@ -1202,7 +1202,7 @@ namespace BaseClient
                         }
                         else
                         {
-                            celValue = dgv[m_str_colname, i].Value == System.DBNull.Value ? "" : dgv[m_str_colname, i].Value.ToString();
+                            celValue = Convert.ToString(dgv[m_str_colname, i].Value);
                         }
                         string celVType = "String";
                         if (m_str_valuetype != "String" && m_str_valuetype != "DateTime" && IsNum(celValue))
@@ -1295,7 +1295,7 @@ namespace BaseClient
                         }
                         else
                         {
-                            celValue = dgv[m_str_colname, i].Value == System.DBNull.Value ? "" : dgv[m_str_colname, i].Value.ToString();
+                            celValue = Convert.ToString(dgv[m_str_colname, i].Value);
                         }
                         string celVType = "String";
                         if (m_str_valuetype != "String" && m_str_valuetype != "DateTime" && IsNum(celValue))
