@@ -14,6 +14,8 @@ fi
 [ -x stubs/server/start.sh ] && stubs/server/start.sh
 # The runner goes beside SoftMain.exe so that Application.StartupPath is the program's folder (File.ini, org.xml).
 cp -r "$HOME/.nuget/packages/nunit.consolerunner/3.16.3/tools/." bin/
+# The C library's zh_CN.UTF-8 (Debian's locales), without which Mono's default encoding is ASCII.
+locale -a | grep -qx zh_CN.utf8 || { sed -i 's/^# *\(zh_CN.UTF-8 UTF-8\)/\1/' /etc/locale.gen && locale-gen >/dev/null; }
 LANG=zh_CN.UTF-8 mono bin/nunit3-console.exe --inprocess --noheader --workers=1 --timeout=300000 --result=bin/TestResult.xml bin/Tests.dll "$@"
 rc=$?
 [ -n "${xvfb:-}" ] && kill $xvfb
