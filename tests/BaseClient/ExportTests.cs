@@ -1,0 +1,165 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using BaseClient;
+using NUnit.Framework;
+using Tests.Setting;
+using Tests.Store;
+
+namespace Tests.BaseClient
+{
+    /// <summary>
+    /// The lists' 导出 as a new user meets it: the export folder is set once in the work settings
+    /// (FrmSetMyWork), then OutToDisk's and BaseOp's exports write the rows the list shows into it, with
+    /// Chinese text intact; the save-dialog export writes its text in the program's locale.
+    /// </summary>
+    [TestFixture]
+    public class ExportTests
+    {
+        private static readonly string Ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "File.ini");
+        private static readonly string Dir = Path.Combine(Path.GetTempPath(), "export18");
+        private byte[] kept;
+
+        [SetUp]
+        public void SetUp()
+        {
+            kept = System.IO.File.ReadAllBytes(Ini);
+            if (Directory.Exists(Dir)) Directory.Delete(Dir, true);
+            Directory.CreateDirectory(Dir);
+            StoreForms.Start();
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            StoreForms.CloseAll();
+            System.IO.File.WriteAllBytes(Ini, kept);
+        }
+
+        private static DataGridView Grid(Form arg_list)
+        {
+            return (DataGridView)StoreForms.Field(arg_list, "MainList");
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control arg_control)
+        {
+            foreach (Control c in arg_control.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        [Test]
+        public void DriverListExportsIntoTheFolderSetOnce()
+        {
+            string id = "18" + DateTime.Now.Ticks % 10000000, name = "司机" + id;
+            string[] names = { "id", "no", "name" };
+            BaseOp.ExcSqlP("insert into driver (driverid, orgid, driveno, drivername, paperdate, isauditing, isdel) values (@id, 1, @no, @name, '2026-12-01', '未审核', 0)", names, new[] { id, id, name });
+            BaseOp.WriteIniData(BaseOp.GetMyVersion, "Exportpath", "");
+            long mark = ServerLog.Mark();
+            try
+            {
+                Form list = StoreForms.Open(() => FormProbe.FromMenu("MasterUI", "FrmDriverList"));
+                // no folder yet: asked, and the settings form opens, where the user sets it
+                StoreForms.OnDialog = set =>
+                {
+                    ((TextBox)StoreForms.Field(set, "Exportpath")).Text = Dir;
+                    set.BeginInvoke(new Action(() => ((Button)StoreForms.Field(set, "Btn_Ok")).PerformClick()));
+                };
+                StoreForms.Click(list, "Btn_Out_Click");
+                Assert.That(StoreForms.Messages.First(), Does.Contain("没有定义EXCEL临时目录"));
+                Assert.That(BaseOp.ReadIniData(BaseOp.GetMyVersion, "Exportpath", ""), Is.EqualTo(Dir));
+                // the next 导出 writes the file without asking again; the offer to open it is declined
+                StoreForms.Messages.Clear();
+                StoreForms.Answer = DialogResult.No;
+                StoreForms.Click(list, "Btn_Out_Click");
+                Assert.That(StoreForms.Messages.Single(), Does.Contain("报表生成成功"));
+                Assert.That(StoreForms.Problems, Is.Empty);
+                Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+
+                DataGridView grid = Grid(list);
+                Aspose.Cells.Cells cells = new Aspose.Cells.Workbook(Path.Combine(Dir, list.Text + ".xls")).Worksheets[0].Cells;
+                Assert.That(cells.MaxDataRow, Is.EqualTo(grid.Rows.Count), "a header row and the list's rows");
+                int col = Enumerable.Range(0, cells.MaxDataColumn + 1).Single(c => Convert.ToString(cells[0, c].Value) == "司机名称");
+                Assert.That(Enumerable.Range(1, grid.Rows.Count).Select(r => Convert.ToString(cells[r, col].Value)),
+                    Is.EqualTo(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DriverName"].Value.ToString())).And.Contains(name));
+            }
+            finally
+            {
+                BaseOp.ExcSqlP("delete from driver where driverid=@id", names, new[] { id, id, name });
+            }
+        }
+
+        [Test]
+        public void ForeignTabListExportsItsUnboundColumnAndTotalRow()
+        {
+            string id = "18" + DateTime.Now.Ticks % 10000000, cs = "外币客户" + id;
+            string[] names = { "id", "cs" };
+            BaseOp.ExcSqlP("insert into accbill (accbill_mid, orgid, csname, currency, accamt, realamt, revsumamt, accdate, isdel, isinvo)"
+                + " values (@id, 1, @cs, 'USD', 1000, 850, 850, current_date, 0, 0)", names, new[] { id, cs });
+            BaseOp.WriteIniData(BaseOp.GetMyVersion, "Exportpath", Dir);
+            try
+            {
+                Form list = StoreForms.Open(() => FormProbe.FromMenu("EldeRen", "FrmForeignTabList"));
+                StoreForms.OnDialog = qry =>
+                {
+                    ((TextBox)StoreForms.Field(qry, "csname")).Text = cs;
+                    ((Button)StoreForms.Field(qry, "Btn_Qry")).PerformClick();
+                };
+                StoreForms.Click(list, "Btn_Qry_Click");
+                DataGridView grid = Grid(list);
+                // the settlement and ShowSum's 合计 row; the unbound 差额 is empty (null) on the settlement
+                Assert.That(grid.Rows.Count, Is.EqualTo(2));
+                Assert.That(grid["stillamt", 0].Value, Is.Null);
+
+                StoreForms.Answer = DialogResult.No;
+                StoreForms.Click(list, "Btn_Out_Click");
+                Assert.That(StoreForms.Messages.Last(), Does.Contain("导出成功"));
+                Assert.That(StoreForms.Problems, Is.Empty);
+                XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
+                string[][] rows = XDocument.Load(Path.Combine(Dir, list.Text + ".xls")).Descendants(ss + "Row")
+                    .Select(r => r.Elements(ss + "Cell").Select(c => c.Value).ToArray()).ToArray();
+                Assert.That(rows.Length, Is.EqualTo(3), "a header row and the list's rows");
+                int csname = Array.IndexOf(rows[0], "客户名称"), still = Array.IndexOf(rows[0], "差额");
+                Assert.That(rows[1][csname], Is.EqualTo(cs));
+                Assert.That(rows[1][still], Is.Empty);
+                Assert.That(rows[2][csname], Is.EqualTo("合计："));
+            }
+            finally
+            {
+                BaseOp.ExcSqlP("delete from accbill where accbill_mid=@id", names, new[] { id, cs });
+            }
+        }
+
+        [Test]
+        public void DeptListSavesItsChineseText()
+        {
+            Form list = StoreForms.Open(() => FormProbe.FromMenu("SettingUI", "FrmDeptList"));
+            string file = Path.Combine(Dir, "部门列表.xls");
+            // Mono's save dialog: the file name, 保存, then OK to create the file
+            int step = 0;
+            Action<Form> answer = null;
+            answer = f =>
+            {
+                StoreForms.OnDialog = answer;
+                string press = step == 0 && f.GetType().Name == "DialogForm" ? "Save" : step == 1 && f.GetType().Name == "MessageBoxForm" ? "OK" : null;
+                if (press == null) return;
+                if (step++ == 0) All(f).Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = file;
+                Button button = All(f).OfType<Button>().First(b => b.Text == press);
+                f.BeginInvoke(new Action(() => button.PerformClick()));
+            };
+            StoreForms.OnDialog = answer;
+            StoreForms.Click(list, "Btn_Out_Click");
+            Assert.That(step, Is.EqualTo(2));
+            Assert.That(StoreForms.Problems, Is.Empty);
+            string[] lines = System.IO.File.ReadAllLines(file, Encoding.UTF8);
+            Assert.That(lines.Length, Is.EqualTo(Grid(list).Rows.Count + 1));
+            Assert.That(lines[0], Does.Contain(Grid(list).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).HeaderText));
+            Assert.That(string.Join("\n", lines), Does.Contain("综合部").And.Not.Contain("?"));
+        }
+    }
+}
