@@ -16,6 +16,8 @@ namespace BaseClient
     /// A grid's combo column bound to a list shows its item's DisplayMember, where Mono's combo cell shows the
     /// raw value; such a cell (or one with no items yet) is not edited in place, as Mono's would commit the
     /// shown text into the value and, failing, keep the current cell where it is.
+    /// A grid's columns bound through DataPropertyName take their field's type as ValueType, which .NET's
+    /// binding sets and Mono's leaves null.
     /// </summary>
     internal static class MonoBinding
     {
@@ -54,7 +56,19 @@ namespace BaseClient
                 foreach (DataGridViewRow r in grid.Rows) if (r.Index != e.Cell.RowIndex) r.Cells[col.Index].ReadOnly = true;
             };
             grid.ReadOnlyChanged += (s, e) => { if (!grid.ReadOnly) foreach (DataGridViewColumn c in grid.Columns) c.ReadOnly = false; };
+            grid.DataBindingComplete += (s, e) => Types(grid);
             Grid(grid);
+        }
+
+        private static void Types(DataGridView arg_grid)
+        {
+            if (arg_grid.DataSource == null || arg_grid.BindingContext == null) return;
+            PropertyDescriptorCollection fields = arg_grid.BindingContext[arg_grid.DataSource, arg_grid.DataMember].GetItemProperties();
+            foreach (DataGridViewColumn col in arg_grid.Columns)
+            {
+                PropertyDescriptor field = col.DataPropertyName == "" ? null : fields.Find(col.DataPropertyName, true);
+                if (field != null) col.ValueType = field.PropertyType;
+            }
         }
 
         /// <summary>
