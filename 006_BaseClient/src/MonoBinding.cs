@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -22,6 +23,8 @@ namespace BaseClient
         private static readonly ConditionalWeakTable<object, object> Hooked = new ConditionalWeakTable<object, object>();
         private static readonly ConditionalWeakTable<Control, object> Typing = new ConditionalWeakTable<Control, object>();
         private static readonly ConditionalWeakTable<Control, object> TextBound = new ConditionalWeakTable<Control, object>();
+        // Mono's grid handler of its list's changes (it drops the grid row of an item that left the list)
+        private static readonly MethodInfo GridListChanged = typeof(DataGridView).GetMethod("OnListChanged", BindingFlags.Instance | BindingFlags.NonPublic);
 
         public static void Hook(Control arg_control)
         {
@@ -54,6 +57,22 @@ namespace BaseClient
                 foreach (DataGridViewRow r in grid.Rows) if (r.Index != e.Cell.RowIndex) r.Cells[col.Index].ReadOnly = true;
             };
             grid.ReadOnlyChanged += (s, e) => { if (!grid.ReadOnly) foreach (DataGridViewColumn c in grid.Columns) c.ReadOnly = false; };
+            // .NET's Rows.RemoveAt (and Remove) of a bound row removes its item from the list; Mono's drops the grid row only,
+            // and the grid, showing the list's items by index, then keeps the removed item and misses the last. The item goes
+            // here, with the grid's own handler held off (it would drop a second row). A removal that the list made (the grid
+            // then has as many rows as the list), a cleared grid and the new-row placeholder (never before a remaining row)
+            // are left alone.
+            grid.Rows.CollectionChanged += (s, e) =>
+            {
+                DataGridViewRow row = e.Element as DataGridViewRow;
+                CurrencyManager m = e.Action != CollectionChangeAction.Remove || row == null || grid.DataSource == null || grid.BindingContext == null
+                    ? null : grid.BindingContext[grid.DataSource, grid.DataMember] as CurrencyManager;
+                if (m == null || row.Index >= m.Count || grid.Rows.Count - (grid.AllowUserToAddRows && grid.ColumnCount > 0 ? 1 : 0) != m.Count - 1) return;
+                ListChangedEventHandler shown = (ListChangedEventHandler)Delegate.CreateDelegate(typeof(ListChangedEventHandler), grid, GridListChanged);
+                m.ListChanged -= shown;
+                try { m.RemoveAt(row.Index); }
+                finally { m.ListChanged += shown; }
+            };
             Grid(grid);
         }
 
@@ -90,8 +109,9 @@ namespace BaseClient
         }
 
         /// <summary>
-        /// Rows.RemoveAt as .NET does it: a bound row goes from its list, and so from the grid. Mono's drops
-        /// the grid's row only, leaving the list's row, and the grid then misses its last row instead.
+        /// Rows.RemoveAt as .NET does it, the edit ended first: a bound row goes from its list, and so from the
+        /// grid. Mono's drops the grid's row only (a hooked grid then removes the item itself, see Hook), leaving
+        /// the list's row, and the grid then misses its last row instead.
         /// </summary>
         public static void RemoveAt(DataGridView arg_grid, int arg_index)
         {

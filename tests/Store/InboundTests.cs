@@ -211,15 +211,25 @@ namespace Tests.Store
         [Test]
         public void UnsettledNoticeIsDeleted()
         {
-            long storeid = NewNotice("IOCS1");
+            long[] bills = { NewNotice("IOCS1"), NewNotice("IOCS2") };
             Form list;
-            AffirmList(storeid, out list);
+            DataGridView grid = AffirmList(bills[0], out list);
+            string[] shown = Shown(grid);
+            // the one of the two shown first goes, so that a bill follows it in the grid
+            long storeid = bills.OrderBy(b => Array.IndexOf(shown, b.ToString())).First();
+            Select(grid, storeid);
             StoreForms.Messages.Clear();
             StoreForms.Click(list, "Btn_Del_Click");
 
             Assert.That(StoreForms.Messages, Has.Count.EqualTo(1), "the confirmation only");
             Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(0));
             Assert.That(Num("select count(*) from storage where storeid=@p0", storeid), Is.EqualTo(0));
+            Assert.That(Shown(grid), Is.EqualTo(shown.Where(b => b != storeid.ToString()).ToArray()), "the grid shows the other bills only");
+        }
+
+        private static string[] Shown(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["storeID"].Value.ToString()).ToArray();
         }
 
         [Test]
