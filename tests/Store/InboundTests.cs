@@ -250,6 +250,30 @@ namespace Tests.Store
             Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(1));
         }
 
+        [Test]
+        public void BondedBillIsDeletedFromItsList()
+        {
+            // two unaudited 入库单 of today, as FrmNewBsInstore saves them; the list shows the newer one first
+            long[] bills = { BaseOp.GetTableId("store"), BaseOp.GetTableId("store") };
+            foreach (long id in bills)
+            {
+                Sql("insert into bsstore(storeid,billtype,billno,indate,csname,isdel) values(@p0,'8302',@p1,getdate(),'IOCS1',0)", id, "BSDEL" + id);
+            }
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInBsStoreList"));
+            // it opens empty: the bills are found by the search box's text
+            Control box = (Control)StoreForms.Field(list, "TxtSearch");
+            box.Text = "BSDEL";
+            list.GetType().GetMethod("TxtSearch_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { box, new KeyEventArgs(Keys.Return) });
+            StoreForms.Pump(list);
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            string[] shown = Shown(grid);
+            Select(grid, bills[1]);
+            StoreForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(Num("select count(*) from bsstore where storeid=@p0", bills[1]), Is.EqualTo(0));
+            Assert.That(Shown(grid), Is.EqualTo(shown.Where(b => b != bills[1].ToString()).ToArray()), "the grid shows the other bills only");
+        }
+
         /// <summary>A handler of FrmGridBill, the editor of 入库单 (its buttons' handlers are the base form's).</summary>
         private static void Press(Form frm, string handler)
         {
