@@ -211,15 +211,25 @@ namespace Tests.Store
         [Test]
         public void UnsettledNoticeIsDeleted()
         {
-            long storeid = NewNotice("IOCS1");
+            long[] bills = { NewNotice("IOCS1"), NewNotice("IOCS2") };
             Form list;
-            AffirmList(storeid, out list);
+            DataGridView grid = AffirmList(bills[0], out list);
+            string[] shown = Shown(grid);
+            // the one of the two shown first goes, so that a bill follows it in the grid
+            long storeid = bills.OrderBy(b => Array.IndexOf(shown, b.ToString())).First();
+            Select(grid, storeid);
             StoreForms.Messages.Clear();
             StoreForms.Click(list, "Btn_Del_Click");
 
             Assert.That(StoreForms.Messages, Has.Count.EqualTo(1), "the confirmation only");
             Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(0));
             Assert.That(Num("select count(*) from storage where storeid=@p0", storeid), Is.EqualTo(0));
+            Assert.That(Shown(grid), Is.EqualTo(shown.Where(b => b != storeid.ToString()).ToArray()), "the grid shows the other bills only");
+        }
+
+        private static string[] Shown(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["storeID"].Value.ToString()).ToArray();
         }
 
         [Test]
@@ -238,6 +248,30 @@ namespace Tests.Store
 
             Assert.That(StoreForms.Messages.Last(), Does.Contain("已结算"));
             Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(1));
+        }
+
+        [Test]
+        public void BondedBillIsDeletedFromItsList()
+        {
+            // two unaudited 入库单 of today, as FrmNewBsInstore saves them; the list shows the newer one first
+            long[] bills = { BaseOp.GetTableId("store"), BaseOp.GetTableId("store") };
+            foreach (long id in bills)
+            {
+                Sql("insert into bsstore(storeid,billtype,billno,indate,csname,isdel) values(@p0,'8302',@p1,getdate(),'IOCS1',0)", id, "BSDEL" + id);
+            }
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInBsStoreList"));
+            // it opens empty: the bills are found by the search box's text
+            Control box = (Control)StoreForms.Field(list, "TxtSearch");
+            box.Text = "BSDEL";
+            list.GetType().GetMethod("TxtSearch_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { box, new KeyEventArgs(Keys.Return) });
+            StoreForms.Pump(list);
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            string[] shown = Shown(grid);
+            Select(grid, bills[1]);
+            StoreForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(Num("select count(*) from bsstore where storeid=@p0", bills[1]), Is.EqualTo(0));
+            Assert.That(Shown(grid), Is.EqualTo(shown.Where(b => b != bills[1].ToString()).ToArray()), "the grid shows the other bills only");
         }
 
         /// <summary>A handler of FrmGridBill, the editor of 入库单 (its buttons' handlers are the base form's).</summary>
