@@ -52,10 +52,11 @@ namespace CyrivexLogic
         public int SaveData(DataSet arg_set)
         {
             DataTable dt = arg_set.Tables[0];
-            // 借款、还款画面把客户写在 cs/custid, 保存时归到 csid.
+            // 借款、还款画面把客户写在 cs/custid, 保存时归到 csid; 新的借款、还款按其列表审核的取值从 '0' 开始 (收款登记为 '否').
             foreach (DataRow dr in dt.Rows)
             {
                 if (dr.RowState == DataRowState.Deleted) continue;
+                if (dr.RowState == DataRowState.Added && (dr["cs"] != DBNull.Value || dr["custid"] != DBNull.Value)) dr["checkflag"] = "0";
                 foreach (string col in new string[] { "cs", "custid" })
                 {
                     if (dt.Columns.Contains(col) && dr[col] != DBNull.Value && dr[col].ToString() != "" && dr[col].ToString() != dr["csid"].ToString())
@@ -91,7 +92,7 @@ namespace CyrivexLogic
             dr["CollectRegID"] = BaseOp.GetTableId("CollectReg");
             dr["id"] = dr["CollectRegID"];
             dr["billno"] = "";
-            dr["checkflag"] = "0";
+            dr["checkflag"] = "否";
             dr["invno"] = DBNull.Value;
             dr["isinvo"] = 0;
             dr["billdate"] = BaseOp.GetServerDateTime().Date;

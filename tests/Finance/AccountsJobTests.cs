@@ -323,6 +323,41 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // A loan (借款, FrmLoanList) and a repayment (还款, FrmRepayList) audited by their lists' 审核, which audit '0' to
+        // '1' where the receipts' list audits '否' to '是'. FrmLoan and FrmRepay bind none of their boxes to the row
+        // (their amount never reaches it, so they refuse to save), so the bill is written as they would save it:
+        // the customer in cs (FrmLoan) or custid (FrmRepay).
+        [TestCase("FrmLoanList", "cs", "lyjdszd")]
+        [TestCase("FrmRepayList", "custid", "BR")]
+        public void LoanAndRepaymentAuditedFromTheirLists(string listname, string cscol, string billtype)
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            CyrivexLogic.OparateCollectReg reg = new CyrivexLogic.OparateCollectReg();
+            DataSet ds = reg.InsertRow();
+            DataRow dr = ds.Tables[0].Rows[0];
+            dr[cscol] = BaseOp.GetTableId("CS");
+            dr["csname"] = "客户" + dr[cscol];
+            dr["billno"] = BaseOp.GetBillNo(billtype);
+            dr["bankuser"] = "1";
+            dr["account"] = dr["rmbamt"] = 100m;
+            Assert.That(reg.SaveData(ds), Is.GreaterThan(0));
+            Form list = FinanceForms.Open(listname, new object[0]);
+            try
+            {
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                shown.Select("CollectRegID=" + dr["CollectRegID"])[0]["selec"] = 1;
+                FinanceForms.Click(list, "Btn_Cash_Click");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select checkflag from collectreg where collectregid = @p0", dr["CollectRegID"]), Is.EqualTo("1"));
+        }
         // 物流其它科目余额调整 › 新增: the bill's rate is the chosen currency's (BaseOp.Exchangerate on GetCur's table)
         [Test]
         public void OtherFeeBillSaved()
