@@ -205,22 +205,15 @@ namespace EldeRen
             Row = ((DataRowView)this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
             if (arg_str.Length > 0)
             {
-                // A non-empty string is read as five comma-separated parts: parent code, parent
-                // name, parent summary, subject code, subject name. An empty string clears all
-                // five fields.
-                string[] strs = arg_str.Split(',');
-                Row["ParentCode"] = strs[0];
-                Row["ParentName"] = strs[1];
-                Row["ParentSummary"] = strs[2];
-                Row["subjectcode"] = strs[3];
-                Row["subjectname"] = strs[4];
+                // A non-empty string is PublicSelectSubject's answer, code|name|type|direction|level|
+                // short code: the code and name are taken. An empty string clears both.
+                string[] strs = arg_str.Split('|');
+                Row["subjectcode"] = strs[0];
+                Row["subjectname"] = strs[1];
 
             }
             else
             {
-                Row["ParentCode"] = "";
-                Row["ParentName"] = "";
-                Row["ParentSummary"] = "";
                 Row["subjectcode"] = "";
                 Row["subjectname"] = "";
             }

@@ -167,8 +167,8 @@ namespace Tests.Finance
                 FinanceForms.Click(frm, "Btn_Add_Click");
                 DataGridView grid = Get<DataGridView>(frm, "MainList");
                 int row = grid.CurrentCell.RowIndex;
-                // (a subject code typed here is looked up through PublicSelectSubject, whose answer
-                // SetSubject cannot read: see the note)
+                grid["subjectcode", row].Value = "1002"; // looked up through PublicSelectSubject
+                Assert.That(grid["subjectname", row].Value, Is.EqualTo("银行存款"));
                 grid["debitamt", row].Value = 500m;
                 grid["summary", row].Value = "O" + row;
                 FinanceForms.Click(frm, "Btn_Save_Click");
@@ -180,7 +180,7 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
-            Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
+            Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and subjectcode = '1002' and subjectname = '银行存款' and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
         }
         /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved (no subject: its question answered No).</summary>
         private static void BankAccount(string bank, string accountno)

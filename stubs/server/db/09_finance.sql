@@ -182,6 +182,11 @@ create table if not exists subject (
   subjectname varchar(200), directid varchar(10), hide varchar(10), del varchar(10) default '0', orgid bigint, lgb varchar(10),
   remark varchar(200)
 );
+-- the subjects as PublicSelectSubject looks a typed code up (dc: the balance side, Inter: the level)
+create or replace view vreportsubject as
+  select subjectcode, subjectname, subjecttype, directid as dc, cast(null as varchar) as subjecttype2, subjectlevel as inter,
+         cast(null as varchar) as shortcode, orgid
+    from subject where coalesce(del, '0') = '0';
 create table if not exists fin_subject (
   orgid bigint, subject_parent varchar(50), subject_name varchar(200), subject_level int, end_flag smallint, direction varchar(10),
   useflag smallint
