@@ -760,9 +760,9 @@ namespace EldeRen
             }
             string Accbill_MID = MySet.Tables[0].Rows[0]["Accbill_MID"].ToString();
             string Result = Logic.isAuditing(long.Parse(Accbill_MID));
-            // Sending for approval is allowed only from ChipIn or Returned. A "0" from the flow
+            // Sending for approval is allowed only from NoSub (a new slip) or Returned. A "0" from the flow
             // means final approval (AllPay), which requires a bank to be chosen.
-            if (Result == BaseOp.ChipIn || Result == BaseOp.Returned)
+            if (Result == BaseOp.NoSub || Result == BaseOp.Returned)
             {
                 string Auditing = BaseOp.Passed;
                 string result = Approval.AuditBill(BaseOp.FlowNo, Accbill_MID, BaseOp.Passed);
@@ -832,10 +832,10 @@ namespace EldeRen
 
         private void SetEnabled(string Auditing)
         {
-            // Anything other than ChipIn or Returned locks the header and grid. This is skipped in
-            // approval mode and for Userid 0. Text boxes are made read-only rather than disabled,
-            // so they stay readable.
-            if (Auditing != BaseOp.ChipIn && Auditing != BaseOp.Returned && !isSh && BaseOp.Userid > 0)
+            // Anything other than NoSub (the state Insertrow gives a new slip) or Returned locks the header
+            // and grid. This is skipped in approval mode and for Userid 0. Text boxes are made read-only
+            // rather than disabled, so they stay readable.
+            if (Auditing != BaseOp.NoSub && Auditing != BaseOp.Returned && !isSh && BaseOp.Userid > 0)
             {
                 foreach (Control con in GroupMain.Controls)
                 {

@@ -435,7 +435,7 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 客户未结费用 (FrmSelectInvoice). 表别名 t 供画面的条件使用.
+        /// 客户未结费用 (FrmSelectInvoice). 表别名 t (费用) 和 cs (客户, 结算单位) 供画面的条件使用.
         /// </summary>
         public DataTable SelectStillInvoice(long arg_csid, string arg_billtype, string arg_where)
         {
@@ -451,7 +451,7 @@ namespace CyrivexLogic
         {
             return "select 0 as selec,t.fee_did as isys_id,t.csname,t.tabno,t.indate,t.contractno,t.carriageno,t.sealno,t.jsdw,t.feename as pname,t.currency,t.exchangerate," +
                 " t.amt as accept_amt1,t.still_amt,0.00 as selectamt,0.00 as this_pay,t.fromtype,t.creater" +
-                " from Fee_D t where isnull(t.isdel,0)=0 and t.orgid=@p0 and t.feetype=@p1 and isnull(t.still_amt,0)<>0 " + arg_where;
+                " from Fee_D t left join cs on cs.csid=t.csid where isnull(t.isdel,0)=0 and t.orgid=@p0 and t.feetype=@p1 and isnull(t.still_amt,0)<>0 " + arg_where;
         }
 
         /// <summary>

@@ -227,6 +227,8 @@ namespace Tests.Finance
             {
                 FinanceForms.Click(list, "Btn_Add_Click");
                 Form edit = Shown("FrmPaymentEdit");
+                // a new slip (草稿) is open to editing: 增加 and 保存 are enabled
+                Assert.That(new[] { "Btn_Add", "Btn_Save" }.Select(b => Get<Control>(edit, b).Enabled), Is.All.True);
                 // 新增明细 offers the open payables (FrmSelectInvoice); none taken here
                 Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", f => FinanceForms.Click(f, "Btn_Close_Click"));
                 Control box = Get<Control>(edit, "payee");
@@ -243,6 +245,29 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select count(*) from accbill where payee = @p0 and billtype = '0'", payee), Is.EqualTo("1"));
+        }
+        // 物流付款业务 › 增加 › 查询 by 结算单位: FrmSelectInvoice's condition names the customer as cs. (Its grid is
+        // not shown: the dialog's computed columns "(RMB) *1" are the given code's, see the note.)
+        [Test]
+        public void OpenPayablesFoundBySettlementUnit()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            CyrivexLogic.OparateFee fee = new CyrivexLogic.OparateFee();
+            DataSet ds = fee.InsertRow(0, 0, "应付", "test");
+            ds.Tables[0].Rows[0]["csid"] = Value("select csid from cs where csname = @p0", cs);
+            ds.Tables[0].Rows[0]["csname"] = cs;
+            DataRow line = ds.Tables[1].NewRow();
+            line["fee_did"] = BaseOp.GetTableId("Fee_D");
+            line["feename"] = "仓储费";
+            line["qty"] = 1;
+            line["prc"] = line["amt"] = 80m;
+            ds.Tables[1].Rows.Add(line);
+            Assert.That(fee.SaveData(ds), Is.GreaterThan(0));
+            DataTable found = new CyrivexLogic.OparateCyrivex().SelectStillInvoice("0", "AND cs.csname Like '%" + cs + "%' ");
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(found.Rows.Cast<DataRow>().Select(r => r["isys_id"].ToString()), Is.EqualTo(new[] { line["fee_did"].ToString() }));
         }
         /// <summary>基础资料 › 客户: a customer entered through FrmCsList and FrmCs (as Tests.Master.JobTests does).</summary>
         private static string Customer()
