@@ -370,12 +370,12 @@ namespace CyrivexLogic
 
         /// <summary>
         /// 列表画面送来的条件是按各自的表别名 (a. b. d. t. pay. accbill_item_A. ...) 写的; 列表查询把所有列放在
-        /// 一张派生表中, 所以去掉这些别名 (以及末尾的 order by: 列表查询自己排序), 并把以 where / and 开头或不带连接词的条件都接到 "where 1=1" 之后.
+        /// 一张派生表中, 所以去掉这些别名 (以及末尾、括号外的 order by: 列表查询自己排序), 并把以 where / and 开头或不带连接词的条件都接到 "where 1=1" 之后.
         /// </summary>
         internal static string ListWhere(string arg_where)
         {
             string where = System.Text.RegularExpressions.Regex.Replace(arg_where ?? "", @"\b[A-Za-z_][A-Za-z0-9_]*\.(?=[A-Za-z_])", "").Trim();
-            where = System.Text.RegularExpressions.Regex.Replace(where, @"\s*\border\s+by\b.*$", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+            where = System.Text.RegularExpressions.Regex.Replace(where, @"\s*\border\s+by\b[^()]*$", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
             if (where.StartsWith("where ", StringComparison.OrdinalIgnoreCase))
             {
                 where = where.Substring(6).Trim();
