@@ -370,11 +370,12 @@ namespace CyrivexLogic
 
         /// <summary>
         /// 列表画面送来的条件是按各自的表别名 (a. b. d. t. pay. accbill_item_A. ...) 写的; 列表查询把所有列放在
-        /// 一张派生表中, 所以去掉这些别名, 并把以 where / and 开头或不带连接词的条件都接到 "where 1=1" 之后.
+        /// 一张派生表中, 所以去掉这些别名 (以及末尾、括号外的 order by: 列表查询自己排序), 并把以 where / and 开头或不带连接词的条件都接到 "where 1=1" 之后.
         /// </summary>
         internal static string ListWhere(string arg_where)
         {
             string where = System.Text.RegularExpressions.Regex.Replace(arg_where ?? "", @"\b[A-Za-z_][A-Za-z0-9_]*\.(?=[A-Za-z_])", "").Trim();
+            where = System.Text.RegularExpressions.Regex.Replace(where, @"\s*\border\s+by\b[^()]*$", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
             if (where.StartsWith("where ", StringComparison.OrdinalIgnoreCase))
             {
                 where = where.Substring(6).Trim();
@@ -434,7 +435,7 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 客户未结费用 (FrmSelectInvoice). 表别名 t 供画面的条件使用.
+        /// 客户未结费用 (FrmSelectInvoice). 表别名 t (费用) 和 cs (客户, 结算单位) 供画面的条件使用.
         /// </summary>
         public DataTable SelectStillInvoice(long arg_csid, string arg_billtype, string arg_where)
         {
@@ -450,7 +451,7 @@ namespace CyrivexLogic
         {
             return "select 0 as selec,t.fee_did as isys_id,t.csname,t.tabno,t.indate,t.contractno,t.carriageno,t.sealno,t.jsdw,t.feename as pname,t.currency,t.exchangerate," +
                 " t.amt as accept_amt1,t.still_amt,0.00 as selectamt,0.00 as this_pay,t.fromtype,t.creater" +
-                " from Fee_D t where isnull(t.isdel,0)=0 and t.orgid=@p0 and t.feetype=@p1 and isnull(t.still_amt,0)<>0 " + arg_where;
+                " from Fee_D t left join cs on cs.csid=t.csid where isnull(t.isdel,0)=0 and t.orgid=@p0 and t.feetype=@p1 and isnull(t.still_amt,0)<>0 " + arg_where;
         }
 
         /// <summary>

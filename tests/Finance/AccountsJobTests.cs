@@ -167,8 +167,8 @@ namespace Tests.Finance
                 FinanceForms.Click(frm, "Btn_Add_Click");
                 DataGridView grid = Get<DataGridView>(frm, "MainList");
                 int row = grid.CurrentCell.RowIndex;
-                // (a subject code typed here is looked up through PublicSelectSubject, whose answer
-                // SetSubject cannot read: see the note)
+                grid["subjectcode", row].Value = "1002"; // looked up through PublicSelectSubject
+                Assert.That(grid["subjectname", row].Value, Is.EqualTo("银行存款"));
                 grid["debitamt", row].Value = 500m;
                 grid["summary", row].Value = "O" + row;
                 FinanceForms.Click(frm, "Btn_Save_Click");
@@ -180,7 +180,7 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
-            Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
+            Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and subjectcode = '1002' and subjectname = '银行存款' and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
         }
         /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved (no subject: its question answered No).</summary>
         private static void BankAccount(string bank, string accountno)
@@ -227,6 +227,8 @@ namespace Tests.Finance
             {
                 FinanceForms.Click(list, "Btn_Add_Click");
                 Form edit = Shown("FrmPaymentEdit");
+                // a new slip (草稿) is open to editing: 增加 and 保存 are enabled
+                Assert.That(new[] { "Btn_Add", "Btn_Save" }.Select(b => Get<Control>(edit, b).Enabled), Is.All.True);
                 // 新增明细 offers the open payables (FrmSelectInvoice); none taken here
                 Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", f => FinanceForms.Click(f, "Btn_Close_Click"));
                 Control box = Get<Control>(edit, "payee");
@@ -243,6 +245,29 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select count(*) from accbill where payee = @p0 and billtype = '0'", payee), Is.EqualTo("1"));
+        }
+        // 物流付款业务 › 增加 › 查询 by 结算单位: FrmSelectInvoice's condition names the customer as cs. (Its grid is
+        // not shown: the dialog's computed columns "(RMB) *1" are the given code's, see the note.)
+        [Test]
+        public void OpenPayablesFoundBySettlementUnit()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            CyrivexLogic.OparateFee fee = new CyrivexLogic.OparateFee();
+            DataSet ds = fee.InsertRow(0, 0, "应付", "test");
+            ds.Tables[0].Rows[0]["csid"] = Value("select csid from cs where csname = @p0", cs);
+            ds.Tables[0].Rows[0]["csname"] = cs;
+            DataRow line = ds.Tables[1].NewRow();
+            line["fee_did"] = BaseOp.GetTableId("Fee_D");
+            line["feename"] = "仓储费";
+            line["qty"] = 1;
+            line["prc"] = line["amt"] = 80m;
+            ds.Tables[1].Rows.Add(line);
+            Assert.That(fee.SaveData(ds), Is.GreaterThan(0));
+            DataTable found = new CyrivexLogic.OparateCyrivex().SelectStillInvoice("0", "AND cs.csname Like '%" + cs + "%' ");
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(found.Rows.Cast<DataRow>().Select(r => r["isys_id"].ToString()), Is.EqualTo(new[] { line["fee_did"].ToString() }));
         }
         /// <summary>基础资料 › 客户: a customer entered through FrmCsList and FrmCs (as Tests.Master.JobTests does).</summary>
         private static string Customer()
@@ -322,6 +347,41 @@ namespace Tests.Finance
             }
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // A loan (借款, FrmLoanList) and a repayment (还款, FrmRepayList) audited by their lists' 审核, which audit '0' to
+        // '1' where the receipts' list audits '否' to '是'. FrmLoan and FrmRepay bind none of their boxes to the row
+        // (their amount never reaches it, so they refuse to save), so the bill is written as they would save it:
+        // the customer in cs (FrmLoan) or custid (FrmRepay).
+        [TestCase("FrmLoanList", "cs", "lyjdszd")]
+        [TestCase("FrmRepayList", "custid", "BR")]
+        public void LoanAndRepaymentAuditedFromTheirLists(string listname, string cscol, string billtype)
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            CyrivexLogic.OparateCollectReg reg = new CyrivexLogic.OparateCollectReg();
+            DataSet ds = reg.InsertRow();
+            DataRow dr = ds.Tables[0].Rows[0];
+            dr[cscol] = BaseOp.GetTableId("CS");
+            dr["csname"] = "客户" + dr[cscol];
+            dr["billno"] = BaseOp.GetBillNo(billtype);
+            dr["bankuser"] = "1";
+            dr["account"] = dr["rmbamt"] = 100m;
+            Assert.That(reg.SaveData(ds), Is.GreaterThan(0));
+            Form list = FinanceForms.Open(listname, new object[0]);
+            try
+            {
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                shown.Select("CollectRegID=" + dr["CollectRegID"])[0]["selec"] = 1;
+                FinanceForms.Click(list, "Btn_Cash_Click");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select checkflag from collectreg where collectregid = @p0", dr["CollectRegID"]), Is.EqualTo("1"));
         }
         // 物流其它科目余额调整 › 新增: the bill's rate is the chosen currency's (BaseOp.Exchangerate on GetCur's table)
         [Test]
