@@ -98,7 +98,7 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void GetCur()
         {
-            StringBuilder lstr = new StringBuilder("Select Id,Name,Exchangerate From Credit_Currency Where Isvalid=1 Order By Sortno");
+            StringBuilder lstr = new StringBuilder("Select Id,Name,Exchangerate,Name Cur From Credit_Currency Where Isvalid=1 Order By Sortno");
             BaseOp.CurrencyTable = BaseOp.GetDt(lstr.ToString());
         }
 

@@ -9,11 +9,17 @@ namespace CyrivexLogic
     /// </summary>
     public class OparateCur
     {
-        private const string Fields = "id,orgid,curcode,curname,curchinesname,exchangerate,name,isvalid,sortno,isdel,isnew";
+        private const string Fields = "id,orgid,curcode,curname,curchinesname,exchangerate,name,isvalid,sortno,isdel,isnew,cur";
 
         public DataTable RetrieveList()
         {
-            return Param.GetDt("select " + Fields + " from " + TableNames.curTableName + " where (orgid=@p0 or orgid is null) and isnull(isdel,0)=0 order by sortno,id", BaseOp.Orgid);
+            DataTable dt = Param.GetDt("select " + Fields + " from " + TableNames.curTableName + " where (orgid=@p0 or orgid is null) and isnull(isdel,0)=0 order by sortno,id", BaseOp.Orgid);
+            // 界面只填 curcode; 基础资料 (GetBaseData.GetCur) 按 isvalid 取币别并读 name, 故新币别有效, name 随 curcode.
+            // 保存后本表即 BaseOp.CurrencyTable, FrmCs 读其 cur, 也随 curcode
+            dt.Columns["isvalid"].DefaultValue = 1;
+            dt.Columns["name"].Expression = "curcode";
+            dt.Columns["cur"].Expression = "curcode";
+            return dt;
         }
 
         /// <summary>

@@ -216,6 +216,8 @@ alter table credit_currency add column if not exists curname varchar(50);
 alter table credit_currency add column if not exists curchinesname varchar(50);
 alter table credit_currency add column if not exists isdel smallint default 0;
 alter table credit_currency add column if not exists isnew varchar(1);
+-- the screen's table is also the base data's CurrencyTable once saved; 客户资料 (FrmCs) reads its code as cur
+alter table credit_currency add column if not exists cur varchar(20);
 -- the seeded currencies (00_base.sql gives their code as name, which the base data reads) in the screen's columns
 update credit_currency c set curcode = c.name, curname = v.curname, curchinesname = v.chinese
   from (values ('RMB', 'Renminbi', '人民币'), ('USD', 'US Dollar', '美元'), ('HKD', 'Hong Kong Dollar', '港币')) v(code, curname, chinese)
