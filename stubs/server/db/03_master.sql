@@ -312,3 +312,10 @@ create table if not exists totalsetdecl (
 -- the seeded warehouse of code_common (00_base.sql), kept by FrmWhsList (its keys come from the counter whsinfo)
 insert into whs (whsinfo, whsid, orgid, whsno, whsname, isdel) values (1, 1, 1, '01', '总仓', 0) on conflict do nothing;
 insert into sys_tableid (name, id) values ('whsinfo', 1) on conflict do nothing;
+
+-- the code lists of 客户资料 (FrmCs: 企业性质, 重量单位, 转存类型; its boxes read the code as cv, the name as cvname) that the
+-- login loads; version 3, so that a client's cached code table (databuffer/sysCode.xml) of an earlier version is loaded again
+insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
+  select v.t, v.c, v.n, v.s, '3' from (values ('企业性质', '01', '有限公司', 1), ('企业性质', '02', '股份有限公司', 2), ('企业性质', '03', '个体工商户', 3),
+    ('重量单位', 'KG', '千克', 1), ('重量单位', 'T', '吨', 2), ('转存类型', 'A', 'A类', 1), ('转存类型', 'E', 'E类', 2)) v(t, c, n, s)
+   where not exists (select 1 from sys_dictionary where systype = '企业性质');
