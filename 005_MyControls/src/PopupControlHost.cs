@@ -1,5 +1,7 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace MyControls
@@ -45,6 +47,15 @@ namespace MyControls
             this.Show(owner, new Point(0, owner.Height));
             if (openFocused)
                 this.content.Focus();
+        }
+
+        protected override void OnOpened(EventArgs e)
+        {
+            // Mono's dropdown takes the keyboard when it opens (its message loop then hands every key to it); .NET's
+            // leaves the keys with the focused control, so that typing goes on in the owner while the popup shows
+            if (!openFocused && Type.GetType("Mono.Runtime") != null)
+                typeof(ToolStrip).GetProperty("KeyboardActive", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, false, null);
+            base.OnOpened(e);
         }
     }
 }
