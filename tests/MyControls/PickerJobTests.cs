@@ -84,6 +84,78 @@ namespace Tests.MyControls
         }
 
         [Test]
+        public void CustomerTypedThroughTheCodeAndCurrencyPickersUsesACurrencyAddedInTheSettings()
+        {
+            // 币别设置: a new currency, typed as its code
+            FinanceForms.Start();
+            string code = "x" + new string(Unique("").Select(c => (char)('k' + c - '0')).ToArray());
+            string keys = string.Join(" ", code.Select(c => c.ToString()));
+            Form cur = FinanceForms.Open("FrmCurSet", new object[0]);
+            PickerTests.Activate(cur);
+            FinanceForms.Click(cur, "Btn_modify_Click");
+            FinanceForms.Click(cur, "Btn_Add_Click");
+            PickerTests.Press(keys);
+            FinanceForms.Click(cur, "Btn_Save_Click");
+            cur.Dispose();
+            // the next login's base data offers it
+            global::BaseClient.GetBaseData.GetCur();
+            Assert.That(global::BaseClient.BaseOp.CurrencyTable.Select("name='" + code + "'"), Has.Length.EqualTo(1), "GetCur lists the new currency");
+
+            // 客户资料 › 新增: the pickers typed into, Enter takes the first match
+            MasterForms.Start();
+            Form cslist = MasterForms.Open("FrmCsList");
+            string name = Unique("T");
+            DataRow row = null;
+            MasterForms.Edit(cslist, "Btn_Add_Click", "FrmCs", edit =>
+            {
+                PickerTests.Activate(edit);
+                foreach (string[] f in new[] { new[] { "cstyper", "0 Return" }, new[] { "currency", keys + " Return" },
+                    new[] { "WeightUnit", "k Return" }, new[] { "Datetype", "a Return" } })
+                {
+                    MasterForms.Control<Control>(edit, f[0]).Focus();
+                    PickerTests.Press(f[1]);
+                }
+                MasterForms.Control<Control>(edit, "csname").Text = name;
+                MasterForms.Control<Control>(edit, "fullname").Text = name + "有限公司";
+                MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
+                MasterForms.Click(edit, "Btn_Save_Click");
+                row = ((DataSet)MasterForms.Field(edit, "MySet")).Tables[0].Rows[0];
+            });
+            Assert.That(MasterForms.Messages, Is.Empty, "messages on saving the customer");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(new[] { row["cstyper"], row["currency"], row["weightunit"], row["datetype"] }, Is.EqualTo(new object[] { "01", code, "KG", "A" }));
+            cslist.Dispose();
+            // the currency goes again (it has no sort number), and the base data with it
+            global::BaseClient.BaseOp.ExcSqlP("delete from credit_currency where curcode = @code", new[] { "code" }, new[] { code });
+            global::BaseClient.GetBaseData.GetCur();
+        }
+
+        [Test]
+        public void EnterTakesTheMatchAlsoInTheProgramsOwnMessageLoop()
+        {
+            // the program runs Application.Run's loop (and ShowDialog's), which on Mono hands the keys to an open
+            // dropdown; the other tests' keys go through DoEvents, which does not
+            DataTable dt = new DataTable();
+            dt.Columns.Add("code");
+            dt.Columns.Add("name");
+            dt.Rows.Add("KG", "千克");
+            dt.Rows.Add("T", "吨");
+            global::MyControls.MyComBox combo = new global::MyControls.MyComBox { DisplayField = "code,name", SetColName = "name", SetFilterCol = "code,name", IsExists = false };
+            combo.Dt = dt;
+            using (Form dialog = new Form())
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                dialog.Controls.Add(combo);
+                string[] keys = { "k", "Return" };
+                int step = 0;
+                timer.Tick += (s, e) => { if (step < keys.Length) PickerTests.Send(keys[step++]); else dialog.Close(); };
+                dialog.Shown += (s, e) => { PickerTests.Activate(dialog); combo.Focus(); timer.Start(); };
+                dialog.ShowDialog();
+                Assert.That(combo.Text, Is.EqualTo("千克"));
+            }
+        }
+
+        [Test]
         public void ProductsPickedInTheProductPickerBecomeTheBillsLines()
         {
             string pdno = Unique("Q");

@@ -102,13 +102,19 @@ namespace Tests.MyControls
         {
             foreach (string key in keys.Split(' '))
             {
-                uint code = XKeysymToKeycode(display, XStringToKeysym(key));
-                XTestFakeKeyEvent(display, code, true, IntPtr.Zero);
-                XTestFakeKeyEvent(display, code, false, IntPtr.Zero);
-                XSync(display, false);
+                Send(key);
                 Pump(50);
             }
             Pump(300);
+        }
+
+        /// <summary>Presses and releases one key, leaving its events to the message loop that runs.</summary>
+        internal static void Send(string key)
+        {
+            uint code = XKeysymToKeycode(display, XStringToKeysym(key));
+            XTestFakeKeyEvent(display, code, true, IntPtr.Zero);
+            XTestFakeKeyEvent(display, code, false, IntPtr.Zero);
+            XSync(display, false);
         }
 
         private static void Pump(int ms)
