@@ -451,24 +451,6 @@ namespace Tests.Finance
             edit.Close();
         }
 
-        /// <summary>A report of 001_ReportUI from the menu, filled and previewed: the table it shows.</summary>
-        private static DataTable Report(string form, Action<Form> fill)
-        {
-            DataTable printed = null;
-            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("ReportUI", form), frm =>
-            {
-                fill(frm);
-                List<System.ComponentModel.BackgroundWorker> workers = FormProbe.Workers(frm);
-                FormProbe.Field<Button>(frm, "Btn_Prew").PerformClick();
-                FormProbe.Pump(workers);
-                Form print = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is FrmPrint);
-                printed = print == null ? null : FormProbe.Field<DataSet>(print, "MySet").Tables[0];
-            });
-            Assert.That(problems, Is.Empty);
-            Assert.That(printed, Is.Not.Null, form + " shown");
-            return printed;
-        }
-
         // Two subjects entered with their balance sides (借, 贷), two vouchers of two lines on them: the
         // subject balance and the balance sheet show the entered amounts, the liability on its credit side.
         [Test]
@@ -494,7 +476,7 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.Empty);
 
-            DataTable balance = Report("FrmSubjectBalance", frm =>
+            DataTable balance = Tests.Report.ReportFormsTests.Report("FrmSubjectBalance", frm =>
             {
                 Get<Control>(frm, "bgsubjectcode").Text = owes;
                 Get<Control>(frm, "edsubjectcode").Text = asset;
@@ -504,7 +486,7 @@ namespace Tests.Finance
             DataRow a = balance.Select("subjectcode='" + asset + "'")[0], o = balance.Select("subjectcode='" + owes + "'")[0];
             Assert.That(new[] { a["debitamt"], a["enddebit"], o["creditamt"], o["endcredit"] }.Select(Convert.ToDecimal), Is.EqualTo(new[] { 130m, 130m, 130m, 130m }));
 
-            DataTable sheet = Report("FrmAssetsOwes", frm => { });
+            DataTable sheet = Tests.Report.ReportFormsTests.Report("FrmAssetsOwes", frm => { });
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + asset + "'")[0]["endamt"]), Is.EqualTo(130m));
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + owes + "'")[0]["endamt"]), Is.EqualTo(130m), "a credit subject on its credit side");
         }

@@ -19,7 +19,7 @@ namespace Tests.Main
     [TestFixture]
     public class MainTests
     {
-        private static T Field<T>(object arg_obj, string arg_name)
+        internal static T Field<T>(object arg_obj, string arg_name)
         {
             for (Type t = arg_obj.GetType(); t != null; t = t.BaseType)
             {

@@ -21,16 +21,6 @@ namespace Tests.Main
     [TestFixture]
     public class StartJobTests
     {
-        private static T Field<T>(object arg_obj, string arg_name)
-        {
-            for (Type t = arg_obj.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(arg_name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (fi != null) return (T)fi.GetValue(arg_obj);
-            }
-            throw new MissingFieldException(arg_obj.GetType().Name, arg_name);
-        }
-
         /// <summary>Runs the message loop until arg_done holds (60 s at most).</summary>
         private static void Until(Func<bool> arg_done)
         {
@@ -81,18 +71,18 @@ namespace Tests.Main
                     reg.Tag = "filled";
                     reg.BeginInvoke((Action)(() =>
                     {
-                        Field<TextBox>(reg, "remark").Text = remark;
-                        Field<Button>(reg, "Btn_Reg").PerformClick();
+                        MainTests.Field<TextBox>(reg, "remark").Text = remark;
+                        MainTests.Field<Button>(reg, "Btn_Reg").PerformClick();
                     }));
                 }
             });
             try
             {
                 login.Show();
-                Field<TextBox>(login, "Txt_UserNo").Text = Session.UserNo;
-                Field<TextBox>(login, "Txt_Pwd").Text = Session.Password;
-                BackgroundWorker work = Field<BackgroundWorker>(login, "MyWork");
-                Field<Button>(login, "btn_ok").PerformClick();
+                MainTests.Field<TextBox>(login, "Txt_UserNo").Text = Session.UserNo;
+                MainTests.Field<TextBox>(login, "Txt_Pwd").Text = Session.Password;
+                BackgroundWorker work = MainTests.Field<BackgroundWorker>(login, "MyWork");
+                MainTests.Field<Button>(login, "btn_ok").PerformClick();
                 Until(() => shown.Count >= 2 && !work.IsBusy && login.Visible);
                 Assert.That(shown, Is.EqualTo(new[] { "此电脑没有注册或系统已到期，是否要注册授权", "没有读取到邮箱！" }));
                 Assert.That(login.Visible, Is.True, "the login window is back");
@@ -124,32 +114,32 @@ namespace Tests.Main
             Application.DoEvents();
             try
             {
-                TabControl tabs = Field<TabControl>(main, "MyTabList");
+                TabControl tabs = MainTests.Field<TabControl>(main, "MyTabList");
                 int before = tabs.TabCount;
                 Func<FrmMyInfo> open = () =>
                 {
-                    Field<Button>(Field<TabPage>(main, "TabMain").Controls.OfType<UserMyWork>().Single(), "Btn_MyInfo").PerformClick();
+                    MainTests.Field<Button>(MainTests.Field<TabPage>(main, "TabMain").Controls.OfType<UserMyWork>().Single(), "Btn_MyInfo").PerformClick();
                     FrmMyInfo f = tabs.SelectedTab.Controls.OfType<FrmMyInfo>().Single();
-                    Until(() => !Field<BackgroundWorker>(f, "MyWork").IsBusy && Field<DataGridView>(f, "dgvlist").DataSource != null);
+                    Until(() => !MainTests.Field<BackgroundWorker>(f, "MyWork").IsBusy && MainTests.Field<DataGridView>(f, "dgvlist").DataSource != null);
                     return f;
                 };
                 FrmMyInfo info = open();
-                DataGridView grid = Field<DataGridView>(info, "dgvlist");
+                DataGridView grid = MainTests.Field<DataGridView>(info, "dgvlist");
                 foreach (string name in names)
                 {
-                    Field<ToolStripButton>(info, "Btn_New").PerformClick();
+                    MainTests.Field<ToolStripButton>(info, "Btn_New").PerformClick();
                     grid.CurrentCell = grid["Copname", grid.CurrentCell.RowIndex];
                     grid.BeginEdit(true);
                     grid.EditingControl.Text = name;
                     grid.EndEdit();
                 }
-                Field<ToolStripButton>(info, "Btn_Save").PerformClick();
-                Field<ToolStripButton>(info, "Btn_Close").PerformClick();
+                MainTests.Field<ToolStripButton>(info, "Btn_Save").PerformClick();
+                MainTests.Field<ToolStripButton>(info, "Btn_Close").PerformClick();
                 Application.DoEvents();
                 Assert.That(tabs.TabCount, Is.EqualTo(before), "关闭 takes the form's tab away");
 
                 info = open();
-                var shownNames = ((DataTable)Field<DataGridView>(info, "dgvlist").DataSource).Rows.Cast<DataRow>().Select(r => r["Copname"].ToString());
+                var shownNames = ((DataTable)MainTests.Field<DataGridView>(info, "dgvlist").DataSource).Rows.Cast<DataRow>().Select(r => r["Copname"].ToString());
                 Assert.That(shownNames, Is.SupersetOf(names));
                 Assert.That(ServerLog.FailedSince(mark), Does.Not.Contain("MyInfo"), "the workbench's own reminder queries fail apart from this");
             }

@@ -71,7 +71,7 @@ namespace Tests.Report
 
         /// <summary>Opens the form from the menu, fills it, presses Preview and gives back the
         /// report's first table (FrmRptBase hands its result to BaseOp.PrintReport, i.e. FrmPrint).</summary>
-        private DataTable Report(string arg_form, Action<Form> arg_fill)
+        internal static DataTable Report(string arg_form, Action<Form> arg_fill)
         {
             DataTable printed = null;
             List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("ReportUI", arg_form), frm =>
