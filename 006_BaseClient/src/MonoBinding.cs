@@ -1,9 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using System.Windows.Forms.VisualStyles;
 
 namespace BaseClient
 {
@@ -19,6 +21,7 @@ namespace BaseClient
     /// shown text into the value and, failing, keep the current cell where it is.
     /// A grid's columns bound through DataPropertyName take their field's type as ValueType, which .NET's
     /// binding sets and Mono's leaves null.
+    /// A check cell works as .NET's (see Checks).
     /// </summary>
     internal static class MonoBinding
     {
@@ -213,6 +216,7 @@ namespace BaseClient
                 DataGridViewComboBoxColumn col = arg_grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
                 if (col != null && (col.DataSource != null || col.Items.Count == 0)) e.Cancel = true;
             };
+            Checks(arg_grid);
             arg_grid.CellFormatting += (s, e) =>
             {
                 DataGridViewComboBoxColumn col = e.ColumnIndex < 0 ? null : arg_grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
@@ -229,6 +233,57 @@ namespace BaseClient
                     return;
                 }
             };
+        }
+
+        /// <summary>
+        /// A check cell as .NET's: a bound number or text shows ticked where it is the column's TrueValue (or, with none,
+        /// not 0), and a click or Space toggles the value the cell had when pressed and writes it (TrueValue or FalseValue
+        /// where set) into the row at once. Mono's ticks a bool only, toggles the value that the grid's CellClick (raised
+        /// on the press; the lists tick their row there) has just set, writes a bool, and only when the cell is left.
+        /// </summary>
+        private static void Checks(DataGridView arg_grid)
+        {
+            DataGridViewCell pressed = null;
+            object before = null;
+            arg_grid.CellMouseDown += (s, e) => { pressed = Check(arg_grid, e.ColumnIndex, e.RowIndex); before = pressed == null ? null : pressed.Value; };
+            arg_grid.KeyDown += (s, e) => { pressed = arg_grid.CurrentCell; before = pressed == null ? null : pressed.Value; };
+            arg_grid.CellContentClick += (s, e) =>
+            {
+                DataGridViewCheckBoxCell cell = Check(arg_grid, e.ColumnIndex, e.RowIndex);
+                if (cell == null || !cell.IsInEditMode || e.RowIndex == arg_grid.NewRowIndex) return;
+                bool on = !Checked(cell, cell == pressed ? before : cell.Value);
+                arg_grid.CancelEdit();
+                cell.Value = on ? cell.TrueValue ?? true : cell.FalseValue ?? false;
+                IEditableObject item = cell.OwningRow.DataBoundItem as IEditableObject;
+                if (item != null) item.EndEdit();
+            };
+            arg_grid.CellPainting += (s, e) =>
+            {
+                DataGridViewCheckBoxCell cell = Check(arg_grid, e.ColumnIndex, e.RowIndex);
+                if (cell == null || cell.IsInEditMode || e.Value is bool) return;
+                e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+                CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2),
+                    Checked(cell, e.Value) ? CheckBoxState.CheckedNormal : CheckBoxState.UncheckedNormal);
+                e.Handled = true;
+            };
+        }
+
+        // The two-state check cell at the column and row, if it is one.
+        private static DataGridViewCheckBoxCell Check(DataGridView arg_grid, int arg_col, int arg_row)
+        {
+            DataGridViewCheckBoxCell cell = arg_col < 0 || arg_row < 0 ? null : arg_grid[arg_col, arg_row] as DataGridViewCheckBoxCell;
+            return cell == null || cell.ThreeState ? null : cell;
+        }
+
+        private static bool Checked(DataGridViewCheckBoxCell arg_cell, object arg_value)
+        {
+            if (arg_value is bool) return (bool)arg_value;
+            if (arg_value == null || arg_value is DBNull) return false;
+            if (arg_cell.TrueValue != null && Same(arg_value, arg_cell.TrueValue)) return true;
+            if (arg_cell.FalseValue != null && Same(arg_value, arg_cell.FalseValue)) return false;
+            decimal number;
+            bool flag;
+            return decimal.TryParse(Convert.ToString(arg_value), out number) ? number != 0 : bool.TryParse(Convert.ToString(arg_value), out flag) && flag;
         }
     }
 }

@@ -348,6 +348,40 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // 审核 of a receipt ticked in its 选择 box as a user ticks it: Space on the cell (the grid's own key path, a click's
+        // CellClick and CellContentClick); the list's SQL gives selec as a number, which Mono's check cell did not write
+        [Test]
+        public void ReceiptTickedInTheListAndAudited()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            CyrivexLogic.OparateCollectReg reg = new CyrivexLogic.OparateCollectReg();
+            DataSet ds = reg.InsertRow();
+            DataRow dr = ds.Tables[0].Rows[0];
+            dr["csname"] = "客户" + dr["CollectRegID"];
+            dr["billno"] = BaseOp.GetBillNo("CRE");
+            dr["tradetype"] = "01";
+            dr["account"] = dr["rmbamt"] = 100m;
+            Assert.That(reg.SaveData(ds), Is.GreaterThan(0));
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            try
+            {
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                Tests.MyControls.PickerTests.Activate(list);
+                grid.Focus();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == dr["CollectRegID"].ToString()).Cells["selec"];
+                Tests.MyControls.PickerTests.Press("space");
+                FinanceForms.Click(list, "Btn_Cash_Click");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select checkflag from collectreg where collectregid = @p0", dr["CollectRegID"]), Is.EqualTo("是"));
+        }
         // A loan (借款, FrmLoanList) and a repayment (还款, FrmRepayList) audited by their lists' 审核, which audit '0' to
         // '1' where the receipts' list audits '否' to '是'. FrmLoan and FrmRepay bind none of their boxes to the row
         // (their amount never reaches it, so they refuse to save), so the bill is written as they would save it:
