@@ -207,10 +207,9 @@ namespace BaseClient
             }
         }
 
-        // A combo column bound to a list: the item's DisplayMember shown for the value, and no edit in place.
+        // A combo column bound to a list: the item's DisplayMember shown for the value, and no edit in place; check cells.
         private static void Grid(DataGridView arg_grid)
         {
-            if (arg_grid == null) return;
             arg_grid.CellBeginEdit += (s, e) =>
             {
                 DataGridViewComboBoxColumn col = arg_grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
