@@ -204,8 +204,11 @@ namespace Tests.Setting
             FormProbe.Pump(FormProbe.Workers(arg_form));
         }
 
-        [Test]
-        public void UserIsPickedForADataRole()
+        /// <summary>
+        /// While the test lasts, the first user picker (BaseOp.SelectUser's FrmFindUser) that shows is
+        /// queried and the user arg_userno double-clicked; gives back whether it was.
+        /// </summary>
+        private static Func<bool> PickUser(string arg_userno)
         {
             bool picked = false;
             Closer.Use((s, e) =>
@@ -216,10 +219,17 @@ namespace Tests.Setting
                 find.BeginInvoke(new Action(() =>
                 {
                     Handler(find, "Btn_Qry_Click");
-                    find.MainList.CurrentCell = find.MainList.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["UserNo"].Value.ToString() == Session.UserNo).Cells["UserName"];
+                    find.MainList.CurrentCell = find.MainList.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["UserNo"].Value.ToString() == arg_userno).Cells["UserName"];
                     Handler(find, "MainList_DoubleClick");
                 }));
             });
+            return () => picked;
+        }
+
+        [Test]
+        public void UserIsPickedForADataRole()
+        {
+            Func<bool> picked = PickUser(Session.UserNo);
             DataRow role = null;
             var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmQryDataRole"), frm =>
             {
@@ -228,9 +238,43 @@ namespace Tests.Setting
                 Handler(edit, "Btn_FindCsno_Click");
                 role = FormProbe.Field<DataSet>(edit, "Myset").Tables[0].Rows[0];
             });
-            Assert.That(picked, Is.True);
+            Assert.That(picked(), Is.True);
             Assert.That(problems, Is.Empty);
             Assert.That(role["userid"] + "|" + role["userno"] + "|" + role["username"] + "|" + role["dept_cw"], Is.EqualTo("1|admin|管理员|综合部"));
+        }
+
+        [Test]
+        public void UserCardTakesThePickedUsersMailQQAndDepartment()
+        {
+            string from = "src" + Stamp, to = "new" + Stamp;
+            // FrmUserEdit as its list (FrmUserList, not in the commit) opens it for a new user of group 1
+            Func<FrmUserEdit> card = () => new FrmUserEdit(1, (int)BaseOp.Orgid, null);
+            Assert.That(FormProbe.Open(card, frm =>
+            {
+                FormProbe.Field<Control>(frm, "UserNO").Text = from;
+                FormProbe.Field<Control>(frm, "UserName").Text = "甲" + Stamp;
+                FormProbe.Field<Control>(frm, "QQ").Text = "q" + Stamp;
+                FormProbe.Field<Control>(frm, "dept").Text = "综合部";
+                FormProbe.Field<ComboBox>(frm, "datarang").SelectedIndex = 2;
+                FormProbe.Click(frm, "Btn_SetEmail_Click");
+                FormProbe.Field<Control>(frm, "email").Text = from + "@example.com";
+                FormProbe.Click(frm, "Btn_Save_Click");
+            }), Is.Empty);
+            Func<bool> picked = PickUser(from);
+            string shown = null;
+            Assert.That(FormProbe.Open(card, frm =>
+            {
+                FormProbe.Field<Control>(frm, "UserNO").Text = to;
+                FormProbe.Field<ComboBox>(frm, "datarang").SelectedIndex = 2;
+                FormProbe.Click(frm, "Btn_FindCsno_Click");
+                FormProbe.Click(frm, "Btn_SetEmail_Click");
+                shown = string.Join("|", new[] { "UserNO", "UserName", "QQ", "dept", "email" }.Select(c => FormProbe.Field<Control>(frm, c).Text));
+                FormProbe.Click(frm, "Btn_Save_Click");
+            }), Is.Empty);
+            Assert.That(picked(), Is.True);
+            Assert.That(shown, Is.EqualTo(to + "|甲" + Stamp + "|q" + Stamp + "|综合部|" + from + "@example.com"));
+            DataRow saved = BaseOp.GetDtP("select username, qq, email, deptname, deptid, rptorgmodify, displayname from users where userno=@p0", new[] { "p0" }, new[] { to }).Rows[0];
+            Assert.That(string.Join("|", saved.ItemArray), Is.EqualTo("甲" + Stamp + "|q" + Stamp + "|" + from + "@example.com|综合部|1|單公司|" + BaseOp.OrgShortName + "=>甲" + Stamp));
         }
     }
 }
