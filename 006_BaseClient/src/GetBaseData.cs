@@ -472,7 +472,7 @@ WHERE Status=1 and ftype = 4 and id in
                                                       a.Iscustomsdeclared, a.Exportdec, a.Customsdec, a.Fwservice, a.Bookingstate, a.Customstrade, 
                                                       a.HavegId, a.DhavegId, a.EdhavegId, a.Containerorgid, a.Isattestation, a.Attestationcscode, 
                                                       a.Attestationdocid, a.Dxuserid, a.Dxaddtime, a.Customercscode, b.Msg_time, 
-                                                      a.Pclassids
+                                                      a.Pclassids, a.orgid
                             FROM          dbo.Exp_Cs AS a JOIN
                                                       (SELECT     TOP 100 PERCENT CASE WHEN LEFT(Msg_body, 4) = '收货通知' THEN REPLACE(Msg_body, '收货通知', '') 
                                                                                                ELSE Msg_body END AS Csid, Msg_time
@@ -484,7 +484,7 @@ WHERE Status=1 and ftype = 4 and id in
             // Placeholder {0} is the user id, matched against Msg_mateid and Booking_shipowner_id;
             // {1} is the org id. Both are used in the inner and outer query by the same
             // string.Format call.
-            StringBuilder lstr = new StringBuilder("SELECT     ISNULL(COUNT(TotalCount), 0) AS TotalCount FROM (");
+            StringBuilder lstr = new StringBuilder("SELECT     ISNULL(COUNT(*), 0) AS TotalCount FROM (");
             lstr.Append(l_sql);
             lstr.Append(@") AS x
                             WHERE     (orgid = {1}) AND (tradetype = 1) AND ( CHARINDEX('{0}',x.Booking_shipowner_id)<>0 OR  x.Booking_shipowner_id IS NULL) AND (Ctype NOT IN (2, 4)) AND (x.Status >= 0)

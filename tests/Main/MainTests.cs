@@ -122,7 +122,7 @@ namespace Tests.Main
             return main;
         }
 
-        private static FrmMain OpenMain()
+        internal static FrmMain OpenMain()
         {
             return OpenMain<FrmMain>();
         }
@@ -154,7 +154,7 @@ namespace Tests.Main
             return shown;
         }
 
-        private static void CloseMain(Form arg_main)
+        internal static void CloseMain(Form arg_main)
         {
             Closer.Stop();
             Pump(() => arg_main.Close(), DialogResult.Yes, () => arg_main.IsDisposed);
@@ -185,8 +185,7 @@ namespace Tests.Main
                     Assert.That(TabMain.Controls[0], Is.InstanceOf(p.Item2), p.Item1);
                     Assert.That(TabMain.Text, Is.EqualTo(btn.Text));
                 }
-                // the workbench's reminder counts have been queried once its first refresh is done;
-                // GetShTxTip's own statement fails on any server (it counts columns its subquery lacks)
+                // the workbench's reminder counts have been queried once its first refresh is done
                 Field<Button>(main, "Btn_Work").PerformClick();
                 UserMyWork work = (UserMyWork)TabMain.Controls[0];
                 Pump(() => { }, DialogResult.OK, () => work.MyTimer.Interval > 100);

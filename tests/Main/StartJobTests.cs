@@ -16,7 +16,7 @@ namespace Tests.Main
 {
     /// <summary>
     /// Jobs at the start and behind it: the seeded role's toolbar rights, the registration request
-    /// from the licence question, the workbench's 我的信息.
+    /// from the licence question, the workbench's 我的信息 and its 收货提醒 count.
     /// </summary>
     [TestFixture]
     public class StartJobTests
@@ -141,7 +141,7 @@ namespace Tests.Main
                 info = open();
                 var shownNames = ((DataTable)MainTests.Field<DataGridView>(info, "dgvlist").DataSource).Rows.Cast<DataRow>().Select(r => r["Copname"].ToString());
                 Assert.That(shownNames, Is.SupersetOf(names));
-                Assert.That(ServerLog.FailedSince(mark), Does.Not.Contain("MyInfo"), "the workbench's own reminder queries fail apart from this");
+                Assert.That(ServerLog.FailedSince(mark), Does.Not.Contain("MyInfo"));
             }
             finally
             {
@@ -152,6 +152,28 @@ namespace Tests.Main
                 main.Close();
                 Until(() => main.IsDisposed);
                 Closer.Stop();
+            }
+        }
+
+        [Test]
+        public void WorkbenchCountsTheUsersUnreadReceiptNotices()
+        {
+            Session.Login();
+            string file = BaseOp.GetTableId("exp_cs").ToString();
+            BaseOp.ExcSqlP("insert into exp_cs (id, orgid, tradetype, ctype, status) values (@p0, @p1, 1, 0, 0)", new[] { "p0", "p1" }, new[] { file, BaseOp.Orgid.ToString() });
+            // the file's receipt notice to the user, once unread and once read
+            BaseOp.ExcSqlP("insert into sys_msgtip (orgid, msg_type, msg_mateid, msg_body, msg_time, msg_accepttime) values (@p1, 1, @p2, @p0, getdate(), null), (@p1, 1, @p2, @p0, getdate(), getdate())",
+                new[] { "p0", "p1", "p2" }, new[] { "收货通知" + file, BaseOp.Orgid.ToString(), BaseOp.Userid.ToString() });
+            FrmMain main = MainTests.OpenMain();
+            try
+            {
+                UserMyWork work = MainTests.Field<TabPage>(main, "TabMain").Controls.OfType<UserMyWork>().Single();
+                Until(() => work.MyTimer.Interval > 100);
+                Assert.That(MainTests.Field<global::MyControls.ButtonTips>(work, "Btn_ShTx").Num, Is.EqualTo(1));
+            }
+            finally
+            {
+                MainTests.CloseMain(main);
             }
         }
     }

@@ -145,6 +145,10 @@ drop operator if exists >= (citext, int);
 create operator >= (leftarg = citext, rightarg = int, function = tsql_ge);
 drop operator if exists <= (citext, int);
 create operator <= (leftarg = citext, rightarg = int, function = tsql_le);
+-- and a number matched with text is matched with the text read as a number (GetShTxTip: a.ID = b.Csid)
+create or replace function tsql_eq(a bigint, b text) returns boolean language sql immutable as 'select a = tsql_num(b::citext)';
+drop operator if exists = (bigint, text);
+create operator = (leftarg = bigint, rightarg = text, function = tsql_eq);
 
 -- GetTableId: one counter per name (case-insensitive, database and schema parts dropped); a new
 -- counter starts above the highest key of the table of that name when it has a one-column key
