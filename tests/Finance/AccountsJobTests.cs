@@ -119,14 +119,15 @@ namespace Tests.Finance
             grid["creditamt", row].Value = credit;
         }
 
-        /// <summary>物流付款凭单录入 › 新增: a voucher of two lines, saved.</summary>
-        private static void Voucher(string summary, string debitcode, string creditcode, decimal amt)
+        /// <summary>物流付款凭单录入 › 新增: a voucher of two lines, saved (dated today, or on date).</summary>
+        internal static void Voucher(string summary, string debitcode, string creditcode, decimal amt, DateTime? date = null)
         {
             Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
             try
             {
                 Modal(list, "Btn_Insert_Click", "FrmCredenceInput", input =>
                 {
+                    if (date != null) Get<DateTimePicker>(input, "Credence_Date").Value = date.Value;
                     Get<Control>(input, "summary").Text = summary;
                     Line(input, debitcode, amt, 0);
                     Line(input, creditcode, 0, amt);
@@ -449,26 +450,66 @@ namespace Tests.Finance
             Assert.That(Value("select currency + ' ' + cast(amt as varchar) + ' ' + cast(exchangerate as varchar) from companyfee where csname = @p0", cs),
                 Is.EqualTo("USD 200.0000 7.100000"));
         }
-        // 物流其它明细科目余额 (期末结账): opens on last month, whatever the year, and closes it
-        [Test]
-        public void PeriodEndOpensAndClosesTheMonth()
+        /// <summary>物流其它明细科目余额 (FrmEnding): 期末结账 (close) or 期末反结账 (reopen) of year/month, questions answered Yes.</summary>
+        private static void PeriodEnd(bool close, string year, string month)
         {
-            FinanceForms.Start();
-            long mark = ServerLog.Mark();
             Form frm = FinanceForms.Open("FrmEnding", new object[0]);
             try
             {
-                Assert.That(FinanceForms.Errors, Is.Empty);
-                Assert.That(Get<ComboBox>(frm, "Txt_BgYear").SelectedItem.ToString(), Is.EqualTo(DateTime.Today.AddMonths(-1).Year.ToString()));
+                Assert.That(Get<ComboBox>(frm, "Txt_BgYear").SelectedItem.ToString(), Is.EqualTo(DateTime.Today.AddMonths(-1).Year.ToString()), "opens on last month");
+                Get<RadioButton>(frm, close ? "Rbtn_Qmjz" : "Rbtn_Qmfjz").Checked = true;
+                Get<Control>(frm, "Txt_BgYear").Text = year;
+                Get<Control>(frm, "Txt_BgMonth").Text = month;
                 FinanceForms.Click(frm, "Btn_OK_Click");
+                FinanceForms.Pump(frm);
             }
             finally
             {
                 frm.Close();
             }
+        }
+
+        // 期末结账 of last month closes it: PublicClass.IsEnd (the bill lists' check before 审核) finds it closed and its
+        // voucher is closed (FrmCredenceList's 删除 refuses it); 期末反结账 from the form's first period opens it again
+        [Test]
+        public void PeriodEndClosesAndReopensTheMonth()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            DateTime last = DateTime.Today.AddMonths(-1);
+            string summary = "E" + DateTime.Now.Ticks;
+            Voucher(summary, "1002", "1122", 100, last);
+            string id = Value("select credenceid from credence where summary = @p0 and credence_date = @p1", summary, last.ToString("yyyy-MM-dd"));
+
+            PeriodEnd(true, last.Year.ToString(), last.Month.ToString());
+            Assert.That(FinanceForms.Messages, Has.Count.EqualTo(2), "the question and 期末结账已完成");
+            Assert.That(PublicClass.IsEnd(last.ToString("yyyy-MM-dd")), Is.True);
+            Assert.That(PublicClass.IsEnd(DateTime.Today.ToString("yyyy-MM-dd")), Is.False, "this month stays open");
+            Assert.That(Value("select endmonth from credence where isend = 1 and credenceid = @p0", id), Is.EqualTo(last.ToString("yyyy-MM")));
+            FinanceForms.Messages.Clear();
+            Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Rabtn_Three_Click");
+                FinanceForms.Pump(list);
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CredenceID"].Value.ToString() == id).Cells["summary"];
+                FinanceForms.Click(list, "Btn_Del_Click");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "不允许删除日结表已存在的数据!" }));
+            Assert.That(Value("select count(*) from credence where credenceid = @p0", id), Is.EqualTo("1"));
+
+            FinanceForms.Messages.Clear();
+            PeriodEnd(false, "2012", "1");
+            Assert.That(FinanceForms.Messages, Has.Count.EqualTo(2), "the question and 已返回至上月");
+            Assert.That(PublicClass.IsEnd(last.ToString("yyyy-MM-dd")), Is.False);
+            Assert.That(Value("select isend from credence where credenceid = @p0", id), Is.EqualTo("0"));
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
-            Assert.That(FinanceForms.Messages, Has.Count.EqualTo(2), "the question and 期末结账已完成");
         }
 
         /// <summary>物流明细科目维护 › 增加: a top-level subject of the open tab, through FrmSubject.</summary>

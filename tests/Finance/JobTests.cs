@@ -220,43 +220,6 @@ namespace Tests.Finance
             return id;
         }
 
-        /// <summary>Runs a statement with its values as parameters @p0, @p1, ...</summary>
-        private static void Sql(string sql, params object[] values)
-        {
-            string[] names = new string[values.Length], texts = new string[values.Length];
-            for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }
-            Assert.That(BaseOp.ExcSqlP(sql, names, texts), Is.GreaterThan(0), sql);
-        }
-
-        [Test]
-        public void MonthEndClosesTheAccountsOfThePeriod()
-        {
-            FinanceForms.Start();
-            long march = BaseOp.GetTableId("Fn_Code"), april = BaseOp.GetTableId("Fn_Code"), detail = BaseOp.GetTableId("Fn_CodeDetail");
-            foreach (object[] code in new[] { new object[] { march, "2024-03-01" }, new object[] { april, "2024-04-01" } })
-            {
-                Sql("insert into Fn_Code(codeid,orgid,codetype,codeproperty,codegrade1,codemonth,isend,endmonth) values(@p0,@p1,1,1,1,@p2,0,'')", code[0], BaseOp.Orgid, code[1]);
-            }
-            Sql("insert into Fn_CodeDetail(id,codeid,orgid,codemonth,isend,endmonth) values(@p0,@p1,@p2,'2024-03-01',0,'')", detail, march, BaseOp.Orgid);
-            // the menu's 期末结账 for 2024-3
-            Form frm = FinanceForms.Open("FrmEnding", new object[0]);
-            try
-            {
-                ((Control)FinanceForms.Field(frm, "Txt_BgYear")).Text = "2024";
-                ((Control)FinanceForms.Field(frm, "Txt_BgMonth")).Text = "3";
-                FinanceForms.Click(frm, "Btn_OK_Click");
-                Assert.That(FinanceForms.Errors, Is.Empty);
-                Assert.That(FinanceForms.Messages, Has.Count.EqualTo(2), "the question and 期末结账已完成");
-            }
-            finally
-            {
-                frm.Close();
-            }
-            Assert.That(BaseOp.GetValue("select endmonth from Fn_Code where isend=1 and codeid=" + march), Is.EqualTo("2024-03"));
-            Assert.That(BaseOp.GetValue("select endmonth from Fn_CodeDetail where isend=1 and id=" + detail), Is.EqualTo("2024-03"));
-            Assert.That(Dec("select isend from Fn_Code where codeid=@p0", april), Is.EqualTo(0), "a later month stays open");
-        }
-
         [Test]
         public void SelectDateDetailSumsFeesByName()
         {

@@ -155,26 +155,23 @@ create table if not exists bill_d (bill_did bigint primary key, bill_mid bigint,
 -- vouchers: header and entries; opening balances are entries of credencetype '0'
 create table if not exists credence (
   credenceid bigint primary key, credence_billno varchar(50), credence_date timestamp, credencetype varchar(50), pre_id bigint,
-  pre_billno varchar(50), summary varchar(500), creater varchar(50), orgid bigint, isend smallint default 0, isdel smallint default 0
+  pre_billno varchar(50), summary varchar(500), creater varchar(50), orgid bigint, isend smallint default 0, endmonth varchar(20),
+  isdel smallint default 0
 );
 create table if not exists credence_d (
   credence_did bigint primary key, credenceid bigint, prev_id bigint, credencetype varchar(50), subjectcode varchar(50),
   subjectname varchar(200), summary varchar(500), sstype varchar(10), debitamt numeric(18, 4) default 0, creditamt numeric(18, 4) default 0,
   deptid int, deptname varchar(100), orgid bigint, year int, month int, isdel smallint default 0, isnew varchar(1)
 );
--- period ending (FrmEnding); closeorder: the closed months PublicClass.IsEnd looks up (none closed: no row)
+-- period ending (FrmEnding); closeorder: the closed months PublicClass.IsEnd looks up (none closed: no row),
+-- which CodeEnding writes. The form reads the vouchers as Fn_Credence (none waits for an audit: successed)
+-- and as Fn_CodeDetail, whose isend and endmonth its reopening clears; the subjects as Fn_Code (below)
 create table if not exists closeorder (intyear int, intmonth int, orgid bigint, isclose smallint default 0);
-create table if not exists fn_credence (
-  credenceid bigint primary key, credencemonth timestamp, credencetype int, orgid bigint, successed smallint default 0
-);
-create table if not exists fn_code (
-  codeid bigint primary key, orgid bigint, codetype int, codeproperty int, codegrade1 int, codemonth timestamp, isend smallint default 0,
-  endmonth varchar(20)
-);
-create table if not exists fn_codedetail (
-  id bigint primary key, codeid bigint, orgid bigint, codemonth timestamp, isend smallint default 0, endmonth varchar(20)
-);
-
+create or replace view fn_credence as
+  select credenceid, credence_date as credencemonth, case when credencetype ~ '^[0-9]+$' then cast(credencetype as int) end as credencetype,
+         orgid, 1 as successed
+    from credence where isnull(isdel, 0) = 0;
+create or replace view fn_codedetail as select credenceid as id, orgid, credence_date as codemonth, isend, endmonth from credence where isnull(isdel, 0) = 0;
 -- chart of accounts (three levels) and the subjects BaseOp.CreateSubject adds; directid is the balance side as
 -- FrmSubject writes it (借, 贷)
 create table if not exists subject (
@@ -191,6 +188,20 @@ create table if not exists fin_subject (
   orgid bigint, subject_parent varchar(50), subject_name varchar(200), subject_level int, end_flag smallint, direction varchar(10),
   useflag smallint
 );
+-- FrmEnding's Fn_Code: each subject once a month from the first month of last month's year (or of the first
+-- voucher) to this month; codeid is that month as yyyymm, which CodeEnding closes, isend its closeorder flag,
+-- which the form's reopening clears
+create or replace view fn_code as
+  select year(m.codemonth) * 100 + month(m.codemonth) as codeid, s.orgid, 1 as codetype, 1 as codeproperty, s.subjectlevel as codegrade1,
+         s.subjectcode, s.subjectname, m.codemonth, isnull(o.isclose, 0) as isend,
+         case when o.isclose = 1 then to_char(m.codemonth, 'YYYY-MM') else '' end as endmonth
+    from subject s
+    cross join lateral generate_series(least(date_trunc('year', localtimestamp - interval '1 month'),
+      (select date_trunc('month', min(c.credence_date)) from credence c where c.orgid = s.orgid)), localtimestamp, interval '1 month') m(codemonth)
+    left join closeorder o on o.orgid = s.orgid and o.intyear = year(m.codemonth) and o.intmonth = month(m.codemonth)
+   where isnull(s.del, '0') = '0';
+create or replace rule fn_code_update as on update to fn_code do instead
+  update closeorder set isclose = new.isend where orgid = old.orgid and intyear = year(old.codemonth) and intmonth = month(old.codemonth);
 
 -- own bank accounts: FrmBankEdit keeps them in finaccount (its dates hold the placeholder "0" it writes);
 -- the list (FrmBankAccount) reads and edits them as read_bankaccount, the pickers (BaseOp.Account,

@@ -87,15 +87,19 @@ namespace Server
             return GetFeeAmt(orgid, csid, storID, feetype, feename);
         }
 
-        /// <summary>Month-end closing (FrmEnding): called once for each account row FrmEnding loaded, with the
-        /// row's CodeID as year and its OrgID as month; that account and its detail rows are closed (isend 1,
-        /// endmonth their own yyyy-MM); FrmEnding's reopening clears them again.</summary>
+        /// <summary>Month-end closing (FrmEnding): called once for each account row FrmEnding loaded (Fn_Code, db/09_finance.sql),
+        /// with the row's CodeID, its month as yyyymm, as year and its OrgID as month: that month is closed
+        /// (closeorder, which PublicClass.IsEnd reads) and so are its vouchers (isend 1, endmonth yyyy-MM; Fn_CodeDetail);
+        /// FrmEnding's reopening clears them again.</summary>
         [WebMethod]
         public void CodeEnding(long orgid, int year, int month, string dept)
         {
-            Db.Execute(@"update fn_code set isend = 1, endmonth = to_char(codemonth, 'YYYY-MM') where codeid = @codeid
-                update fn_codedetail set isend = 1, endmonth = to_char(codemonth, 'YYYY-MM') where codeid = @codeid",
-                new[] { "codeid" }, new[] { year.ToString() });
+            Db.Execute(@"update closeorder set isclose = 1 where orgid = @orgid and intyear = @y and intmonth = @m
+                insert into closeorder (intyear, intmonth, orgid, isclose) select @y, @m, @orgid, 1
+                 where not exists (select 1 from closeorder where orgid = @orgid and intyear = @y and intmonth = @m)
+                update fn_codedetail set isend = 1, endmonth = to_char(codemonth, 'YYYY-MM')
+                 where orgid = @orgid and year(codemonth) = @y and month(codemonth) = @m",
+                new[] { "orgid", "y", "m" }, new[] { orgid.ToString(), (year / 100).ToString(), (year % 100).ToString() });
         }
     }
 }
