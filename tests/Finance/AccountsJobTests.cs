@@ -157,27 +157,31 @@ namespace Tests.Finance
             Assert.That(Convert.ToDecimal(lines.Rows[0]["debitamt"]), Is.EqualTo(100m));
             Assert.That(Convert.ToDecimal(lines.Rows[1]["creditamt"]), Is.EqualTo(100m));
         }
-        [Test]
-        public void OpeningBalanceAdded()
+        /// <summary>物流账户期初余额 (FrmIniSubject) › 增加: a line of the subject's opening debit, saved.</summary>
+        internal static void Opening(string code, decimal debit)
         {
-            FinanceForms.Start();
-            long mark = ServerLog.Mark();
             Form frm = FinanceForms.Open("FrmIniSubject", new object[0]);
             try
             {
                 FinanceForms.Click(frm, "Btn_Add_Click");
                 DataGridView grid = Get<DataGridView>(frm, "MainList");
                 int row = grid.CurrentCell.RowIndex;
-                grid["subjectcode", row].Value = "1002"; // looked up through PublicSelectSubject
-                Assert.That(grid["subjectname", row].Value, Is.EqualTo("银行存款"));
-                grid["debitamt", row].Value = 500m;
-                grid["summary", row].Value = "O" + row;
+                grid["subjectcode", row].Value = code; // looked up through PublicSelectSubject
+                grid["debitamt", row].Value = debit;
                 FinanceForms.Click(frm, "Btn_Save_Click");
             }
             finally
             {
                 frm.Close();
             }
+        }
+
+        [Test]
+        public void OpeningBalanceAdded()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Opening("1002", 500m);
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);

@@ -176,6 +176,34 @@ namespace Tests.Report
             Assert.That(Dec(t.Rows[1], Subject + "02 P2"), Is.EqualTo(40m));
         }
 
+        // An opening balance typed into 物流账户期初余额 (FrmIniSubject: a line of no voucher) opens the subject in both
+        // reports: Dr 5000 opened, Cr 1200 by a voucher this month, Dr 3800 at the end.
+        [Test]
+        public void OpeningBalanceOpensTheSubject()
+        {
+            string recv = "6" + (DateTime.Now.Ticks / 10000 % 10000000);
+            Sql("insert into subject (subjectid, fatherid, subjectlevel, subjecttype, subjectcode, subjectname, directid, del, orgid) values"
+                + " (@p0, 0, 1, '资产', @p1, 'R', '借', '0', @p2)", Id("subject"), recv, BaseOp.Orgid.ToString());
+            Finance.FinanceForms.Start();
+            Finance.AccountsJobTests.Opening(recv, 5000m);
+            Finance.AccountsJobTests.Voucher("R" + recv, "1002", recv, 1200m);
+            Assert.That(Finance.FinanceForms.Errors, Is.Empty);
+            Assert.That(Finance.FinanceForms.Messages, Is.Empty);
+
+            DataTable t = Report("FrmSubjectBalance", frm =>
+            {
+                Text(frm, "bgsubjectcode", recv);
+                Text(frm, "edsubjectcode", recv);
+                Text(frm, "Txt_Year", Today.Year.ToString());
+                Text(frm, "Txt_Month", Today.Month.ToString());
+            });
+            DataRow r = t.Select("subjectcode='" + recv + "'")[0];
+            Assert.That(new[] { "begdebit", "begcredit", "debitamt", "creditamt", "enddebit", "endcredit" }.Select(c => Dec(r, c)),
+                Is.EqualTo(new[] { 5000m, 0m, 0m, 1200m, 3800m, 0m }));
+            DataRow sheet = Report("FrmAssetsOwes", frm => { }).Select("subjectcode='" + recv + "'")[0];
+            Assert.That(new[] { Dec(sheet, "yearbegin"), Dec(sheet, "endamt") }, Is.EqualTo(new[] { 5000m, 3800m }));
+        }
+
         // Top-level subjects at the start of the year and the end of the month, credit subjects on
         // their credit side.
         [Test]

@@ -55,12 +55,14 @@ namespace Server
                 new[] { "bgsubject", "edsubject", "bg", "ed", "dept", "orgid" }, new[] { bgsubject ?? "", edsubject, bgdate, eddate, dept, orgid.ToString() }));
         }
 
-        /// <summary>The voucher lines up to ed (alias v), of one dept when dept is given.</summary>
+        /// <summary>The voucher lines up to ed (alias v), of one dept when dept is given, with the opening balances
+        /// (FrmIniSubject's lines of no voucher, dated by their year and month, the side not typed in left null).</summary>
         private static string Vouchers(string dept)
         {
-            return " (select d.subjectcode, d.subjectname, d.summary, d.debitamt, d.creditamt, d.orgid, c.credence_date, c.credence_billno, d.credence_did"
-                + " from credence_d d inner join credence c on c.credenceid = d.credenceid where d.isdel = 0 and c.isdel = 0"
-                + " and c.credence_date < dateadd(day, 1, convert(datetime, @ed))" + (string.IsNullOrEmpty(dept) ? "" : " and d.deptname = @dept") + ") v";
+            return " (select d.subjectcode, d.subjectname, d.summary, isnull(d.debitamt, 0) as debitamt, isnull(d.creditamt, 0) as creditamt, d.orgid,"
+                + " isnull(c.credence_date, make_date(d.year, d.month, 1)) as credence_date, c.credence_billno, d.credence_did"
+                + " from credence_d d left join credence c on c.credenceid = d.credenceid where d.isdel = 0 and isnull(c.isdel, 0) = 0"
+                + " and isnull(c.credence_date, make_date(d.year, d.month, 1)) < dateadd(day, 1, convert(datetime, @ed))" + (string.IsNullOrEmpty(dept) ? "" : " and d.deptname = @dept") + ") v";
         }
 
         /// <summary>多栏式明细账: the voucher lines of the subject and its sub-subjects in the period, after an
