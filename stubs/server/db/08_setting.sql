@@ -15,6 +15,8 @@ alter table code_org add column if not exists tel_two varchar(50);
 alter table code_org add column if not exists fax_two varchar(50);
 alter table code_org add column if not exists postno varchar(20);
 alter table code_org add column if not exists orgemail varchar(100);
+-- the first organisation (总公司) has the number 1, which FrmOrgSetList never deletes
+update code_org set orgno = '1' where id = 1;
 
 -- Users (FrmUserEdit, FrmModifyPassWord) live in 00_base's users.
 alter table users add column if not exists dept varchar(100);
