@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace BaseClient
 {
     /// <summary>
-    /// 提示框：arg_msgtype 1 提示（确定），2 询问（是/否）
+    /// 提示框：arg_msgtype 1 提示（确定），2 询问（是/否）；确定也答 Yes，因有的窗口以一参的 BaseOp.Msg 发问（FrmDeptList 的停用、启用）
     /// </summary>
     public partial class FrmMsg : FrmBase
     {
@@ -71,7 +71,7 @@ namespace BaseClient
             // 
             // Btn_Yes
             // 
-            this.Btn_Yes.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Btn_Yes.DialogResult = System.Windows.Forms.DialogResult.Yes;
             this.Btn_Yes.Location = new System.Drawing.Point(176, 90);
             this.Btn_Yes.Name = "Btn_Yes";
             this.Btn_Yes.Size = new System.Drawing.Size(75, 25);

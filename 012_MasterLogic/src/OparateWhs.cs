@@ -15,7 +15,14 @@ namespace MasterLogic
 
         public DataTable RetrieveWhsList(string arg_where)
         {
-            return MasterSql.Dt(MasterSql.List(ListSql, arg_where, "order by whsno", "w", "a"), "orgid", BaseOp.Orgid);
+            DataTable dt = MasterSql.Dt(MasterSql.List(ListSql, arg_where, "order by whsno", "w", "a"), "orgid", BaseOp.Orgid);
+            // FrmWhs hands its saved row to this list by column name (BaseOp.ShareData); the list's own names follow the row's
+            string[] names = { "id", "whsid", "name", "whsname", "whslink", "whslinkperson", "whstel", "whstelephone", "area", "whsarea", "vol", "whsvol", "salvercount", "whssalvercount" };
+            for (int i = 0; i < names.Length; i += 2)
+            {
+                dt.Columns[names[i]].Expression = names[i + 1];
+            }
+            return dt;
         }
 
         /// <summary>

@@ -17,7 +17,10 @@ namespace SettingLogic
         /// </summary>
         public DataTable RetrieveList(string arg_where)
         {
-            return BaseOp.GetDt("select * from (select id as deptid," + Fields + " from Base_Dept) a " + arg_where + " order by orgid,dept");
+            DataTable dt = BaseOp.GetDt("select * from (select id as deptid," + Fields + " from Base_Dept) a " + arg_where + " order by orgid,dept");
+            // FrmDeptEdit hands its saved row to this list by ID (BaseOp.ShareData); the list's key deptid follows it
+            dt.Columns["deptid"].Expression = "id";
+            return dt;
         }
 
         public DataSet RetrieveRow(long arg_id)
