@@ -44,7 +44,12 @@ namespace BaseClient
                 {
                     arg_colname = Dv.Columns[m].Name;
                     arg_Title = Dv.Columns[m].HeaderText;
-                    arg_type = Dv.Columns[m].ValueType.Name;
+                    // A column its data lacks has no value type; it goes out as text, as in BaseOp.GetDvCols.
+                    arg_type = "String";
+                    if (Dv.Columns[m].ValueType != null)
+                    {
+                        arg_type = Dv.Columns[m].ValueType.Name;
+                    }
                     arg_showindex = Dv.Columns[m].DisplayIndex;
                     arg_format = Dv.Columns[m].DefaultCellStyle.Format;
                     DataRow dr = Dt.NewRow();
@@ -559,9 +564,9 @@ namespace BaseClient
                         }
                         else
                         {
-                            // Other types call ToString on the value directly, without the DBNull
-                            // check used above.
-                            str = arg_Dgv[arg_colname, k].Value.ToString();
+                            // Other types are written as text; an empty value (null in a column
+                            // its rows lack, or DBNull) as an empty cell, as BaseOp.ExportToExcel does.
+                            str = Convert.ToString(arg_Dgv[arg_colname, k].Value);
                         }
                         SetValue(WorkSheet0, k + 1, i, str, stype2);
                         if (isAutoFitColumn)

@@ -11,12 +11,34 @@ namespace SettingLogic
     {
         private const string Fields = "id,UserNO,UserName,sex,tel,email,Deptno,dept,duty,status,inwork,diploma,nativeplace,address,accountno,birthday,condate,familiaddress,QQ,handtel,isin";
 
+        // FrmEmpList's grid shows these columns too, which its SELECTs (id, dept, duty, UserNO, UserName, isin, isdel) leave out
+        private const string ListMore = "id,tel,email,status,inwork,diploma,nativeplace,address";
+
         /// <summary>
-        /// arg_select: the whole SELECT the list builds.
+        /// arg_select: the whole SELECT the list builds; the grid's other columns are taken from su_employee by id.
         /// </summary>
         public DataTable RetrieveList(string arg_select)
         {
-            return BaseOp.GetDt(arg_select);
+            DataTable dt = BaseOp.GetDt(arg_select);
+            DataTable more = BaseOp.GetDt("select " + ListMore + " from su_employee");
+            more.PrimaryKey = new DataColumn[] { more.Columns["id"] };
+            foreach (DataColumn dc in more.Columns)
+            {
+                if (!dt.Columns.Contains(dc.ColumnName))
+                {
+                    dt.Columns.Add(dc.ColumnName, dc.DataType);
+                }
+            }
+            foreach (DataRow dr in dt.Rows)
+            {
+                DataRow from = more.Rows.Find(dr["id"]);
+                foreach (DataColumn dc in more.Columns)
+                {
+                    dr[dc.ColumnName] = from[dc];
+                }
+            }
+            dt.AcceptChanges();
+            return dt;
         }
 
         public DataSet RetrieveRow(long arg_id)
