@@ -73,12 +73,12 @@ namespace BaseClient
                 {
                     System.IO.Directory.CreateDirectory(Application.StartupPath + "\\databuffer");
                 }
-                BaseOp.SysCodeTable = BaseOp.GetDt("SELECT SysType, SysCode,SysName,SysSortNo,SysPy,SysWbm,Flag1,Flag2,SysCode cv,SysName cvname FROM Sys_Dictionary");
+                BaseOp.SysCodeTable = BaseOp.GetDt("SELECT SysType, SysCode,SysName,SysSortNo,SysPy,SysWbm,Flag1,Flag2,SysCode cv,SysName cvname,SysCode code_no,SysName code_name,SysPy sjm FROM Sys_Dictionary");
                 // WriteSchema keeps column types in the file so the ReadXml below restores a typed
                 // table rather than untyped string columns.
                 BaseOp.SysCodeTable.WriteXml(filename,XmlWriteMode.WriteSchema);
             }else if(int.Parse(ls_sysCodeVer1) >  int.Parse(ls_sysCodeVer)){
-                BaseOp.SysCodeTable = BaseOp.GetDt("SELECT SysType, SysCode,SysName,SysSortNo,SysPy,SysWbm,Flag1,Flag2,SysCode cv,SysName cvname FROM Sys_Dictionary");
+                BaseOp.SysCodeTable = BaseOp.GetDt("SELECT SysType, SysCode,SysName,SysSortNo,SysPy,SysWbm,Flag1,Flag2,SysCode cv,SysName cvname,SysCode code_no,SysName code_name,SysPy sjm FROM Sys_Dictionary");
                 BaseOp.SysCodeTable.WriteXml(filename, XmlWriteMode.WriteSchema);
                 // The ini version is written only after the XML has been saved, so a failed write
                 // leaves the old version and the reload repeats on the next start.
@@ -98,7 +98,7 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void GetCur()
         {
-            StringBuilder lstr = new StringBuilder("Select Id,Name,Exchangerate,Name Cur From Credit_Currency Where Isvalid=1 Order By Sortno");
+            StringBuilder lstr = new StringBuilder("Select Id,Name,Exchangerate,Name Cur,curcode,curname,curchinesname From Credit_Currency Where Isvalid=1 Order By Sortno");
             BaseOp.CurrencyTable = BaseOp.GetDt(lstr.ToString());
         }
 

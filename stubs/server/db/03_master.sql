@@ -319,3 +319,10 @@ insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
   select v.t, v.c, v.n, v.s, '3' from (values ('企业性质', '01', '有限公司', 1), ('企业性质', '02', '股份有限公司', 2), ('企业性质', '03', '个体工商户', 3),
     ('重量单位', 'KG', '千克', 1), ('重量单位', 'T', '吨', 2), ('转存类型', 'A', 'A类', 1), ('转存类型', 'E', 'E类', 2)) v(t, c, n, s)
    where not exists (select 1 from sys_dictionary where systype = '企业性质');
+
+-- the code lists of 物品资料 (FrmPd: 类别, 国家地区, 包装; its pickers read the code as code_no, the name as code_name, the
+-- initials as sjm); version 4, so that a cached code table of an earlier version, without those names, is loaded again
+insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
+  select v.t, v.c, v.n, v.s, '4' from (values ('类别', '01', '原材料', 1), ('类别', '02', '成品', 2), ('国家地区', 'CN', '中国', 1),
+    ('国家地区', 'US', '美国', 2), ('包装', '01', '纸箱', 1), ('包装', '02', '木箱', 2)) v(t, c, n, s)
+   where not exists (select 1 from sys_dictionary where systype = '类别');
