@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -160,6 +161,62 @@ namespace Tests.BaseClient
             Assert.That(lines.Length, Is.EqualTo(Grid(list).Rows.Count + 1));
             Assert.That(lines[0], Does.Contain(Grid(list).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).HeaderText));
             Assert.That(string.Join("\n", lines), Does.Contain("综合部").And.Not.Contain("?"));
+        }
+
+        /// <summary>The sheet's header row and rows, as text.</summary>
+        private static string[][] Sheet(string arg_file)
+        {
+            Aspose.Cells.Cells cells = new Aspose.Cells.Workbook(Path.Combine(Dir, arg_file)).Worksheets[0].Cells;
+            return Enumerable.Range(0, cells.MaxDataRow + 1).Select(r => Enumerable.Range(0, cells.MaxDataColumn + 1).Select(c => Convert.ToString(cells[r, c].Value)).ToArray()).ToArray();
+        }
+
+        [Test]
+        public void EmployeeListShowsAndExportsThePhoneTheEmployeeHas()
+        {
+            string id = "29" + DateTime.Now.Ticks % 10000000, tel = "138" + id;
+            string[] names = { "id", "no", "tel" };
+            BaseOp.ExcSqlP("insert into su_employee (id, UserNO, UserName, dept, tel, status) values (@id, @no, '员工', '综合部', @tel, '在职')", names, new[] { id, id, tel });
+            BaseOp.WriteIniData(BaseOp.GetMyVersion, "Exportpath", Dir);
+            try
+            {
+                Form list = StoreForms.Open(() => FormProbe.FromMenu("SettingUI", "FrmEmpList"));
+                DataGridViewRow row = Grid(list).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["UserNO"].Value.ToString() == id);
+                Assert.That(new[] { row.Cells["tel"].Value, row.Cells["status"].Value }, Is.EqualTo(new[] { tel, "在职" }), "联系电话 and 在职状态 in the list");
+
+                StoreForms.Answer = DialogResult.No;
+                StoreForms.Click(list, "Btn_Out_Click");
+                Assert.That(StoreForms.Messages.Last(), Does.Contain("报表生成成功"));
+                Assert.That(StoreForms.Problems, Is.Empty);
+                string[][] sheet = Sheet(list.Text + ".xls");
+                int no = Array.IndexOf(sheet[0], "工号"), phone = Array.IndexOf(sheet[0], "联系电话");
+                Assert.That(sheet.Single(r => r[no] == id)[phone], Is.EqualTo(tel));
+            }
+            finally
+            {
+                BaseOp.ExcSqlP("delete from su_employee where id=@id", names, new[] { id, id, tel });
+            }
+        }
+
+        [Test]
+        public void ColumnItsRowsLackGoesOutAsEmptyText()
+        {
+            BaseOp.WriteIniData(BaseOp.GetMyVersion, "Exportpath", Dir);
+            DataTable dt = new DataTable();
+            dt.Columns.Add("name");
+            dt.Rows.Add("张三");
+            using (Form frm = new Form())
+            {
+                DataGridView grid = new DataGridView { AutoGenerateColumns = false, AllowUserToAddRows = false };
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "姓名", DataPropertyName = "name" });
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "tel", HeaderText = "联系电话", DataPropertyName = "tel" });
+                frm.Controls.Add(grid);
+                frm.Show();
+                grid.DataSource = dt;
+                Assert.That(grid.Columns["tel"].ValueType, Is.Null, "the rows have no such column");
+                StoreForms.Answer = DialogResult.No;
+                Assert.That(new OutToDisk().ExportToExcel(grid, "lacks", false), Is.EqualTo(1), string.Join("; ", StoreForms.Messages));
+            }
+            Assert.That(Sheet("lacks.xls"), Is.EqualTo(new[] { new[] { "姓名", "联系电话" }, new[] { "张三", "" } }));
         }
     }
 }

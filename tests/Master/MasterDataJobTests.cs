@@ -183,5 +183,143 @@ namespace Tests.Master
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             list.Dispose();
         }
+
+        [Test]
+        public void HeadOfficeIsNotDeletedFromTheList()
+        {
+            MasterForms.Start();
+            Form list = FormProbe.FromMenu("SettingUI", "FrmOrgSetList");
+            list.Show();
+            MasterForms.Pump(list);
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["orgid"].Value.ToString() == "1").Cells["OrgName"];
+            MasterForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(MasterForms.Messages.Last(), Does.Contain("此信息不允许删除"));
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orgid"].Value.ToString()), Has.Member("1"), "总公司 stays in the list");
+            Assert.That(global::BaseClient.BaseOp.GetValue("select count(*) from code_org where id=1 and useflag=1"), Is.EqualTo("1"));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            list.Dispose();
+        }
+
+        /// <summary>BaseOp.Msg's boxes answered with the button the user presses, their texts kept.</summary>
+        private static System.Collections.Generic.List<string> PressTheirButton()
+        {
+            var shown = new System.Collections.Generic.List<string>();
+            Closer.Use((s, e) =>
+            {
+                global::BaseClient.FrmMsg box = Application.OpenForms.OfType<global::BaseClient.FrmMsg>().FirstOrDefault(f => f.Modal && f.DialogResult == DialogResult.None);
+                if (box == null) return;
+                shown.Add(box.Controls.Find("Lbl_Msg", true)[0].Text);
+                ((Button)box.Controls.Find("Btn_Yes", true)[0]).PerformClick();
+            });
+            return shown;
+        }
+
+        [Test]
+        public void DepartmentJustAddedIsStoppedStartedEditedAndCopiedInTheList()
+        {
+            MasterForms.Start();
+            var shown = PressTheirButton();
+            long mark = ServerLog.Mark();
+            string name = "部门" + Unique(), copy = name + "乙";
+            Form list = FormProbe.FromMenu("SettingUI", "FrmDeptList");
+            list.Show();
+            MasterForms.Pump(list);
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmDeptEdit", edit =>
+            {
+                MasterForms.Control<Control>(edit, "dept").Text = name;
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            Func<string, DataGridViewRow> row = dept => grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["dept"].Value.ToString() == dept);
+            Func<string, string> state = dept => global::BaseClient.BaseOp.GetValue("select isuse from base_dept where name='" + dept + "'");
+            grid.CurrentCell = row(name).Cells["dept"];
+
+            MasterForms.Click(list, "Btn_Stop_ButtonClick");
+            Assert.That(new[] { row(name).Cells["isUse"].Value, state(name) }, Is.EqualTo(new[] { "停用", "停用" }), "stopped, in the list and the database");
+            MasterForms.Click(list, "Btn_Use_Click");
+            Assert.That(new[] { row(name).Cells["isUse"].Value, state(name) }, Is.EqualTo(new[] { "启用", "启用" }), "started again");
+            Assert.That(shown, Is.EqualTo(new[] { "确认要停用吗?", "确认要启用吗?" }));
+
+            MasterForms.Edit(list, "Btn_Modify_Click", "FrmDeptEdit", edit =>
+            {
+                Assert.That(MasterForms.Control<Control>(edit, "dept").Text, Is.EqualTo(name), "the edit form shows the department");
+                MasterForms.Control<Control>(edit, "tel").Text = "021-5555";
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            Assert.That(row(name).Cells["tel"].Value, Is.EqualTo("021-5555"));
+            MasterForms.Edit(list, "Btn_CopyData_Click", "FrmDeptEdit", edit =>
+            {
+                MasterForms.Control<Control>(edit, "dept").Text = copy;
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            Assert.That(row(copy).Cells["deptid"].Value.ToString(), Is.EqualTo(global::BaseClient.BaseOp.GetValue("select id from base_dept where name='" + copy + "'")),
+                "the copy is listed under its own key");
+            Assert.That(global::BaseClient.BaseOp.GetValue("select tel from base_dept where name='" + copy + "'"), Is.EqualTo("021-5555"));
+            Assert.That(shown, Has.Count.EqualTo(2), "no other message");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
+        }
+
+        [Test]
+        public void WarehouseJustAddedShowsItsContactAndPhoneInTheList()
+        {
+            MasterForms.Start();
+            DataTable whs = global::BaseClient.BaseOp.whs;
+            string name = Unique();
+            Form list = MasterForms.Open("FrmWhsList");
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmWhs", edit =>
+            {
+                foreach (string[] f in new[] { new[] { "Whsno", name }, new[] { "whsname", name }, new[] { "whslink", "张三" }, new[] { "whstel", "021-1234" } })
+                {
+                    MasterForms.Control<Control>(edit, f[0]).Text = f[1];
+                }
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            DataGridViewRow row = MasterForms.Control<DataGridView>(list, "MainList").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["whsname"].Value.ToString() == name);
+            Assert.That(new[] { row.Cells["whslink"].Value, row.Cells["whstel"].Value }, Is.EqualTo(new[] { "张三", "021-1234" }));
+            Assert.That(global::BaseClient.BaseOp.whs.Select("name='" + name + "'").Select(r => r["id"].ToString()),
+                Is.EqualTo(new[] { global::BaseClient.BaseOp.GetValue("select whsid from whs where whsname='" + name + "'") }), "the base data's warehouses list it by id and name");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(MasterForms.Messages, Is.Empty);
+            list.Dispose();
+            global::BaseClient.BaseOp.whs = whs;
+        }
+
+        [Test]
+        public void ProductCodesTypedIntoTheirPickersAreSaved()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string no = "P" + Unique();
+            Form list = MasterForms.Open("FrmPdList");
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmPd", edit =>
+            {
+                PickerTests.Activate(edit);
+                // 成交单位, 物品类别, 产地, 包装单位 by their codes, 币种 by its; Enter takes the match
+                foreach (string[] f in new[] { new[] { "packtype", "0 2" }, new[] { "pdtype", "0 1" }, new[] { "country", "c n" }, new[] { "pdpacktype", "0 2" }, new[] { "cur", "u s d" } })
+                {
+                    MasterForms.Control<Control>(edit, f[0]).Focus();
+                    PickerTests.Press(f[1] + " Return");
+                }
+                foreach (string[] f in new[] { new[] { "pdno", no }, new[] { "pdname", "物品" + no }, new[] { "ciqno", "1234567890" } })
+                {
+                    MasterForms.Control<Control>(edit, f[0]).Focus();
+                    MasterForms.Control<Control>(edit, f[0]).Text = f[1];
+                }
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            object[] expected = { "件", "原材料", "中国", "木箱", "美元" };
+            Assert.That(global::BaseClient.BaseOp.GetDtP("select packtype, pdtype, country, pdpacktype, cur from pd where pdno=@no", new[] { "no" }, new[] { no }).Rows[0].ItemArray,
+                Is.EqualTo(expected), "in the database");
+            DataRow listed = Table(list, "Mytable").Select("pdno='" + no + "'").Single();
+            Assert.That(new[] { listed["packtype"], listed["pdtype"], listed["country"] }, Is.EqualTo(expected.Take(3)), "in the list");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(MasterForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
+        }
     }
 }
