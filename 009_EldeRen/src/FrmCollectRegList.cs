@@ -80,8 +80,9 @@ namespace EldeRen
         {
             // Rebinding replaces the whole grid contents, including any ticks in the selec column.
             MainList.DataSource = Mytable;
-            // Totals are shown for the amount columns named by their display headers.
-            MainList.ShowSum("回款金额,费用金额,冲帐金额,未冲金额", 1);
+            // Totals are shown for the amount columns 回款金额, 费用金额, 冲帐金额 and 未冲金额 (ShowSum takes the
+            // table's column names, separated by ';').
+            MainList.ShowSum("rate;rmbamt;combineamt;stillamt", 1);
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

@@ -53,9 +53,11 @@ namespace CyrivexLogic
         {
             DataTable dt = arg_set.Tables[0];
             // 借款、还款画面把客户写在 cs/custid, 保存时归到 csid; 新的借款、还款按其列表审核的取值从 '0' 开始 (收款登记为 '否').
+            // 收款登记画面把收款方式写在 tradetype, 列表与核销读 Collecttype: 保存时一并写入.
             foreach (DataRow dr in dt.Rows)
             {
                 if (dr.RowState == DataRowState.Deleted) continue;
+                if (dr["tradetype"] != DBNull.Value) dr["Collecttype"] = dr["tradetype"];
                 if (dr.RowState == DataRowState.Added && (dr["cs"] != DBNull.Value || dr["custid"] != DBNull.Value)) dr["checkflag"] = "0";
                 foreach (string col in new string[] { "cs", "custid" })
                 {
@@ -99,6 +101,9 @@ namespace CyrivexLogic
             arg_table.Rows.Add(dr);
         }
 
+        /// <summary>
+        /// 列表; 其查找框按列标题 (收款单号, 币别, 备注, 客户联系人) 筛选, 这些列也以标题为名给出.
+        /// </summary>
         private static string ListSql(string arg_where)
         {
             return "select * from (select 0 as selec,c.checkflag as Auditing,c.checkflag as Approve," +
@@ -106,7 +111,7 @@ namespace CyrivexLogic
                 " case when isnull(c.invno,'')='' then '未开票' else '已开票' end as KInvo," +
                 " c.CollectRegID,c.billno,c.billdate,c.accountdate,c.billdate as CollectDate,c.accountdate as CollectManagedate,c.csid,c.csname,c.cslinker,c.csbank,c.bankuser,c.bank,c.Collecttype,c.currency,c.exchange," +
                 " c.account,c.account as rate,c.account as amount,c.rmbamt,c.isShare,c.isInvo,c.invno,c.username,c.remark,c.typeflag,c.ProfitLossAmt," +
-                " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel," +
+                " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel,c.billno as [收款单号],c.currency as [币别],c.remark as [备注],c.cslinker as [客户联系人]," +
                 " isnull(r.amt,0) as combineamt,isnull(r.amt,0) as PayAmt,isnull(r.amt,0) as alpay,isnull(b.amt,0) as backamt,0 as adjustamt," +
                 " c.rmbamt-isnull(r.amt,0)-isnull(b.amt,0) as stillamt" +
                 " from CollectReg c" + Used + " where isnull(c.isdel,0)=0 and c.orgid=@p0) x where 1=1" + OparateCyrivex.ListWhere(arg_where) + " order by CollectRegID desc";

@@ -21,7 +21,7 @@ namespace Tests.Finance
     {
         /// <summary>Runs a handler that opens the modal dialog name, and hands the dialog to work; the
         /// message boxes on the way are answered reply and kept in FinanceForms.Messages.</summary>
-        private static void Modal(Form frm, string handler, string name, Action<Form> work, DialogResult reply = DialogResult.Yes)
+        internal static void Modal(Form frm, string handler, string name, Action<Form> work, DialogResult reply = DialogResult.Yes)
         {
             bool done = false;
             Exception failure = null;
@@ -55,7 +55,7 @@ namespace Tests.Finance
         }
 
         /// <summary>The form of type name that a handler opened with Show.</summary>
-        private static Form Shown(string name)
+        internal static Form Shown(string name)
         {
             Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType().Name == name);
             Assert.That(f, Is.Not.Null, name + " shown");
@@ -69,14 +69,14 @@ namespace Tests.Finance
             return s;
         }
 
-        private static T Get<T>(Form frm, string name)
+        internal static T Get<T>(Form frm, string name)
         {
             return (T)FinanceForms.Field(frm, name);
         }
 
         /// <summary>A picker (MyComBox) as a user uses it: types text, moves to the row offered whose value to
         /// take (SetColName) or shown value is that text, and takes it (Enter), then leaves the box.</summary>
-        private static void Pick(MyComBox box, string text)
+        internal static void Pick(MyComBox box, string text)
         {
             box.Focus();
             BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
@@ -98,12 +98,12 @@ namespace Tests.Finance
         }
 
         /// <summary>The user leaves a box he typed into (the form writes its value into the row then).</summary>
-        private static void Leave(Control box)
+        internal static void Leave(Control box)
         {
             typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
         }
 
-        private static string Value(string sql, params object[] values)
+        internal static string Value(string sql, params object[] values)
         {
             return BaseOp.GetDtP(sql, values.Select((v, i) => "p" + i).ToArray(), values.Select(v => v.ToString()).ToArray()).Rows[0][0].ToString();
         }
@@ -183,7 +183,7 @@ namespace Tests.Finance
             Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and subjectcode = '1002' and subjectname = '银行存款' and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
         }
         /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved (no subject: its question answered No).</summary>
-        private static void BankAccount(string bank, string accountno)
+        internal static void BankAccount(string bank, string accountno)
         {
             Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
             try
@@ -270,7 +270,7 @@ namespace Tests.Finance
             Assert.That(found.Rows.Cast<DataRow>().Select(r => r["isys_id"].ToString()), Is.EqualTo(new[] { line["fee_did"].ToString() }));
         }
         /// <summary>基础资料 › 客户: a customer entered through FrmCsList and FrmCs (as Tests.Master.JobTests does).</summary>
-        private static string Customer()
+        internal static string Customer()
         {
             string name = "K" + DateTime.Now.Ticks % 100000000;
             Master.MasterForms.Start();
@@ -289,7 +289,7 @@ namespace Tests.Finance
         }
 
         /// <summary>FrmCollectReg's fields as a user fills them for a receipt of amt from the customer into the account.</summary>
-        private static void Receipt(Form reg, string csname, string accountno, string amt)
+        internal static void Receipt(Form reg, string csname, string accountno, string amt)
         {
             foreach (string[] v in new[] { new[] { "csname", csname }, new[] { "account", amt } })
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BaseClient;
@@ -96,6 +97,56 @@ namespace Tests.Finance
             Assert.That(reg.GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
             Assert.That(reg.isStrike(regid), Is.EqualTo(1), "the receipt is settled (no delete)");
             Assert.That(new OparateCyrivex().SelectStillInvoice(csid, "1", "").Rows.Count, Is.EqualTo(0), "nothing left to settle");
+        }
+
+        /// <summary>The list's receipts (its worker's table) after the search box's text is entered with Enter, as a user does.</summary>
+        private static DataRow[] Search(Form list, string text)
+        {
+            Control box = (Control)FinanceForms.Field(list, "TxtSearch");
+            Tests.MyControls.PickerTests.Activate(list);
+            box.Focus();
+            box.Text = text;
+            Tests.MyControls.PickerTests.Press("Return");
+            FinanceForms.Pump(list);
+            // without the totals row (合计) that the list adds under them
+            return ((DataTable)FinanceForms.Field(list, "Mytable")).Select("CollectRegID is not null");
+        }
+
+        // 物流收款特殊业务: a receipt typed into FrmCollectReg is found by the list's search box on its number (the
+        // text and the number branch, which filter on the columns' titles) and shows its 收款方式 (tradetype on the form)
+        [Test]
+        public void ReceiptFoundByTheListsSearch()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            string no = "86" + DateTime.Now.Ticks;
+            AccountsJobTests.BankAccount("建设银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = AccountsJobTests.Shown("FrmCollectReg");
+                AccountsJobTests.Receipt(reg, cs, no, "100");
+                reg.Close();
+                string billno = AccountsJobTests.Value("select billno from collectreg where accountno = @p0", no);
+                DataRow[] found = Search(list, billno.ToLower());
+                Assert.That(found.Select(r => r["billno"] + " " + r["Collecttype"]), Is.EqualTo(new[] { billno + " 01" }));
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                Assert.That(grid["Collecttype", 0].FormattedValue, Is.EqualTo("01"), "the list's 收款方式");
+                found = Search(list, billno.Substring(3));
+                Assert.That(found.Select(r => r["billno"].ToString()), Is.EqualTo(new[] { billno }));
+                Assert.That(((Form)FinanceForms.Field(list, "FrmMessage")).Visible, Is.False, "the loading box closed");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
         [Test]
