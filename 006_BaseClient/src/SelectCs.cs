@@ -31,10 +31,10 @@ namespace BaseClient
 
         private static string CsWhere = " (csname like @name or csno like @name or sjm like @name or fullname like @name) ";
 
-        //全部客商
+        //全部客商 (c_cs: 带 FrmCollectReg 所读的 contact, csbank, mmno)
         public static DataRow ReturnAllCs(string arg_name)
         {
-            return ReturnRow("select 0 as selec,cs.* from cs where orgid=@orgid and" + CsWhere + "order by csname",
+            return ReturnRow("select 0 as selec,c_cs.* from c_cs where orgid=@orgid and" + CsWhere + "order by csname",
                 new string[] { "orgid", "name" }, new string[] { BaseOp.Orgid.ToString(), "%" + arg_name + "%" }, arg_name);
         }
 

@@ -271,6 +271,7 @@ namespace EldeRen
             if (arg_row != null)
             {
                 this.MySet.Tables[0].Rows[0]["csno"] = arg_row["csno"];
+                this.MySet.Tables[0].Rows[0]["csid"] = arg_row["csid"];
                 this.MySet.Tables[0].Rows[0]["csname"] = arg_row["csname"].ToString();
                 this.MySet.Tables[0].Rows[0]["cslinker"] = arg_row["contact"];
                 this.MySet.Tables[0].Rows[0]["csbank"] = arg_row["csbank"];

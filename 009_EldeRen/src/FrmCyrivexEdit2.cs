@@ -1405,11 +1405,12 @@ namespace EldeRen
             BoolBillnoChanged = false;
             BoolDataChanged = false;
             // TableList is null when the form was opened with the parent collection list (the
-            // merchant constructor). In that case no rows are pushed back to a list.
+            // merchant constructor). In that case no rows are pushed back to a list. The list's row is
+            // the bill's, matched on its key accbill_mid.
             if (TableList != null)
             {
-                BaseOp.ShareData(TableList,MySet.Tables[0].Rows[0],"表头") ;
-                BaseOp.ShareData(TableList,MySet.Tables[2].Rows[0],"表头");
+                BaseOp.ShareData(TableList,MySet.Tables[0].Rows[0],"accbill_mid") ;
+                BaseOp.ShareData(TableList,MySet.Tables[2].Rows[0],"accbill_mid");
             }
             BaseOp.OpenSaved();
 

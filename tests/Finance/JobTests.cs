@@ -149,6 +149,65 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        // 物流收款业务 › 增加: a receipt typed into FrmCollectReg for a customer is offered by 选择收款登记
+        // (FrmSelectCollectReg, exec sp_csbankauo_qry) once the customer is chosen, taken, and settles his fee (自动冲减)
+        [Test]
+        public void ReceiptChosenInASettlementAndUsedUp()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
+            string no = "87" + DateTime.Now.Ticks;
+            AccountsJobTests.BankAccount("交通银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            DataRow fee = Receivable(csid, 100, "C" + csid);
+            long mark = ServerLog.Mark();
+            Form regs = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            FinanceForms.Click(regs, "Btn_Add_Click");
+            Form reg = AccountsJobTests.Shown("FrmCollectReg");
+            AccountsJobTests.Receipt(reg, cs, no, "100");
+            reg.Close();
+            regs.Close();
+            long regid = long.Parse(AccountsJobTests.Value("select collectregid from collectreg where accountno = @p0", no));
+
+            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
+                Control name = AccountsJobTests.Get<Control>(edit, "csname");
+                name.Focus();
+                name.Text = cs;
+                AccountsJobTests.Leave(name);
+                DataRow[] offered = null;
+                AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
+                {
+                    FinanceForms.Pump(dialog);
+                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "MainList");
+                    offered = ((DataTable)grid.DataSource).Select();
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["accountdate"];
+                    FinanceForms.Click(dialog, "Btn_Ok_Click");
+                });
+                Assert.That(offered.Select(r => r["CollectRegID"] + " " + r["Collecttype"] + " " + Convert.ToDecimal(r["still_amt"]).ToString("0")), Is.EqualTo(new[] { regid + " 01 100" }));
+                Assert.That(AccountsJobTests.Get<Control>(edit, "CollectRegNo").Text, Is.EqualTo(AccountsJobTests.Value("select billno from collectreg where collectregid = @p0", regid)));
+                FinanceForms.Click(edit, "Btn_offCose_Click");
+                AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                Assert.That(shown.Select("csid=" + csid).Select(r => Convert.ToDecimal(r["accamt"]).ToString("0")), Is.EqualTo(new[] { "100" }), "the list shows the saved bill");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
+            Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee settled");
+        }
+
         [Test]
         public void SettlementDeletedReopensFee()
         {

@@ -122,6 +122,19 @@ create or replace view v_facollect as
          c.csname, c.billno, c.billdate, c.username, c.userid, c.deptid, c.dept, c.csbank, c.csaccount, c.csaccname, c.bank, c.accountno,
          c.accountdate, c.arrivepartyname
     from collectreg c;
+-- a customer's receipt registrations with something left, as 选择收款登记 (FrmSelectCollectReg) offers them:
+-- exec sp_csbankauo_qry 'csid', ' and <its condition>' (the condition's dates as the client shows them, 2026年12月13日)
+create or replace function sp_csbankauo_qry(p_csid text, p_where text)
+  returns table ("CollectRegID" bigint, billno citext, accountdate timestamp, cslinker citext, "Collecttype" citext, bankuser citext,
+                 bank citext, currency citext, account numeric, rmbamt numeric, still_amt numeric, remark citext, isdel smallint)
+  language plpgsql stable as $$
+begin
+  return query execute 'select * from (select c.collectregid, c.billno, c.accountdate, c.cslinker, c.collecttype, c.bankuser, c.bank,'
+    || ' c.currency, c.account, c.rmbamt, v.stillamt, c.remark, c.isdel from collectreg c join v_facollect v on v.collectregid = c.collectregid'
+    || ' where c.csid::text = $1 and coalesce(c.isdel, 0) = 0 and v.stillamt > 0) x where 1 = 1 '
+    || regexp_replace(p_where, '(\d{4})年(\d{1,2})月(\d{1,2})日', '\1-\2-\3', 'g') || ' order by accountdate, collectregid'
+    using p_csid;
+end $$;
 create table if not exists accbill_rev (
   accbill_revid bigint primary key, accbill_mid bigint, conseq varchar(100), currencyname varchar(20), nvoiceno varchar(100),
   reccommissiondate timestamp, reccompletestaffdate timestamp
