@@ -167,7 +167,7 @@ namespace CyrivexLogic
                 SetLine(dr, "exchangerate", src["exchangerate"]);
                 SetLine(dr, "sumamt", src["accept_amt1"]);
                 decimal still = src["still_amt"] == DBNull.Value ? 0 : Convert.ToDecimal(src["still_amt"]);
-                decimal pay = src["this_pay"] == DBNull.Value ? still : Convert.ToDecimal(src["this_pay"]);
+                decimal pay = src["selectamt"] == DBNull.Value ? still : Convert.ToDecimal(src["selectamt"]);
                 dr["thispay"] = pay;
                 dr["chg_amt"] = pay;
                 SetLine(dr, "still_amt", still - pay);
@@ -214,7 +214,7 @@ namespace CyrivexLogic
                 decimal still = src["still_amt"] == DBNull.Value ? 0 : Convert.ToDecimal(src["still_amt"]);
                 if (still <= 0) continue;
                 decimal pay = still < arg_amt ? still : arg_amt;
-                src["this_pay"] = pay;
+                src["selectamt"] = pay;
                 arg_amt -= pay;
                 AddItem(arg_table, arg_mid, new DataRow[] { src }, false);
             }
@@ -435,23 +435,44 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 客户未结费用 (FrmSelectInvoice). 表别名 t (费用) 和 cs (客户, 结算单位) 供画面的条件使用.
+        /// 客户未结费用 (FrmSelectInvoice). 表别名 t (费用), cs (客户, 结算单位) 和 ffip (费用所属的入仓单) 供画面的条件使用;
+        /// selectamt 为本次结算金额 (画面的 "本次").
         /// </summary>
         public DataTable SelectStillInvoice(long arg_csid, string arg_billtype, string arg_where)
         {
-            return Param.GetDt(StillInvoiceSql(arg_where) + " and t.csid=@p2", BaseOp.Orgid, FeeType(arg_billtype), arg_csid);
+            return Currencies(Param.GetDt(StillInvoiceSql(arg_where) + " and t.csid=@p2", BaseOp.Orgid, FeeType(arg_billtype), arg_csid));
         }
 
         public DataTable SelectStillInvoice(string arg_billtype, string arg_where)
         {
-            return Param.GetDt(StillInvoiceSql(arg_where), BaseOp.Orgid, FeeType(arg_billtype));
+            return Currencies(Param.GetDt(StillInvoiceSql(arg_where), BaseOp.Orgid, FeeType(arg_billtype)));
         }
 
         private static string StillInvoiceSql(string arg_where)
         {
             return "select 0 as selec,t.fee_did as isys_id,t.csname,t.tabno,t.indate,t.contractno,t.carriageno,t.sealno,t.jsdw,t.feename as pname,t.currency,t.exchangerate," +
-                " t.amt as accept_amt1,t.still_amt,0.00 as selectamt,0.00 as this_pay,t.fromtype,t.creater" +
-                " from Fee_D t left join cs on cs.csid=t.csid where isnull(t.isdel,0)=0 and t.orgid=@p0 and t.feetype=@p1 and isnull(t.still_amt,0)<>0 " + arg_where;
+                " t.amt as accept_amt1,t.still_amt,0.00 as selectamt,t.fromtype,t.creater" +
+                " from Fee_D t left join cs on cs.csid=t.csid left join Store ffip on ffip.storeid=t.storeid" +
+                " where isnull(t.isdel,0)=0 and t.orgid=@p0 and t.feetype=@p1 and isnull(t.still_amt,0)<>0 " + arg_where;
+        }
+
+        /// <summary>
+        /// 每个币别一列, 以币别名为列名: 未结金额折成该币别 (画面按单据的币别取列, 乘单据汇率).
+        /// </summary>
+        private static DataTable Currencies(DataTable arg_table)
+        {
+            foreach (DataRow cur in BaseOp.CurrencyTable.Rows)
+            {
+                string name = cur["Name"].ToString();
+                decimal rate = Convert.ToDecimal(cur["Exchangerate"]);
+                arg_table.Columns.Add(name, typeof(decimal));
+                foreach (DataRow dr in arg_table.Rows)
+                {
+                    decimal feerate = dr["exchangerate"] == DBNull.Value ? 1 : Convert.ToDecimal(dr["exchangerate"]);
+                    dr[name] = Convert.ToDecimal(dr["still_amt"]) * feerate / rate;
+                }
+            }
+            return arg_table;
         }
 
         /// <summary>

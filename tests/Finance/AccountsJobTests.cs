@@ -246,8 +246,7 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select count(*) from accbill where payee = @p0 and billtype = '0'", payee), Is.EqualTo("1"));
         }
-        // 物流付款业务 › 增加 › 查询 by 结算单位: FrmSelectInvoice's condition names the customer as cs. (Its grid is
-        // not shown: the dialog's computed columns "(RMB) *1" are the given code's, see the note.)
+        // 物流付款业务 › 增加 › 查询 by 结算单位: FrmSelectInvoice's condition names the customer as cs.
         [Test]
         public void OpenPayablesFoundBySettlementUnit()
         {

@@ -82,7 +82,7 @@ namespace Tests.Finance
                 OparateCyrivex logic = new OparateCyrivex();
                 DataRow[] open = logic.SelectStillInvoice(csid, "1", "").Select("isys_id=" + fee["fee_did"]);
                 Assert.That(open.Length, Is.EqualTo(1), "the receivable is open");
-                open[0]["this_pay"] = open[0]["still_amt"];
+                open[0]["selectamt"] = open[0]["still_amt"];
                 logic.AddItem(set.Tables[1], mid, open, false);
                 FinanceForms.Click(frm, "Btn_Save_Click");
                 Assert.That(FinanceForms.Errors, Is.Empty);
@@ -208,6 +208,76 @@ namespace Tests.Finance
             Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee settled");
         }
 
+        /// <summary>A payable (应付) fee bill of the customer, saved through OparateFee as FrmInputFee saves it; arg_storeid the bill it belongs to.</summary>
+        private static long Payable(string csid, string csname, long storeid, decimal amt)
+        {
+            OparateFee fee = new OparateFee();
+            DataSet ds = fee.InsertRow(0, storeid, "应付", "test");
+            ds.Tables[0].Rows[0]["csid"] = csid;
+            ds.Tables[0].Rows[0]["csname"] = csname;
+            DataRow line = ds.Tables[1].NewRow();
+            line["fee_did"] = BaseOp.GetTableId("Fee_D");
+            line["feename"] = "装卸费";
+            line["qty"] = 1;
+            line["prc"] = line["amt"] = amt;
+            ds.Tables[1].Rows.Add(line);
+            Assert.That(fee.SaveData(ds), Is.GreaterThan(0), "fee saved");
+            return Convert.ToInt64(line["fee_did"]);
+        }
+
+        // 物流付款业务 › 新增 › 增加: FrmSelectInvoice lists the open payables (本次 as (RMB) *1 of the payment's currency
+        // and rate), here those of one in-store bill (入仓单号), a tick takes one, and the payment saves with its line
+        [Test]
+        public void PayableTakenIntoAPayment()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            string csid = AccountsJobTests.Value("select csid from cs where csname = @p0", cs);
+            long storeid = BaseOp.GetTableId("store");
+            string instoreno = "RC" + storeid;
+            Sql("insert into store (storeid, billno, instoreno, csid, csname, orgid, isdel) values (@p0, @p1, @p1, @p2, @p3, @p4, 0)", storeid, instoreno, csid, cs, BaseOp.Orgid);
+            long taken = Payable(csid, cs, storeid, 80);
+            Payable(csid, cs, 0, 30);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmPaymentList", new object[0]);
+            string payee = "P" + storeid;
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmPaymentEdit");
+                DataRow[] offered = null;
+                AccountsJobTests.Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", dialog =>
+                {
+                    AccountsJobTests.Get<Control>(dialog, "Txt_instoreno").Text = instoreno;
+                    FinanceForms.Click(dialog, "Btn_qry_Click");
+                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "GridList");
+                    offered = ((DataTable)grid.DataSource).Select();
+                    Assert.That(((Form)FinanceForms.Field(dialog, "FrmMessage")).Visible, Is.False, "the loading box closed");
+                    Tests.MyControls.PickerTests.Activate(dialog);
+                    grid.Focus();
+                    grid.CurrentCell = grid.Rows[0].Cells["selec"];
+                    Tests.MyControls.PickerTests.Press("space");
+                    FinanceForms.Click(dialog, "Btn_Ok_Click");
+                });
+                Assert.That(offered.Select(r => r["isys_id"] + " " + Convert.ToDecimal(r["stillamt"]).ToString("0")), Is.EqualTo(new[] { taken + " 80" }));
+                Control box = AccountsJobTests.Get<Control>(edit, "payee");
+                box.Text = payee;
+                AccountsJobTests.Leave(box);
+                AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Dec("select accamt from accbill where payee=@p0 and billtype='0'", payee), Is.EqualTo(80));
+            Assert.That(Dec("select sum(d.thispay) from accbill_d d join accbill a on a.accbill_mid=d.accbill_mid where a.payee=@p0 and d.fee_did=@p1", payee, taken), Is.EqualTo(80), "the payment's line");
+            Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", taken), Is.EqualTo(0), "the fee paid");
+        }
+
         [Test]
         public void SettlementDeletedReopensFee()
         {
@@ -218,7 +288,7 @@ namespace Tests.Finance
             DataSet ds = logic.InsertRow("1", 0);
             long mid = Convert.ToInt64(ds.Tables[0].Rows[0]["accbill_MID"]);
             DataRow[] open = logic.SelectStillInvoice(csid, "1", "").Select();
-            open[0]["this_pay"] = 30;
+            open[0]["selectamt"] = 30;
             logic.AddItem(ds.Tables[1], mid, open, false);
             logic.ComputBillAmt(ds, null);
             Assert.That(ds.Tables[0].Rows[0]["accamt"], Is.EqualTo(30m), "header total is the lines' payment");
