@@ -21,6 +21,8 @@ namespace ReportUI
 
         private void FrmMulColumnAccount_Load(object sender, EventArgs e)
         {
+            // The grid has no columns of its own: they come from the table.
+            MainList.AutoGenerateColumns = true;
             MainList.DataSource = Mytable;
         }
 

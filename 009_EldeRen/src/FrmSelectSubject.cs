@@ -74,6 +74,8 @@ namespace EldeRen
 
         private void FrmSelectSubject_Load(object sender, EventArgs e)
         {
+            // The grid has no columns of its own: they come from the table.
+            GridList.AutoGenerateColumns = true;
             GridList.DataSource = Mytable;
         }
 
