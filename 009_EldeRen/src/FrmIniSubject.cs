@@ -136,7 +136,7 @@ namespace EldeRen
             // editable cells use this index.
             int index = MainList.Rows.Count;
                 System.Data.DataRow NewRow =
-             BaseClient.BaseOp.AddRow(MainList, Mytable, "credenceid", "credence_did", false);
+             BaseClient.BaseOp.AddRow(MainList, Mytable, "Credence_D", "credence_did", false);
                 NewRow["orgid"] = BaseClient.BaseOp.Orgid;
                 NewRow["SubjectCode"] = "";
                 NewRow["summary"] = "0";
