@@ -721,9 +721,8 @@ namespace ReportUI
                 if (FrmSubject.ShowDialog() == DialogResult.OK)
                 {
                     string Param = FrmSubject.StrReturn;
-                    // StrReturn must hold at least four '-'-separated fields. The fourth one is
-                    // taken as the subject code, and fewer fields throw here.
-                    string[] p = Param.Split('-');
+                    // The fourth of StrReturn's '|'-separated fields is taken as the subject code.
+                    string[] p = Param.Split('|');
                     this.subjectcode.Text = p[3];
                 }
             }

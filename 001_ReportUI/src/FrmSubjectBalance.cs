@@ -354,10 +354,9 @@ namespace ReportUI
                     return;
                 }
                 // StrReturn is read while the picker is still undisposed. Field 3 of the
-                // comma-split result is the account code; a reply with fewer than four fields
-                // throws here.
+                // '|'-split result is the account code.
                 string strReturn = subject.StrReturn;
-                strArray = strReturn.Split(",".ToCharArray());
+                strArray = strReturn.Split("|".ToCharArray());
             }
             // Picking the start account also sets the end account, so a single pick gives a
             // one-account range until the end is picked separately.
@@ -376,7 +375,7 @@ namespace ReportUI
                     return;
                 }
                 string strReturn = subject.StrReturn;
-                strArray = strReturn.Split(",".ToCharArray());
+                strArray = strReturn.Split("|".ToCharArray());
             }
             this.edsubjectcode.Text = strArray[3];
         }

@@ -346,14 +346,13 @@ namespace EldeRen
                                 // The subject is written to the bound DataRow rather than the
                                 // cells, so the values land in Mytable.
                                 DataRow dr = ((DataRowView)this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
-                                // The returned string needs at least six '|'-separated parts,
-                                // otherwise indexing throws.
+                                // The returned string has six '|'-separated parts; the fifth,
+                                // the names on the subject's path, is not the 月初余额 (Money).
                                 string[] arrResult = strResult.Split('|');
                                 dr["threesubjectcode"] = arrResult[0];
                                 dr["subjectcode"] = arrResult[1];
                                 dr["threesubjectcode"] = arrResult[2];
                                 dr["subjectcode"] = arrResult[3];
-                                dr["Money"] = arrResult[4];
                                 dr["subject"] = arrResult[5];
                             }
                         }

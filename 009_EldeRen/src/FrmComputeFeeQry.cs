@@ -114,9 +114,9 @@ namespace EldeRen
                 if (WinForm.ShowDialog() == DialogResult.OK)
                 {
                     string str = WinForm.StrReturn;
-                    string[] strReturn = str.Split(',');
-                    // The picker returns a comma-separated record. The fourth field is taken as
-                    // the subject code, so it must have at least four fields.
+                    string[] strReturn = str.Split('|');
+                    // The picker returns a '|'-separated record. The fourth field is taken as
+                    // the subject code.
                     this.subjectcode.Text = strReturn[3];
                 }
             }

@@ -747,19 +747,21 @@ namespace EldeRen
                     return;
                 }
                 node_level = CurrentNode.Level;
+                // Six '|'-separated fields at every level: the codes of levels 1, 2 and 3 on the
+                // path (a shallower subject repeats its own), the code, the names from level 1
+                // down, the name. Example: parent 1002 "Bank" and node 100201 "Current" give
+                // "1002|100201|100201|100201|Bank - Current|Current".
                 if (node_level == 0)
                 {
-                    StrReturn = CurrentNode.Tag.ToString() + "  " + CurrentNode.Tag.ToString() + "-" + CurrentNode.ToolTipText + "  " + CurrentNode.ToolTipText;
+                    StrReturn = CurrentNode.Tag.ToString() + "|" + CurrentNode.Tag.ToString() + "|" + CurrentNode.Tag.ToString() + "|" + CurrentNode.Tag.ToString() + "|" + CurrentNode.ToolTipText + "|" + CurrentNode.ToolTipText;
                 }
                 if (node_level == 1)
                 {
-                    // Example: parent 1002 "Bank" and node 100201 "Current" give "1002  100201
-                    // 100201-Bank - Current  Current", with fields separated by two spaces.
-                    StrReturn = CurrentNode.Parent.Tag.ToString() + "  " + CurrentNode.Tag.ToString() + "  " + CurrentNode.Tag.ToString() + "-" + CurrentNode.Parent.ToolTipText + " - " + CurrentNode.ToolTipText + "  " + CurrentNode.ToolTipText;
+                    StrReturn = CurrentNode.Parent.Tag.ToString() + "|" + CurrentNode.Tag.ToString() + "|" + CurrentNode.Tag.ToString() + "|" + CurrentNode.Tag.ToString() + "|" + CurrentNode.Parent.ToolTipText + " - " + CurrentNode.ToolTipText + "|" + CurrentNode.ToolTipText;
                 }
                 if (node_level == 2)
                 {
-                    StrReturn = CurrentNode.Parent.Parent.Tag.ToString() + "  " + CurrentNode.Parent.Tag.ToString() + "  " + CurrentNode.Tag.ToString() + "  " + CurrentNode.Tag.ToString() + "-" + CurrentNode.Parent.Parent.ToolTipText + " - " + CurrentNode.Parent.ToolTipText + " - " + CurrentNode.ToolTipText + "  " + CurrentNode.ToolTipText;
+                    StrReturn = CurrentNode.Parent.Parent.Tag.ToString() + "|" + CurrentNode.Parent.Tag.ToString() + "|" + CurrentNode.Tag.ToString() + "|" + CurrentNode.Tag.ToString() + "|" + CurrentNode.Parent.Parent.ToolTipText + " - " + CurrentNode.Parent.ToolTipText + " - " + CurrentNode.ToolTipText + "|" + CurrentNode.ToolTipText;
                 }
             }
             // Outside select mode StrReturn is left as it was and the form just closes with OK.

@@ -548,14 +548,13 @@ namespace EldeRen
         //编辑科目
         private void SetSubject(string arg_str)
         {
-            // arg_str is split on "-" into six parts in this order: subjectno, memo1, subjectkind,
-            // subjectid, subjectname, currentobjectname. For example, "A-B-C-D-E-F" fills each in
-            // turn. Fewer than six parts throws, and a "-" inside a part shifts the rest. An empty
-            // string clears all six.
+            // arg_str is split on "|" into six parts in this order: subjectno, memo1, subjectkind,
+            // subjectid, subjectname, currentobjectname. For example, "A|B|C|D|E|F" fills each in
+            // turn. An empty string clears all six.
             DataRow Dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
             if (arg_str.Length > 0)
             {
-                string[] stmp = arg_str.Split("-".ToCharArray());
+                string[] stmp = arg_str.Split("|".ToCharArray());
                 Dr["subjectno"] = stmp[0];
                 Dr["memo1"] = stmp[1];
                 Dr["subjectkind"] = stmp[2];

@@ -232,13 +232,14 @@ namespace EldeRen
             // leaves the row unchanged.
             if (filed == "selec" && this.Btn_Save.Enabled == true)
             {
-                string strret;
+                string[] strret;
                 using (FrmEditSubject frm = new FrmEditSubject(true))
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        strret = frm.StrReturn;
-                        SetSubject(strret);
+                        // The picker's answer holds the code in field 3 and the name in field 5.
+                        strret = frm.StrReturn.Split('|');
+                        SetSubject(strret[3] + "|" + strret[5]);
                     }
 
                 }

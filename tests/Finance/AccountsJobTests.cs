@@ -23,6 +23,12 @@ namespace Tests.Finance
         /// message boxes on the way are answered reply and kept in FinanceForms.Messages.</summary>
         private static void Modal(Form frm, string handler, string name, Action<Form> work, DialogResult reply = DialogResult.Yes)
         {
+            Modal(() => FinanceForms.Click(frm, handler), handler, name, work, reply);
+        }
+
+        /// <summary>As above, the dialog opened by open (what: how, for the message).</summary>
+        private static void Modal(Action open, string what, string name, Action<Form> work, DialogResult reply = DialogResult.Yes)
+        {
             bool done = false;
             Exception failure = null;
             Closer.Use((s, e) =>
@@ -49,9 +55,9 @@ namespace Tests.Finance
                     }
                 }
             });
-            FinanceForms.Click(frm, handler);
+            open();
             if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
-            Assert.That(done || name == null, Is.True, handler + " opened " + name);
+            Assert.That(done || name == null, Is.True, what + " opened " + name);
         }
 
         /// <summary>The form of type name that a handler opened with Show.</summary>
@@ -182,8 +188,65 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select count(*) from credence_d where credencetype = '0' and debitamt = 500 and subjectcode = '1002' and subjectname = '银行存款' and deptname = @p0", BaseOp.Dept), Is.Not.EqualTo("0"));
         }
-        /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved (no subject: its question answered No).</summary>
-        private static void BankAccount(string bank, string accountno)
+        // 期初余额: one balance on a sub-subject taken from the picker (the 选择 cell: 科目设置), one on a sub-subject code
+        // typed in, which the lookup finds with its parent and offers in 选择科目 (FrmSelectSubject's grid); entered after
+        // a voucher, whose lines are credence_d's rows too
+        [Test]
+        public void OpeningBalancesOnPickedAndTypedSubCodes()
+        {
+            FinanceForms.Start();
+            string[] sub = SubSubjects("4" + (DateTime.Now.Ticks / 10000 % 1000).ToString("000"));
+            Voucher("I" + sub[0], sub[1], sub[2], 10);
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmIniSubject", new object[0]);
+            try
+            {
+                DataGridView grid = Get<DataGridView>(frm, "MainList");
+                FinanceForms.Click(frm, "Btn_Add_Click");
+                int row = grid.CurrentCell.RowIndex;
+                Modal(() =>
+                {
+                    grid.CurrentCell = grid["selec", row];
+                    typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["selec"].Index, row) });
+                }, "选择", "FrmEditSubject", picker => PickSubject(picker, sub[1]));
+                Assert.That(grid["subjectcode", row].Value + " " + grid["subjectname", row].Value, Is.EqualTo(sub[1] + " S" + sub[1]));
+                grid["debitamt", row].Value = 60m;
+
+                FinanceForms.Click(frm, "Btn_Add_Click");
+                row = grid.CurrentCell.RowIndex;
+                Modal(() =>
+                {
+                    grid.CurrentCell = grid["subjectcode", row];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = sub[2];
+                    grid.EndEdit();
+                }, "subjectcode", "FrmSelectSubject", select =>
+                {
+                    DataGridView offered = Get<DataGridView>(select, "GridList");
+                    Assert.That(offered.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SubjectCode"].Value.ToString()), Is.EquivalentTo(new[] { sub[0], sub[2] }));
+                    offered.CurrentCell = offered.Rows.Cast<DataGridViewRow>().First(r => r.Cells["SubjectCode"].Value.ToString() == sub[2]).Cells["SubjectName"];
+                    FinanceForms.Click(select, "Btn_Ok_Click");
+                });
+                Assert.That(grid["subjectname", row].Value, Is.EqualTo("S" + sub[2]));
+                grid["creditamt", row].Value = 60m;
+                FinanceForms.Click(frm, "Btn_Save_Click");
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataTable saved = BaseOp.GetDtP("select subjectname, isnull(debitamt, 0) as debitamt, isnull(creditamt, 0) as creditamt from credence_d where credencetype = '0'" +
+                " and subjectcode in (@p0, @p1) order by subjectcode", new[] { "p0", "p1" }, new[] { sub[1], sub[2] });
+            Assert.That(saved.Rows.Cast<DataRow>().Select(r => r["subjectname"] + " " + Convert.ToDecimal(r["debitamt"]).ToString("0") + " " + Convert.ToDecimal(r["creditamt"]).ToString("0")),
+                Is.EqualTo(new[] { "S" + sub[1] + " 60 0", "S" + sub[2] + " 0 60" }));
+        }
+        /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved; with a subject taken from its picker, or with none (its
+        /// question answered No).</summary>
+        private static void BankAccount(string bank, string accountno, string subject = null)
         {
             Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
             try
@@ -194,6 +257,11 @@ namespace Tests.Finance
                 Get<Control>(edit, "Kai_name").Text = "总公司";
                 Get<Control>(edit, "Accountno").Text = accountno;
                 Pick(Get<MyComBox>(edit, "Currency"), "RMB");
+                if (subject != null)
+                {
+                    Modal(edit, "Btn_FindCsno_Click", "FrmEditSubject", picker => PickSubject(picker, subject));
+                    Assert.That(Get<Control>(edit, "threesubjectcode").Text + " " + Get<Control>(edit, "subject").Text, Is.EqualTo(subject + " S" + subject));
+                }
                 Modal(edit, "Btn_Save_Click", null, f => { }, DialogResult.No);
                 edit.Close();
             }
@@ -215,6 +283,19 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("工商银行"));
             Assert.That(Value("select currency from read_bankaccount where accountno = @p0", no), Is.EqualTo("RMB"));
+        }
+        [Test]
+        public void BankAccountOnAPickedSubject()
+        {
+            FinanceForms.Start();
+            string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
+            long mark = ServerLog.Mark();
+            string no = "63" + DateTime.Now.Ticks;
+            BankAccount("建设银行", no, sub[1]);
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select threesubjectcode + ' ' + subject from read_bankaccount where accountno = @p0", no), Is.EqualTo(sub[1] + " S" + sub[1]));
         }
         [Test]
         public void PaymentSaved()
@@ -449,6 +530,73 @@ namespace Tests.Finance
             Assert.That(Value("select currency + ' ' + cast(amt as varchar) + ' ' + cast(exchangerate as varchar) from companyfee where csname = @p0", cs),
                 Is.EqualTo("USD 200.0000 7.100000"));
         }
+        // 物流其它科目余额调整 › 查询: the subject code taken from the picker
+        [Test]
+        public void OtherFeeQueryOnAPickedSubject()
+        {
+            FinanceForms.Start();
+            string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
+            Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            try
+            {
+                Modal(list, "Btn_Qry_Click", "FrmFeeOtherQry", qry =>
+                {
+                    Modal(qry, "Btn_FindCsno_Click", "FrmEditSubject", picker => PickSubject(picker, sub[2]));
+                    Assert.That(Get<Control>(qry, "subjectcode").Text, Is.EqualTo(sub[2]));
+                    FinanceForms.Click(qry, "Btn_Close_Click");
+                });
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+        // 科目余额表: the range's ends taken from its two pickers (the first sets both)
+        [Test]
+        public void SubjectBalanceRangeOfPickedSubjects()
+        {
+            FinanceForms.Start();
+            string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
+            string[] range = null;
+            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("ReportUI", "FrmSubjectBalance"), frm =>
+            {
+                Modal(frm, "subject_bg_Click", "FrmEditSubject", picker => PickSubject(picker, sub[1]));
+                Assert.That(Get<Control>(frm, "edsubjectcode").Text, Is.EqualTo(sub[1]));
+                Modal(frm, "subject_ed_Click", "FrmEditSubject", picker => PickSubject(picker, sub[2]));
+                range = new[] { Get<Control>(frm, "bgsubjectcode").Text, Get<Control>(frm, "edsubjectcode").Text };
+            });
+            Assert.That(problems, Is.Empty);
+            Assert.That(range, Is.EqualTo(new[] { sub[1], sub[2] }));
+        }
+        // 多栏式科目明细账 of a subject taken from the picker: the ledger's tab (FrmMulColumnAccount) lists the vouchers'
+        // lines in its grid, one column per sub-subject
+        [Test]
+        public void MulColumnAccountOfAPickedSubjectShowsItsLines()
+        {
+            FinanceForms.Start();
+            string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
+            Voucher("M" + sub[0], sub[1], sub[2], 70);
+            Form tab = null, main = new Form();
+            BaseOp.Frmain = main;
+            BaseOp.Addtab = f => tab = f;
+            List<string[]> lines = null;
+            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("ReportUI", "FrmMulColumn"), frm =>
+            {
+                Modal(frm, "subject_bg_Click", "FrmEditSubject", picker => PickSubject(picker, sub[0]));
+                Assert.That(Get<Control>(frm, "subjectcode").Text, Is.EqualTo(sub[0]));
+                FormProbe.Field<Button>(frm, "Btn_Prew").PerformClick();
+                FormProbe.Pump(FormProbe.Workers(frm));
+                DataGridView grid = Get<DataGridView>(tab, "MainList");
+                lines = grid.Rows.Cast<DataGridViewRow>().Select(r => new[] { "summary", "debitamt", sub[1] + " S" + sub[1], sub[2] + " S" + sub[2] }
+                    .Select(c => grid.Columns.Contains(c) ? Convert.ToString(r.Cells[c].Value) : "-").ToArray()).ToList();
+            });
+            BaseOp.Frmain = null;
+            BaseOp.Addtab = null;
+            main.Dispose();
+            Assert.That(problems, Is.Empty);
+            Assert.That(lines.Select(l => string.Join(" ", l)), Is.EqualTo(new[] { "期初余额 0  ", "M" + sub[0] + " 70.0000 70.0000 ", "M" + sub[0] + " 0.0000  -70.0000" }));
+        }
         // 物流其它明细科目余额 (期末结账): opens on last month, whatever the year, and closes it
         [Test]
         public void PeriodEndOpensAndClosesTheMonth()
@@ -471,18 +619,53 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Has.Count.EqualTo(2), "the question and 期末结账已完成");
         }
 
-        /// <summary>物流明细科目维护 › 增加: a top-level subject of the open tab, through FrmSubject.</summary>
-        private static void Subject(Form tree, string code, string name, string direction)
+        /// <summary>物流明细科目维护 › 增加同级: a top-level subject of the open tab, through FrmSubject; or 增加下级
+        /// under the subject parent.</summary>
+        private static void Subject(Form tree, string code, string name, string direction, string parent = null)
         {
             TreeView nodes = Get<TreeView>(tree, "TreeList");
-            if (nodes.Nodes.Count > 0) nodes.SelectedNode = nodes.Nodes[0];
-            FinanceForms.Click(tree, "Btn_Padd_Click");
+            if (parent != null) nodes.SelectedNode = Nodes(nodes.Nodes).First(n => n.Tag.ToString() == parent);
+            else if (nodes.Nodes.Count > 0) nodes.SelectedNode = nodes.Nodes[0];
+            FinanceForms.Click(tree, parent == null ? "Btn_Padd_Click" : "Btn_Add_Click");
             Form edit = Shown("FrmSubject");
             Get<Control>(edit, "subjectcode").Text = code;
             Get<Control>(edit, "subjectname").Text = name;
             Get<Control>(edit, "direction").Text = direction;
             FinanceForms.Click(edit, "Btn_Edit_Click");
             edit.Close();
+        }
+
+        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
+        }
+
+        /// <summary>物流明细科目维护: the asset subject code with two sub-subjects, code + "91" and code + "92"; each is
+        /// named "S" and its code.</summary>
+        private static string[] SubSubjects(string code)
+        {
+            Form tree = FinanceForms.Open("FrmEditSubject", new object[0]);
+            try
+            {
+                Subject(tree, code, "S" + code, "借");
+                Subject(tree, code + "91", "S" + code + "91", "借", code);
+                Subject(tree, code + "92", "S" + code + "92", "借", code);
+            }
+            finally
+            {
+                tree.Close();
+            }
+            return new[] { code, code + "91", code + "92" };
+        }
+
+        /// <summary>The subject picker (科目设置, FrmEditSubject) as a user uses it: once its tree is loaded, the node of the
+        /// code chosen on the 资产 tab and 确定.</summary>
+        private static void PickSubject(Form picker, string code)
+        {
+            FinanceForms.Pump(picker);
+            TreeView tree = Get<TreeView>(picker, "TreeList");
+            tree.SelectedNode = Nodes(tree.Nodes).First(n => n.Tag.ToString() == code);
+            FinanceForms.Click(picker, "Btn_OK_Click");
         }
 
         // Two subjects entered with their balance sides (借, 贷), two vouchers of two lines on them: the
