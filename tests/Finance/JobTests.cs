@@ -225,6 +225,14 @@ namespace Tests.Finance
             return Convert.ToInt64(line["fee_did"]);
         }
 
+        /// <summary>Runs a statement with its values as parameters @p0, @p1, ...</summary>
+        private static void Sql(string sql, params object[] values)
+        {
+            string[] names = new string[values.Length], texts = new string[values.Length];
+            for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }
+            Assert.That(BaseOp.ExcSqlP(sql, names, texts), Is.GreaterThan(0), sql);
+        }
+
         // 物流付款业务 › 新增 › 增加: FrmSelectInvoice lists the open payables (本次 as (RMB) *1 of the payment's currency
         // and rate), here those of one in-store bill (入仓单号), a tick takes one, and the payment saves with its line
         [Test]
