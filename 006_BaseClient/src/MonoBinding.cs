@@ -17,8 +17,8 @@ namespace BaseClient
     /// run the row's ColumnChanged handlers; a value equal to the row's is not written again (Mono's own
     /// validation would); and a change of the bound column of the current row is shown in the control.
     /// A grid's combo column bound to a list shows its item's DisplayMember, where Mono's combo cell shows the
-    /// raw value; such a cell (or one with no items yet) is not edited in place, as Mono's would commit the
-    /// shown text into the value and, failing, keep the current cell where it is.
+    /// raw value, and its cells edit through the list as .NET's (see ComboCell); an editor shows a change of its
+    /// cell's value made in the row while it is open.
     /// A grid's columns bound through DataPropertyName take their field's type as ValueType, which .NET's
     /// binding sets and Mono's leaves null.
     /// A check cell works as .NET's (see Checks).
@@ -207,38 +207,141 @@ namespace BaseClient
             }
         }
 
-        // A combo column bound to a list: the item's DisplayMember shown for the value, and no edit in place; check cells.
+        // Combo columns: their cells are ComboCells, a column bound to a list shows the item's DisplayMember for the value, and
+        // one with neither a list nor items is not edited in place (Mono's would commit its empty text over the value); an
+        // editor shows a change of its cell's value in the row; check cells.
         private static void Grid(DataGridView arg_grid)
         {
             arg_grid.CellBeginEdit += (s, e) =>
             {
                 DataGridViewComboBoxColumn col = arg_grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-                if (col != null && (col.DataSource != null || col.Items.Count == 0)) e.Cancel = true;
+                if ((col != null && col.DataSource == null && col.Items.Count == 0) || Check(arg_grid, e.ColumnIndex, e.RowIndex) != null) e.Cancel = true;
             };
+            foreach (DataGridViewColumn col in arg_grid.Columns) Combo(col);
+            arg_grid.ColumnAdded += (s, e) => Combo(e.Column);
+            Refresh(arg_grid);
             Checks(arg_grid);
             arg_grid.CellFormatting += (s, e) =>
             {
                 DataGridViewComboBoxColumn col = e.ColumnIndex < 0 ? null : arg_grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-                if (col == null || col.DataSource == null || e.Value == null || arg_grid.BindingContext == null
-                    || string.IsNullOrEmpty(col.ValueMember) || string.IsNullOrEmpty(col.DisplayMember)) return;
-                foreach (object item in ((CurrencyManager)arg_grid.BindingContext[col.DataSource]).List)
+                object shown = col == null || e.Value == null ? null : Item(arg_grid, col.DataSource, col.ValueMember, col.DisplayMember, e.Value);
+                if (shown == null) return;
+                e.Value = Convert.ToString(shown);
+                e.FormattingApplied = true;
+            };
+        }
+
+        // The arg_to member of the item of the list whose arg_from member reads as arg_key, or null.
+        private static object Item(DataGridView arg_grid, object arg_list, string arg_from, string arg_to, object arg_key)
+        {
+            if (arg_list == null || arg_grid == null || arg_grid.BindingContext == null || string.IsNullOrEmpty(arg_from) || string.IsNullOrEmpty(arg_to)) return null;
+            foreach (object item in ((CurrencyManager)arg_grid.BindingContext[arg_list]).List)
+            {
+                PropertyDescriptor from = TypeDescriptor.GetProperties(item).Find(arg_from, true);
+                PropertyDescriptor to = TypeDescriptor.GetProperties(item).Find(arg_to, true);
+                if (from == null || to == null) return null;
+                if (Convert.ToString(from.GetValue(item)) == Convert.ToString(arg_key)) return to.GetValue(item);
+            }
+            return null;
+        }
+
+        // A combo column's template (and so the cells of the rows made from it) becomes a ComboCell with the list and items
+        // it was given.
+        private static void Combo(DataGridViewColumn arg_col)
+        {
+            DataGridViewComboBoxColumn col = arg_col as DataGridViewComboBoxColumn;
+            if (col == null || col.CellTemplate is ComboCell) return;
+            DataGridViewComboBoxCell old = (DataGridViewComboBoxCell)col.CellTemplate;
+            ComboCell cell = new ComboCell { DataSource = old.DataSource, DisplayMember = old.DisplayMember, ValueMember = old.ValueMember };
+            if (old.DataSource == null) foreach (object item in old.Items) cell.Items.Add(item);
+            col.CellTemplate = cell;
+        }
+
+        /// <summary>
+        /// A combo cell as .NET's: its list is its column's (Mono's keeps the one its column had when the row was made, none
+        /// for the rows of a grid bound before its combo column was), its edit starts on the item of its value (Mono's on
+        /// the list's first item), and ending the edit writes the ValueMember value of the item picked (Mono's converts the
+        /// shown DisplayMember text into the value and, failing, keeps the edit and the current cell where they are) or, where
+        /// the edit shows no item of the list or items, leaves the value as it was (Mono's writes the empty text).
+        /// </summary>
+        private sealed class ComboCell : DataGridViewComboBoxCell
+        {
+            private DataGridViewComboBoxColumn Column
+            {
+                get
                 {
-                    PropertyDescriptor value = TypeDescriptor.GetProperties(item).Find(col.ValueMember, true);
-                    PropertyDescriptor shown = TypeDescriptor.GetProperties(item).Find(col.DisplayMember, true);
-                    if (value == null || shown == null) return;
-                    if (Convert.ToString(value.GetValue(item)) != Convert.ToString(e.Value)) continue;
-                    e.Value = Convert.ToString(shown.GetValue(item));
-                    e.FormattingApplied = true;
-                    return;
+                    DataGridViewComboBoxColumn col = OwningColumn as DataGridViewComboBoxColumn;
+                    return col == null || col.CellTemplate == this ? null : col;
                 }
+            }
+
+            public override object DataSource
+            {
+                get { return Column == null ? base.DataSource : Column.DataSource; }
+                set { base.DataSource = value; }
+            }
+
+            public override string DisplayMember
+            {
+                get { return Column == null ? base.DisplayMember : Column.DisplayMember; }
+                set { base.DisplayMember = value; }
+            }
+
+            public override string ValueMember
+            {
+                get { return Column == null ? base.ValueMember : Column.ValueMember; }
+                set { base.ValueMember = value; }
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox box = DataGridView.EditingControl as ComboBox;
+                if (DataSource != null && box != null) box.SelectedIndex = box.FindStringExact(Convert.ToString(initialFormattedValue));
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                if (DataSource != null && !string.IsNullOrEmpty(DisplayMember) && !string.IsNullOrEmpty(ValueMember))
+                    return Item(DataGridView, DataSource, DisplayMember, ValueMember, formattedValue) ?? Value;
+                bool listed = DataSource != null;
+                foreach (object item in Items) listed |= Convert.ToString(item) == Convert.ToString(formattedValue);
+                return listed ? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter) : Value;
+            }
+        }
+
+        // .NET's grid shows in the editor a change of the row's item to the value of the cell being edited (a new row's
+        // values set after its first cell went into edit mode, as BaseOp.AddRow makes it current); Mono's editor keeps the
+        // value it was given and writes it back at the end of the edit.
+        private static void Refresh(DataGridView arg_grid)
+        {
+            CurrencyManager bound = null;
+            ListChangedEventHandler changed = (s, e) =>
+            {
+                DataGridViewCell cell = arg_grid.CurrentCell;
+                if (e.ListChangedType != ListChangedType.ItemChanged || e.PropertyDescriptor == null || cell == null || e.NewIndex != cell.RowIndex
+                    || !cell.IsInEditMode || arg_grid.EditingControl == null
+                    || !string.Equals(e.PropertyDescriptor.Name, cell.OwningColumn.DataPropertyName, StringComparison.OrdinalIgnoreCase)
+                    || Same(cell.EditedFormattedValue, cell.FormattedValue)) return;
+                arg_grid.RefreshEdit();
+            };
+            arg_grid.DataBindingComplete += (s, e) =>
+            {
+                CurrencyManager m = arg_grid.DataSource == null || arg_grid.BindingContext == null ? null : arg_grid.BindingContext[arg_grid.DataSource, arg_grid.DataMember] as CurrencyManager;
+                if (m == bound) return;
+                if (bound != null) bound.ListChanged -= changed;
+                bound = m;
+                if (m != null) m.ListChanged += changed;
             };
         }
 
         /// <summary>
         /// A check cell as .NET's: a bound number or text shows ticked where it is the column's TrueValue (or, with none,
-        /// not 0), and a click or Space toggles the value the cell had when pressed and writes it (TrueValue or FalseValue
-        /// where set) into the row at once. Mono's ticks a bool only, toggles the value that the grid's CellClick (raised
-        /// on the press; the lists tick their row there) has just set, writes a bool, and only when the cell is left.
+        /// not 0), a click or Space toggles the value the cell had when pressed and writes it (TrueValue or FalseValue
+        /// where set) into the row at once, and the value is kept otherwise. Mono's ticks a bool only, toggles the value
+        /// that the grid's CellClick (raised on the press; the lists tick their row there) has just set, writes a bool, and
+        /// only when the cell is left; its edit, not started here (see Grid), starts from a bool only, so that entering and
+        /// leaving a cell of 1 wrote 0. The cell is painted from its value (Mono's paints a bool from its last toggle).
         /// </summary>
         private static void Checks(DataGridView arg_grid)
         {
@@ -249,9 +352,8 @@ namespace BaseClient
             arg_grid.CellContentClick += (s, e) =>
             {
                 DataGridViewCheckBoxCell cell = Check(arg_grid, e.ColumnIndex, e.RowIndex);
-                if (cell == null || !cell.IsInEditMode || e.RowIndex == arg_grid.NewRowIndex) return;
+                if (cell == null || cell.ReadOnly || e.RowIndex == arg_grid.NewRowIndex) return;
                 bool on = !Checked(cell, cell == pressed ? before : cell.Value);
-                arg_grid.CancelEdit();
                 cell.Value = on ? cell.TrueValue ?? true : cell.FalseValue ?? false;
                 IEditableObject item = cell.OwningRow.DataBoundItem as IEditableObject;
                 if (item != null) item.EndEdit();
@@ -259,7 +361,7 @@ namespace BaseClient
             arg_grid.CellPainting += (s, e) =>
             {
                 DataGridViewCheckBoxCell cell = Check(arg_grid, e.ColumnIndex, e.RowIndex);
-                if (cell == null || cell.IsInEditMode || e.Value is bool) return;
+                if (cell == null) return;
                 e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
                 CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2),
                     Checked(cell, e.Value) ? CheckBoxState.CheckedNormal : CheckBoxState.UncheckedNormal);

@@ -87,6 +87,75 @@ namespace Tests.Setting
             Assert.That(listed.Select("rptname in ('" + arg_form + "A" + Stamp + "', '" + arg_form + "B" + Stamp + "')").Length, Is.EqualTo(2));
         }
 
+        // 系统设置 › 用户组: a new group's 机构 picked in its grid cell from the organisations' list (a second one entered as
+        // FrmOrgEdit saves it); Administrators' 机构 cell, entered and left, keeps its organisation
+        [Test]
+        public void GroupsOrganisationIsPickedInItsCell()
+        {
+            SettingLogic.OparateOrg orgs = new SettingLogic.OparateOrg();
+            DataSet ds = orgs.InsertRow();
+            DataRow org = ds.Tables[0].Rows[0];
+            string orgname = "机构" + Stamp, name = "组机构" + Stamp;
+            org["orgno"] = "G" + Stamp;
+            org["OrgName"] = org["fullName"] = orgname;
+            Assert.That(FormProbe.Run(() => Assert.That(orgs.SaveData(ds), Is.GreaterThan(0))), Is.Empty);
+            Func<DataGridView, string, int> row = (grid, col) => grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[col].Value.ToString() == (col == "GroupID" ? "1" : name)).Index;
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmGroup"), frm =>
+            {
+                DataGridView grid = Grid(frm);
+                FormProbe.Click(frm, "Btn_Modify_Click");
+                int admin = row(grid, "GroupID");
+                grid.CurrentCell = grid["GroupNmae", admin];
+                grid.CurrentCell = grid["orgid", admin];
+                Assert.That(grid.EditingControl.Text, Is.EqualTo(BaseOp.ReturnOrgName().Select("orgid=1")[0]["orgname"]), "the list shows the group's organisation");
+                grid.CurrentCell = grid["GroupNmae", admin];
+                FormProbe.Click(frm, "Btn_Add_Click");
+                grid.EditingControl.Text = name;
+                int added = grid.CurrentCell.RowIndex;
+                grid.CurrentCell = grid["orgid", added];
+                ComboBox list = (ComboBox)grid.EditingControl;
+                list.SelectedIndex = list.FindStringExact(orgname);
+                grid.CurrentCell = grid["GroupNmae", added];
+                FormProbe.Click(frm, "Btn_Save_Click");
+            });
+            Assert.That(problems, Is.Empty);
+            Assert.That(BaseOp.GetDtP("select orgid from UserGroup where GroupName=@n", new[] { "n" }, new[] { name }).Rows[0][0], Is.EqualTo(org["OrgID"]));
+            Assert.That(BaseOp.GetValue("select orgid from UserGroup where GroupID=1"), Is.EqualTo("1"));
+            string shown = null;
+            Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmGroup"), frm => shown = (string)Grid(frm)["orgid", row(Grid(frm), "GroupNmae")].FormattedValue), Is.Empty);
+            Assert.That(shown, Is.EqualTo(orgname), "reopened, the group shows the organisation picked");
+        }
+
+        // 快递单打印设置 › 修改, 新增 twice: the first row keeps the type "3" and 有效 1 that 新增 gives it (its type cell in edit
+        // mode from the start, its 有效 cell entered and left), the second row's type is picked as "4" in its cell
+        [Test]
+        public void CourierReportsKeepTheirTypeAndValidFlagOrTakeTheTypePicked()
+        {
+            string[] names = { "快递A" + Stamp, "快递B" + Stamp };
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmCourierReport"), frm =>
+            {
+                DataGridView grid = Grid(frm);
+                FormProbe.Click(frm, "Btn_Modify_Click");
+                FormProbe.Click(frm, "Btn_New_Click");
+                int row = grid.CurrentCell.RowIndex;
+                Assert.That(grid.EditingControl.Text, Is.EqualTo("3"), "the type's list shows the new row's type");
+                grid.CurrentCell = grid["isvalid", row];
+                Type(grid, "rptname", row, names[0]);
+                FormProbe.Click(frm, "Btn_New_Click");
+                row = grid.CurrentCell.RowIndex;
+                ComboBox list = (ComboBox)grid.EditingControl;
+                list.SelectedIndex = list.FindStringExact("4");
+                Type(grid, "rptname", row, names[1]);
+                FormProbe.Click(frm, "Btn_Save_Click");
+            });
+            Assert.That(problems, Is.Empty);
+            Func<DataTable, string[]> saved = dt => names.Select(n => dt.Select("rptname='" + n + "'")).Select(r => r[0]["billtype"] + "|" + r[0]["isvalid"]).ToArray();
+            Assert.That(saved(BaseOp.GetDt("select rptname, billtype, isvalid from Params_BillReport")), Is.EqualTo(new[] { "3|1", "4|1" }));
+            DataTable listed = null;
+            Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmCourierReport"), frm => listed = FormProbe.Field<DataTable>(frm, "MyTable")), Is.Empty);
+            Assert.That(saved(listed), Is.EqualTo(new[] { "3|1", "4|1" }), "listed again after reopening");
+        }
+
         [Test]
         public void LoggedInAdministratorIsListedOnLineUntilLogout()
         {
