@@ -15,7 +15,7 @@ namespace BaseClient
         private FrmMessage FrmMessage = null;
         private string isMulSelect="0";
         private System.Data.DataTable Mytable = null;
-        private int OldRow = 0;
+        private int OldRow = -1;
         private string cstype = "";
         private string isUse = "";
         private string isCs = "";
@@ -198,7 +198,7 @@ namespace BaseClient
         {
             string str = MainList.Columns[e.ColumnIndex].Name.ToLower();
             // In single-select mode, ticking a row clears the tick on the row remembered in
-            // OldRow. OldRow starts at 0, so the first tick clears row 0.
+            // OldRow; -1 until a row is ticked.
             if ((str == "selec") && (isMulSelect == "0"))
             {
                 if (OldRow >= 0)

@@ -45,6 +45,28 @@ namespace Tests.MyControls
             });
         }
 
+        /// <summary>
+        /// FrmCollectRegList's Add opens a new receipt; its 客户 find button opens the customer picker, which work fills
+        /// and closes; the receipt's data set comes back.
+        /// </summary>
+        private static DataSet PickForAReceipt(Action<Form> work)
+        {
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            MasterForms.Click(list, "Btn_Add_Click");
+            Form bill = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCollectReg");
+            try
+            {
+                MasterForms.Edit(bill, "Btn_FindCsno_Click", "FrmFindcs", work);
+            }
+            catch (System.Reflection.TargetInvocationException e) when (e.InnerException.StackTrace.Contains("BaseOp.Exchangerate"))
+            {
+                // GetCsInfo ends in BaseOp.Exchangerate, after the customer's columns are in the bill (issue 22)
+            }
+            DataSet set = (DataSet)MasterForms.Field(bill, "MySet");
+            list.Dispose();
+            return set;
+        }
+
         [Test]
         public void CustomerPickedFromTheReceiptsFindButtonLandsInTheBill()
         {
@@ -54,32 +76,44 @@ namespace Tests.MyControls
             NewCustomer(cslist, first);
             NewCustomer(cslist, second);
 
-            // FrmCollectRegList's Add opens a new receipt; its 客户 find button opens the picker
-            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
-            MasterForms.Click(list, "Btn_Add_Click");
-            Form bill = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "FrmCollectReg");
             string[] listed = null;
-            try
+            DataSet set = PickForAReceipt(picker =>
             {
-                MasterForms.Edit(bill, "Btn_FindCsno_Click", "FrmFindcs", picker =>
-                {
-                    MasterForms.Click(picker, "Btn_Qry_Click");
-                    listed = ((DataTable)MasterForms.Field(picker, "Mytable")).Rows.Cast<DataRow>().Select(r => r["客户名称"].ToString()).ToArray();
-                    // the user ticks the second customer's check cell
-                    MasterForms.Control<DataGridView>(picker, "MainList")["selec", Array.IndexOf(listed, second)].Value = 1;
-                    MasterForms.Click(picker, "Btn_Ok_Click");
-                });
-            }
-            catch (System.Reflection.TargetInvocationException e) when (e.InnerException.StackTrace.Contains("BaseOp.Exchangerate"))
-            {
-                // GetCsInfo ends in BaseOp.Exchangerate, after the customer's columns are in the bill (issue 22)
-            }
+                MasterForms.Click(picker, "Btn_Qry_Click");
+                listed = ((DataTable)MasterForms.Field(picker, "Mytable")).Rows.Cast<DataRow>().Select(r => r["客户名称"].ToString()).ToArray();
+                // the user ticks the second customer's check cell
+                MasterForms.Control<DataGridView>(picker, "MainList")["selec", Array.IndexOf(listed, second)].Value = 1;
+                MasterForms.Click(picker, "Btn_Ok_Click");
+            });
 
             Assert.That(listed, Is.SupersetOf(new[] { first, second }), "the picker lists the customers entered in 客户资料");
-            DataSet set = (DataSet)MasterForms.Field(bill, "MySet");
             Assert.That(set.Tables[0].Rows[0]["csname"], Is.EqualTo(second), "the picked customer's name is in the bill");
             Assert.That(set.Tables[0].Rows[0]["cscur"], Is.EqualTo("RMB"), "and its currency");
-            list.Dispose();
+            cslist.Dispose();
+        }
+
+        // Single select: the first row ticked as the user ticks it (Space on its check cell: the grid's CellClick and
+        // CellContentClick, FrmFindcs's clearing of the row ticked before among them) is the customer OK hands to the bill
+        [Test]
+        public void FirstCustomerTickedInThePickerLandsInTheBill()
+        {
+            MasterForms.Start();
+            Form cslist = MasterForms.Open("FrmCsList");
+            NewCustomer(cslist, Unique("P"));
+            object first = null;
+            DataSet set = PickForAReceipt(picker =>
+            {
+                MasterForms.Click(picker, "Btn_Qry_Click");
+                DataGridView grid = MasterForms.Control<DataGridView>(picker, "MainList");
+                first = ((DataRowView)grid.Rows[0].DataBoundItem)["csname"];
+                PickerTests.Activate(picker);
+                grid.Focus();
+                grid.CurrentCell = grid["selec", 0];
+                PickerTests.Press("space");
+                MasterForms.Click(picker, "Btn_Ok_Click");
+            });
+            Assert.That(MasterForms.Messages, Is.Empty, "OK finds a ticked customer");
+            Assert.That(set.Tables[0].Rows[0]["csname"], Is.EqualTo(first));
             cslist.Dispose();
         }
 
