@@ -11,9 +11,16 @@ namespace CyrivexLogic
     {
         public DataTable RetrieveList()
         {
-            return Param.GetDt("select 0 as selec,b.*,isnull(b.Money,0)+isnull((select sum(c.rmbamt) from CollectReg c where c.accountno=b.Accountno and isnull(c.isdel,0)=0),0)" +
+            DataTable dt = Param.GetDt("select 0 as selec,b.*,b.bankueser as BankUser,b.currency as aCurrency,b.threesubjectcode as three_id,b.subject as three_subject,isnull(b.Money,0)+isnull((select sum(c.rmbamt) from CollectReg c where c.accountno=b.Accountno and isnull(c.isdel,0)=0),0)" +
                 "-isnull((select sum(a.realamt) from Accbill a where a.selfaccount=b.Accountno and isnull(a.isdel,0)=0 and a.billtype<>'1'),0) as amt" +
                 " from READ_BankAccount b where b.orgid=@p0 and isnull(b.isdel,0)=0 order by b.Accountid", BaseOp.Orgid);
+            // FrmBankEdit hands its saved row (FinAccount's columns) to this list by column name (BaseOp.ShareData); the list's own names follow the row's
+            string[] names = { "BankUeser", "BankUser", "Currency", "aCurrency", "threesubjectcode", "three_id", "subject", "three_subject" };
+            for (int i = 0; i < names.Length; i += 2)
+            {
+                dt.Columns[names[i]].Expression = names[i + 1];
+            }
+            return dt;
         }
 
         /// <summary>

@@ -250,8 +250,8 @@ namespace Tests.Finance
                 Is.EqualTo(new[] { "S" + sub[1] + " 60 0", "S" + sub[2] + " 0 60" }));
         }
         /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved; with a subject taken from its picker, or with none (its
-        /// question answered No).</summary>
-        internal static void BankAccount(string bank, string accountno, string subject = null)
+        /// question answered No). Gives what the list then shows of the account: 银行, 币别, 科目编码 and 科目名称.</summary>
+        internal static string BankAccount(string bank, string accountno, string subject = null)
         {
             Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
             try
@@ -269,6 +269,8 @@ namespace Tests.Finance
                 }
                 Modal(edit, "Btn_Save_Click", null, f => { }, DialogResult.No);
                 edit.Close();
+                DataGridViewRow shown = Get<DataGridView>(list, "MainList").Rows.Cast<DataGridViewRow>().First(r => r.Cells["Accountno"].Value.ToString() == accountno);
+                return string.Join(" ", new[] { "BankUeser", "Currency", "threesubjectcode", "subject" }.Select(c => shown.Cells[c].Value.ToString()));
             }
             finally
             {
@@ -289,6 +291,8 @@ namespace Tests.Finance
             Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("工商银行"));
             Assert.That(Value("select currency from read_bankaccount where accountno = @p0", no), Is.EqualTo("RMB"));
         }
+        // 物流银行账户管理 › 新增 on a subject taken from FrmBankEdit's picker: saved, and shown in the list at once with its
+        // bank, currency and subject (the list's names follow those of the row the edit form hands it)
         [Test]
         public void BankAccountOnAPickedSubject()
         {
@@ -296,10 +300,11 @@ namespace Tests.Finance
             string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
             long mark = ServerLog.Mark();
             string no = "63" + DateTime.Now.Ticks;
-            BankAccount("建设银行", no, sub[1]);
+            string listed = BankAccount("建设银行", no, sub[1]);
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(listed, Is.EqualTo("建设银行 RMB " + sub[1] + " S" + sub[1]), "the list shows the saved account at once");
             Assert.That(Value("select threesubjectcode + ' ' + subject from read_bankaccount where accountno = @p0", no), Is.EqualTo(sub[1] + " S" + sub[1]));
         }
         [Test]
