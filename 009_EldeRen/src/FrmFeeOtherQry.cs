@@ -98,13 +98,13 @@ namespace EldeRen
             //申请日期
             if (feedate_bg.Text != "")
             {
-                // Dates are wrapped in # as date literals, matching DataTable filter syntax; the
-                // picker's yyyy-MM-dd format keeps the text parseable.
-                sb.Append(" And apply_date >= #"+feedate_bg.Text+"#");
+                // Dates are quoted as SQL text literals: the list's query (Logic.RetrieveList) runs
+                // the condition on the server.
+                sb.Append(" And apply_date >= '"+feedate_bg.Text+"'");
             }
             if (feedate_ed.Text != "")
             {
-                sb.Append(" And apply_date <= #"+feedate_ed.Text+"#");
+                sb.Append(" And apply_date <= '"+feedate_ed.Text+"'");
             }
 
             //单号

@@ -539,27 +539,45 @@ namespace Tests.Finance
             Assert.That(Value("select currency + ' ' + cast(amt as varchar) + ' ' + cast(exchangerate as varchar) from companyfee where csname = @p0", cs),
                 Is.EqualTo("USD 200.0000 7.100000"));
         }
-        // 物流其它科目余额调整 › 查询: the subject code taken from the picker
+        // 物流其它科目余额调整 › 查询: the dates (申请日期, as the dialog fills them) and the subject code taken from the
+        // picker find the bill entered on that subject
         [Test]
         public void OtherFeeQueryOnAPickedSubject()
         {
             FinanceForms.Start();
             string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
+            long mark = ServerLog.Mark();
             Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            DataRow[] found;
             try
             {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmFeeOther");
+                foreach (string[] v in new[] { new[] { "csname", "F" + sub[2] }, new[] { "subjectlist", sub[2] } })
+                {
+                    Control box = Get<Control>(edit, v[0]);
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
                 Modal(list, "Btn_Qry_Click", "FrmFeeOtherQry", qry =>
                 {
                     Modal(qry, "Btn_FindCsno_Click", "FrmEditSubject", picker => PickSubject(picker, sub[2]));
                     Assert.That(Get<Control>(qry, "subjectcode").Text, Is.EqualTo(sub[2]));
-                    FinanceForms.Click(qry, "Btn_Close_Click");
+                    FinanceForms.Click(qry, "Btn_Qry_Click");
                 });
+                FinanceForms.Pump(list);
+                found = ((DataTable)Get<DataGridView>(list, "MainList").DataSource).Select("Feeid is not null");
             }
             finally
             {
                 list.Close();
             }
             Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(found.Select(r => r["csname"].ToString()), Is.EqualTo(new[] { "F" + sub[2] }));
         }
         // 科目余额表: the range's ends taken from its two pickers (the first sets both)
         [Test]
