@@ -1473,7 +1473,7 @@ namespace EldeRen
             // example "12,15,20". An empty grid passes "".
             for (int i = 0; i < GridList.Rows.Count; i++)
             {
-                string feeid = GridList["fee_did", i].Value.ToString();
+                string feeid = GridList["Fee_did", i].Value.ToString();
                 if (feeids == "")
                 {
                     feeids = feeid;

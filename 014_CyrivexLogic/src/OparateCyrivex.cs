@@ -436,7 +436,7 @@ namespace CyrivexLogic
 
         /// <summary>
         /// 客户未结费用 (FrmSelectInvoice). 表别名 t (费用), cs (客户, 结算单位) 和 ffip (费用所属的入仓单) 供画面的条件使用;
-        /// selectamt 为本次结算金额 (画面的 "本次").
+        /// selectamt 为本次结算金额 (画面的 "本次"); 画面的本次按 (币别列) * 汇率 算出, 收款单 (FrmCyrivexEdit2) 以 费用明细 (未结金额) 为币别列, 应付 (1) 为汇率.
         /// </summary>
         public DataTable SelectStillInvoice(long arg_csid, string arg_billtype, string arg_where)
         {
@@ -451,7 +451,7 @@ namespace CyrivexLogic
         private static string StillInvoiceSql(string arg_where)
         {
             return "select 0 as selec,t.fee_did as isys_id,t.csname,t.tabno,t.indate,t.contractno,t.carriageno,t.sealno,t.jsdw,t.feename as pname,t.currency,t.exchangerate," +
-                " t.amt as accept_amt1,t.still_amt,0.00 as selectamt,t.fromtype,t.creater" +
+                " t.amt as accept_amt1,t.still_amt,0.00 as selectamt,t.fromtype,t.creater,t.still_amt as 费用明细,1 as 应付" +
                 " from Fee_D t left join cs on cs.csid=t.csid left join Store ffip on ffip.storeid=t.storeid" +
                 " where isnull(t.isdel,0)=0 and t.orgid=@p0 and t.feetype=@p1 and isnull(t.still_amt,0)<>0 " + arg_where;
         }

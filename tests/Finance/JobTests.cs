@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -206,6 +207,77 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
             Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee settled");
+        }
+
+        // 物流收款业务 › 增加 › 添加费用, twice (the second reads the lines already taken): FrmSelectInvoice lists the customer's
+        // open receivables (结算单位, 本次 as (费用明细) *应付), a tick adds one to the bill; with the receipt chosen it saves
+        [Test]
+        public void ReceivablesAddedToASettlement()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
+            string no = "89" + DateTime.Now.Ticks;
+            AccountsJobTests.BankAccount("招商银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            DataRow[] fees = { Receivable(csid, 60, "A" + csid), Receivable(csid, 40, "B" + csid) };
+            Form regs = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            FinanceForms.Click(regs, "Btn_Add_Click");
+            Form reg = AccountsJobTests.Shown("FrmCollectReg");
+            AccountsJobTests.Receipt(reg, cs, no, "100");
+            reg.Close();
+            regs.Close();
+            long regid = long.Parse(AccountsJobTests.Value("select collectregid from collectreg where accountno = @p0", no));
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            List<string> offered = new List<string>();
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
+                Control name = AccountsJobTests.Get<Control>(edit, "csname");
+                name.Focus();
+                name.Text = cs;
+                AccountsJobTests.Leave(name);
+                foreach (DataRow fee in fees)
+                {
+                    AccountsJobTests.Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", dialog =>
+                    {
+                        AccountsJobTests.Get<Control>(dialog, "Txt_jsdw").Text = cs;
+                        FinanceForms.Click(dialog, "Btn_qry_Click");
+                        DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "GridList");
+                        offered.Add(string.Join(" ", ((DataTable)grid.DataSource).Select("", "isys_id").Select(r => Convert.ToDecimal(r["stillamt"]).ToString("0"))));
+                        Tests.MyControls.PickerTests.Activate(dialog);
+                        grid.Focus();
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["isys_id"].ToString() == fee["fee_did"].ToString()).Cells["selec"];
+                        Tests.MyControls.PickerTests.Press("space");
+                        FinanceForms.Click(dialog, "Btn_Ok_Click");
+                    });
+                }
+                AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
+                {
+                    FinanceForms.Pump(dialog);
+                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "MainList");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["accountdate"];
+                    FinanceForms.Click(dialog, "Btn_Ok_Click");
+                });
+                AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(offered, Is.EqualTo(new[] { "60 40", "60 40" }), "the customer's open receivables, twice");
+            foreach (DataRow fee in fees)
+            {
+                Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee settled");
+            }
+            Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
         }
 
         /// <summary>A payable (应付) fee bill of the customer, saved through OparateFee as FrmInputFee saves it; arg_storeid the bill it belongs to.</summary>
