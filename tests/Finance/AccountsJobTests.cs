@@ -250,8 +250,8 @@ namespace Tests.Finance
                 Is.EqualTo(new[] { "S" + sub[1] + " 60 0", "S" + sub[2] + " 0 60" }));
         }
         /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved; with a subject taken from its picker, or with none (its
-        /// question answered No).</summary>
-        internal static void BankAccount(string bank, string accountno, string subject = null)
+        /// question answered No). Gives what the list then shows of the account: 银行, 币别, 科目编码 and 科目名称.</summary>
+        internal static string BankAccount(string bank, string accountno, string subject = null)
         {
             Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
             try
@@ -269,6 +269,8 @@ namespace Tests.Finance
                 }
                 Modal(edit, "Btn_Save_Click", null, f => { }, DialogResult.No);
                 edit.Close();
+                DataGridViewRow shown = Get<DataGridView>(list, "MainList").Rows.Cast<DataGridViewRow>().First(r => r.Cells["Accountno"].Value.ToString() == accountno);
+                return string.Join(" ", new[] { "BankUeser", "Currency", "threesubjectcode", "subject" }.Select(c => shown.Cells[c].Value.ToString()));
             }
             finally
             {
@@ -289,6 +291,8 @@ namespace Tests.Finance
             Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("工商银行"));
             Assert.That(Value("select currency from read_bankaccount where accountno = @p0", no), Is.EqualTo("RMB"));
         }
+        // 物流银行账户管理 › 新增 on a subject taken from FrmBankEdit's picker: saved, and shown in the list at once with its
+        // bank, currency and subject (the list's names follow those of the row the edit form hands it)
         [Test]
         public void BankAccountOnAPickedSubject()
         {
@@ -296,10 +300,11 @@ namespace Tests.Finance
             string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
             long mark = ServerLog.Mark();
             string no = "63" + DateTime.Now.Ticks;
-            BankAccount("建设银行", no, sub[1]);
+            string listed = BankAccount("建设银行", no, sub[1]);
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(listed, Is.EqualTo("建设银行 RMB " + sub[1] + " S" + sub[1]), "the list shows the saved account at once");
             Assert.That(Value("select threesubjectcode + ' ' + subject from read_bankaccount where accountno = @p0", no), Is.EqualTo(sub[1] + " S" + sub[1]));
         }
         [Test]
@@ -534,27 +539,45 @@ namespace Tests.Finance
             Assert.That(Value("select currency + ' ' + cast(amt as varchar) + ' ' + cast(exchangerate as varchar) from companyfee where csname = @p0", cs),
                 Is.EqualTo("USD 200.0000 7.100000"));
         }
-        // 物流其它科目余额调整 › 查询: the subject code taken from the picker
+        // 物流其它科目余额调整 › 查询: the dates (申请日期, as the dialog fills them) and the subject code taken from the
+        // picker find the bill entered on that subject
         [Test]
         public void OtherFeeQueryOnAPickedSubject()
         {
             FinanceForms.Start();
             string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
+            long mark = ServerLog.Mark();
             Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            DataRow[] found;
             try
             {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmFeeOther");
+                foreach (string[] v in new[] { new[] { "csname", "F" + sub[2] }, new[] { "subjectlist", sub[2] } })
+                {
+                    Control box = Get<Control>(edit, v[0]);
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
                 Modal(list, "Btn_Qry_Click", "FrmFeeOtherQry", qry =>
                 {
                     Modal(qry, "Btn_FindCsno_Click", "FrmEditSubject", picker => PickSubject(picker, sub[2]));
                     Assert.That(Get<Control>(qry, "subjectcode").Text, Is.EqualTo(sub[2]));
-                    FinanceForms.Click(qry, "Btn_Close_Click");
+                    FinanceForms.Click(qry, "Btn_Qry_Click");
                 });
+                FinanceForms.Pump(list);
+                found = ((DataTable)Get<DataGridView>(list, "MainList").DataSource).Select("Feeid is not null");
             }
             finally
             {
                 list.Close();
             }
             Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(found.Select(r => r["csname"].ToString()), Is.EqualTo(new[] { "F" + sub[2] }));
         }
         // 科目余额表: the range's ends taken from its two pickers (the first sets both)
         [Test]
