@@ -35,6 +35,7 @@ namespace BaseClient
         {
             if (!Mark(arg_control)) return;
             arg_control.ControlAdded += (s, e) => Hook(e.Control);
+            arg_control.VisibleChanged += (s, e) => { if (arg_control.Visible) Stack(arg_control); };
             arg_control.DataBindings.CollectionChanged += (s, e) => { Bind(e.Element as Binding); Cleared(arg_control, e.Action); };
             arg_control.KeyDown += (s, e) => Typing.GetOrCreateValue(arg_control);
             EventHandler left = (s, e) => { Typing.Remove(arg_control); Write(arg_control); };
@@ -206,6 +207,24 @@ namespace BaseClient
                 return false;
             }
         }
+
+        // .NET stacks a container's children in their order (the first on top); Mono leaves a zero-sized child's window
+        // unmapped and out of the stacking, yet stacks the child after it just under that window's old place, so that the
+        // children before it (FrmCredenceQry's picker buttons, before its empty label) went under those after it. The
+        // shown children are stacked again in their order.
+        private static void Stack(Control arg_control)
+        {
+            Control upper = null;
+            foreach (Control c in arg_control.Controls)
+            {
+                if (!c.IsHandleCreated || !c.Visible || c.Width == 0 || c.Height == 0) continue;
+                if (upper != null) SetZOrder.Invoke(null, new object[] { c.Handle, upper.Handle, false, false });
+                upper = c;
+            }
+        }
+
+        // Mono's window stacking call (XplatUI.SetZOrder: the window, the one it goes under, top, bottom)
+        private static readonly MethodInfo SetZOrder = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SetZOrder", BindingFlags.Static | BindingFlags.NonPublic);
 
         // Combo columns: their cells are ComboCells, a column bound to a list shows the item's DisplayMember for the value, and
         // one with neither a list nor items is not edited in place (Mono's would commit its empty text over the value); an

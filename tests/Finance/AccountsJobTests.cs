@@ -539,6 +539,27 @@ namespace Tests.Finance
             Assert.That(Value("select currency + ' ' + cast(amt as varchar) + ' ' + cast(exchangerate as varchar) from companyfee where csname = @p0", cs),
                 Is.EqualTo("USD 200.0000 7.100000"));
         }
+        // 凭证查询 (FrmCredenceList › 查询): the 科目代码 picker button, over the end of its box, takes a mouse click and
+        // fills the box from the picker
+        [Test]
+        public void VoucherQueryPickerButtonTakesTheClick()
+        {
+            FinanceForms.Start();
+            Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
+            try
+            {
+                Modal(list, "Btn_Qry_Click", "FrmCredenceQry", qry =>
+                {
+                    Modal(() => Tests.MyControls.PickerTests.ClickOn(Get<Control>(qry, "myFlatButton1")), "a click", "FrmEditSubject", picker => PickSubject(picker, "1122"));
+                    Assert.That(Get<Control>(qry, "subjectcode").Text, Is.EqualTo("1122"));
+                });
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
         // 物流其它科目余额调整 › 查询: the dates (申请日期, as the dialog fills them) and the subject code taken from the
         // picker find the bill entered on that subject
         [Test]

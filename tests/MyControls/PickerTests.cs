@@ -117,6 +117,22 @@ namespace Tests.MyControls
             XSync(display, false);
         }
 
+        /// <summary>Clicks the middle of the control with the mouse, leaving the events to the message loop, which runs
+        /// for a while.</summary>
+        internal static void ClickOn(Control c)
+        {
+            if (display == IntPtr.Zero)
+            {
+                display = XOpenDisplay(IntPtr.Zero);
+            }
+            System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+            XTestFakeMotionEvent(display, -1, p.X, p.Y, IntPtr.Zero);
+            XTestFakeButtonEvent(display, 1, true, IntPtr.Zero);
+            XTestFakeButtonEvent(display, 1, false, IntPtr.Zero);
+            XSync(display, false);
+            Pump(500);
+        }
+
         private static void Pump(int ms)
         {
             Stopwatch watch = Stopwatch.StartNew();
@@ -133,6 +149,8 @@ namespace Tests.MyControls
         [DllImport("libX11.so.6")] private static extern IntPtr XStringToKeysym(string name);
         [DllImport("libX11.so.6")] private static extern byte XKeysymToKeycode(IntPtr display, IntPtr keysym);
         [DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr display, uint keycode, bool press, IntPtr delay);
+        [DllImport("libXtst.so.6")] private static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, IntPtr delay);
+        [DllImport("libXtst.so.6")] private static extern int XTestFakeButtonEvent(IntPtr display, uint button, bool press, IntPtr delay);
         [DllImport("libX11.so.6")] private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
 
         private static IntPtr display;
