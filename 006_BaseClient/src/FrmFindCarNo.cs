@@ -22,7 +22,7 @@ namespace BaseClient
 
         private DataTable Mytable;
 
-        private int OldRow;
+        private int OldRow = -1;
 
         private FrmMessage FrmMessage;
         #endregion

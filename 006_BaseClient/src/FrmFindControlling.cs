@@ -323,7 +323,7 @@ namespace BaseClient
         /// </summary>
         public DataRow[] SelectRow = null;
         private DataTable Mytable;
-        private int OldRow;
+        private int OldRow = -1;
         private FrmMessage FrmMessage;
 
         /// <summary>
@@ -407,7 +407,7 @@ namespace BaseClient
                     if (this.OldRow >= 0)
                     {
                         // In single-select mode the row ticked before is cleared, so at most one
-                        // row stays ticked. OldRow starts at 0, so the first click clears row 0.
+                        // row stays ticked. OldRow is -1 until a row is ticked.
                         this.MainList["selec", OldRow].Value = "0";
                     }
                     this.OldRow = e.RowIndex;

@@ -24,7 +24,7 @@ namespace BaseClient
         /// <summary>
         /// 旧行号
         /// </summary>
-        private int OldRow;
+        private int OldRow = -1;
 
         private FrmMessage FrmMessage;
 
@@ -128,8 +128,8 @@ namespace BaseClient
         /// <param name="e"></param>
         private void MainList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // In single-select mode ("0"), ticking a box clears the previously ticked row. OldRow
-            // starts at 0, so the first click also writes "0" to row 0.
+            // In single-select mode ("0"), ticking a box clears the previously ticked row; OldRow
+            // is -1 until a row is ticked.
             string colname = MainList.Columns[e.ColumnIndex].Name.ToLower();
             if (colname == "selec" && if_MulSelect == "0")
             {

@@ -15,7 +15,7 @@ namespace BaseClient
         private string isUse = "";
         private string isCs = "";
         private DataTable Mytable;
-        private int OldRow;
+        private int OldRow = -1;
         #endregion
         public FrmFindExternalsupplier(string arg_isMulSelect)
         {

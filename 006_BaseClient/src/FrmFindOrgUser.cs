@@ -101,7 +101,7 @@ namespace BaseClient
 
         
         #region 单选方法 与坚选框勾选方法
-        int OldRow;
+        int OldRow = -1;
         private void MainList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             string name = this.MainList.Columns[e.ColumnIndex].Name.ToLower();

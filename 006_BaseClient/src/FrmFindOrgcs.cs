@@ -14,7 +14,7 @@ namespace BaseClient
         public DataRow[] SelectRow;
         private FrmMessage FrmMessage;
         private DataTable Mytable;
-        private int OldRow;
+        private int OldRow = -1;
         private string isMulSelect = "0";
         private string _orgid = "";
         private  string isUse = "";

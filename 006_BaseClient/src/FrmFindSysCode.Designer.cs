@@ -11,7 +11,7 @@ namespace BaseClient
 		FrmMessage FrmMessage;
 		String if_MulSelect="N";
 		DataTable Mytable;
-		Int32 OldRow;
+		Int32 OldRow=-1;
 		String codetype="";
         #region 窗体设计器生成的代码
 		private System.ComponentModel.IContainer components;

@@ -18,7 +18,7 @@ namespace BaseClient
         private FrmMessage FrmMessage;
         private string if_MulSelect = "0";
         private DataTable Mytable;
-        private int OldRow;
+        private int OldRow = -1;
 
         private void Frm_Load(object sender, EventArgs e)
         {

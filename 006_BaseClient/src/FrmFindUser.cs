@@ -27,10 +27,10 @@ namespace BaseClient
         private string if_MulSelect;
         private DataTable Mytable;
         /// <summary>
-        /// Row whose tick is cleared when another row is ticked in single-selection mode; it starts
-        /// at 0, so the first tick also clears row 0.
+        /// Row whose tick is cleared when another row is ticked in single-selection mode; -1 until
+        /// a row is ticked.
         /// </summary>
-        private int OldRow;
+        private int OldRow = -1;
 
         #endregion  丢到该窗体的对象部分
         

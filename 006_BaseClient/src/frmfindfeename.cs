@@ -21,7 +21,7 @@ namespace BaseClient
         public  DataRow[] SelectRow;
         string is_MulSelect = "0" ;
         DataTable Mytable;
-        int OldRow;
+        int OldRow = -1;
         string  Feetype="" ;
         FrmMessage FrmMessage;
 
@@ -171,8 +171,7 @@ namespace BaseClient
            // 切换选择CHECK状态
             string ColumNameTmp = ((DataGridView)MainList).Columns[e.ColumnIndex].Name.ToLower();
             // In single-select mode the previously ticked row is cleared before the new row is
-            // remembered, so at most one row stays ticked. OldRow starts at 0, so the first click
-            // clears row 0.
+            // remembered, so at most one row stays ticked. OldRow is -1 until a row is ticked.
             if (ColumNameTmp == "number" && is_MulSelect== "0")
             {
                 if (OldRow >= 0)

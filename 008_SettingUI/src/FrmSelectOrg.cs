@@ -11,7 +11,7 @@ namespace SettingUI
         private BaseClient.FrmMessage FrmMessage;
         private string if_MulSelect;
         DataTable Mytable;
-        int OldRow; 
+        int OldRow = -1;
         string cstype;
         public FrmSelectOrg(string arg_if_MulSelect)
         {
@@ -117,7 +117,6 @@ namespace SettingUI
             if (curcol == "selec" && if_MulSelect=="0")
             {
        
-                // OldRow starts at 0, so the first tick in single-select mode also clears row 0.
                 if (OldRow >=0)
                 {
  
