@@ -556,7 +556,7 @@ namespace MyControls
                 DataGridViewRow dgvr = base.Rows[base.Rows.Count - 1];
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
-                dgvr.Cells[0].Value = "合计：";
+                PushValue(dgvr.Cells[0], "合计：");
                 string[] str_cols = arg_colname.Split(new char[]   { ';' });
                 foreach (string str_col in str_cols)
                 {
@@ -583,7 +583,7 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 // The label goes into the given column index instead of column 0.
-                dgvr.Cells[arg_colindex].Value = "合计：";
+                PushValue(dgvr.Cells[arg_colindex], "合计：");
                 string[] str_cols = arg_colname.Split(new char[] { ';' });
                 foreach (string str_col in str_cols)
                 {
@@ -604,7 +604,7 @@ namespace MyControls
                 DataGridViewRow dgvr = base.Rows[base.Rows.Count - 1];
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
-                dgvr.Cells[0].Value = "合计：";
+                PushValue(dgvr.Cells[0], "合计：");
                 string[] str_cols = arg_colname.Split(new char[] { ';' });
                 foreach (string str_col in str_cols)
                 {
@@ -612,6 +612,25 @@ namespace MyControls
                         dgvr.Cells[dvcolname].Value = dt.Compute("Sum(" + str_col + ")", "");
                 }
 
+            }
+        }
+
+        // A value set into a cell as .NET's grid sets it, through its data connection: one that the bound field can't take
+        // raises DataError (Commit) with the exception and is left out, thrown only where the handler asks for it. Mono's
+        // cell sets the field itself and throws: the 合计 label in a number column ended a list's RunWorkerCompleted
+        // before it closed its loading box.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void PushValue(DataGridViewCell arg_cell, object arg_value)
+        {
+            try
+            {
+                arg_cell.Value = arg_value;
+            }
+            catch (Exception err)
+            {
+                DataGridViewDataErrorEventArgs e = new DataGridViewDataErrorEventArgs(err, arg_cell.ColumnIndex, arg_cell.RowIndex, DataGridViewDataErrorContexts.Commit);
+                OnDataError(true, e);
+                if (e.ThrowException) throw e.Exception;
             }
         }
 

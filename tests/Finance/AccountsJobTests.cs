@@ -579,6 +579,53 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(found.Select(r => r["csname"].ToString()), Is.EqualTo(new[] { "F" + sub[2] }));
         }
+        // 物流其它科目余额调整 opened as its menu does, with a bill in it: the list shows its bills and ShowSum's totals row
+        // under them, and its loading box closes (the 合计 label, which the first column, bound to the int select, can't
+        // take, goes to the grid's DataError as on .NET; Mono's cell threw it out of RunWorkerCompleted)
+        [Test]
+        public void OtherFeeListWithABillClosesItsLoadingBox()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string cs = "F" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmFeeOther");
+                foreach (string[] v in new[] { new[] { "csname", cs }, new[] { "amt", "200" } })
+                {
+                    Control box = Get<Control>(edit, v[0]);
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            try
+            {
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                DataTable shown = (DataTable)grid.DataSource;
+                DataRow sum = shown.Rows[shown.Rows.Count - 1];
+                Assert.That(Get<Form>(list, "FrmMessage").Visible, Is.False, "the loading box");
+                Assert.That(shown.Select("csname = '" + cs + "'").Length, Is.EqualTo(1));
+                Assert.That(grid.Rows.Count, Is.EqualTo(shown.Rows.Count));
+                Assert.That(sum["Feeid"], Is.EqualTo(DBNull.Value));
+                Assert.That(sum["amt"], Is.EqualTo(shown.Compute("Sum(amt)", "Feeid is not null")));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
         // 科目余额表: the range's ends taken from its two pickers (the first sets both)
         [Test]
         public void SubjectBalanceRangeOfPickedSubjects()
