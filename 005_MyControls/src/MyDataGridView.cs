@@ -542,6 +542,9 @@ namespace MyControls
             }
         }
 
+        // The separators of ShowSum's column list: its callers write ';', ',', '#' or '|'.
+        private static readonly char[] SumSeparators = new char[] { ';', ',', '#', '|' };
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ShowSum(string arg_colname) //联合统计
         {
@@ -557,7 +560,7 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 PushValue(dgvr.Cells[0], "合计：");
-                string[] str_cols = arg_colname.Split(new char[]   { ';' });
+                string[] str_cols = arg_colname.Split(SumSeparators);
                 foreach (string str_col in str_cols)
                 {
                     if (str_col != "")
@@ -584,7 +587,7 @@ namespace MyControls
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 // The label goes into the given column index instead of column 0.
                 PushValue(dgvr.Cells[arg_colindex], "合计：");
-                string[] str_cols = arg_colname.Split(new char[] { ';' });
+                string[] str_cols = arg_colname.Split(SumSeparators);
                 foreach (string str_col in str_cols)
                 {
                     if (str_col != "")
@@ -605,7 +608,7 @@ namespace MyControls
                 dgvr.ReadOnly = true;
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 PushValue(dgvr.Cells[0], "合计：");
-                string[] str_cols = arg_colname.Split(new char[] { ';' });
+                string[] str_cols = arg_colname.Split(SumSeparators);
                 foreach (string str_col in str_cols)
                 {
                     if (str_col != "")

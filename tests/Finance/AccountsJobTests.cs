@@ -647,6 +647,31 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // 物流付款凭单录入 with a voucher: the totals row sums both columns of its list (debitamt,creditamt) and the loading
+        // box closes
+        [Test]
+        public void VoucherListSumsItsDebitsAndCredits()
+        {
+            FinanceForms.Start();
+            Voucher("S" + DateTime.Now.Ticks, "1002", "1122", 40);
+            Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Rabtn_Three_Click");
+                FinanceForms.Pump(list);
+                DataTable shown = (DataTable)Get<DataGridView>(list, "MainList").DataSource;
+                DataRow sum = shown.Rows[shown.Rows.Count - 1];
+                Assert.That(Get<Form>(list, "FrmMessage").Visible, Is.False, "the loading box");
+                Assert.That(sum["CredenceID"], Is.EqualTo(DBNull.Value));
+                Assert.That(sum["debitamt"], Is.EqualTo(shown.Compute("Sum(debitamt)", "CredenceID is not null")));
+                Assert.That(sum["creditamt"], Is.EqualTo(shown.Compute("Sum(creditamt)", "CredenceID is not null")));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
         // 科目余额表: the range's ends taken from its two pickers (the first sets both)
         [Test]
         public void SubjectBalanceRangeOfPickedSubjects()
