@@ -150,6 +150,23 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        /// <summary>A bank account of bank, and a receipt of amt for the customer cs into it, typed through 物流收款特殊业务 ›
+        /// 新增; the receipt's CollectRegID.</summary>
+        private static long TypedReceipt(string cs, string bank, string amt)
+        {
+            string no = "8" + DateTime.Now.Ticks;
+            AccountsJobTests.BankAccount(bank, no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            Form regs = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            FinanceForms.Click(regs, "Btn_Add_Click");
+            Form reg = AccountsJobTests.Shown("FrmCollectReg");
+            AccountsJobTests.Receipt(reg, cs, no, amt);
+            reg.Close();
+            regs.Close();
+            return long.Parse(AccountsJobTests.Value("select collectregid from collectreg where accountno = @p0", no));
+        }
+
         // 物流收款业务 › 增加: a receipt typed into FrmCollectReg for a customer is offered by 选择收款登记
         // (FrmSelectCollectReg, exec sp_csbankauo_qry) once the customer is chosen, taken, and settles his fee (自动冲减)
         [Test]
@@ -158,19 +175,9 @@ namespace Tests.Finance
             string cs = AccountsJobTests.Customer();
             FinanceForms.Start();
             long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
-            string no = "87" + DateTime.Now.Ticks;
-            AccountsJobTests.BankAccount("交通银行", no);
-            GetBaseData.GetAccount();
-            FinanceForms.Messages.Clear();
             DataRow fee = Receivable(csid, 100, "C" + csid);
             long mark = ServerLog.Mark();
-            Form regs = FinanceForms.Open("FrmCollectRegList", new object[0]);
-            FinanceForms.Click(regs, "Btn_Add_Click");
-            Form reg = AccountsJobTests.Shown("FrmCollectReg");
-            AccountsJobTests.Receipt(reg, cs, no, "100");
-            reg.Close();
-            regs.Close();
-            long regid = long.Parse(AccountsJobTests.Value("select collectregid from collectreg where accountno = @p0", no));
+            long regid = TypedReceipt(cs, "交通银行", "100");
 
             Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
             try
@@ -217,18 +224,8 @@ namespace Tests.Finance
             string cs = AccountsJobTests.Customer();
             FinanceForms.Start();
             long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
-            string no = "89" + DateTime.Now.Ticks;
-            AccountsJobTests.BankAccount("招商银行", no);
-            GetBaseData.GetAccount();
-            FinanceForms.Messages.Clear();
             DataRow[] fees = { Receivable(csid, 60, "A" + csid), Receivable(csid, 40, "B" + csid) };
-            Form regs = FinanceForms.Open("FrmCollectRegList", new object[0]);
-            FinanceForms.Click(regs, "Btn_Add_Click");
-            Form reg = AccountsJobTests.Shown("FrmCollectReg");
-            AccountsJobTests.Receipt(reg, cs, no, "100");
-            reg.Close();
-            regs.Close();
-            long regid = long.Parse(AccountsJobTests.Value("select collectregid from collectreg where accountno = @p0", no));
+            long regid = TypedReceipt(cs, "招商银行", "100");
             long mark = ServerLog.Mark();
             Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
             List<string> offered = new List<string>();
