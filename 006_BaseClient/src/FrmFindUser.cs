@@ -163,9 +163,10 @@ namespace BaseClient
             else
             {
                 // Every user with his whole row (the pick's userid, userno, username, ...) and the unticked
-                // selec flag the other pickers select; Btn_Qry's conditions name its columns unqualified.
+                // selec flag as a number, as the other pickers select it (a tick writes True, which Selec=1 reads as 1);
+                // Btn_Qry's conditions name its columns unqualified.
                 Mytable = BaseOp.GetDt(@"
-                select '0' selec, *
+                select 0 selec, *
                 from eim_user
                 where orgid = "  + BaseOp.Orgid.ToString() + e.Argument.ToString());
             }

@@ -204,7 +204,7 @@ namespace SettingUI
             {
                 this.whsno.DisplayField = "whsname";
                 this.whsno.SetFilterCol = "whsname";
-                this.whsno.SetColName = "whsno";
+                this.whsno.SetColName = "id";
                 this.whsno.IsExists = false;
                 this.whsno.Dt = BaseOp.whs;
             }
@@ -220,9 +220,10 @@ namespace SettingUI
         private void SelectWhs(object sender, DataWindow.AfterSelectorEventArgs e)
         {
             // The picked values are written to the bound DataRow instead of the cells, so the
-            // read-only name columns refresh through binding.
+            // read-only name columns refresh through binding. The warehouse's number is its id
+            // (BaseOp.whs, as GetBaseData.Getwhs and the warehouse list give it, has no whsno).
             DataRow thisrow = ((DataRowView)this.WhsList.Rows[this.WhsList.CurrentRow.Index].DataBoundItem).Row;
-            thisrow["whsno"] = e.Row["whsno"];
+            thisrow["whsno"] = e.Row["id"];
             thisrow["whsname"] = e.Row["whsname"];            
         }
         //== 类别仓库

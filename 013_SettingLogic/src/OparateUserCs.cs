@@ -21,9 +21,16 @@ namespace SettingLogic
 
         public DataTable RetrieveList(string arg_where)
         {
-            return BaseOp.GetDt("select hotel as userroleid,hotel,userid,userno,username,dept_cw as dept,memo," +
-                "childid as isdef,blinkid as iswhs,(select count(*) from UserDataRolePort p where p.hotel=r.hotel) as isport,codegroup as isstoretype " +
+            DataTable dt = BaseOp.GetDt("select hotel as userroleid,dept_cw as dept,childid as isdef,blinkid as iswhs," +
+                "(select count(*) from UserDataRolePort p where p.hotel=r.hotel) as isport,codegroup as isstoretype,r.* " +
                 "from UserDataRole r where 1=1 " + arg_where + " order by userno");
+            // FrmQryDataEdit hands its saved header to this list by column name (BaseOp.ShareData, key hotel); the list's own names follow the row's
+            string[] names = { "userroleid", "hotel", "dept", "dept_cw", "isdef", "childid", "iswhs", "blinkid", "isstoretype", "codegroup" };
+            for (int i = 0; i < names.Length; i += 2)
+            {
+                dt.Columns[names[i]].Expression = names[i + 1];
+            }
+            return dt;
         }
 
         public DataSet Retrieve(long arg_id)

@@ -275,9 +275,9 @@ namespace Tests.Setting
 
         /// <summary>
         /// While the test lasts, the first user picker (BaseOp.SelectUser's FrmFindUser) that shows is
-        /// queried and the user arg_userno double-clicked; gives back whether it was.
+        /// queried and the user arg_userno double-clicked (or ticked by Space and 确定 pressed); gives back whether it was.
         /// </summary>
-        private static Func<bool> PickUser(string arg_userno)
+        private static Func<bool> PickUser(string arg_userno, bool arg_tick = false)
         {
             bool picked = false;
             Closer.Use((s, e) =>
@@ -288,17 +288,27 @@ namespace Tests.Setting
                 find.BeginInvoke(new Action(() =>
                 {
                     Handler(find, "Btn_Qry_Click");
-                    find.MainList.CurrentCell = find.MainList.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["UserNo"].Value.ToString() == arg_userno).Cells["UserName"];
-                    Handler(find, "MainList_DoubleClick");
+                    DataGridViewRow row = find.MainList.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["UserNo"].Value.ToString() == arg_userno);
+                    find.MainList.CurrentCell = row.Cells[arg_tick ? "selec" : "UserName"];
+                    if (!arg_tick)
+                    {
+                        Handler(find, "MainList_DoubleClick");
+                        return;
+                    }
+                    Tests.MyControls.PickerTests.Activate(find);
+                    find.MainList.Focus();
+                    Tests.MyControls.PickerTests.Press("space");
+                    Handler(find, "Btn_Ok_Click");
                 }));
             });
             return () => picked;
         }
 
+        // 数据查询权限 › 新增 › 选择: the user ticked in the picker and 确定 (the tick writes True, which its number flag takes)
         [Test]
         public void UserIsPickedForADataRole()
         {
-            Func<bool> picked = PickUser(Session.UserNo);
+            Func<bool> picked = PickUser(Session.UserNo, true);
             DataRow role = null;
             var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmQryDataRole"), frm =>
             {
@@ -310,6 +320,42 @@ namespace Tests.Setting
             Assert.That(picked(), Is.True);
             Assert.That(problems, Is.Empty);
             Assert.That(role["userid"] + "|" + role["userno"] + "|" + role["username"] + "|" + role["dept_cw"], Is.EqualTo("1|admin|管理员|综合部"));
+        }
+
+        // 数据查询权限 › 新增: the user picked, 库房 › 增行 and a warehouse (BaseOp.whs, as the log-in loads it) picked in its cell
+        // by typing its name and Return, 存盘; the list shows the right at once and 删除 takes it out of the list and the database
+        [Test]
+        public void WarehouseRightSavedIsDeletedFromTheList()
+        {
+            string whs = "wh" + Stamp, id = "9" + Stamp.Substring(3);
+            BaseOp.ExcSqlP("insert into code_common (id, orgid, ftype, name, status) values (@id, 1, 4, @name, 1)", new[] { "id", "name" }, new[] { id, whs });
+            GetBaseData.Getwhs();
+            Func<bool> picked = PickUser(Session.UserNo);
+            Form list = FormProbe.FromMenu("SettingUI", "FrmQryDataRole");
+            list.Show();
+            FormProbe.Pump(FormProbe.Workers(list));
+            FormProbe.Click(list, "Btn_Add_Click");
+            Form edit = Application.OpenForms.OfType<FrmQryDataEdit>().Single();
+            Handler(edit, "Btn_FindCsno_Click");
+            FormProbe.Field<TabControl>(edit, "MainTab").SelectedIndex = 2;
+            Tests.MyControls.PickerTests.Activate(edit);
+            Handler(edit, "Btn_Add_Click");
+            Tests.MyControls.PickerTests.Press(string.Join(" ", whs.Select(c => c.ToString())) + " Return");
+            Tests.MyControls.PickerTests.ClickOn(FormProbe.Field<Control>(edit, "Btn_Save"));
+            string hotel = FormProbe.Field<DataSet>(edit, "Myset").Tables[0].Rows[0]["hotel"].ToString();
+            string[] p = { "hotel" };
+            Assert.That(picked(), Is.True);
+            Assert.That(BaseOp.GetDtP("select whsno || whsname from UserDataRoleWhs where hotel=@hotel", p, new[] { hotel }).Rows[0][0], Is.EqualTo(id + whs));
+            Closer.Use((s, e) => { foreach (Form f in Application.OpenForms.OfType<Form>().Where(x => x.Modal && x.GetType().Name == "FrmMsg").ToList()) f.DialogResult = DialogResult.Yes; });
+            edit.Close();
+            DataGridView grid = Grid(list);
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["userno"].Value.ToString() == Session.UserNo).Cells["userno"];
+            FormProbe.Click(list, "Btn_Del_Click");
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["userno"].Value), Has.No.Member(Session.UserNo));
+            Assert.That(BaseOp.GetDtP("select (select count(*) from UserDataRole where hotel=@hotel) + (select count(*) from UserDataRoleWhs where hotel=@hotel)", p, new[] { hotel }).Rows[0][0].ToString(), Is.EqualTo("0"));
+            list.Dispose();
+            BaseOp.ExcSqlP("delete from code_common where id=@id", new[] { "id" }, new[] { id });
+            GetBaseData.Getwhs();
         }
 
         [Test]
