@@ -353,7 +353,7 @@ namespace MasterUI
             {
                 BaseOp.Msg("发货方联系人必须指定一个为默认值!");
                 this.MainList.Focus();
-                this.MainList.CurrentCell = MainList["IsDef", 0];
+                this.MainList.CurrentCell = MainList["isdef", 0];
                 return;
             }
             // Only the first bank row is copied onto the header; with no bank rows the header's

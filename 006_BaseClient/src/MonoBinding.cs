@@ -403,6 +403,8 @@ namespace BaseClient
             if (arg_cell.FalseValue != null && Same(arg_value, arg_cell.FalseValue)) return false;
             decimal number;
             bool flag;
+            // a text that is neither of the column's values is no number to .NET (FrmCs's new contact: its id in isdef, beside Y and N)
+            if (arg_value is string && arg_cell.TrueValue != null) return bool.TryParse((string)arg_value, out flag) && flag;
             return decimal.TryParse(Convert.ToString(arg_value), out number) ? number != 0 : bool.TryParse(Convert.ToString(arg_value), out flag) && flag;
         }
     }

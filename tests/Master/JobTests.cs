@@ -62,6 +62,39 @@ namespace Tests.Master
             list.Dispose();
         }
 
+        // 客户资料 › 新增 › 增加联系人: the new contact's 默认 (its id in isdef, beside Y and N) is unticked, so 保存 asks for a
+        // default and goes to its cell; ticked by Space, the customer saves with the contact as its default
+        [Test]
+        public void CustomerWithANewContactIsSaved()
+        {
+            MasterForms.Start();
+            Form list = MasterForms.Open("FrmCsList");
+            string name = Unique("L");
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmCs", edit =>
+            {
+                foreach (string[] f in new[] { new[] { "cstyper", "有限公司" }, new[] { "csname", name }, new[] { "fullname", name + "有限公司" },
+                    new[] { "Datetype", "A" }, new[] { "currency", "RMB" }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
+                {
+                    Set(edit, f[0], f[1]);
+                }
+                MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
+                MasterForms.Click(edit, "Btn_New_Click");
+                DataGridView grid = MasterForms.Control<DataGridView>(edit, "MainList");
+                grid.EditingControl.Text = "张三";
+                MasterForms.Click(edit, "Btn_Save_Click");
+                Assert.That(MasterForms.Messages, Is.EqualTo(new[] { "发货方联系人必须指定一个为默认值!" }));
+                Assert.That(grid.CurrentCell.OwningColumn.Name, Is.EqualTo("isdef"));
+                MasterForms.Messages.Clear();
+                global::Tests.MyControls.PickerTests.Activate(edit);
+                grid.Focus();
+                global::Tests.MyControls.PickerTests.Press("space");
+                Save(edit);
+            });
+            Assert.That(global::BaseClient.BaseOp.GetValue("select l.linkname || l.isdef from cslink l join cs on cs.csid = l.cs_id where cs.csname = '" + name + "'"),
+                Is.EqualTo("张三Y"));
+            list.Dispose();
+        }
+
         [Test]
         public void WarehouseSavedAndFound()
         {
