@@ -57,7 +57,7 @@ namespace StoreUI
             }
             DistinctRow();
             
-            this.MainList.ShowSum("件数,体积,净重,毛重");
+            this.MainList.ShowSum("STAT_SUMQTY,STAT_SUMVOLUME,STAT_SUMNETWEIGHT,STAT_SUMGROSSWEIGHT");
         }
         /// <summary>
         /// 当天数据

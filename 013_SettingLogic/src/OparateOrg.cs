@@ -20,17 +20,28 @@ namespace SettingLogic
 
         public DataTable RetrieveList()
         {
-            return BaseOp.GetDt("select " + Fields + " from Code_Org where useflag=1 order by orgno,id");
+            return BaseOp.GetDt("select " + Fields + ",tel,fax from Code_Org where useflag=1 order by orgno,id");
         }
 
         public DataSet RetrieveRow(long arg_orgid)
         {
-            return BaseOp.GetDsP("select " + Fields + " from Code_Org where id=@p0", new string[] { "p0" }, new string[] { arg_orgid.ToString() });
+            return Row(BaseOp.GetDsP("select " + Fields + " from Code_Org where id=@p0", new string[] { "p0" }, new string[] { arg_orgid.ToString() }));
+        }
+
+        /// <summary>
+        /// The list shows 电话 and 传真 as tel and fax, and FrmOrgEdit copies its saved row into the list by the list's
+        /// names (BaseOp.CopyRow): the row gives them as its tel_one and fax_one.
+        /// </summary>
+        private static DataSet Row(DataSet arg_set)
+        {
+            arg_set.Tables[0].Columns.Add("tel", typeof(string), "tel_one");
+            arg_set.Tables[0].Columns.Add("fax", typeof(string), "fax_one");
+            return arg_set;
         }
 
         public DataSet InsertRow()
         {
-            DataSet ds = BaseOp.GetDs("select " + Fields + " from Code_Org where id=-2");
+            DataSet ds = Row(BaseOp.GetDs("select " + Fields + " from Code_Org where id=-2"));
             DataRow dr = ds.Tables[0].NewRow();
             dr["OrgID"] = BaseOp.GetTableId("Code_Org");
             dr["currency"] = BaseOp.Orgcurrency;
@@ -52,6 +63,8 @@ namespace SettingLogic
         public int SaveData(DataSet arg_set)
         {
             DataTable dt = arg_set.Tables[0].Copy();
+            dt.Columns.Remove("tel");
+            dt.Columns.Remove("fax");
             for (int i = 0; i < Cols.GetLength(0); i++)
             {
                 dt.Columns[Cols[i, 0]].ColumnName = Cols[i, 1];

@@ -343,5 +343,24 @@ namespace Tests.Store
             DataGridView grid = (DataGridView)StoreForms.Field(frm, "MainList");
             Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["barcode"].Value.ToString()), Is.EquivalentTo(new[] { billno + "-0", billno + "-1" }));
         }
+
+        // 入出库关联 › 当天: today's notices, with the totals row under 件数, 体积, 净重 and 毛重 (their columns' own names)
+        [Test]
+        public void TodaysNoticeIsListedWithTheTotalsInInOutRelation()
+        {
+            long storeid = NewNotice("IOCS1");
+            long mark = ServerLog.Mark();
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInOutOrderRelate"));
+            StoreForms.Click(list, "Rbt_Now_Click");
+
+            Assert.That(StoreForms.Problems, Has.None.Contains("FrmInOutOrderRelate"));
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            DataGridViewRow[] rows = grid.Rows.Cast<DataGridViewRow>().ToArray();
+            Assert.That(rows.Select(r => r.Cells["storeID"].Value.ToString()), Has.Member(storeid.ToString()));
+            DataGridViewRow total = rows.Last();
+            Assert.That(total.Cells[0].Value, Is.EqualTo("合计："));
+            Assert.That(Convert.ToDouble(total.Cells["sumqty"].Value), Is.EqualTo(rows.Take(rows.Length - 1).Sum(r => Convert.ToDouble(r.Cells["sumqty"].Value))).And.GreaterThanOrEqualTo(21));
+        }
     }
 }
