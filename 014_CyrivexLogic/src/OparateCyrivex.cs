@@ -39,6 +39,7 @@ namespace CyrivexLogic
             dr["accamt"] = 0;
             dr["realamt"] = 0;
             dr["czamt"] = 0;
+            dr["cltr_amt"] = dr["checkdamt"] = dr["transfdamt"] = 0;
             dr["Auditing"] = "0";
             dr["Writeoff"] = "未完成";
             dr["opflag"] = "";

@@ -531,5 +531,49 @@ namespace Tests.Finance
             Assert.That(handling["SUMAMT"], Is.EqualTo(20m));
             Assert.That(handling["STILL_AMT"], Is.EqualTo(15m));
         }
+
+        /// <summary>A payable of amt for a new customer taken whole into a payment slip to payee, saved as FrmPaymentEdit saves it; the fee line.</summary>
+        private static long PaidPayable(string payee, decimal amt)
+        {
+            long csid = BaseOp.GetTableId("CS");
+            long fee = Payable(csid.ToString(), "客户" + csid, 0, amt);
+            OparateCyrivex logic = new OparateCyrivex();
+            DataSet ds = logic.InsertRow("0", 0);
+            DataRow head = ds.Tables[0].Rows[0];
+            head["accbillno"] = BaseOp.GetBillNo("SA");
+            head["payee"] = payee;
+            head["accamt"] = amt;
+            DataRow[] open = logic.SelectStillInvoice(csid, "0", "").Select("isys_id=" + fee);
+            open[0]["selectamt"] = amt;
+            logic.AddItem(ds.Tables[1], Convert.ToInt64(head["accbill_MID"]), open, false);
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0), "payment saved");
+            return fee;
+        }
+
+        // 账户期限内数据库统计 (FrmPayReport) lists a payment slip (its amount less the cleared, checked and transferred
+        // amounts, which a new slip starts at 0, is above 0) on opening and in its 当天, 三天内 and 一个月内 views
+        [Test]
+        public void PrepaymentReportListsAPayment()
+        {
+            FinanceForms.Start();
+            string payee = "PR" + BaseOp.GetTableId("CS");
+            PaidPayable(payee, 60);
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmPayReport", new object[0]);
+            try
+            {
+                foreach (string view in new[] { "Frm_Load", "Rabtn_Now_Click", "Rabtn_Three_Click", "Rabtn_Month_Click" })
+                {
+                    if (view != "Frm_Load") FinanceForms.Click(frm, view);
+                    Assert.That(((DataTable)FinanceForms.Field(frm, "Mytable")).Select("payee='" + payee + "'").Length, Is.EqualTo(1), view);
+                }
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
     }
 }
