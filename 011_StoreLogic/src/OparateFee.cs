@@ -129,16 +129,19 @@ namespace StoreLogic
         }
 
         /// <summary>
-        /// 单票利润：每张出入库单的应收、应付合计与利润（arg_type为统计口径，现只此一种）
+        /// 单票利润：每张出入库单的应收、应付合计与利润（arg_type为统计口径，现只此一种）；
+        /// 查询窗口（FrmstorePriQry）的条件以a、e指单据（packingno为入仓号instoreno，shipmentsno为车皮号carriageno），b指客户
         /// </summary>
         public DataTable StatFeeProfit(string arg_type, string arg_where)
         {
             string fee = "isnull((select sum(f.amt) from storefee f where f.storeid=s.storeid and f.feekind='R'),0) as srmbamt,0 as stz,"
                 + "isnull((select sum(f.amt) from storefee f where f.storeid=s.storeid and f.feekind='P'),0) as frmbamt,0 as ftz,"
                 + "isnull((select sum(f.amt) from storefee f where f.storeid=s.storeid and f.feekind='R'),0)-isnull((select sum(f.amt) from storefee f where f.storeid=s.storeid and f.feekind='P'),0) as lr";
-            string cols = "s.storeid,s.billno,s.contractno,s.csname as cname,s.csname,s.indate,s.storetype,s.sealno,s.carriageno,s.truckcount,s.creater,isnull(s.approvedate,s.indate) as confirmdate,";
+            string cols = "s.storeid,s.billno,s.contractno,s.csid,s.csname as cname,s.csname,s.indate,s.storetype,s.sealno,s.carriageno,s.truckcount,s.creater,isnull(s.approvedate,s.indate) as confirmdate,";
             string sql = "select " + cols + fee + " from store s where isnull(s.isdel,0)=0 union all select " + cols + fee + " from outstore s where isnull(s.isdel,0)=0";
-            return BaseOp.GetDt(StoreSql.List(sql, "storeid", arg_where, "order by h.confirmdate desc"));
+            string bills = "(select storeid,indate,orderno,instoreno as packingno,carriageno as shipmentsno,billno,storetype,sealno,whsname from store"
+                + " union all select storeid,indate,orderno,instoreno,carriageno,billno,storetype,sealno,whsname from outstore)";
+            return BaseOp.GetDt(StoreSql.List(sql, "storeid", arg_where, "order by h.confirmdate desc", "a|" + bills + "|storeid|storeid", "b|cs|csid|csid", "e|" + bills + "|storeid|storeid"));
         }
     }
 }

@@ -189,7 +189,8 @@ namespace CyrivexLogic
 
         /// <summary>
         /// 费用明细统计 (FrmStatPayDetail, FrmStatRetrieveDetail, FrmStatWhPayDetail, FrmStatWhRetrieveDetail, FrmDifferList):
-        /// 付款统计 ("", "OparateFee_p") 取应付, 其余取应收; 统计列放在一张派生表中, 画面的条件按列名接在后面.
+        /// 付款统计 ("", "OparateFee_p") 取应付, 其余取应收; 统计列放在一张派生表中, 画面的条件按列名接在后面
+        /// (付款记录查询 FrmPayQry 的列名 Acc_Date, cs_name, accepter, ... 也在其中).
         /// </summary>
         public DataTable SumDetailFee(string arg_kind, string arg_where)
         {
@@ -203,6 +204,8 @@ namespace CyrivexLogic
                 " f.remark,f.creater,f.billno,f.tabno,f.contractno,f.carriageno,f.truckno,f.sealno,f.indate,f.indate as Arrivedate,f.indate as costdate,f.indate as HAULDATE," +
                 " f.storetype,f.supervisetype,f.carryno,f.tradeunit,f.gys,f.jsdw,f.status,m.bgdate,m.eddate," +
                 " a.accbillno,a.accdate,a.saccdate,a.payee,a.selfaccount,a.Auditing as audit1,case when a.realamt>0 then 1 else 0 end as cash,1 as effectstatus," +
+                " a.accdate as Acc_Date,m.feedate as Input_Date,a.saccdate as S_Acc_Date,f.indate as Arrive_Date,f.csname as cs_name,f.jsdw as c_name,f.billno as Bill_No," +
+                " a.accbillno as Acc_Bill_NO,f.carriageno as carriage_no,f.truckno as truck,a.payee as accepter,f.feename as fee_type," +
                 " row_number() over (order by f.fee_did) as Rownum,'' as csaddress,'' as csno,'' as Link,'' as tel,'' as fax,cast(@p2 as varchar(100)) as orgbank,cast(@p3 as varchar(100)) as orgAccountno" +
                 " from Fee_D f left join Fee_M m on m.fee_mid=f.fee_mid" +
                 " left join Accbill a on a.accbill_MID=(select max(d.accbill_MID) from Accbill_D d where d.fee_did=f.fee_did and isnull(d.isdel,0)=0)" +

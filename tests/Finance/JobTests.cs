@@ -575,5 +575,69 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+
+        // 付款统计明细表 › 查询: FrmPayQry's 客户名称, 结算单号, 业务员 (the payee), 费用名称 and 记账日期 find the paid payable
+        [Test]
+        public void PaymentDetailFoundByItsQueryFields()
+        {
+            FinanceForms.Start();
+            string payee = "PD" + BaseOp.GetTableId("CS");
+            long fee = PaidPayable(payee, 70);
+            DataRow paid = BaseOp.GetDtP("select f.csname,a.accbillno from Fee_D f join Accbill_D d on d.fee_did=f.fee_did join Accbill a on a.accbill_MID=d.accbill_MID where f.fee_did=@p0",
+                new[] { "p0" }, new[] { fee.ToString() }).Rows[0];
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmStatPayDetail", new object[0]);
+            try
+            {
+                AccountsJobTests.Modal(frm, "Btn_Qry_Click", "FrmPayQry", q =>
+                {
+                    foreach (string[] v in new[] { new[] { "csname", paid["csname"].ToString() }, new[] { "accbillno", paid["accbillno"].ToString() },
+                        new[] { "payee", payee }, new[] { "feename", "装卸费" }, new[] { "accdate_bg", today }, new[] { "accdate_ed", today } })
+                        AccountsJobTests.Get<Control>(q, v[0]).Text = v[1];
+                    FinanceForms.Click(q, "Btn_Find_Click");
+                });
+                FinanceForms.Pump(frm);
+                DataTable found = (DataTable)FinanceForms.Field(frm, "Mytable");
+                Assert.That(found.Select("fee_did is not null").Select(r => r["fee_did"].ToString()), Is.EqualTo(new[] { fee.ToString() }));
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 物流发票使用 › 查询: FrmCollectRegQry's 单号, 客户, 联系人 and 金额 find the receipt
+        [Test]
+        public void InvoiceListFindsAReceiptByItsNumber()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            long regid = Receipt(csid, 40);
+            Sql("update CollectReg set cslinker=@p1 where CollectRegID=@p0", regid, "L" + csid);
+            string billno = AccountsJobTests.Value("select billno from CollectReg where CollectRegID=@p0", regid);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmInvoiceList", new object[0]);
+            try
+            {
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmCollectRegQry", q =>
+                {
+                    foreach (string[] v in new[] { new[] { "billno", billno }, new[] { "csname", "客户" + csid }, new[] { "cslinker", "L" + csid }, new[] { "account", "40" } })
+                        AccountsJobTests.Get<Control>(q, v[0]).Text = v[1];
+                    FinanceForms.Click(q, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                DataTable found = (DataTable)FinanceForms.Field(list, "Mytable");
+                Assert.That(found.Select("CollectRegID is not null").Select(r => r["CollectRegID"].ToString()), Is.EqualTo(new[] { regid.ToString() }));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
     }
 }

@@ -208,5 +208,33 @@ namespace Tests.Store
             long id = Convert.ToInt64(ds.Tables[0].Rows[0]["id"]);
             Assert.That(Num("select sumqty from sendstoredetail where id=" + id + " and outstoreid=" + outstore), Is.EqualTo(3));
         }
+
+        // 物流运费利润统计 › 查询: FrmstorePriQry's fields, whose condition names the bill a. and e. and the customer b.,
+        // find the inbound bill typed in
+        [Test]
+        public void BillProfitFoundByItsQueryFields()
+        {
+            long csid = BaseOp.GetTableId("CS"), storeid = BaseOp.GetTableId("store");
+            string cs = "利润" + csid, today = DateTime.Today.ToString("yyyy-MM-dd");
+            Sql("insert into cs(csid,orgid,csname) values(@p0,1,@p1)", csid, cs);
+            Sql("insert into store(storeid,billno,indate,csid,csname,instoreno,carriageno,orderno,whsname,storetype,sealno,isdel,orgid) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,'保税','S1',0,1)",
+                storeid, "BP" + storeid, today, csid, cs, "RC" + storeid, "CP" + storeid, "OR" + storeid, Whs);
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmStatBillProfit"));
+            StoreForms.OnDialog = f =>
+            {
+                foreach (string[] v in new[] { new[] { "billno", "BP" + storeid }, new[] { "instoreno", "RC" + storeid }, new[] { "carriageno", "CP" + storeid },
+                    new[] { "orderno", "OR" + storeid }, new[] { "csname", cs }, new[] { "whsname", Whs }, new[] { "storetype", "保税" }, new[] { "sealno", "S1" },
+                    new[] { "indate_bg", today }, new[] { "indate_ed", today } })
+                    ((Control)StoreForms.Field(f, v[0])).Text = v[1];
+                StoreForms.Click(f, "Btn_Find_Click");
+            };
+            long mark = ServerLog.Mark();
+            StoreForms.Click(frm, "Btn_Qry_Click");
+            Assert.That(StoreForms.Problems, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataTable found = (DataTable)StoreForms.Field(frm, "Mytable");
+            Assert.That(found.Select("storeid is not null").Length, Is.EqualTo(1));
+            Assert.That(found.Select("storeid is not null")[0]["storeid"], Is.EqualTo(storeid));
+        }
     }
 }

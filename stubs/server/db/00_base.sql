@@ -149,6 +149,10 @@ create operator <= (leftarg = citext, rightarg = int, function = tsql_le);
 create or replace function tsql_eq(a bigint, b text) returns boolean language sql immutable as 'select a = tsql_num(b::citext)';
 drop operator if exists = (bigint, text);
 create operator = (leftarg = bigint, rightarg = text, function = tsql_eq);
+-- a number matched by like with its text, as T-SQL converts it (FrmCollectRegQry's Account, FrmPayQry's cash)
+create or replace function tsql_like(a numeric, b text) returns boolean language sql immutable as 'select a::text ilike b';
+drop operator if exists ~~* (numeric, text);
+create operator ~~* (leftarg = numeric, rightarg = text, function = tsql_like);
 
 -- GetTableId: one counter per name (case-insensitive, database and schema parts dropped); a new
 -- counter starts above the highest key of the table of that name when it has a one-column key

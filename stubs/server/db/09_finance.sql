@@ -23,6 +23,8 @@ create table if not exists fee_d (
 
 -- the people FrmSelectInvoice offers as 创建人: the users
 create or replace view cf_person as select userid as pid, username as pname, orgid from users;
+-- the people 付款统计明细表's query dialog (FrmPayQry) offers as 业务员 (its dictionary's SETTLEMENT entries): the users
+create or replace view organization as select userid as dict_id, cast('SETTLEMENT' as varchar(20)) as dict_type, userno as dict_code, username as dict_name from users;
 
 -- customer bank accounts and remitters
 create table if not exists fi_csbank (
