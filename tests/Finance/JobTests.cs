@@ -639,5 +639,32 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+
+        // the query dialogs of 取款统计明细表 and 账户期限内数据库统计 load whole: their lists (the operators tg_idb, the
+        // payees BaseData, the fee names' FeeType) are there under the names they read
+        [TestCase("FrmStatRetrieveDetail", "FrmStatDetailQry")]
+        [TestCase("FrmPayReport", "FrmPaymentQry")]
+        public void QueryDialogLoadsWhole(string name, string dialog)
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open(name, new object[0]);
+            object fees = null;
+            try
+            {
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", dialog, q =>
+                {
+                    fees = AccountsJobTests.Get<global::MyControls.MyComBox>(q, "feename").Dt;
+                    FinanceForms.Click(q, "Btn_Close_Click");
+                });
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(fees, Is.Not.Null, "the fee names, set last");
+        }
     }
 }

@@ -305,7 +305,8 @@ create table if not exists userrole (user_id bigint, role_id bigint);
 create table if not exists code_feename (
   id bigint primary key, orgid bigint, ctype int default 1, terminalsn varchar(50), feegrpname varchar(100), feename varchar(100),
   balpartyid bigint, currency varchar(20), feeratiou numeric(18, 6), feevalueu numeric(18, 4), feeratiol numeric(18, 6), feevaluel numeric(18, 4),
-  settletype varchar(20), ccycode varchar(20), isvalid smallint default 1, remark varchar(200), basebillnos varchar(200), fsaccountid bigint
+  settletype varchar(20), ccycode varchar(20), isvalid smallint default 1, remark varchar(200), basebillnos varchar(200), fsaccountid bigint,
+  isled varchar(10) default '0', inout varchar(10), feetype varchar(20)
 );
 create table if not exists sys_rolerights (roleid bigint, menuid varchar(100), menuname varchar(100), buttonindex varchar(200), pid bigint, actiontype varchar(50));
 
@@ -337,8 +338,8 @@ insert into sys_para (id, orgid, paracode, paraname, paravalue) values
   (3, 1, 'isallowoverunitprice', '允许超单价', 'false') on conflict do nothing;
 insert into credit_currency (id, name, exchangerate, isvalid, sortno) values (1, 'RMB', 1, 1, 1), (2, 'USD', 7.1, 1, 2), (3, 'HKD', 0.91, 1, 3) on conflict do nothing;
 insert into code_common (id, orgid, ftype, name, ename, status) values (1, 1, 4, '总仓', 'Main warehouse', 1) on conflict do nothing;
-insert into code_feename (id, orgid, ctype, feegrpname, feename, currency, isvalid) values
-  (1, 1, 1, '仓储费', '仓储费', 'RMB', 1), (2, 1, 1, '装卸费', '装卸费', 'RMB', 1) on conflict do nothing;
+insert into code_feename (id, orgid, ctype, feegrpname, feename, currency, isvalid, inout, feetype) values
+  (1, 1, 1, '仓储费', '仓储费', 'RMB', 1, '收', '费用'), (2, 1, 1, '装卸费', '装卸费', 'RMB', 1, '支', '费用') on conflict do nothing;
 insert into sys_rolerights (roleid, menuid, menuname, buttonindex, pid, actiontype)
   select 1, m.n, m.n, '', 0, '' from (values ('工作台'), ('入库管理'), ('仓库管理'), ('出库管理'), ('发货管理'), ('财务管理'),
                                             ('基础资料'), ('系统设置'), ('档案管理'), ('帮助手册')) m(n)

@@ -23,8 +23,13 @@ create table if not exists fee_d (
 
 -- the people FrmSelectInvoice offers as 创建人: the users
 create or replace view cf_person as select userid as pid, username as pname, orgid from users;
+-- the people 取款统计明细表's query dialog (FrmStatDetailQry) offers as 经营人: the users, each an operator
+create or replace view tg_idb as select userid as id, username as nm, 1 as is_oper, cast(orgid as varchar(50)) as combine_ary, 1 as idn from users;
+create or replace function isexistsorg(p_id bigint, p_org int, p_is_oper int, p_combine text) returns boolean language sql stable as 'select p_is_oper = 1';
 -- the people 付款统计明细表's query dialog (FrmPayQry) offers as 业务员 (its dictionary's SETTLEMENT entries): the users
 create or replace view organization as select userid as dict_id, cast('SETTLEMENT' as varchar(20)) as dict_type, userno as dict_code, username as dict_name from users;
+-- the payees 物流付款业务's query dialog (FrmPaymentQry) offers (BaseData of its type); nothing here enters them
+create table if not exists basedata (basedata_guid varchar(50), basedatatype_guid varchar(50), code varchar(50), number varchar(50), name varchar(200));
 
 -- customer bank accounts and remitters
 create table if not exists fi_csbank (
@@ -220,7 +225,8 @@ create or replace rule fn_code_update as on update to fn_code do instead
 
 -- own bank accounts: FrmBankEdit keeps them in finaccount (its dates hold the placeholder "0" it writes);
 -- the list (FrmBankAccount) reads and edits them as read_bankaccount, the pickers (BaseOp.Account,
--- GetBaseData.GetAccount and GetAllAccount) read them as code_account
+-- GetBaseData.GetAccount and GetAllAccount) read them as code_account, the query dialogs (FrmGatheringQry, FrmFeeAdjustQry)
+-- the account's subject as feename and title
 create table if not exists finaccount (
   accountid bigint primary key, orgid bigint, deptid int, bankuser varchar(200), kai_name varchar(200), accountno varchar(100),
   acurrency varchar(20), three_id varchar(50), three_subject varchar(200), parent_id varchar(50), parent_code varchar(50), grade varchar(20),
@@ -237,7 +243,7 @@ create or replace view code_account as
          cast(null as timestamp) as hastime, cast(null as varchar(50)) as cmpayno, cast(0 as numeric(18, 2)) as overamount,
          cast(0 as numeric(18, 2)) as owedamount, cast(0 as numeric(18, 2)) as limitamount, cast(0 as numeric(18, 4)) as checkreduce,
          1 as isaccount, 1 - isstop as flag, isnull(isdel, 0) as isdel, accountno as bankid, accountno as account, acurrency as currency,
-         bankuser || ' ' || accountno as descr, accountno as acccode
+         bankuser || ' ' || accountno as descr, accountno as acccode, three_subject as feename, three_subject as title
     from finaccount;
 
 -- currencies: the base table widened with the columns of the currency settings screen
