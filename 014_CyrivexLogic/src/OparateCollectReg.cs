@@ -103,7 +103,8 @@ namespace CyrivexLogic
 
         /// <summary>
         /// 列表; 其查找框按列标题 (收款单号, 币别, 备注, 客户联系人) 筛选, 这些列也以标题为名给出;
-        /// 查询窗口 (FrmCollectRegQry) 的单号、客户、联系人与账号也以其列名 (CollectNo, CreateMan, CollectMan, AccountNo) 给出.
+        /// 查询窗口 (FrmCollectRegQry) 的单号、客户、联系人与账号也以其列名 (CollectNo, CreateMan, CollectMan, AccountNo) 给出;
+        /// 物流发票使用 (FrmInvoiceList) 的合计行按标题 本位币金额 合计 rmbamt.
         /// </summary>
         private static string ListSql(string arg_where)
         {
@@ -112,7 +113,7 @@ namespace CyrivexLogic
                 " case when isnull(c.invno,'')='' then '未开票' else '已开票' end as KInvo," +
                 " c.CollectRegID,c.billno,c.billdate,c.accountdate,c.billdate as CollectDate,c.accountdate as CollectManagedate,c.csid,c.csname,c.cslinker,c.csbank,c.bankuser,c.bank,c.Collecttype,c.currency,c.exchange," +
                 " c.account,c.account as rate,c.account as amount,c.rmbamt,c.isShare,c.isInvo,c.invno,c.username,c.remark,c.typeflag,c.ProfitLossAmt," +
-                " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel,c.billno as [收款单号],c.currency as [币别],c.remark as [备注],c.cslinker as [客户联系人]," +
+                " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel,c.billno as [收款单号],c.currency as [币别],c.remark as [备注],c.cslinker as [客户联系人],c.rmbamt as [本位币金额]," +
                 " c.billno as CollectNo,c.csname as CreateMan,c.cslinker as CollectMan,c.accountno as AccountNo," +
                 " isnull(r.amt,0) as combineamt,isnull(r.amt,0) as PayAmt,isnull(r.amt,0) as alpay,isnull(b.amt,0) as backamt,0 as adjustamt," +
                 " c.rmbamt-isnull(r.amt,0)-isnull(b.amt,0) as stillamt" +

@@ -631,6 +631,7 @@ namespace Tests.Finance
                 FinanceForms.Pump(list);
                 DataTable found = (DataTable)FinanceForms.Field(list, "Mytable");
                 Assert.That(found.Select("CollectRegID is not null").Select(r => r["CollectRegID"].ToString()), Is.EqualTo(new[] { regid.ToString() }));
+                Assert.That(((Form)FinanceForms.Field(list, "FrmMessage")).Visible, Is.False, "the loading box closed (the totals row sums 本位币金额)");
             }
             finally
             {
