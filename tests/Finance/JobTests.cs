@@ -531,5 +531,141 @@ namespace Tests.Finance
             Assert.That(handling["SUMAMT"], Is.EqualTo(20m));
             Assert.That(handling["STILL_AMT"], Is.EqualTo(15m));
         }
+
+        /// <summary>A payable of amt for a new customer taken whole into a payment slip to payee, saved as FrmPaymentEdit saves it; the fee line.</summary>
+        private static long PaidPayable(string payee, decimal amt)
+        {
+            long csid = BaseOp.GetTableId("CS");
+            long fee = Payable(csid.ToString(), "客户" + csid, 0, amt);
+            OparateCyrivex logic = new OparateCyrivex();
+            DataSet ds = logic.InsertRow("0", 0);
+            DataRow head = ds.Tables[0].Rows[0];
+            head["accbillno"] = BaseOp.GetBillNo("SA");
+            head["payee"] = payee;
+            head["accamt"] = amt;
+            DataRow[] open = logic.SelectStillInvoice(csid, "0", "").Select("isys_id=" + fee);
+            open[0]["selectamt"] = amt;
+            logic.AddItem(ds.Tables[1], Convert.ToInt64(head["accbill_MID"]), open, false);
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0), "payment saved");
+            return fee;
+        }
+
+        // 账户期限内数据库统计 (FrmPayReport) lists a payment slip (its amount less the cleared, checked and transferred
+        // amounts, which a new slip starts at 0, is above 0) on opening and in its 当天, 三天内 and 一个月内 views
+        [Test]
+        public void PrepaymentReportListsAPayment()
+        {
+            FinanceForms.Start();
+            string payee = "PR" + BaseOp.GetTableId("CS");
+            PaidPayable(payee, 60);
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmPayReport", new object[0]);
+            try
+            {
+                foreach (string view in new[] { "Frm_Load", "Rabtn_Now_Click", "Rabtn_Three_Click", "Rabtn_Month_Click" })
+                {
+                    if (view != "Frm_Load") FinanceForms.Click(frm, view);
+                    Assert.That(((DataTable)FinanceForms.Field(frm, "Mytable")).Select("payee='" + payee + "'").Length, Is.EqualTo(1), view);
+                }
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 付款统计明细表 › 查询: FrmPayQry's 客户名称, 结算单号, 业务员 (the payee), 费用名称 and 记账日期 find the paid payable
+        [Test]
+        public void PaymentDetailFoundByItsQueryFields()
+        {
+            FinanceForms.Start();
+            string payee = "PD" + BaseOp.GetTableId("CS");
+            long fee = PaidPayable(payee, 70);
+            DataRow paid = BaseOp.GetDtP("select f.csname,a.accbillno from Fee_D f join Accbill_D d on d.fee_did=f.fee_did join Accbill a on a.accbill_MID=d.accbill_MID where f.fee_did=@p0",
+                new[] { "p0" }, new[] { fee.ToString() }).Rows[0];
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmStatPayDetail", new object[0]);
+            try
+            {
+                AccountsJobTests.Modal(frm, "Btn_Qry_Click", "FrmPayQry", q =>
+                {
+                    foreach (string[] v in new[] { new[] { "csname", paid["csname"].ToString() }, new[] { "accbillno", paid["accbillno"].ToString() },
+                        new[] { "payee", payee }, new[] { "feename", "装卸费" }, new[] { "accdate_bg", today }, new[] { "accdate_ed", today } })
+                        AccountsJobTests.Get<Control>(q, v[0]).Text = v[1];
+                    FinanceForms.Click(q, "Btn_Find_Click");
+                });
+                FinanceForms.Pump(frm);
+                DataTable found = (DataTable)FinanceForms.Field(frm, "Mytable");
+                Assert.That(found.Select("fee_did is not null").Select(r => r["fee_did"].ToString()), Is.EqualTo(new[] { fee.ToString() }));
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 物流发票使用 › 查询: FrmCollectRegQry's 单号, 客户, 联系人 and 金额 find the receipt
+        [Test]
+        public void InvoiceListFindsAReceiptByItsNumber()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            long regid = Receipt(csid, 40);
+            Sql("update CollectReg set cslinker=@p1 where CollectRegID=@p0", regid, "L" + csid);
+            string billno = AccountsJobTests.Value("select billno from CollectReg where CollectRegID=@p0", regid);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmInvoiceList", new object[0]);
+            try
+            {
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmCollectRegQry", q =>
+                {
+                    foreach (string[] v in new[] { new[] { "billno", billno }, new[] { "csname", "客户" + csid }, new[] { "cslinker", "L" + csid }, new[] { "account", "40" } })
+                        AccountsJobTests.Get<Control>(q, v[0]).Text = v[1];
+                    FinanceForms.Click(q, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                DataTable found = (DataTable)FinanceForms.Field(list, "Mytable");
+                Assert.That(found.Select("CollectRegID is not null").Select(r => r["CollectRegID"].ToString()), Is.EqualTo(new[] { regid.ToString() }));
+                Assert.That(((Form)FinanceForms.Field(list, "FrmMessage")).Visible, Is.False, "the loading box closed (the totals row sums 本位币金额)");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // the query dialogs of 取款统计明细表 and 账户期限内数据库统计 load whole: their lists (the operators tg_idb, the
+        // payees BaseData, the fee names' FeeType) are there under the names they read
+        [TestCase("FrmStatRetrieveDetail", "FrmStatDetailQry")]
+        [TestCase("FrmPayReport", "FrmPaymentQry")]
+        public void QueryDialogLoadsWhole(string name, string dialog)
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open(name, new object[0]);
+            object fees = null;
+            try
+            {
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", dialog, q =>
+                {
+                    fees = AccountsJobTests.Get<global::MyControls.MyComBox>(q, "feename").Dt;
+                    FinanceForms.Click(q, "Btn_Close_Click");
+                });
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(fees, Is.Not.Null, "the fee names, set last");
+        }
     }
 }
