@@ -552,10 +552,9 @@ namespace EldeRen
                 // field rather than taking a parameter.
                 ReportType = mitem.Tag.ToString();
                 TxtSearch.Focus();
-                // Only rows whose confirm_status is non-zero are exported, and a null status
-                // counts as 0; these are the rows ticked through the selec column, one workbook
-                // per row.
-                DataRow[] drs = Mytable.Select("isnull(confirm_status,0)!=0");
+                // Only the rows ticked through the selec column are exported, one workbook per
+                // row.
+                DataRow[] drs = Mytable.Select("isnull(selec,0)<>0");
                 if (drs.Length > 0)
                 {
                     BaseClient.MyProgress.Progressbar(drs.Length, true);
@@ -751,10 +750,10 @@ namespace EldeRen
                 {
                     TxtSearch.Focus();
                     int ii = 0;
-                    // Works on the rows whose confirm_status is non-zero; a bill moves back to
+                    // Works on the rows ticked through the selec column; a bill moves back to
                     // "录制" only if the server reports it as "已审核" and Approve changes at least one
                     // row, and only then is the grid cell updated.
-                    DataRow[] drs = Mytable.Select("isnull(confirm_status,0)!=0");
+                    DataRow[] drs = Mytable.Select("isnull(selec,0)<>0");
                     if (drs.Length > 0)
                     {
                         BaseClient.MyProgress.Progressbar(drs.Length, true);
@@ -800,7 +799,7 @@ namespace EldeRen
                     // Submits each selected bill that the server reports as "录制"; bills in a
                     // closed period are skipped with a message, one message for each such bill,
                     // and the loop goes on.
-                    DataRow[] drs = Mytable.Select("isnull(confirm_status,0)!=0");
+                    DataRow[] drs = Mytable.Select("isnull(selec,0)<>0");
                     if (drs.Length > 0)
                     {
                         BaseClient.MyProgress.Progressbar(drs.Length, true);

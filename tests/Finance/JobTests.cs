@@ -396,6 +396,58 @@ namespace Tests.Finance
             Assert.That(back.RetrieveList("CollectRegid in(" + regid + ")").Rows.Count, Is.EqualTo(1));
         }
 
+        // 物流转账(入账): a bill ticked in the list (Space on its 选择 cell, the selec column) goes 录制 to 已审核 by 提交 and back by
+        // 审核 (the handlers find the ticked rows by a DataTable filter, once written with '!=', which Mono refuses); 查询 by the
+        // dialog's dates (dbo.fun_FormatDatetimetoVARCHAR10) and the bill's number finds it
+        [Test]
+        public void BillSubmittedAuditedAndFound()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Receivable(csid, 80, "C" + csid);
+            OparateBill logic = new OparateBill();
+            DataSet ds = logic.InsertRow("1");
+            DataRow head = ds.Tables[0].Rows[0];
+            head["csid"] = csid;
+            head["csname"] = "客户" + csid;
+            logic.AddFee(ds);
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            string mid = head["Bill_MID"].ToString();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmBillInList", new object[0]);
+            List<string> states = new List<string>();
+            DataRow[] found;
+            try
+            {
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                Tests.MyControls.PickerTests.Activate(list);
+                grid.Focus();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Bill_MID"].Value.ToString() == mid).Cells["selec"];
+                Tests.MyControls.PickerTests.Press("space");
+                foreach (string handler in new[] { "Btn_Fdx_Click", "Btn_Cash_Click" })
+                {
+                    FinanceForms.Click(list, handler);
+                    states.Add(AccountsJobTests.Value("select auditing from Bill_M where Bill_MID = @p0", mid));
+                }
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmBillQry", qry =>
+                {
+                    AccountsJobTests.Get<Control>(qry, "billno").Text = head["Billno"].ToString();
+                    FinanceForms.Click(qry, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                found = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Bill_MID is not null");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(states, Is.EqualTo(new[] { "已审核", "录制" }));
+            Assert.That(found.Select(r => r["Bill_MID"].ToString()), Is.EqualTo(new[] { mid }));
+        }
+
         [Test]
         public void StatementTakesUnbilledFees()
         {

@@ -52,6 +52,9 @@ $f$;
 create or replace function year(d timestamp) returns int language sql immutable as 'select extract(year from d)::int';
 create or replace function month(d timestamp) returns int language sql immutable as 'select extract(month from d)::int';
 create or replace function day(d timestamp) returns int language sql immutable as 'select extract(day from d)::int';
+-- dbo.fun_FormatDatetimetoVARCHAR10(d): the day of d (yyyy-MM-dd), as a date, so that it compares with a date box's
+-- text (2026/9/14 on a zh_CN short date) as a date
+create or replace function fun_FormatDatetimetoVARCHAR10(d timestamp) returns date language sql immutable as 'select d::date';
 
 -- datediff counts the boundaries crossed between a and b, as SQL Server does
 create or replace function datediff(part text, a timestamp, b timestamp) returns int language sql immutable as $$

@@ -161,9 +161,13 @@ create table if not exists bill_m (
   accdate timestamp, tabdate timestamp, recdate timestamp, fromtype varchar(50), contractno varchar(100), link varchar(100),
   bankuser varchar(100), selfbank varchar(200), selfaccount varchar(100), invno varchar(100), invdate timestamp, email varchar(200),
   payee varchar(200), noteno varchar(500), auditing varchar(20), confirm_status int default 0, sendstatus varchar(20), dept varchar(100),
-  creater varchar(50), orgid bigint, isdel smallint default 0
+  creater varchar(50), orgid bigint, isdel smallint default 0,
+  -- what FrmBillQry's 查询 also matches
+  accbillno varchar(50), truckno varchar(50), carryno varchar(50), carriageno varchar(100), cstyper varchar(50), accamt numeric(18, 4)
 );
 create table if not exists bill_d (bill_did bigint primary key, bill_mid bigint, fee_did bigint);
+-- the bills of a closed period (BaseOp.isEndCredece: end_period 1); none is closed here
+create table if not exists fin_bills (bill_type varchar(50), tableid bigint, end_period smallint);
 
 -- vouchers: header and entries; opening balances are entries of credencetype '0'
 create table if not exists credence (
