@@ -113,9 +113,9 @@ namespace EldeRen {
             if (dept.Text != "") {
                 buff.Append("b.dept like '" + Esc(dept.Text) + "' and ");
             }
-            // Every condition ends in " and ", so a non-empty StrWhere always has a trailing " and
-            // " and the caller must append a further condition. With no filters entered it stays
-            // empty.
+            // Every condition ends in " and "; the last one's is cut, so the lists can put the
+            // condition in brackets. With no filters entered it stays empty.
+            if (buff.Length > 0) buff.Length -= 5;
             this.StrWhere = buff.ToString();
             // Stores the entered values before closing so that GetQry can restore them when the
             // dialog next loads.

@@ -366,15 +366,19 @@ namespace CyrivexLogic
             "(select min(r.collectregid) from Accbill_Reg r where r.accbill_MID=a.accbill_MID) as Chaid," +
             "(select min(l.carriageno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as carriageno," +
             "(select min(l.billno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as billno," +
-            "(select min(l.truckno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as truckno";
+            "(select min(l.truckno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as truckno," +
+            "(select min(l.feename) from Accbill_D l where l.accbill_MID=a.accbill_MID) as feename," +
+            "isnull(a.accbillno,'')+' '+isnull(a.csname,'')+' '+isnull(a.noteno,'')+' '+isnull(a.payee,'') as 全流程";
 
         /// <summary>
         /// 列表画面送来的条件是按各自的表别名 (a. b. d. t. pay. accbill_item_A. ...) 写的; 列表查询把所有列放在
         /// 一张派生表中, 所以去掉这些别名 (以及末尾、括号外的 order by: 列表查询自己排序), 并把以 where / and 开头或不带连接词的条件都接到 "where 1=1" 之后.
+        /// 搜索框按 DataTable 的写法送来 like '*文字*' (FrmFeeStrikeList 的 全流程), 其中的 * 作 %.
         /// </summary>
         internal static string ListWhere(string arg_where)
         {
             string where = System.Text.RegularExpressions.Regex.Replace(arg_where ?? "", @"\b[A-Za-z_][A-Za-z0-9_]*\.(?=[A-Za-z_])", "").Trim();
+            where = System.Text.RegularExpressions.Regex.Replace(where, @"(?i)(\blike\s*')\*([^']*)\*'", "$1%$2%'");
             where = System.Text.RegularExpressions.Regex.Replace(where, @"\s*\border\s+by\b[^()]*$", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
             if (where.StartsWith("where ", StringComparison.OrdinalIgnoreCase))
             {

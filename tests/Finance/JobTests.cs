@@ -448,6 +448,76 @@ namespace Tests.Finance
             Assert.That(found.Select(r => r["Bill_MID"].ToString()), Is.EqualTo(new[] { mid }));
         }
 
+        /// <summary>A settlement of the bill type (1 a receipt, overley a strike-off) of arg_amt, saved as its editor saves it; its number.</summary>
+        private static string Settlement(string billtype, decimal amt)
+        {
+            OparateCyrivex logic = new OparateCyrivex();
+            DataSet ds = logic.InsertRow(billtype, 0);
+            DataRow head = ds.Tables[0].Rows[0];
+            head["accbillno"] = BaseOp.GetBillNo("SA");
+            head["csname"] = "客户" + head["accbill_MID"];
+            head["accamt"] = amt;
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            return head["accbillno"].ToString();
+        }
+
+        // 物流收款业务's and 物流冲账录入's 查询: the dialog's dates and the number find the bill (its condition, which the lists
+        // put in brackets, no longer ends in " and "); the dialog's loading of its lists is another job
+        [TestCase("FrmGatheringList", "1")]
+        [TestCase("FrmFeeStrikeList", "overley")]
+        public void SettlementFoundByTheQuery(string listname, string billtype)
+        {
+            FinanceForms.Start();
+            string no = Settlement(billtype, 30);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open(listname, new object[0]);
+            DataRow[] found;
+            try
+            {
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmGatheringQry", qry =>
+                {
+                    AccountsJobTests.Get<Control>(qry, "accbillno").Text = no;
+                    FinanceForms.Click(qry, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                found = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("accbill_MID is not null");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(found.Select(r => r["accbillno"].ToString()), Is.EqualTo(new[] { no }));
+        }
+
+        // 物流冲账录入's search box (全流程搜索): a part of a strike-off's number finds it
+        [Test]
+        public void StrikeOffFoundByTheSearchBox()
+        {
+            FinanceForms.Start();
+            string no = Settlement("overley", 20);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmFeeStrikeList", new object[0]);
+            DataRow[] found;
+            try
+            {
+                Control box = AccountsJobTests.Get<Control>(list, "TxtSearch");
+                Tests.MyControls.PickerTests.Activate(list);
+                box.Focus();
+                box.Text = no.Substring(2);
+                Tests.MyControls.PickerTests.Press("Return");
+                FinanceForms.Pump(list);
+                found = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("accbill_MID is not null");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(found.Select(r => r["accbillno"].ToString()), Is.EqualTo(new[] { no }));
+        }
+
         [Test]
         public void StatementTakesUnbilledFees()
         {
