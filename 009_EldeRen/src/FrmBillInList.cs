@@ -80,9 +80,9 @@ namespace EldeRen
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // The summary passes 1 as the label column, the same value that DataGridViewShowSum
-            // uses for its label index.
+            // uses for its label index; the bill date (accdate) is no sum (Sum of a date throws).
             this.MainList.DataSource = Mytable;
-            this.MainList.ShowSum("accdate;sumamt_cw;alpay_cw;Adjustamt_cw;still_amt_cw", 1);
+            this.MainList.ShowSum("sumamt_cw;alpay_cw;Adjustamt_cw;still_amt_cw", 1);
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

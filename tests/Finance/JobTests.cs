@@ -398,7 +398,7 @@ namespace Tests.Finance
 
         // 物流转账(入账): a bill ticked in the list (Space on its 选择 cell, the selec column) goes 录制 to 已审核 by 提交 and back by
         // 审核 (the handlers find the ticked rows by a DataTable filter, once written with '!=', which Mono refuses); 查询 by the
-        // dialog's dates (dbo.fun_FormatDatetimetoVARCHAR10) and the bill's number finds it
+        // dialog's dates (dbo.fun_FormatDatetimetoVARCHAR10) and the bill's number finds it, and the loading box closes
         [Test]
         public void BillSubmittedAuditedAndFound()
         {
@@ -436,6 +436,7 @@ namespace Tests.Finance
                 });
                 FinanceForms.Pump(list);
                 found = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Bill_MID is not null");
+                Assert.That(AccountsJobTests.Get<Form>(list, "FrmMessage").Visible, Is.False, "the loading box");
             }
             finally
             {
