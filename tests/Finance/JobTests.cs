@@ -396,6 +396,129 @@ namespace Tests.Finance
             Assert.That(back.RetrieveList("CollectRegid in(" + regid + ")").Rows.Count, Is.EqualTo(1));
         }
 
+        // 物流转账(入账): a bill ticked in the list (Space on its 选择 cell, the selec column) goes 录制 to 已审核 by 提交 and back by
+        // 审核 (the handlers find the ticked rows by a DataTable filter, once written with '!=', which Mono refuses); 查询 by the
+        // dialog's dates (dbo.fun_FormatDatetimetoVARCHAR10) and the bill's number finds it, and the loading box closes
+        [Test]
+        public void BillSubmittedAuditedAndFound()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Receivable(csid, 80, "C" + csid);
+            OparateBill logic = new OparateBill();
+            DataSet ds = logic.InsertRow("1");
+            DataRow head = ds.Tables[0].Rows[0];
+            head["csid"] = csid;
+            head["csname"] = "客户" + csid;
+            logic.AddFee(ds);
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            string mid = head["Bill_MID"].ToString();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmBillInList", new object[0]);
+            List<string> states = new List<string>();
+            DataRow[] found;
+            try
+            {
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                Tests.MyControls.PickerTests.Activate(list);
+                grid.Focus();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Bill_MID"].Value.ToString() == mid).Cells["selec"];
+                Tests.MyControls.PickerTests.Press("space");
+                foreach (string handler in new[] { "Btn_Fdx_Click", "Btn_Cash_Click" })
+                {
+                    FinanceForms.Click(list, handler);
+                    states.Add(AccountsJobTests.Value("select auditing from Bill_M where Bill_MID = @p0", mid));
+                }
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmBillQry", qry =>
+                {
+                    AccountsJobTests.Get<Control>(qry, "billno").Text = head["Billno"].ToString();
+                    FinanceForms.Click(qry, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                found = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Bill_MID is not null");
+                Assert.That(AccountsJobTests.Get<Form>(list, "FrmMessage").Visible, Is.False, "the loading box");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(states, Is.EqualTo(new[] { "已审核", "录制" }));
+            Assert.That(found.Select(r => r["Bill_MID"].ToString()), Is.EqualTo(new[] { mid }));
+        }
+
+        /// <summary>A settlement of the bill type (1 a receipt, overley a strike-off) of arg_amt, saved as its editor saves it; its number.</summary>
+        private static string Settlement(string billtype, decimal amt)
+        {
+            OparateCyrivex logic = new OparateCyrivex();
+            DataSet ds = logic.InsertRow(billtype, 0);
+            DataRow head = ds.Tables[0].Rows[0];
+            head["accbillno"] = BaseOp.GetBillNo("SA");
+            head["csname"] = "客户" + head["accbill_MID"];
+            head["accamt"] = amt;
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            return head["accbillno"].ToString();
+        }
+
+        // 物流收款业务's and 物流冲账录入's 查询: the dialog's dates and the number find the bill (its condition, which the lists
+        // put in brackets, no longer ends in " and "); the dialog's loading of its lists is another job
+        [TestCase("FrmGatheringList", "1")]
+        [TestCase("FrmFeeStrikeList", "overley")]
+        public void SettlementFoundByTheQuery(string listname, string billtype)
+        {
+            FinanceForms.Start();
+            string no = Settlement(billtype, 30);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open(listname, new object[0]);
+            DataRow[] found;
+            try
+            {
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmGatheringQry", qry =>
+                {
+                    AccountsJobTests.Get<Control>(qry, "accbillno").Text = no;
+                    FinanceForms.Click(qry, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                found = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("accbill_MID is not null");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(found.Select(r => r["accbillno"].ToString()), Is.EqualTo(new[] { no }));
+        }
+
+        // 物流冲账录入's search box (全流程搜索): a part of a strike-off's number finds it
+        [Test]
+        public void StrikeOffFoundByTheSearchBox()
+        {
+            FinanceForms.Start();
+            string no = Settlement("overley", 20);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmFeeStrikeList", new object[0]);
+            DataRow[] found;
+            try
+            {
+                Control box = AccountsJobTests.Get<Control>(list, "TxtSearch");
+                Tests.MyControls.PickerTests.Activate(list);
+                box.Focus();
+                box.Text = no.Substring(2);
+                Tests.MyControls.PickerTests.Press("Return");
+                FinanceForms.Pump(list);
+                found = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("accbill_MID is not null");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(found.Select(r => r["accbillno"].ToString()), Is.EqualTo(new[] { no }));
+        }
+
         [Test]
         public void StatementTakesUnbilledFees()
         {
