@@ -139,6 +139,7 @@ namespace StoreUI
             this.PanrentPanel.Controls.Add(this.Btn_DelPd);
             this.PanrentPanel.Controls.Add(this.Btn_Save);
             this.PanrentPanel.Controls.Add(this.Btn_Close);
+            this.PanrentPanel.Size = new Size(816, 473);
             this.GrpboxMain.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.GrpboxMain.Location = new Point(8, 4);
             this.GrpboxMain.Name = "GrpboxMain";

@@ -274,11 +274,10 @@ namespace Tests.Store
             Assert.That(Shown(grid), Is.EqualTo(shown.Where(b => b != bills[1].ToString()).ToArray()), "the grid shows the other bills only");
         }
 
-        /// <summary>A handler of FrmGridBill, the editor of 入库单 (its buttons' handlers are the base form's).</summary>
-        private static void Press(Form frm, string handler)
+        /// <summary>A button of FrmGridBill, the editor of 入库单, clicked with the mouse (so it must lie inside the window).</summary>
+        private static void Press(Form frm, string button)
         {
-            MethodInfo m = typeof(StoreUI.FrmGridBill).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-            m.Invoke(frm, new object[] { frm, EventArgs.Empty });
+            Tests.MyControls.PickerTests.ClickOn((Control)StoreForms.Field(frm, button));
             StoreForms.Pump(frm);
         }
 
@@ -295,12 +294,12 @@ namespace Tests.Store
             DataGridView lines = (DataGridView)StoreForms.Field(frm, "MainList");
             for (int i = 0; i < 2; i++)
             {
-                Press(frm, "Btn_AddPd_Click");
+                Press(frm, "Btn_AddPd");
                 lines["pdno", i].Value = "BP" + i;
                 lines["pdname", i].Value = "保税货" + i;
                 lines["qty", i].Value = 3 + i;
             }
-            Press(frm, "Btn_Save_Click");
+            Press(frm, "Btn_Save");
             long storeid = Convert.ToInt64(((DataSet)StoreForms.Field(frm, "MySet")).Tables[0].Rows[0]["storeid"]);
             DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
             Select(grid, storeid);
@@ -309,7 +308,7 @@ namespace Tests.Store
             Form edit = Last<StoreUI.FrmNewBsInstore>();
             Assert.That(edit, Is.Not.SameAs(frm), "the bill reopened");
             ((DataGridView)StoreForms.Field(edit, "MainList"))["qty", 0].Value = 9;
-            Press(edit, "Btn_Save_Click");
+            Press(edit, "Btn_Save");
             StoreForms.Click(list, "Btn_Approve_Click");
 
             Assert.That(StoreForms.Problems, Is.Empty);
