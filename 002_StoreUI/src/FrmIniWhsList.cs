@@ -60,16 +60,16 @@ namespace StoreUI
                         Application.DoEvents();
                         foreach (DataRow row in rowArray)
                         {
-                            // Only a bill whose current stored status is "未审" is approved, and
+                            // Only a bill whose current stored status is 未审 (0) is approved, and
                             // fees are computed only when Approve reports at least one affected
                             // row. Clicking again or double-processing a bill therefore never
                             // charges fees twice through this path.
                             num = long.Parse(row["billid"].ToString());
-                            if ((this.Logic.isApprove(num) == "未审") && (this.Logic.Approve(num, "已审") > 0))
+                            if ((this.Logic.isApprove(num) == BaseOp.DataBaseIsApprove.No) && (this.Logic.Approve(num, BaseOp.DataBaseIsApprove.Yes) > 0))
                             {
                                 // Updating the bound row changes only the visible status. The
                                 // stored status was already changed by Approve.
-                                row["Auditing"] = "已审";
+                                row["Auditing"] = BaseOp.DataBaseIsApprove.Yes;
                                 long num3 = long.Parse(row["csid"].ToString());
                                 long num4 = long.Parse(row["billid"].ToString());
                                 string str = row["cmid"].ToString();
@@ -94,9 +94,9 @@ namespace StoreUI
                         // The "billid" cell lookup works because the hidden storeID column is
                         // named "billid".
                         num = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
-                        if ((this.Logic.isApprove(num) == "未审") && (this.Logic.Approve(num, "已审") > 0))
+                        if ((this.Logic.isApprove(num) == BaseOp.DataBaseIsApprove.No) && (this.Logic.Approve(num, BaseOp.DataBaseIsApprove.Yes) > 0))
                         {
-                            MainList["Auditing", MainList.CurrentRow.Index].Value = "已审";
+                            MainList["Auditing", MainList.CurrentRow.Index].Value = BaseOp.DataBaseIsApprove.Yes;
                             long num5 = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
                             long num6 = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
                             fee.ComputeFee(num5, num6, "E", "1");
@@ -177,11 +177,11 @@ namespace StoreUI
                         foreach (DataRow row in rowArray)
                         {
                             num = long.Parse(row["billid"].ToString());
-                            // This is the reverse of approval. Only bills currently "已审" go back
-                            // to "未审". No fee call is made here.
-                            if ((this.Logic.isApprove(num) == "已审") && (this.Logic.Approve(num, "未审") > 0))
+                            // This is the reverse of approval. Only bills currently 已审 (1) go back
+                            // to 未审 (0). No fee call is made here.
+                            if ((this.Logic.isApprove(num) == BaseOp.DataBaseIsApprove.Yes) && (this.Logic.Approve(num, BaseOp.DataBaseIsApprove.No) > 0))
                             {
-                                row["Auditing"] = "未审";
+                                row["Auditing"] = BaseOp.DataBaseIsApprove.No;
                             }
                             num2++;
                             MyProgress.Position(num2);
@@ -192,9 +192,9 @@ namespace StoreUI
                     else
                     {
                         num = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
-                        if ((this.Logic.isApprove(num) == "已审") && (this.Logic.Approve(num, "未审") > 0))
+                        if ((this.Logic.isApprove(num) == BaseOp.DataBaseIsApprove.Yes) && (this.Logic.Approve(num, BaseOp.DataBaseIsApprove.No) > 0))
                         {
-                            MainList["Auditing", MainList.CurrentRow.Index].Value = "未审";
+                            MainList["Auditing", MainList.CurrentRow.Index].Value = BaseOp.DataBaseIsApprove.No;
                         }
                     }
                 }
@@ -707,7 +707,7 @@ namespace StoreUI
         private void MainList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             // Unapproved bills are shown in red, even while the row is selected.
-            if ((this.MainList.Columns[e.ColumnIndex].Name == "Auditing") && (e.Value.ToString()=="未审"))
+            if ((this.MainList.Columns[e.ColumnIndex].Name == "Auditing") && (e.Value.ToString()==BaseOp.DataBaseIsApprove.No))
             {
                 e.CellStyle.ForeColor = Color.Red;
                 e.CellStyle.SelectionForeColor = Color.Red;

@@ -209,6 +209,50 @@ namespace Tests.Store
         }
 
         [Test]
+        public void NoticeIsFoundByWarehouseAndBin()
+        {
+            long storeid = NewNotice("IOCS2");
+            Form list;
+            AffirmList(storeid, out list);
+            long mark = ServerLog.Mark();
+            // 查询: 仓库 and UM码 (the lines' bin, TZ-01)
+            StoreForms.OnDialog = f =>
+            {
+                ((Control)StoreForms.Field(f, "whsname")).Text = Whs;
+                ((Control)StoreForms.Field(f, "placeno")).Text = "TZ-01";
+                StoreForms.Click(f, "Btn_Find_Click");
+            };
+            StoreForms.Click(list, "Btn_Qry_Click");
+
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataRow[] found = ((DataTable)StoreForms.Field(list, "Mytable")).Select("storeid is not null");
+            Assert.That(found.Select(r => Convert.ToInt64(r["storeid"])), Has.Member(storeid));
+            Assert.That(found.Select(r => r["whsname"].ToString()).Distinct(), Is.EqualTo(new[] { Whs }));
+        }
+
+        [Test]
+        public void OpeningBillIsAuditedAndReversedInItsList()
+        {
+            // an opening bill (pdtype E) as FrmIniWhs (新设) makes it; its own lines rest on hidden strings
+            OparateInStore logic = new OparateInStore();
+            DataSet ds = logic.AddRow("新增");
+            ds.Tables[0].Rows[0]["csname"] = "IOCS1";
+            Assert.That(logic.SaveData(ds), Is.EqualTo(1));
+            long storeid = Convert.ToInt64(ds.Tables[0].Rows[0]["storeid"]);
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmIniWhsList"));
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["billid"].Value.ToString() == storeid.ToString());
+            grid.CurrentCell = row.Cells["billno"];
+
+            StoreForms.Click(list, "Btn_Approve_Click");
+            Assert.That(logic.isApprove(storeid), Is.EqualTo(BaseOp.DataBaseIsApprove.Yes), "审核");
+            Assert.That(row.Cells["Auditing"].Value, Is.EqualTo(BaseOp.DataBaseIsApprove.Yes));
+            StoreForms.Click(list, "Btn_Fdx_Click");
+            Assert.That(logic.isApprove(storeid), Is.EqualTo(BaseOp.DataBaseIsApprove.No), "反审");
+            Assert.That(row.Cells["Auditing"].Value, Is.EqualTo(BaseOp.DataBaseIsApprove.No));
+        }
+
+        [Test]
         public void UnsettledNoticeIsDeleted()
         {
             long[] bills = { NewNotice("IOCS1"), NewNotice("IOCS2") };
