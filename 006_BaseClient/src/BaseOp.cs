@@ -236,172 +236,25 @@ namespace BaseClient
 
         private static string GetCharSpellCode(string str)
         {
-
-            if (str.CompareTo("帀") < 0)
+            //一级汉字按GB2312编码（B0A1-D7F9，按拼音排列）取首字母；与边界汉字比较依赖Windows的中文排序，Mono按码位比较
+            byte[] gb = Encoding.GetEncoding("gb2312").GetBytes(str.Substring(0, 1));
+            int code = gb.Length < 2 ? 0 : gb[0] * 256 + gb[1];
+            if (code < 45217)
             {
                 string tstr = str.Substring(0, 1).ToUpper();
                 if (Char.IsNumber(tstr, 0)) { return "0"; }
                 else { return tstr; }
             }
-            else
+            int[] starts = { 45217, 45253, 45761, 46318, 46826, 47010, 47297, 47614, 48119, 49062, 49324, 49896, 50371, 50614, 50622, 50906, 51387, 51446, 52218, 52698, 52980, 53689, 54481, 55290 };
+            string letters = "ABCDEFGHJKLMNOPQRSTWXYZ";
+            for (int i = 0; i < letters.Length; i++)
             {
-                if (str.CompareTo("爯") < 0)
+                if (code < starts[i + 1])
                 {
-                    return "B";
-                }
-                else
-                {
-                    if (str.CompareTo("嗧") < 0)
-                    {
-                        return "C";
-                    }
-                    else
-                    {
-                        if (str.CompareTo("呏") < 0)
-                        {
-                            return "D";
-                        }
-                        else
-                        {
-                            if (str.CompareTo("垞") < 0)
-                            {
-                                return "E";
-                            }
-                            else
-                            {
-                                if (str.CompareTo("夗") < 0)
-                                {
-                                    return "F";
-                                }
-                                else
-                                {
-                                    if (str.CompareTo("妎") < 0)
-                                    {
-                                        return "G";
-                                    }
-                                    else
-                                    {
-                                        if (str.CompareTo("铪") < 0)
-                                        {
-                                            return "H";
-                                        }
-                                        else
-                                        {
-                                            if (str.CompareTo("丌") < 0)
-                                            {
-                                                return "J";
-                                            }
-                                            else
-                                            {
-                                                if (str.CompareTo("咔") < 0)
-                                                {
-                                                    return "K";
-                                                }
-                                                else
-                                                {
-                                                    if (str.CompareTo("垃") < 0)
-                                                    {
-                                                        return "L";
-                                                    }
-                                                    else
-                                                    {
-                                                        if (str.CompareTo("嚲") < 0)
-                                                        {
-                                                            return "M";
-                                                        }
-                                                        else
-                                                        {
-                                                            if (str.CompareTo("蚮") < 0)
-                                                            {
-                                                                return "N";
-                                                            }
-                                                            else
-                                                            {
-                                                                if (str.CompareTo("噢") < 0)
-                                                                {
-                                                                    return "O";
-                                                                }
-                                                                else
-                                                                {
-                                                                    if (str.CompareTo("妑") < 0)
-                                                                    {
-                                                                        return "P";
-                                                                    }
-                                                                    else
-                                                                    {
-                                                                        if (str.CompareTo("七") < 0)
-                                                                        {
-                                                                            return "Q";
-                                                                        }
-                                                                        else
-                                                                        {
-                                                                            if (str.CompareTo("呥") < 0)
-                                                                            {
-                                                                                return "R";
-                                                                            }
-                                                                            else
-                                                                            {
-                                                                                if (str.CompareTo("仨") < 0)
-                                                                                {
-                                                                                    return "S";
-                                                                                }
-                                                                                else
-                                                                                {
-                                                                                    if (str.CompareTo("哪") < 0)
-                                                                                    {
-                                                                                        return "T";
-                                                                                    }
-                                                                                    else
-                                                                                    {
-                                                                                        if (str.CompareTo("圥") < 0)
-                                                                                        {
-                                                                                            return "W";
-                                                                                        }
-                                                                                        else
-                                                                                        {
-                                                                                            if (str.CompareTo("夕") < 0)
-                                                                                            {
-                                                                                                return "X";
-                                                                                            }
-                                                                                            else
-                                                                                            {
-                                                                                                if (str.CompareTo("咗") < 0)
-                                                                                                {
-                                                                                                    return "Y";
-                                                                                                }
-                                                                                                else
-                                                                                                {
-                                                                                                    if (str.CompareTo("帀") < 0)
-                                                                                                    {
-                                                                                                        return "Z";
-                                                                                                    }
-                                                                                                    else
-                                                                                                    {
-                                                                                                        return "0";
-                                                                                                    }
-                                                                                                }
-                                                                                            }
-                                                                                        }
-                                                                                    }
-                                                                                }
-                                                                            }
-                                                                        }
-                                                                    }
-                                                                }
-                                                            }
-                                                        }
-                                                    }
-                                                }
-                                            }
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
-
+                    return letters.Substring(i, 1);
                 }
             }
+            return "0";
         }
         #endregion
 

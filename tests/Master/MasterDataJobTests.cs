@@ -87,6 +87,33 @@ namespace Tests.Master
             TypedSavedReopenedAndOneDeleted("FrmSysFeeName", "Right Right ", "feename");
         }
 
+        /// <summary>
+        /// 费用名称: a Chinese fee name (put into the cell's editor as an input method does) gets its pinyin
+        /// initials as 字首码 (sjm), in the grid and in sysfeename after 保存.
+        /// </summary>
+        [Test]
+        public void FeeNameGetsItsPinyinInitials()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string stamp = Unique(), name = "MJ仓储费" + stamp;
+            Form frm = MasterForms.Open("FrmSysFeeName");
+            PickerTests.Activate(frm);
+            MasterForms.Click(frm, "Btn_Add_Click");
+            PickerTests.Press("Right Right m");
+            TextBox editor = (TextBox)MasterForms.Control<DataGridView>(frm, "MainList").EditingControl;
+            editor.Text = name;
+            editor.SelectionStart = name.Length;
+            PickerTests.Press("Right");
+            Assert.That(Table(frm, "Myset").Select("feename='" + name + "'").Select(r => r["sjm"]), Is.EqualTo(new[] { "MJCCF" + stamp.ToUpper() }));
+            MasterForms.Click(frm, "Btn_Save_Click");
+            frm.Dispose();
+
+            Assert.That(global::BaseClient.BaseOp.GetValue("select sjm from sysfeename where feename='" + name + "'"), Is.EqualTo("MJCCF" + stamp.ToUpper()));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         [Test]
         public void CurrencyAddedIsListedWithItsCodeAndName()
         {
