@@ -27,10 +27,10 @@ namespace StoreLogic
             + "s.saccountday,s.accountday,s.creater,s.updater,s.createtime,s.updatetime,s.storememo,s.cmid,s.shipid,s.jobtype,s.email,s.isdel,s.refid,s.offstatu,s.billtype,s.pdtype,s.isaffirm,s.dept,s.orgid,'' as instorelotno"
             + " from store s where isnull(s.isdel,0)=0";
 
-        //查询窗口（FrmInstoreQry）的条件：a.cswhs1仓库、a.inplaceno（UM码）明细仓位、a.spec（外部订单）明细订货号、c.barcode（货号）明细条码
+        //查询窗口（FrmInstoreQry）的条件：a.cswhs1仓库、a.inplaceno（UM码）明细仓位、a.spec（外部订单）明细订货号
         private static readonly string[] ListAlias = {
             "a|(select x.*,isnull(nullif(x.whsname,''),x.whscode) as cswhs1,d.placeno as inplaceno,d.order_no as spec from store x left join storedetail d on d.storeid=x.storeid)|storeid|storeid",
-            "c|(select d.*,x.storetypename from storedetail d join store x on x.storeid=d.storeid)|storeid|storeid", "m|store|storeid|storeid", "l|store|storeid|storeid",
+            "c|store|storeid|storeid", "m|store|storeid|storeid", "l|store|storeid|storeid",
             "s|store|storeid|storeid", "f|(select x.*,x.csname as cs_name from store x)|storeid|storeid",
             "ex_feeclose|(select x.*,x.storeid as feeid from store x)|storeid|storeid", "b|storedetail|storeid|storeid" };
 
