@@ -209,6 +209,50 @@ namespace Tests.Store
         }
 
         [Test]
+        public void NoticeIsFoundByWarehouseAndBin()
+        {
+            long storeid = NewNotice("IOCS2");
+            Form list;
+            AffirmList(storeid, out list);
+            long mark = ServerLog.Mark();
+            // 查询: 仓库 and UM码 (the lines' bin, TZ-01)
+            StoreForms.OnDialog = f =>
+            {
+                ((Control)StoreForms.Field(f, "whsname")).Text = Whs;
+                ((Control)StoreForms.Field(f, "placeno")).Text = "TZ-01";
+                StoreForms.Click(f, "Btn_Find_Click");
+            };
+            StoreForms.Click(list, "Btn_Qry_Click");
+
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataRow[] found = ((DataTable)StoreForms.Field(list, "Mytable")).Select("storeid is not null");
+            Assert.That(found.Select(r => Convert.ToInt64(r["storeid"])), Has.Member(storeid));
+            Assert.That(found.Select(r => r["whsname"].ToString()).Distinct(), Is.EqualTo(new[] { Whs }));
+        }
+
+        [Test]
+        public void OpeningBillIsAuditedAndReversedInItsList()
+        {
+            // an opening bill (pdtype E) as FrmIniWhs (新设) makes it; its own lines rest on hidden strings
+            OparateInStore logic = new OparateInStore();
+            DataSet ds = logic.AddRow("新增");
+            ds.Tables[0].Rows[0]["csname"] = "IOCS1";
+            Assert.That(logic.SaveData(ds), Is.EqualTo(1));
+            long storeid = Convert.ToInt64(ds.Tables[0].Rows[0]["storeid"]);
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmIniWhsList"));
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["billid"].Value.ToString() == storeid.ToString());
+            grid.CurrentCell = row.Cells["billno"];
+
+            StoreForms.Click(list, "Btn_Approve_Click");
+            Assert.That(logic.isApprove(storeid), Is.EqualTo(BaseOp.DataBaseIsApprove.Yes), "审核");
+            Assert.That(row.Cells["Auditing"].Value, Is.EqualTo(BaseOp.DataBaseIsApprove.Yes));
+            StoreForms.Click(list, "Btn_Fdx_Click");
+            Assert.That(logic.isApprove(storeid), Is.EqualTo(BaseOp.DataBaseIsApprove.No), "反审");
+            Assert.That(row.Cells["Auditing"].Value, Is.EqualTo(BaseOp.DataBaseIsApprove.No));
+        }
+
+        [Test]
         public void UnsettledNoticeIsDeleted()
         {
             long[] bills = { NewNotice("IOCS1"), NewNotice("IOCS2") };
@@ -274,11 +318,10 @@ namespace Tests.Store
             Assert.That(Shown(grid), Is.EqualTo(shown.Where(b => b != bills[1].ToString()).ToArray()), "the grid shows the other bills only");
         }
 
-        /// <summary>A handler of FrmGridBill, the editor of 入库单 (its buttons' handlers are the base form's).</summary>
-        private static void Press(Form frm, string handler)
+        /// <summary>A button of FrmGridBill, the editor of 入库单, clicked with the mouse (so it must lie inside the window).</summary>
+        private static void Press(Form frm, string button)
         {
-            MethodInfo m = typeof(StoreUI.FrmGridBill).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-            m.Invoke(frm, new object[] { frm, EventArgs.Empty });
+            Tests.MyControls.PickerTests.ClickOn((Control)StoreForms.Field(frm, button));
             StoreForms.Pump(frm);
         }
 
@@ -295,12 +338,12 @@ namespace Tests.Store
             DataGridView lines = (DataGridView)StoreForms.Field(frm, "MainList");
             for (int i = 0; i < 2; i++)
             {
-                Press(frm, "Btn_AddPd_Click");
+                Press(frm, "Btn_AddPd");
                 lines["pdno", i].Value = "BP" + i;
                 lines["pdname", i].Value = "保税货" + i;
                 lines["qty", i].Value = 3 + i;
             }
-            Press(frm, "Btn_Save_Click");
+            Press(frm, "Btn_Save");
             long storeid = Convert.ToInt64(((DataSet)StoreForms.Field(frm, "MySet")).Tables[0].Rows[0]["storeid"]);
             DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
             Select(grid, storeid);
@@ -309,7 +352,7 @@ namespace Tests.Store
             Form edit = Last<StoreUI.FrmNewBsInstore>();
             Assert.That(edit, Is.Not.SameAs(frm), "the bill reopened");
             ((DataGridView)StoreForms.Field(edit, "MainList"))["qty", 0].Value = 9;
-            Press(edit, "Btn_Save_Click");
+            Press(edit, "Btn_Save");
             StoreForms.Click(list, "Btn_Approve_Click");
 
             Assert.That(StoreForms.Problems, Is.Empty);
