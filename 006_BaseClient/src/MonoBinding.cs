@@ -14,8 +14,9 @@ namespace BaseClient
     /// controls' values into the row, and a change of the row does not reach the controls. For every binding
     /// of a form's controls (also those added later): a value set on a control goes into the row at once, one
     /// typed from the keyboard when the control is left or validated (or at Write), so that keystrokes do not
-    /// run the row's ColumnChanged handlers; a value equal to the row's is not written again (Mono's own
-    /// validation would); and a change of the bound column of the current row is shown in the control.
+    /// run the row's ColumnChanged handlers; a value equal to the row's, or shown as the binding shows it (a time to
+    /// the minute, a date box's date of the row's time), is not written again (Mono's own validation would); and a
+    /// change of the bound column of the current row is shown in the control.
     /// A grid's combo column bound to a list shows its item's DisplayMember, where Mono's combo cell shows the
     /// raw value, and its cells edit through the list as .NET's (see ComboCell); an editor shows a change of its
     /// cell's value made in the row while it is open.
@@ -185,7 +186,10 @@ namespace BaseClient
             try
             {
                 object shown = TypeDescriptor.GetProperties(arg_binding.Control)[arg_binding.PropertyName].GetValue(arg_binding.Control);
-                if (Same(shown, current[arg_binding.BindingMemberInfo.BindingField])) return;
+                object value = current[arg_binding.BindingMemberInfo.BindingField];
+                DateTimePicker picker = arg_binding.Control as DateTimePicker;
+                if (Same(shown, value) || (picker != null && value is DateTime && picker.Format == DateTimePickerFormat.Custom
+                    && picker.Text != "" && picker.Text == ((DateTime)value).ToString(picker.CustomFormat))) return;
                 if (arg_write) arg_binding.WriteValue();
                 else arg_binding.ReadValue();
             }
@@ -197,7 +201,8 @@ namespace BaseClient
 
         private static bool Same(object arg_shown, object arg_value)
         {
-            if (Convert.ToString(arg_shown) == Convert.ToString(arg_value)) return true;
+            if (Convert.ToString(arg_shown) == Convert.ToString(arg_value) || (arg_shown is string && !(arg_value is DBNull)
+                && (string)arg_shown == TypeDescriptor.GetConverter(arg_value).ConvertToString(arg_value))) return true;
             try
             {
                 return !(arg_value is DBNull) && Equals(Convert.ChangeType(arg_shown, arg_value.GetType()), arg_value);

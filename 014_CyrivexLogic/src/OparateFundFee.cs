@@ -65,9 +65,13 @@ namespace CyrivexLogic
             dr["createtime"] = BaseOp.GetServerDateTime();
         }
 
+        /// <summary>
+        /// 列表; 其查询 (FrmFundFeeQry) 与查找框的条件列 (fbilldate ... famt, customer) 以转账单的列给出.
+        /// </summary>
         public DataTable RetrieveList(string arg_where)
         {
-            return Param.GetDt("select * from (select 0 as selec,status as Auditing,0 as filecount,f.* from fundfee f where isnull(f.isdel,0)=0 and f.orgid=@p0) x where 1=1" +
+            return Param.GetDt("select * from (select 0 as selec,status as Auditing,0 as filecount,f.*,feedate as fbilldate,billno as fbillno,selfaccount as fbankaccid," +
+                " creditselfaccount as fcreditbank,remark as fremark,creater as fculturename,amt as famt,creditbankuser as customer from fundfee f where isnull(f.isdel,0)=0 and f.orgid=@p0) x where 1=1" +
                 OparateCyrivex.ListWhere(arg_where) + " order by FundFeeID desc", BaseOp.Orgid);
         }
 

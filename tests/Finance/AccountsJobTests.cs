@@ -251,7 +251,7 @@ namespace Tests.Finance
         }
         /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved; with a subject taken from its picker, or with none (its
         /// question answered No). Gives what the list then shows of the account: 银行, 币别, 科目编码 and 科目名称.</summary>
-        internal static string BankAccount(string bank, string accountno, string subject = null)
+        internal static string BankAccount(string bank, string accountno, string subject = null, string holder = "总公司")
         {
             Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
             try
@@ -259,7 +259,7 @@ namespace Tests.Finance
                 FinanceForms.Click(list, "Btn_Add_Click");
                 Form edit = Shown("FrmBankEdit");
                 Get<Control>(edit, "BankUeser").Text = bank;
-                Get<Control>(edit, "Kai_name").Text = "总公司";
+                Get<Control>(edit, "Kai_name").Text = holder;
                 Get<Control>(edit, "Accountno").Text = accountno;
                 Pick(Get<MyComBox>(edit, "Currency"), "RMB");
                 if (subject != null)
@@ -306,6 +306,73 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(listed, Is.EqualTo("建设银行 RMB " + sub[1] + " S" + sub[1]), "the list shows the saved account at once");
             Assert.That(Value("select threesubjectcode + ' ' + subject from read_bankaccount where accountno = @p0", no), Is.EqualTo(sub[1] + " S" + sub[1]));
+        }
+        /// <summary>物流转账业务 › 增加: FrmFundFee, from the account shown as from to the one shown as to, amt our side.</summary>
+        private static void Transfer(Form list, string from, string to, string amt, string remark)
+        {
+            FinanceForms.Click(list, "Btn_Add_Click");
+            Form fee = Shown("FrmFundFee");
+            Pick(Get<MyComBox>(fee, "selfbank"), from);
+            Control box = Get<Control>(fee, "outamt");
+            box.Focus();
+            box.Text = amt;
+            Leave(box);
+            Pick(Get<MyComBox>(fee, "creditselfbank"), to);
+            box = Get<Control>(fee, "remark");
+            box.Focus();
+            box.Text = remark;
+            Leave(box);
+            FinanceForms.Click(fee, "Btn_Save_Click");
+            fee.Close();
+        }
+
+        // 物流转账业务: two transfers between two accounts typed in FrmFundFee, the accounts picked from the base data's
+        // (BaseOp.Account: Name, Col1-3, currency); the list shows them, its 查询 (FrmFundFeeQry, our account picked
+        // by FBankAcc) and its search box (customer, the other side's account name) find them
+        [Test]
+        public void TransfersBetweenTwoAccountsFoundByQueryAndSearch()
+        {
+            FinanceForms.Start();
+            string a = "64" + DateTime.Now.Ticks, b = "65" + DateTime.Now.Ticks;
+            BankAccount("招商银行", a);
+            BankAccount("中国银行", b, null, "户" + b);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmFundList", new object[0]);
+            Func<string[]> shown = () => ((DataTable)FinanceForms.Field(list, "Mytable")).Select("FundFeeID is not null and (selfaccount in ('" + a + "','" + b + "'))", "FundFeeID")
+                .Select(r => r["selfbank"] + " " + r["bankuser"] + " " + r["creditselfaccount"] + " " + r["creditbankuser"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")).ToArray();
+            try
+            {
+                Transfer(list, "招商银行 " + a, "中国银行 " + b, "100", "转" + a);
+                Transfer(list, "中国银行 " + b, "招商银行 " + a, "40", "回" + a);
+                string[] both = { "招商银行 总公司 " + b + " 户" + b + " 100", "中国银行 户" + b + " " + a + " 总公司 40" };
+                Assert.That(shown(), Is.EqualTo(both), "the list shows the saved transfers");
+
+                Modal(list, "Btn_Qry_Click", "FrmFundFeeQry", q =>
+                {
+                    Pick(Get<MyComBox>(q, "selfbank"), "中国银行 " + b);
+                    FinanceForms.Click(q, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                Assert.That(shown(), Is.EqualTo(new[] { both[1] }), "查询 from our account");
+
+                Control search = Get<Control>(list, "TxtSearch");
+                Tests.MyControls.PickerTests.Activate(list);
+                search.Focus();
+                search.Text = "户" + b;
+                Tests.MyControls.PickerTests.Press("Return");
+                FinanceForms.Pump(list);
+                Assert.That(shown(), Is.EqualTo(new[] { both[0] }), "the search for the other side's account name");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select count(*) from fundfee where creditselfaccount = @p0 and outamt = 100 and amt = 100 and currency = 'RMB'", b), Is.EqualTo("1"));
         }
         [Test]
         public void PaymentSaved()

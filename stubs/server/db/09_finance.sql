@@ -218,7 +218,8 @@ create or replace rule fn_code_update as on update to fn_code do instead
 
 -- own bank accounts: FrmBankEdit keeps them in finaccount (its dates hold the placeholder "0" it writes);
 -- the list (FrmBankAccount) reads and edits them as read_bankaccount, the pickers (BaseOp.Account,
--- GetBaseData.GetAccount and GetAllAccount) read them as code_account
+-- GetBaseData.GetAccount and GetAllAccount) read them as code_account, the transfer's (FrmFundFee: Name, Col1-3; its
+-- query FrmFundFeeQry: FBankAcc, FBank) and the refund's (FrmBackMoney: accountname, userno, bankflag) under their names
 create table if not exists finaccount (
   accountid bigint primary key, orgid bigint, deptid int, bankuser varchar(200), kai_name varchar(200), accountno varchar(100),
   acurrency varchar(20), three_id varchar(50), three_subject varchar(200), parent_id varchar(50), parent_code varchar(50), grade varchar(20),
@@ -235,7 +236,9 @@ create or replace view code_account as
          cast(null as timestamp) as hastime, cast(null as varchar(50)) as cmpayno, cast(0 as numeric(18, 2)) as overamount,
          cast(0 as numeric(18, 2)) as owedamount, cast(0 as numeric(18, 2)) as limitamount, cast(0 as numeric(18, 4)) as checkreduce,
          1 as isaccount, 1 - isstop as flag, isnull(isdel, 0) as isdel, accountno as bankid, accountno as account, acurrency as currency,
-         bankuser || ' ' || accountno as descr, accountno as acccode
+         bankuser || ' ' || accountno as descr, accountno as acccode, bankuser || ' ' || accountno as name, bankuser as col1,
+         kai_name as col2, accountno as col3, bankuser || ' ' || accountno as fbankacc, accountno as fbank,
+         bankuser || ' ' || accountno as accountname, kai_name as userno, bankuser || ' ' || accountno as bankflag
     from finaccount;
 
 -- currencies: the base table widened with the columns of the currency settings screen
