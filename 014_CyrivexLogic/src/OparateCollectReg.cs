@@ -103,6 +103,7 @@ namespace CyrivexLogic
 
         /// <summary>
         /// 列表; 其查找框按列标题 (收款单号, 币别, 备注, 客户联系人) 筛选, 这些列也以标题为名给出.
+        /// 退款 (FrmBackMoney) 把退款写回所选行的 agencycost, totalrmbvalue, stillamt, BackFlag.
         /// </summary>
         private static string ListSql(string arg_where)
         {
@@ -113,7 +114,7 @@ namespace CyrivexLogic
                 " c.account,c.account as rate,c.account as amount,c.rmbamt,c.isShare,c.isInvo,c.invno,c.username,c.remark,c.typeflag,c.ProfitLossAmt," +
                 " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel,c.billno as [收款单号],c.currency as [币别],c.remark as [备注],c.cslinker as [客户联系人]," +
                 " isnull(r.amt,0) as combineamt,isnull(r.amt,0) as PayAmt,isnull(r.amt,0) as alpay,isnull(b.amt,0) as backamt,0 as adjustamt," +
-                " c.rmbamt-isnull(r.amt,0)-isnull(b.amt,0) as stillamt" +
+                " c.rmbamt-isnull(r.amt,0)-isnull(b.amt,0) as stillamt,0 as agencycost,isnull(b.amt,0) as totalrmbvalue,'' as BackFlag" +
                 " from CollectReg c" + Used + " where isnull(c.isdel,0)=0 and c.orgid=@p0) x where 1=1" + OparateCyrivex.ListWhere(arg_where) + " order by CollectRegID desc";
         }
 

@@ -216,6 +216,78 @@ namespace Tests.Finance
             Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee settled");
         }
 
+        // 物流收款特殊业务 › 退款 on a receipt audited in the list: FrmBackMoney opens on what is left of it (SetItem reads
+        // V_FACollect through T-SQL's name = expr items), its 收款银行 picked from the accounts (accountname, bank, userno);
+        // saved, the refund uses the receipt up and the list's row shows it
+        [Test]
+        public void RefundOfAnAuditedReceiptTypedFromTheList()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            long regid = TypedReceipt(cs, "浦发银行", "100");
+            string no = AccountsJobTests.Value("select accountno from collectreg where collectregid = @p0", regid);
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            Func<DataRow> row = () => ((DataTable)FinanceForms.Field(list, "Mytable")).Select("CollectRegID=" + regid)[0];
+            try
+            {
+                row()["selec"] = 1;
+                FinanceForms.Click(list, "Btn_Cash_Click");
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["selec"];
+                FinanceForms.Click(list, "Btn_TurnMoney_Click");
+                Form back = AccountsJobTests.Shown("FrmBackMoney");
+                Assert.That(AccountsJobTests.Get<Control>(back, "csname").Text + " " + decimal.Parse(AccountsJobTests.Get<Control>(back, "account").Text).ToString("0"), Is.EqualTo(cs + " 100"));
+                AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(back, "bank"), "浦发银行 " + no);
+                AccountsJobTests.Modal(back, "Btn_Save_Click", null, f => { });
+                back.Close();
+                Assert.That(Convert.ToDecimal(row()["stillamt"]).ToString("0") + " " + row()["BackFlag"], Is.EqualTo("0 已退款"), "the list's row");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "你确定要将所选收款单的余款自动退给客户：" }));
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(AccountsJobTests.Value("select csname + ' ' + bank + ' ' + accountno + ' ' + bankuser + ' ' + cast(cast(account as int) as varchar(20)) from backmoney where parentid = @p0", regid),
+                Is.EqualTo(cs + " 浦发银行 " + no + " 总公司 100"));
+            Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
+        }
+
+        // 物流收款业务 › 增加 › 承兑商户: the customer picked in FrmFindcs lands in the bill with his currency as the bill's
+        // (RatesName, usecurrency) and its rate, and the customer's box turns read-only
+        [Test]
+        public void CustomerPickedByTheBillsButtonGivesItsCurrency()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
+                AccountsJobTests.Modal(edit, "Btn_FindCsno_Click", "FrmFindcs", picker =>
+                {
+                    FinanceForms.Click(picker, "Btn_Qry_Click");
+                    DataRow[] listed = ((DataTable)FinanceForms.Field(picker, "Mytable")).Select();
+                    AccountsJobTests.Get<DataGridView>(picker, "MainList")["selec", Array.FindIndex(listed, r => r["csname"].ToString() == cs)].Value = 1;
+                    FinanceForms.Click(picker, "Btn_Ok_Click");
+                });
+                DataRow bill = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[0].Rows[0];
+                Assert.That(bill["csname"] + " " + bill["usecurrency"] + " " + bill["RatesName"] + " " + Convert.ToDecimal(bill["exchangerate"]).ToString("0"), Is.EqualTo(cs + " RMB RMB 1"));
+                Assert.That(AccountsJobTests.Get<TextBoxBase>(edit, "csname").ReadOnly, Is.True, "the customer is set");
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 物流收款业务 › 增加 › 添加费用, twice (the second reads the lines already taken): FrmSelectInvoice lists the customer's
         // open receivables (结算单位, 本次 as (费用明细) *应付), a tick adds one to the bill; with the receipt chosen it saves
         [Test]

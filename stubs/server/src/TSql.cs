@@ -371,7 +371,7 @@ namespace Server
         {
             var o = new List<Tok>();
             string limit = null;
-            bool inUpdateSet = false;
+            bool inUpdateSet = false, inSelect = false;
             for (int i = a; i < b; i++)
             {
                 var x = t[i];
@@ -401,9 +401,24 @@ namespace Server
                     i += skip - 1;
                     continue;
                 }
+                // select name = expr (an item of a select list, as T-SQL reads it)  ->  select expr as name
+                if (IsName(x) && !x.T.StartsWith("@") && i + 2 < b && t[i + 1].T == "=" && (Prev(o) == "select" || Prev(o) == "distinct" || (Prev(o) == "," && inSelect)))
+                {
+                    int j = i + 2;
+                    for (int depth = 0; j < b && !(depth == 0 && (t[j].T == "," || Is(t[j], "from", "into", "where", "union", "except", "intersect", "order", "group", "having"))); j++)
+                        depth += t[j].T == "(" ? 1 : t[j].T == ")" ? -1 : 0;
+                    t[i + 2].Pre = x.Pre;
+                    o.AddRange(Rw(t, i + 2, j));
+                    o.Add(new Tok(K.Word, "as", " "));
+                    o.Add(new Tok(x.K, x.T, " "));
+                    i = j - 1;
+                    continue;
+                }
                 if (x.K == K.Word)
                 {
                     string w = x.Low;
+                    if (w == "select") inSelect = true;
+                    if (Is(x, "from", "into", "where", "union", "except", "intersect", "order", "group", "having")) inSelect = false;
                     string next = i + 1 < b ? t[i + 1].T : "";
                     if (w == "top" && (Prev(o) == "select" || Prev(o) == "distinct" || Prev(o) == "all"))
                     {
