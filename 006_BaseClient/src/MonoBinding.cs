@@ -15,8 +15,8 @@ namespace BaseClient
     /// of a form's controls (also those added later): a value set on a control goes into the row at once, one
     /// typed from the keyboard when the control is left or validated (or at Write), so that keystrokes do not
     /// run the row's ColumnChanged handlers; a value equal to the row's, or shown as the binding shows it (a time to
-    /// the minute, a date box's date of the row's time), is not written again (Mono's own validation would); and a
-    /// change of the bound column of the current row is shown in the control.
+    /// the minute), is not written again (Mono's own validation would); and a change of the bound column of the
+    /// current row is shown in the control.
     /// A grid's combo column bound to a list shows its item's DisplayMember, where Mono's combo cell shows the
     /// raw value, and its cells edit through the list as .NET's (see ComboCell); an editor shows a change of its
     /// cell's value made in the row while it is open.
@@ -186,10 +186,7 @@ namespace BaseClient
             try
             {
                 object shown = TypeDescriptor.GetProperties(arg_binding.Control)[arg_binding.PropertyName].GetValue(arg_binding.Control);
-                object value = current[arg_binding.BindingMemberInfo.BindingField];
-                DateTimePicker picker = arg_binding.Control as DateTimePicker;
-                if (Same(shown, value) || (picker != null && value is DateTime && picker.Format == DateTimePickerFormat.Custom
-                    && picker.Text != "" && picker.Text == ((DateTime)value).ToString(picker.CustomFormat))) return;
+                if (Same(shown, current[arg_binding.BindingMemberInfo.BindingField])) return;
                 if (arg_write) arg_binding.WriteValue();
                 else arg_binding.ReadValue();
             }

@@ -120,7 +120,9 @@ namespace CyrivexLogic
 
         public DataTable RetrieveList(string arg_where)
         {
-            return Param.GetDt(ListSql(arg_where), BaseOp.Orgid);
+            DataTable dt = Param.GetDt(ListSql(arg_where), BaseOp.Orgid);
+            dt.Columns["agencycost"].DefaultValue = 0;   // 新增 puts the saved receipt into the list (BaseOp.ShareData) without it
+            return dt;
         }
 
         public DataTable InviceList(string arg_where)

@@ -216,21 +216,29 @@ namespace Tests.Finance
             Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee settled");
         }
 
-        // 物流收款特殊业务 › 退款 on a receipt audited in the list: FrmBackMoney opens on what is left of it (SetItem reads
+        // 物流收款特殊业务 › 退款 on a receipt typed in and audited in the list: FrmBackMoney opens on what is left of it (SetItem reads
         // V_FACollect through T-SQL's name = expr items), its 收款银行 picked from the accounts (accountname, bank, userno);
-        // saved, the refund uses the receipt up and the list's row shows it
+        // saved, the refund uses the receipt up, the list's row shows it and 物流退款业务 finds it
         [Test]
         public void RefundOfAnAuditedReceiptTypedFromTheList()
         {
             string cs = AccountsJobTests.Customer();
             FinanceForms.Start();
             long mark = ServerLog.Mark();
-            long regid = TypedReceipt(cs, "浦发银行", "100");
-            string no = AccountsJobTests.Value("select accountno from collectreg where collectregid = @p0", regid);
+            string no = "8" + DateTime.Now.Ticks;
+            AccountsJobTests.BankAccount("浦发银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
             Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            long regid = 0;
             Func<DataRow> row = () => ((DataTable)FinanceForms.Field(list, "Mytable")).Select("CollectRegID=" + regid)[0];
             try
             {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = AccountsJobTests.Shown("FrmCollectReg");
+                AccountsJobTests.Receipt(reg, cs, no, "100");
+                reg.Close();
+                regid = long.Parse(AccountsJobTests.Value("select collectregid from collectreg where accountno = @p0", no));
                 row()["selec"] = 1;
                 FinanceForms.Click(list, "Btn_Cash_Click");
                 DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
@@ -247,6 +255,13 @@ namespace Tests.Finance
             {
                 list.Close();
             }
+            // 物流退款业务's 查询 (its dates, the last three months to today) finds it
+            list = FinanceForms.Open("FrmBackMoneyList", new object[0]);
+            AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmBackMoneyQry", q => FinanceForms.Click(q, "Btn_Qry_Click"));
+            FinanceForms.Pump(list);
+            DataRow[] listed = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Parentid=" + regid);
+            list.Close();
+            Assert.That(listed.Select(r => r["bank"] + " " + Convert.ToDecimal(r["account"]).ToString("0")), Is.EqualTo(new[] { "浦发银行 100" }));
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "你确定要将所选收款单的余款自动退给客户：" }));
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);

@@ -94,7 +94,8 @@ namespace Server
         [WebMethod]
         public string GetServerDate()
         {
-            return Db.Scalar("select to_char(localtimestamp, 'YYYY-MM-DD HH24:MI:SS')");
+            // the date: its callers write it into date columns (退款's 单据日期, found by date ranges); GetServerDateTime has the time
+            return Db.Scalar("select to_char(localtimestamp, 'YYYY-MM-DD')");
         }
 
         [WebMethod]
