@@ -36,9 +36,12 @@ namespace CyrivexLogic
             return Param.GetDs("select " + Fields + " from BackMoney where BackMoneyID=@p0", arg_id);
         }
 
+        /// <summary>
+        /// 列表; 其合计行 (ShowSum) 汇总 jine (金额).
+        /// </summary>
         public DataTable RetrieveList(string arg_where)
         {
-            return Param.GetDt("select * from (select 0 as selec,checkflag as Auditing,Parentid as CollectRegid," + Fields + " from BackMoney where isnull(isdel,0)=0 and orgid=@p0) x where 1=1" +
+            return Param.GetDt("select * from (select 0 as selec,checkflag as Auditing,Parentid as CollectRegid,account as jine," + Fields + " from BackMoney where isnull(isdel,0)=0 and orgid=@p0) x where 1=1" +
                 OparateCyrivex.ListWhere(arg_where) + " order by BackMoneyID desc", BaseOp.Orgid);
         }
 

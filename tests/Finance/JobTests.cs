@@ -260,6 +260,7 @@ namespace Tests.Finance
             AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmBackMoneyQry", q => FinanceForms.Click(q, "Btn_Qry_Click"));
             FinanceForms.Pump(list);
             DataRow[] listed = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Parentid=" + regid);
+            Assert.That(((Form)FinanceForms.Field(list, "FrmMessage")).Visible, Is.False, "the list's loading box closed");
             list.Close();
             Assert.That(listed.Select(r => r["bank"] + " " + Convert.ToDecimal(r["account"]).ToString("0")), Is.EqualTo(new[] { "浦发银行 100" }));
             Assert.That(FinanceForms.Errors, Is.Empty);
