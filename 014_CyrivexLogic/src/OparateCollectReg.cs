@@ -105,6 +105,7 @@ namespace CyrivexLogic
         /// 列表; 其查找框按列标题 (收款单号, 币别, 备注, 客户联系人) 筛选, 这些列也以标题为名给出;
         /// 查询窗口 (FrmCollectRegQry) 的单号、客户、联系人与账号也以其列名 (CollectNo, CreateMan, CollectMan, AccountNo) 给出;
         /// 物流发票使用 (FrmInvoiceList) 的合计行按标题 本位币金额 合计 rmbamt.
+        /// 退款 (FrmBackMoney) 把退款写回所选行的 agencycost, totalrmbvalue, stillamt, BackFlag.
         /// </summary>
         private static string ListSql(string arg_where)
         {
@@ -116,13 +117,15 @@ namespace CyrivexLogic
                 " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel,c.billno as [收款单号],c.currency as [币别],c.remark as [备注],c.cslinker as [客户联系人],c.rmbamt as [本位币金额]," +
                 " c.billno as CollectNo,c.csname as CreateMan,c.cslinker as CollectMan,c.accountno as AccountNo," +
                 " isnull(r.amt,0) as combineamt,isnull(r.amt,0) as PayAmt,isnull(r.amt,0) as alpay,isnull(b.amt,0) as backamt,0 as adjustamt," +
-                " c.rmbamt-isnull(r.amt,0)-isnull(b.amt,0) as stillamt" +
+                " c.rmbamt-isnull(r.amt,0)-isnull(b.amt,0) as stillamt,0 as agencycost,isnull(b.amt,0) as totalrmbvalue,'' as BackFlag" +
                 " from CollectReg c" + Used + " where isnull(c.isdel,0)=0 and c.orgid=@p0) x where 1=1" + OparateCyrivex.ListWhere(arg_where) + " order by CollectRegID desc";
         }
 
         public DataTable RetrieveList(string arg_where)
         {
-            return Param.GetDt(ListSql(arg_where), BaseOp.Orgid);
+            DataTable dt = Param.GetDt(ListSql(arg_where), BaseOp.Orgid);
+            dt.Columns["agencycost"].DefaultValue = 0;   // 新增 puts the saved receipt into the list (BaseOp.ShareData) without it
+            return dt;
         }
 
         public DataTable InviceList(string arg_where)
