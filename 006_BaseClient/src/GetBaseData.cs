@@ -137,7 +137,7 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void GetAccount()
         {
-            StringBuilder lstr = new StringBuilder("Select Id , Orgid, Corp, Dept, Person, Bank, Cardtype, Accountwords, Accountno, Validtime, Hastime, Cmpayno, Overamount, Owedamount, Limitamount,Checkreduce, Isaccount, isdel, bankid, account, currency, DESCR, Acccode, Name, Col1, Col2, Col3, FBankAcc, FBank, accountname, userno, bankflag From Code_Account Where Orgid =  {0} Order By Id");
+            StringBuilder lstr = new StringBuilder("Select Id , Orgid, Corp, Dept, Person, Bank, Cardtype, Accountwords, Accountno, Validtime, Hastime, Cmpayno, Overamount, Owedamount, Limitamount,Checkreduce, Isaccount, isdel, bankid, account, currency, DESCR, Acccode, Name, Col1, Col2, Col3, FBankAcc, FBank, accountname, userno, bankflag, feename, Title From Code_Account Where Orgid =  {0} Order By Id");
             BaseOp.Account = BaseOp.GetDt(string.Format(lstr.ToString(),BaseOp.Orgid));
         }
 
@@ -158,7 +158,7 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void GetFeeName()
         {
-            StringBuilder lstr = new StringBuilder("Select Id, Terminalsn, Feegrpname,feename, Balpartyid, Currency,  Feeratiou,Feevalueu, Feeratiol,Feevaluel,  Settletype,  Ccycode, Isvalid,Remark,Basebillnos ,fsaccountid From code_feename Where Orgid = {0} and ctype=1 Order By Id");
+            StringBuilder lstr = new StringBuilder("Select Id, Terminalsn, Feegrpname,feename, Balpartyid, Currency,  Feeratiou,Feevalueu, Feeratiol,Feevaluel,  Settletype,  Ccycode, Isvalid,Remark,Basebillnos ,fsaccountid, isled, InOut, FeeType From code_feename Where Orgid = {0} and ctype=1 Order By Id");
             BaseOp.FeeName = BaseOp.GetDt(string.Format(lstr.ToString(),BaseOp.Orgid));
         }
 

@@ -551,7 +551,7 @@ namespace Tests.Finance
         }
 
         // 物流收款业务's and 物流冲账录入's 查询: the dialog's dates and the number find the bill (its condition, which the lists
-        // put in brackets, no longer ends in " and "); the dialog's loading of its lists is another job
+        // put in brackets, no longer ends in " and ")
         [TestCase("FrmGatheringList", "1")]
         [TestCase("FrmFeeStrikeList", "overley")]
         public void SettlementFoundByTheQuery(string listname, string billtype)
@@ -575,6 +575,7 @@ namespace Tests.Finance
             {
                 list.Close();
             }
+            Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(found.Select(r => r["accbillno"].ToString()), Is.EqualTo(new[] { no }));
         }
@@ -852,13 +853,21 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
-        // the query dialogs of 取款统计明细表 and 账户期限内数据库统计 load whole: their lists (the operators tg_idb, the
-        // payees BaseData, the fee names' FeeType) are there under the names they read
+        // the query dialogs of 取款统计明细表, 账户期限内数据库统计, 物流收款业务 and 物流费用调整 load whole: their lists (the
+        // operators tg_idb, the payees BaseData, the fee names' FeeType, the accounts' feename and Title) are there under
+        // the names they read
         [TestCase("FrmStatRetrieveDetail", "FrmStatDetailQry")]
         [TestCase("FrmPayReport", "FrmPaymentQry")]
+        [TestCase("FrmGatheringList", "FrmGatheringQry")]
+        [TestCase("FrmFeeAdjustList", "FrmFeeAdjustQry")]
         public void QueryDialogLoadsWhole(string name, string dialog)
         {
             FinanceForms.Start();
+            if (BaseOp.Account.Rows.Count == 0)
+            {
+                AccountsJobTests.BankAccount("工商银行", "6222" + DateTime.Now.Ticks % 100000000);
+                GetBaseData.GetAccount(); // the accounts the next login loads
+            }
             long mark = ServerLog.Mark();
             Form list = FinanceForms.Open(name, new object[0]);
             object fees = null;
