@@ -18,7 +18,7 @@ namespace CyrivexLogic
         /// </summary>
         internal static string FeeType(string arg_billtype)
         {
-            return arg_billtype == "1" || arg_billtype == "A" ? "应收" : "应付";
+            return arg_billtype == "1" || arg_billtype == "A" || arg_billtype == "overley" ? "应收" : "应付";
         }
 
         public DataSet InsertRow(string arg_billtype, int arg_isys)

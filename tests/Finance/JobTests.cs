@@ -365,6 +365,76 @@ namespace Tests.Finance
             Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
         }
 
+        // 物流冲账录入 › 录入: a strike-off of the customer's receivable against a receipt typed through 物流收款特殊业务, saved;
+        // the list shows it, its 查询 and its search box find it
+        [Test]
+        public void StrikeOffTypedFromTheList()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
+            DataRow fee = Receivable(csid, 50, "S" + csid);
+            long regid = TypedReceipt(cs, "工商银行", "50");
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmFeeStrikeList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmFeeStrike");
+                Control name = AccountsJobTests.Get<Control>(edit, "csname");
+                name.Focus();
+                name.Text = cs;
+                AccountsJobTests.Leave(name);
+                AccountsJobTests.Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", dialog =>
+                {
+                    AccountsJobTests.Get<Control>(dialog, "Txt_jsdw").Text = cs;
+                    FinanceForms.Click(dialog, "Btn_qry_Click");
+                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "GridList");
+                    Tests.MyControls.PickerTests.Activate(dialog);
+                    grid.Focus();
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["isys_id"].ToString() == fee["fee_did"].ToString()).Cells["selec"];
+                    Tests.MyControls.PickerTests.Press("space");
+                    FinanceForms.Click(dialog, "Btn_Ok_Click");
+                });
+                AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
+                {
+                    FinanceForms.Pump(dialog);
+                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "MainList");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["accountdate"];
+                    FinanceForms.Click(dialog, "Btn_Ok_Click");
+                });
+                AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+                string no = AccountsJobTests.Get<Control>(edit, "accbillno").Text;
+                edit.Close();
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                Assert.That(shown.Select("accbillno='" + no + "'").Length, Is.EqualTo(1), "the list shows the saved strike-off");
+                AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmGatheringQry", qry =>
+                {
+                    AccountsJobTests.Get<Control>(qry, "accbillno").Text = no;
+                    FinanceForms.Click(qry, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                Assert.That(((DataTable)FinanceForms.Field(list, "Mytable")).Select("accbill_MID is not null").Select(r => r["accbillno"].ToString()), Is.EqualTo(new[] { no }), "查询");
+                Control box = AccountsJobTests.Get<Control>(list, "TxtSearch");
+                Tests.MyControls.PickerTests.Activate(list);
+                box.Focus();
+                box.Text = no.Substring(2);
+                Tests.MyControls.PickerTests.Press("Return");
+                FinanceForms.Pump(list);
+                Assert.That(((DataTable)FinanceForms.Field(list, "Mytable")).Select("accbill_MID is not null").Select(r => r["accbillno"].ToString()), Is.EqualTo(new[] { no }), "the search box");
+                Assert.That(AccountsJobTests.Value("select billtype from accbill where accbillno = @p0", no), Is.EqualTo("overley"));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee struck off");
+            Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
+        }
+
         /// <summary>A payable (应付) fee bill of the customer, saved through OparateFee as FrmInputFee saves it; arg_storeid the bill it belongs to.</summary>
         private static long Payable(string csid, string csname, long storeid, decimal amt)
         {
