@@ -137,7 +137,7 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void GetAccount()
         {
-            StringBuilder lstr = new StringBuilder("Select Id , Orgid, Corp, Dept, Person, Bank, Cardtype, Accountwords, Accountno, Validtime, Hastime, Cmpayno, Overamount, Owedamount, Limitamount,Checkreduce, Isaccount, isdel, bankid, account, currency, DESCR, Acccode, Name, Col1, Col2, Col3, FBankAcc, FBank, accountname, userno, bankflag, feename, Title From Code_Account Where Orgid =  {0} Order By Id");
+            StringBuilder lstr = new StringBuilder("Select Id , Orgid, Corp, Dept, Person, Bank, Cardtype, Accountwords, Accountno, Validtime, Hastime, Cmpayno, Overamount, Owedamount, Limitamount,Checkreduce, Isaccount, isdel, bankid, account, currency, DESCR, Acccode, Name, Col1, Col2, Col3, FBankAcc, FBank, accountname, userno, bankflag, feename, Title, Bankno From Code_Account Where Orgid =  {0} Order By Id");
             BaseOp.Account = BaseOp.GetDt(string.Format(lstr.ToString(),BaseOp.Orgid));
         }
 

@@ -461,7 +461,8 @@ namespace Tests.Finance
         }
 
         // 物流付款业务 › 新增 › 增加: FrmSelectInvoice lists the open payables (本次 as (RMB) *1 of the payment's currency
-        // and rate), here those of one in-store bill (入仓单号), a tick takes one, and the payment saves with its line
+        // and rate), here those of one in-store bill (入仓单号), a tick takes one, 转出账户 is picked (its Bankno), and the
+        // payment saves with its line and account
         [Test]
         public void PayableTakenIntoAPayment()
         {
@@ -473,6 +474,10 @@ namespace Tests.Finance
             Sql("insert into store (storeid, billno, instoreno, csid, csname, orgid, isdel) values (@p0, @p1, @p1, @p2, @p3, @p4, 0)", storeid, instoreno, csid, cs, BaseOp.Orgid);
             long taken = Payable(csid, cs, storeid, 80);
             Payable(csid, cs, 0, 30);
+            string no = "9" + DateTime.Now.Ticks;
+            AccountsJobTests.BankAccount("中信银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
             long mark = ServerLog.Mark();
             Form list = FinanceForms.Open("FrmPaymentList", new object[0]);
             string payee = "P" + storeid;
@@ -498,6 +503,7 @@ namespace Tests.Finance
                 Control box = AccountsJobTests.Get<Control>(edit, "payee");
                 box.Text = payee;
                 AccountsJobTests.Leave(box);
+                AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(edit, "selfbank"), no);
                 AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
                 edit.Close();
             }
@@ -508,6 +514,7 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(AccountsJobTests.Value("select selfbank from accbill where payee=@p0 and billtype='0'", payee), Is.EqualTo(no));
             Assert.That(Dec("select accamt from accbill where payee=@p0 and billtype='0'", payee), Is.EqualTo(80));
             Assert.That(Dec("select sum(d.thispay) from accbill_d d join accbill a on a.accbill_mid=d.accbill_mid where a.payee=@p0 and d.fee_did=@p1", payee, taken), Is.EqualTo(80), "the payment's line");
             Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", taken), Is.EqualTo(0), "the fee paid");

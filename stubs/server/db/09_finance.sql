@@ -231,7 +231,7 @@ create or replace rule fn_code_update as on update to fn_code do instead
 -- the list (FrmBankAccount) reads and edits them as read_bankaccount, the pickers (BaseOp.Account,
 -- GetBaseData.GetAccount and GetAllAccount) read them as code_account, the transfer's (FrmFundFee: Name, Col1-3; its
 -- query FrmFundFeeQry: FBankAcc, FBank) and the refund's (FrmBackMoney: accountname, userno, bankflag) under their names,
--- the query dialogs (FrmGatheringQry, FrmFeeAdjustQry) the account's subject as feename and title
+-- the query dialogs (FrmGatheringQry, FrmFeeAdjustQry) the account's subject as feename and title, the payment's 转出账户 (FrmExpenseEdit) its number as bankno
 create table if not exists finaccount (
   accountid bigint primary key, orgid bigint, deptid int, bankuser varchar(200), kai_name varchar(200), accountno varchar(100),
   acurrency varchar(20), three_id varchar(50), three_subject varchar(200), parent_id varchar(50), parent_code varchar(50), grade varchar(20),
@@ -251,7 +251,7 @@ create or replace view code_account as
          bankuser || ' ' || accountno as descr, accountno as acccode, bankuser || ' ' || accountno as name, bankuser as col1,
          kai_name as col2, accountno as col3, bankuser || ' ' || accountno as fbankacc, accountno as fbank,
          bankuser || ' ' || accountno as accountname, kai_name as userno, bankuser || ' ' || accountno as bankflag,
-         three_subject as feename, three_subject as title
+         three_subject as feename, three_subject as title, accountno as bankno
     from finaccount;
 
 -- currencies: the base table widened with the columns of the currency settings screen
