@@ -126,6 +126,8 @@ namespace MasterLogic
             }
             dr["updater"] = BaseOp.Username;
             dr["updatetime"] = BaseOp.GetServerDateTime();
+            // FrmCs把名称的首字母写在cscode，客户选择窗口（FrmFindcs的首简码）和查询按sjm找
+            dr["sjm"] = dr["cscode"];
             string sql = MasterSql.Save(head, "cs", "csid");
             if (arg_set.Tables[1].Columns.Contains("cslink_id"))
             {

@@ -271,8 +271,8 @@ namespace Tests.Finance
             Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
         }
 
-        // 物流收款业务 › 增加 › 承兑商户: the customer picked in FrmFindcs lands in the bill with his currency as the bill's
-        // (RatesName, usecurrency) and its rate, and the customer's box turns read-only
+        // 物流收款业务 › 增加 › 承兑商户: the customer found in FrmFindcs by his initials (首简码, as FrmCs wrote them) and picked
+        // lands in the bill with his currency as the bill's (RatesName, usecurrency) and its rate, and the customer's box turns read-only
         [Test]
         public void CustomerPickedByTheBillsButtonGivesItsCurrency()
         {
@@ -286,6 +286,7 @@ namespace Tests.Finance
                 Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
                 AccountsJobTests.Modal(edit, "Btn_FindCsno_Click", "FrmFindcs", picker =>
                 {
+                    AccountsJobTests.Get<TextBox>(picker, "txtsjm").Text = "K" + new string('0', cs.Length - 1);
                     FinanceForms.Click(picker, "Btn_Qry_Click");
                     DataRow[] listed = ((DataTable)FinanceForms.Field(picker, "Mytable")).Select();
                     AccountsJobTests.Get<DataGridView>(picker, "MainList")["selec", Array.FindIndex(listed, r => r["csname"].ToString() == cs)].Value = 1;
