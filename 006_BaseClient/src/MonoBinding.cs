@@ -333,13 +333,19 @@ namespace BaseClient
 
         // .NET's grid shows in the editor a change of the row's item to the value of the cell being edited (a new row's
         // values set after its first cell went into edit mode, as BaseOp.AddRow makes it current); Mono's editor keeps the
-        // value it was given and writes it back at the end of the edit.
+        // value it was given and writes it back at the end of the edit. An edit whose item the list has moved (an item added,
+        // removed or moved before it) goes into that item and ends: Mono's stays at the row's index and is committed into the
+        // item found there (FrmCourierReport's 新增, whose row sorts first until its rptsort is set, renamed the report above;
+        // 上移 wrote the name of the cell entered into the report moved down).
         private static void Refresh(DataGridView arg_grid)
         {
             CurrencyManager bound = null;
+            object edited = null;
+            arg_grid.CellBeginEdit += (s, e) => edited = arg_grid.Rows[e.RowIndex].DataBoundItem;
             ListChangedEventHandler changed = (s, e) =>
             {
                 DataGridViewCell cell = arg_grid.CurrentCell;
+                if (e.ListChangedType != ListChangedType.ItemChanged && cell != null && cell.IsInEditMode) Keep(arg_grid, bound, edited);
                 if (e.ListChangedType != ListChangedType.ItemChanged || e.PropertyDescriptor == null || cell == null || e.NewIndex != cell.RowIndex
                     || !cell.IsInEditMode || arg_grid.EditingControl == null
                     || !string.Equals(e.PropertyDescriptor.Name, cell.OwningColumn.DataPropertyName, StringComparison.OrdinalIgnoreCase)
@@ -352,8 +358,31 @@ namespace BaseClient
                 if (m == bound) return;
                 if (bound != null) bound.ListChanged -= changed;
                 bound = m;
-                if (m != null) m.ListChanged += changed;
+                if (m == null) return;
+                // ahead of the grid's own handler, which commits the edit as it shows a moved list again (上移)
+                ListChangedEventHandler shown = (ListChangedEventHandler)Delegate.CreateDelegate(typeof(ListChangedEventHandler), arg_grid, GridListChanged);
+                m.ListChanged -= shown;
+                m.ListChanged += changed;
+                m.ListChanged += shown;
             };
+        }
+
+        // Writes the open edit into its item, where the list no longer shows that item at the edit's row, and ends the edit.
+        private static void Keep(DataGridView arg_grid, CurrencyManager arg_list, object arg_item)
+        {
+            DataGridViewCell cell = arg_grid.CurrentCell;
+            PropertyDescriptor field = arg_item == null ? null : arg_list.GetItemProperties().Find(cell.OwningColumn.DataPropertyName, true);
+            if (field == null || (cell.RowIndex < arg_list.Count && arg_list.List[cell.RowIndex] == arg_item) || arg_list.List.IndexOf(arg_item) < 0) return;
+            try
+            {
+                object value = cell.ParseFormattedValue(cell.EditedFormattedValue, cell.InheritedStyle, null, null);
+                arg_grid.CancelEdit();
+                if (!Same(value, field.GetValue(arg_item))) field.SetValue(arg_item, value);
+            }
+            catch (Exception err) when (err is ArgumentException || err is FormatException || err is InvalidCastException)
+            {
+                // a value that does not convert is left to the grid's own commit, as before
+            }
         }
 
         /// <summary>

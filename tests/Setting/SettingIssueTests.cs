@@ -156,6 +156,31 @@ namespace Tests.Setting
             Assert.That(saved(listed), Is.EqualTo(new[] { "3|1", "4|1" }), "listed again after reopening");
         }
 
+        // 快递单打印设置 › 新增 while a name cell is still being typed: the name goes into its own row, not the one above it
+        // (the new row sorts first until its rptsort is set)
+        [Test]
+        public void CourierReportNameTypedWhenAddingStaysInItsRow()
+        {
+            string[] names = { "快递C" + Stamp, "快递D" + Stamp, "快递E" + Stamp };
+            var problems = FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmCourierReport"), frm =>
+            {
+                DataGridView grid = Grid(frm);
+                FormProbe.Click(frm, "Btn_Modify_Click");
+                foreach (string name in names)
+                {
+                    FormProbe.Click(frm, "Btn_New_Click");
+                    grid.CurrentCell = grid["rptname", grid.CurrentCell.RowIndex];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = name;
+                }
+                FormProbe.Click(frm, "Btn_Save_Click");
+            });
+            Assert.That(problems, Is.Empty);
+            DataTable listed = null;
+            Assert.That(FormProbe.Open(() => FormProbe.FromMenu("SettingUI", "FrmCourierReport"), frm => listed = FormProbe.Field<DataTable>(frm, "MyTable")), Is.Empty);
+            Assert.That(listed.Select("rptname in ('" + string.Join("','", names) + "')", "billreportID").Select(r => r["rptname"]), Is.EqualTo(names));
+        }
+
         [Test]
         public void LoggedInAdministratorIsListedOnLineUntilLogout()
         {
