@@ -138,6 +138,8 @@ namespace EldeRen
             this.Lbl_tabdate.Location = new System.Drawing.Point(540, 22);
             this.Lbl_tabdate.Name = "Lbl_tabdate";
             this.Lbl_tabdate.Text = "账单日期：";
+            this.tabdate.CustomFormat = "yyyy-MM-dd";
+            this.tabdate.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.tabdate.Location = new System.Drawing.Point(610, 19);
             this.tabdate.Name = "tabdate";
             this.tabdate.Size = new System.Drawing.Size(130, 21);

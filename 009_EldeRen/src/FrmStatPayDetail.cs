@@ -65,7 +65,7 @@ namespace EldeRen
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             MainList.DataSource = Mytable;
-            MainList.ShowSum("currency");
+            MainList.ShowSum("amt");
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

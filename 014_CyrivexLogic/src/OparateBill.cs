@@ -22,7 +22,7 @@ namespace CyrivexLogic
             dr["billtype"] = arg_billtype;
             dr["Auditing"] = "录制";
             dr["accdate"] = now.Date;
-            dr["tabdate"] = now.Date;
+            dr["tabdate"] = now.ToString("yyyy-MM-dd");
             dr["recdate"] = now;
             dr["Confirm_status"] = 0;
             dr["dept"] = BaseOp.Dept;

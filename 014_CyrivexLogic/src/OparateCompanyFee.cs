@@ -56,7 +56,7 @@ namespace CyrivexLogic
         /// </summary>
         public DataTable RetrieveList(string arg_billtype, string arg_where)
         {
-            return Param.GetDt("select * from (select 0 as selec,0 as \"select\",0 as filecount,f.feedate as apply_date,f.billno as ID,f.subjectlist as SUBJECTCODE,f.feetype as cost_type,f.* from CompanyFee f where isnull(f.isdel,0)=0 and f.orgid=@p0) x where 1=1" +
+            return Param.GetDt("select * from (select 0 as selec,0 as \"select\",0 as filecount,f.feedate as apply_date,f.billno as ID,f.subjectlist as SUBJECTCODE,f.feetype as cost_type,f.feetype as chargetype,f.* from CompanyFee f where isnull(f.isdel,0)=0 and f.orgid=@p0) x where 1=1" +
                 OparateCyrivex.ListWhere(arg_where) + " order by Feeid desc", BaseOp.Orgid);
         }
 

@@ -101,7 +101,7 @@ namespace Tests.Finance
         }
 
         /// <summary>The list's receipts (its worker's table) after the search box's text is entered with Enter, as a user does.</summary>
-        private static DataRow[] Search(Form list, string text)
+        private static DataRow[] Search(Form list, string text, string key = "CollectRegID")
         {
             Control box = (Control)FinanceForms.Field(list, "TxtSearch");
             Tests.MyControls.PickerTests.Activate(list);
@@ -110,7 +110,7 @@ namespace Tests.Finance
             Tests.MyControls.PickerTests.Press("Return");
             FinanceForms.Pump(list);
             // without the totals row (合计) that the list adds under them
-            return ((DataTable)FinanceForms.Field(list, "Mytable")).Select("CollectRegID is not null");
+            return ((DataTable)FinanceForms.Field(list, "Mytable")).Select(key + " is not null");
         }
 
         // 物流收款特殊业务: a receipt typed into FrmCollectReg is found by the list's search box on its number (the
@@ -615,6 +615,44 @@ namespace Tests.Finance
             Assert.That(found.Select(r => r["Bill_MID"].ToString()), Is.EqualTo(new[] { mid }));
         }
 
+        // 物流转账(入账) › 新增收入: the bill typed in FrmBillEdit keeps its 账单日期 as yyyy-MM-dd, which 导出 › 已收费用数据导出
+        // puts into the name of the ticked bill's workbook (a date with '/' and ':' made a path that could not be written)
+        [Test]
+        public void BillStatementExportedToItsFolder()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Receivable(csid, 80, "C" + csid);
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bill" + csid), saved = BaseOp.ReadIniData("费用导出路径", "路径", "");
+            System.IO.Directory.CreateDirectory(dir);
+            BaseOp.WriteIniData("费用导出路径", "路径", dir);
+            Form list = FinanceForms.Open("FrmBillInList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmBillEdit");
+                DataRow head = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[0].Rows[0];
+                head["csid"] = csid;
+                head["csname"] = "客户" + csid;
+                FinanceForms.Click(edit, "Btn_AddFee_Click");
+                FinanceForms.Click(edit, "Btn_Save_Click");
+                edit.Close();
+                ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Bill_MID=" + head["Bill_MID"])[0]["selec"] = 1;
+                // the boxes on the way (the save error's MessageBox, the closing message), by their kind
+                Closer.Use((s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { FinanceForms.Messages.Add(f.GetType().Name); f.Close(); } });
+                AccountsJobTests.Get<ToolStripMenuItem>(list, "Btn_Feename").PerformClick();
+            }
+            finally
+            {
+                list.Close();
+                BaseOp.WriteIniData("费用导出路径", "路径", saved);
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "FrmMsg" }));
+            Assert.That(System.IO.Directory.GetFiles(dir).Select(System.IO.Path.GetFileName),
+                Is.EqualTo(new[] { "客户" + csid + " " + DateTime.Today.ToString("yyyy-MM-dd") + "对帐" }));
+        }
+
         /// <summary>A settlement of the bill type (1 a receipt, overley a strike-off) of arg_amt, saved as its editor saves it; its number.</summary>
         private static string Settlement(string billtype, decimal amt)
         {
@@ -894,6 +932,63 @@ namespace Tests.Finance
             finally
             {
                 frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 付款统计明细表 and 取款统计明细表: the search box (付款: 摘要, the payment's noteno; 取款: 合同号) finds the fee, the list
+        // sums its amounts (付款) and quantities (取款) in the totals row, and the loading box closes (Sum of 币种 and of a
+        // missing 数量 threw before it)
+        [TestCase("FrmStatPayDetail", "amt")]
+        [TestCase("FrmStatRetrieveDetail", "数量")]
+        public void StatDetailSearchedAndSummed(string name, string total)
+        {
+            FinanceForms.Start();
+            string key = "K" + BaseOp.GetTableId("CS");
+            long fee = name == "FrmStatPayDetail" ? PaidPayable("P" + key, 70) : Convert.ToInt64(Receivable(BaseOp.GetTableId("CS"), 70, key)["fee_did"]);
+            if (name == "FrmStatPayDetail") Sql("update Accbill set noteno=@p1 where accbill_MID in (select accbill_MID from Accbill_D where fee_did=@p0)", fee, key);
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open(name, new object[0]);
+            try
+            {
+                Assert.That(Search(frm, key, "fee_did").Select(r => r["fee_did"].ToString()), Is.EqualTo(new[] { fee.ToString() }));
+                Assert.That(((DataTable)FinanceForms.Field(frm, "Mytable")).Select("fee_did is null")[0][total], Is.EqualTo(total == "amt" ? 70m : 1m));
+                Assert.That(AccountsJobTests.Get<Form>(frm, "FrmMessage").Visible, Is.False, "the loading box");
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 物流其它科目余额调整: the search box finds a bill typed in FrmFeeOther by the start of its 费用类型 (chargetype)
+        [Test]
+        public void OtherFeeFoundByItsFeeType()
+        {
+            FinanceForms.Start();
+            string type = "T" + BaseOp.GetTableId("CS");
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmFeeOther");
+                foreach (string[] v in new[] { new[] { "feetype", type + "费" }, new[] { "csname", "F" + type }, new[] { "amt", "30" } })
+                {
+                    Control box = AccountsJobTests.Get<Control>(edit, v[0]);
+                    box.Text = v[1];
+                    AccountsJobTests.Leave(box);
+                }
+                AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+                Assert.That(Search(list, type, "Feeid").Select(r => r["csname"].ToString()), Is.EqualTo(new[] { "F" + type }));
+            }
+            finally
+            {
+                list.Close();
             }
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);

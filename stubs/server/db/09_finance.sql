@@ -165,7 +165,7 @@ create table if not exists s_account_cyrivexinv (
 -- customer statements (账单)
 create table if not exists bill_m (
   bill_mid bigint primary key, billno varchar(50), billtype varchar(50), csid bigint, csname varchar(200), currency varchar(20),
-  accdate timestamp, tabdate timestamp, recdate timestamp, fromtype varchar(50), contractno varchar(100), link varchar(100),
+  accdate timestamp, tabdate varchar(20), recdate timestamp, fromtype varchar(50), contractno varchar(100), link varchar(100),
   bankuser varchar(100), selfbank varchar(200), selfaccount varchar(100), invno varchar(100), invdate timestamp, email varchar(200),
   payee varchar(200), noteno varchar(500), auditing varchar(20), confirm_status int default 0, sendstatus varchar(20), dept varchar(100),
   creater varchar(50), orgid bigint, isdel smallint default 0,

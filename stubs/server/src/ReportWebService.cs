@@ -123,7 +123,7 @@ namespace Server
         [WebMethod]
         public byte[] StatTabWhsFee(long bill_mid)
         {
-            var range = Db.Query(@"select m.csid, min(d.indate), max(m.tabdate) from bill_m m left join bill_d b on b.bill_mid = m.bill_mid
+            var range = Db.Query(@"select m.csid, min(d.indate), max(m.tabdate::timestamp) from bill_m m left join bill_d b on b.bill_mid = m.bill_mid
                 left join fee_d d on d.fee_did = b.fee_did where m.bill_mid = @mid group by m.csid", new[] { "mid" }, new[] { bill_mid.ToString() });
             string csid = "0", bg = "", ed = "";
             if (range.Tables[0].Rows.Count > 0)
