@@ -28,8 +28,8 @@ namespace CyrivexLogic
         /// </summary>
         public int isUer(string arg_id)
         {
-            return int.Parse(Param.GetValue("select count(*) from READ_BankAccount b where b.Accountid=@p0 and (exists (select 1 from CollectReg c where c.accountno=b.Accountno)" +
-                " or exists (select 1 from Accbill a where a.selfaccount=b.Accountno))", long.Parse(arg_id)));
+            return int.Parse(Param.GetValue("select count(*) from READ_BankAccount b where b.Accountno=@p0 and (exists (select 1 from CollectReg c where c.accountno=b.Accountno)" +
+                " or exists (select 1 from Accbill a where a.selfaccount=b.Accountno))", arg_id));
         }
 
         public int SetUse(string arg_id, string arg_status)

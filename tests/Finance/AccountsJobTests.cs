@@ -307,6 +307,44 @@ namespace Tests.Finance
             Assert.That(listed, Is.EqualTo("建设银行 RMB " + sub[1] + " S" + sub[1]), "the list shows the saved account at once");
             Assert.That(Value("select threesubjectcode + ' ' + subject from read_bankaccount where accountno = @p0", no), Is.EqualTo(sub[1] + " S" + sub[1]));
         }
+        // 物流银行账户管理 › 删除: an account a receipt (FrmCollectReg) went into is refused, one none used is deleted
+        [Test]
+        public void BankAccountDeletedUnlessUsed()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string used = "89" + DateTime.Now.Ticks % 100000000, free = "6217-" + DateTime.Now.Ticks % 100000000;
+            BankAccount("交通银行", used);
+            BankAccount("光大银行", free);
+            GetBaseData.GetAccount();
+            Form regs = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            FinanceForms.Click(regs, "Btn_Add_Click");
+            Receipt(Shown("FrmCollectReg"), cs, used, "30");
+            Shown("FrmCollectReg").Close();
+            regs.Close();
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
+            try
+            {
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                foreach (string no in new[] { used, free })
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Accountno"].Value.ToString() == no).Cells["Accountno"];
+                    FinanceForms.Click(list, "Btn_Del_Click");
+                }
+                Assert.That(grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells["Accountno"].Value.ToString() == free), Is.EqualTo(0), "gone from the list");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "此银行账户已被使用,无法删除", "确定要删除所选数据吗?" }));
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select count(*) from read_bankaccount where accountno in (@p0, @p1)", used, free), Is.EqualTo("1"));
+            Assert.That(Value("select count(*) from read_bankaccount where accountno = @p0", used), Is.EqualTo("1"));
+        }
         /// <summary>物流转账业务 › 增加: FrmFundFee, from the account shown as from to the one shown as to, amt our side.</summary>
         private static void Transfer(Form list, string from, string to, string amt, string remark)
         {
