@@ -158,7 +158,7 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void GetFeeName()
         {
-            StringBuilder lstr = new StringBuilder("Select Id, Terminalsn, Feegrpname,feename, Balpartyid, Currency,  Feeratiou,Feevalueu, Feeratiol,Feevaluel,  Settletype,  Ccycode, Isvalid,Remark,Basebillnos ,fsaccountid, isled, InOut, FeeType From code_feename Where Orgid = {0} and ctype=1 Order By Id");
+            StringBuilder lstr = new StringBuilder("Select Id, Terminalsn, Feegrpname,feename, Balpartyid, Currency,  Feeratiou,Feevalueu, Feeratiol,Feevaluel,  Settletype,  Ccycode, Isvalid,Remark,Basebillnos ,fsaccountid, isled, InOut, FeeType, feename as full_name, feename as fee_id, feename as Account From code_feename Where Orgid = {0} and ctype=1 Order By Id");
             BaseOp.FeeName = BaseOp.GetDt(string.Format(lstr.ToString(),BaseOp.Orgid));
         }
 

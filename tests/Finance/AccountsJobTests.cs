@@ -972,5 +972,81 @@ namespace Tests.Finance
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + asset + "'")[0]["endamt"]), Is.EqualTo(130m));
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + owes + "'")[0]["endamt"]), Is.EqualTo(130m), "a credit subject on its credit side");
         }
+
+        /// <summary>A receivable bill of the customer (cs, his number csno) as FrmInputFee saves it: 仓储费 10 and 装卸费 20.</summary>
+        private static void Fees(string cs, string csno)
+        {
+            CyrivexLogic.OparateFee fee = new CyrivexLogic.OparateFee();
+            DataSet ds = fee.InsertRow(0, 0, "应收", "test");
+            ds.Tables[0].Rows[0]["csname"] = cs;
+            ds.Tables[0].Rows[0]["csno"] = csno;
+            foreach (string name in new[] { "仓储费", "装卸费" })
+            {
+                DataRow line = ds.Tables[1].NewRow();
+                line["fee_did"] = BaseOp.GetTableId("Fee_D");
+                line["feename"] = name;
+                line["csname"] = cs;
+                line["qty"] = 1;
+                line["prc"] = line["amt"] = name == "仓储费" ? 10m : 20m;
+                ds.Tables[1].Rows.Add(line);
+            }
+            Assert.That(fee.SaveData(ds), Is.GreaterThan(0));
+        }
+
+        // 取款统计明细表 › 查询: a fee name picked from the list of fee names (full_name, fee_id) finds the customer's lines of it
+        [Test]
+        public void DetailQueryFindsThePickedFee()
+        {
+            FinanceForms.Start();
+            string cs = "D" + DateTime.Now.Ticks;
+            Fees(cs, cs);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmStatRetrieveDetail", new object[0]);
+            try
+            {
+                Modal(list, "Btn_Qry_Click", "FrmStatDetailQry", q =>
+                {
+                    Get<Control>(q, "indate_bg").Text = Get<Control>(q, "indate_ed").Text = "";
+                    Get<Control>(q, "csname").Text = cs;
+                    Pick(Get<MyComBox>(q, "feename"), "装卸费");
+                    FinanceForms.Click(q, "Btn_Find_Click");
+                });
+                FinanceForms.Pump(list);
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                Assert.That(shown.Select("fee_did is not null").Select(r => r["feename"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { "装卸费 20" }));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 现金银行日记账(收) › 客户 button: the customer picked in FrmFindcs gives his number (u28), and 应收汇总表 shows his receivables
+        [Test]
+        public void CashJournalOfAPickedCustomer()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string csno = Value("select csno from cs where csname = @p0", cs);
+            Fees(cs, csno);
+            string picked = null;
+            DataTable t = Tests.Report.ReportFormsTests.Report("FrmGatheringAccount", frm =>
+            {
+                Get<Control>(frm, "Stype").Text = "应收汇总表";
+                Modal(frm, "Btn_FindCsno_Click", "FrmFindcs", picker =>
+                {
+                    FinanceForms.Click(picker, "Btn_Qry_Click");
+                    DataRow[] listed = ((DataTable)FinanceForms.Field(picker, "Mytable")).Select();
+                    Get<DataGridView>(picker, "MainList")["selec", Array.FindIndex(listed, r => r["csname"].ToString() == cs)].Value = 1;
+                    FinanceForms.Click(picker, "Btn_Ok_Click");
+                });
+                picked = Get<Control>(frm, "csno").Text;
+                Get<global::MyControls.MyDateTimePaicker>(frm, "date_ed").Value = DateTime.Today;
+            });
+            Assert.That(picked, Is.EqualTo(csno));
+            Assert.That(t.Rows.Cast<DataRow>().Select(r => r["csno"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { csno + " 30" }));
+        }
     }
 }

@@ -62,12 +62,13 @@ create table if not exists cs (
 create or replace view cs_table as select * from cs;
 -- The customer picker (FrmFindcs) lists these customers as c_cs: status 'useflag' for those not frozen (isuse Y),
 -- and the picked row's columns as FrmNewInstore (csnumber, the price types, dutytype), FrmCollectReg and 物流收款业务's
--- 承兑商户 (FrmCyrivexEdit2: port_mid, custype, ETA_nfd, RatesName, the customer's currency) read them
+-- 承兑商户 (FrmCyrivexEdit2: port_mid, custype, ETA_nfd, RatesName, the customer's currency) and 现金银行日记账(收) (FrmGatheringAccount:
+-- u28, the customer's number) read them
 create or replace view c_cs as
   select cs.*, csid as csnumber, case when coalesce(isuse, '') <> 'Y' then 'useflag' end as status, weightunit as dutytype,
          cast(null as varchar) as cuttingpricetype, cast(null as varchar) as dissoloderpricetype, cast(null as varchar) as fittingspricetype,
          cast(null as varchar) as kgpricetype, cast(null as varchar) as lackwpricetype, link as contact, bankname as csbank, accountno as mmno,
-         cast(null as bigint) as port_mid, cstype as custype, cast(null as timestamp) as eta_nfd, currency as ratesname
+         cast(null as bigint) as port_mid, cstype as custype, cast(null as timestamp) as eta_nfd, currency as ratesname, csno as u28
     from cs where isdel = 0;
 create table if not exists e_cstype (typeid varchar(50) primary key, typename varchar(100), parent varchar(50), valid smallint default 1);
 create table if not exists u_userrightcs (csid varchar(50), userid bigint);
