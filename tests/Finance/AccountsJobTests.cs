@@ -1048,5 +1048,41 @@ namespace Tests.Finance
             Assert.That(picked, Is.EqualTo(csno));
             Assert.That(t.Rows.Cast<DataRow>().Select(r => r["csno"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { csno + " 30" }));
         }
+
+        // 会计凭证管理 › 打印账单 › 单份凭证打印 and 连续打印 of two vouchers ticked in the list: the report has both vouchers' lines
+        [Test]
+        public void TickedVouchersPrinted()
+        {
+            FinanceForms.Start();
+            string stamp = "T" + DateTime.Now.Ticks;
+            Voucher(stamp + "a", "1002", "1122", 70);
+            Voucher(stamp + "b", "1002", "1122", 80);
+            string[] ids = { Value("select credenceid from credence where summary = @p0", stamp + "a"), Value("select credenceid from credence where summary = @p0", stamp + "b") };
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Rabtn_Three_Click");
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                foreach (string id in ids) grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CredenceID"].Value.ToString() == id).Cells["selec"].Value = 1;
+                foreach (string handler in new[] { "Btn_PrintAll_Click", "Btn_printother_Click" })
+                {
+                    if (handler == "Btn_PrintAll_Click") FinanceForms.Click(list, handler);
+                    else Modal(list, handler, "FrmSetUnionDate", f => { Get<Control>(f, "Txt_billno").Text = stamp; FinanceForms.Click(f, "Btn_Ok_Click"); });
+                    FormProbe.Pump(FormProbe.Workers(list));
+                    Form print = Application.OpenForms.OfType<FrmPrint>().Last();
+                    DataTable printed = FormProbe.Field<DataSet>(print, "MySet").Tables[0];
+                    Assert.That(printed.Rows.Cast<DataRow>().Select(r => r["credenceid"] + " " + Convert.ToDecimal(r["debitamt"]).ToString("0")),
+                        Is.EquivalentTo(new[] { ids[0] + " 70", ids[0] + " 0", ids[1] + " 80", ids[1] + " 0" }), handler);
+                    print.Close();
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
     }
 }

@@ -156,9 +156,9 @@ namespace Server
         }
 
         private const string Voucher = @" from credence c join credence_d d on d.credenceid = c.credenceid
-              where c.credenceid = cast(@id as bigint) and isnull(d.isdel, 0) = 0";
+              where c.credenceid in (select cast(unnest(string_to_array(@id, ',')) as bigint)) and isnull(d.isdel, 0) = 0";
 
-        /// <summary>A voucher and its entries, for printing.</summary>
+        /// <summary>Vouchers (one id, or the ticked ones as "2,3") and their entries, for printing.</summary>
         [WebMethod]
         public byte[] Credence_Print(string credenceid)
         {
