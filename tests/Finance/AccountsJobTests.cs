@@ -307,6 +307,44 @@ namespace Tests.Finance
             Assert.That(listed, Is.EqualTo("建设银行 RMB " + sub[1] + " S" + sub[1]), "the list shows the saved account at once");
             Assert.That(Value("select threesubjectcode + ' ' + subject from read_bankaccount where accountno = @p0", no), Is.EqualTo(sub[1] + " S" + sub[1]));
         }
+        // 物流银行账户管理 › 删除: an account a receipt (FrmCollectReg) went into is refused, one none used is deleted
+        [Test]
+        public void BankAccountDeletedUnlessUsed()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string used = "89" + DateTime.Now.Ticks % 100000000, free = "6217-" + DateTime.Now.Ticks % 100000000;
+            BankAccount("交通银行", used);
+            BankAccount("光大银行", free);
+            GetBaseData.GetAccount();
+            Form regs = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            FinanceForms.Click(regs, "Btn_Add_Click");
+            Receipt(Shown("FrmCollectReg"), cs, used, "30");
+            Shown("FrmCollectReg").Close();
+            regs.Close();
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
+            try
+            {
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                foreach (string no in new[] { used, free })
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Accountno"].Value.ToString() == no).Cells["Accountno"];
+                    FinanceForms.Click(list, "Btn_Del_Click");
+                }
+                Assert.That(grid.Rows.Cast<DataGridViewRow>().Count(r => r.Cells["Accountno"].Value.ToString() == free), Is.EqualTo(0), "gone from the list");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "此银行账户已被使用,无法删除", "确定要删除所选数据吗?" }));
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select count(*) from read_bankaccount where accountno in (@p0, @p1)", used, free), Is.EqualTo("1"));
+            Assert.That(Value("select count(*) from read_bankaccount where accountno = @p0", used), Is.EqualTo("1"));
+        }
         /// <summary>物流转账业务 › 增加: FrmFundFee, from the account shown as from to the one shown as to, amt our side.</summary>
         private static void Transfer(Form list, string from, string to, string amt, string remark)
         {
@@ -933,6 +971,118 @@ namespace Tests.Finance
             DataTable sheet = Tests.Report.ReportFormsTests.Report("FrmAssetsOwes", frm => { });
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + asset + "'")[0]["endamt"]), Is.EqualTo(130m));
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + owes + "'")[0]["endamt"]), Is.EqualTo(130m), "a credit subject on its credit side");
+        }
+
+        /// <summary>A receivable bill of the customer (cs, his number csno) as FrmInputFee saves it: 仓储费 10 and 装卸费 20.</summary>
+        private static void Fees(string cs, string csno)
+        {
+            CyrivexLogic.OparateFee fee = new CyrivexLogic.OparateFee();
+            DataSet ds = fee.InsertRow(0, 0, "应收", "test");
+            ds.Tables[0].Rows[0]["csname"] = cs;
+            ds.Tables[0].Rows[0]["csno"] = csno;
+            foreach (string name in new[] { "仓储费", "装卸费" })
+            {
+                DataRow line = ds.Tables[1].NewRow();
+                line["fee_did"] = BaseOp.GetTableId("Fee_D");
+                line["feename"] = name;
+                line["csname"] = cs;
+                line["qty"] = 1;
+                line["prc"] = line["amt"] = name == "仓储费" ? 10m : 20m;
+                ds.Tables[1].Rows.Add(line);
+            }
+            Assert.That(fee.SaveData(ds), Is.GreaterThan(0));
+        }
+
+        // 取款统计明细表 › 查询: a fee name picked from the list of fee names (full_name, fee_id) finds the customer's lines of it
+        [Test]
+        public void DetailQueryFindsThePickedFee()
+        {
+            FinanceForms.Start();
+            string cs = "D" + DateTime.Now.Ticks;
+            Fees(cs, cs);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmStatRetrieveDetail", new object[0]);
+            try
+            {
+                Modal(list, "Btn_Qry_Click", "FrmStatDetailQry", q =>
+                {
+                    Get<Control>(q, "indate_bg").Text = Get<Control>(q, "indate_ed").Text = "";
+                    Get<Control>(q, "csname").Text = cs;
+                    Pick(Get<MyComBox>(q, "feename"), "装卸费");
+                    FinanceForms.Click(q, "Btn_Find_Click");
+                });
+                FinanceForms.Pump(list);
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                Assert.That(shown.Select("fee_did is not null").Select(r => r["feename"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { "装卸费 20" }));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 现金银行日记账(收) › 客户 button: the customer picked in FrmFindcs gives his number (u28), and 应收汇总表 shows his receivables
+        [Test]
+        public void CashJournalOfAPickedCustomer()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string csno = Value("select csno from cs where csname = @p0", cs);
+            Fees(cs, csno);
+            string picked = null;
+            DataTable t = Tests.Report.ReportFormsTests.Report("FrmGatheringAccount", frm =>
+            {
+                Get<Control>(frm, "Stype").Text = "应收汇总表";
+                Modal(frm, "Btn_FindCsno_Click", "FrmFindcs", picker =>
+                {
+                    FinanceForms.Click(picker, "Btn_Qry_Click");
+                    DataRow[] listed = ((DataTable)FinanceForms.Field(picker, "Mytable")).Select();
+                    Get<DataGridView>(picker, "MainList")["selec", Array.FindIndex(listed, r => r["csname"].ToString() == cs)].Value = 1;
+                    FinanceForms.Click(picker, "Btn_Ok_Click");
+                });
+                picked = Get<Control>(frm, "csno").Text;
+                Get<global::MyControls.MyDateTimePaicker>(frm, "date_ed").Value = DateTime.Today;
+            });
+            Assert.That(picked, Is.EqualTo(csno));
+            Assert.That(t.Rows.Cast<DataRow>().Select(r => r["csno"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { csno + " 30" }));
+        }
+
+        // 会计凭证管理 › 打印账单 › 单份凭证打印 and 连续打印 of two vouchers ticked in the list: the report has both vouchers' lines
+        [Test]
+        public void TickedVouchersPrinted()
+        {
+            FinanceForms.Start();
+            string stamp = "T" + DateTime.Now.Ticks;
+            Voucher(stamp + "a", "1002", "1122", 70);
+            Voucher(stamp + "b", "1002", "1122", 80);
+            string[] ids = { Value("select credenceid from credence where summary = @p0", stamp + "a"), Value("select credenceid from credence where summary = @p0", stamp + "b") };
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Rabtn_Three_Click");
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                foreach (string id in ids) grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CredenceID"].Value.ToString() == id).Cells["selec"].Value = 1;
+                foreach (string handler in new[] { "Btn_PrintAll_Click", "Btn_printother_Click" })
+                {
+                    if (handler == "Btn_PrintAll_Click") FinanceForms.Click(list, handler);
+                    else Modal(list, handler, "FrmSetUnionDate", f => { Get<Control>(f, "Txt_billno").Text = stamp; FinanceForms.Click(f, "Btn_Ok_Click"); });
+                    FormProbe.Pump(FormProbe.Workers(list));
+                    Form print = Application.OpenForms.OfType<FrmPrint>().Last();
+                    DataTable printed = FormProbe.Field<DataSet>(print, "MySet").Tables[0];
+                    Assert.That(printed.Rows.Cast<DataRow>().Select(r => r["credenceid"] + " " + Convert.ToDecimal(r["debitamt"]).ToString("0")),
+                        Is.EquivalentTo(new[] { ids[0] + " 70", ids[0] + " 0", ids[1] + " 80", ids[1] + " 0" }), handler);
+                    print.Close();
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
     }
 }
