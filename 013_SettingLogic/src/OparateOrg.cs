@@ -8,15 +8,16 @@ namespace SettingLogic
     /// 组织 (FrmOrgSetList, FrmOrgEdit) on Code_Org, the organisation table the log-in reads; the
     /// forms name some of its columns otherwise (Cols: form name, table name). Its id comes back as
     /// "orgid" (the server gives column names in lower case), which the list reads as orgid and the
-    /// edit form as OrgID.
+    /// edit form as OrgID. FrmOrgEdit's boxes beside 办公电话1, 2 and 传真1, 2 are tel_two, fax_two, tel_one and fax_one:
+    /// they are kept as tel, tel_two, fax and fax_two (renamed in that order).
     /// </summary>
     public class OparateOrg
     {
         private static readonly string[,] Cols = {
             { "OrgID", "id" }, { "OrgName", "shortname" }, { "fullName", "name" }, { "fullEname", "fullename" },
-            { "Orgtype", "type" }, { "tel_one", "tel" }, { "fax_one", "fax" }, { "Web_site", "website" },
+            { "Orgtype", "type" }, { "tel_two", "tel" }, { "fax_two", "tel_two" }, { "fax_one", "fax_two" }, { "tel_one", "fax" }, { "Web_site", "website" },
             { "orgbank", "bank" }, { "orgAccountno", "accountno" } };
-        private const string Fields = "id as OrgID,orgno,type as Orgtype,shortname as OrgName,name as fullName,OrgEname,fullename as fullEname,currency,address,en_address,tel as tel_one,tel_two,fax as fax_one,fax_two,email,website as Web_site,postno,orgemail,bank as orgbank,accountno as orgAccountno";
+        private const string Fields = "id as OrgID,orgno,type as Orgtype,shortname as OrgName,name as fullName,OrgEname,fullename as fullEname,currency,address,en_address,fax as tel_one,tel as tel_two,fax_two as fax_one,tel_two as fax_two,email,website as Web_site,postno,orgemail,bank as orgbank,accountno as orgAccountno";
 
         public DataTable RetrieveList()
         {
@@ -30,12 +31,12 @@ namespace SettingLogic
 
         /// <summary>
         /// The list shows 电话 and 传真 as tel and fax, and FrmOrgEdit copies its saved row into the list by the list's
-        /// names (BaseOp.CopyRow): the row gives them as its tel_one and fax_one.
+        /// names (BaseOp.CopyRow): the row gives them as its tel_two and tel_one, the boxes beside 办公电话1 and 传真1.
         /// </summary>
         private static DataSet Row(DataSet arg_set)
         {
-            arg_set.Tables[0].Columns.Add("tel", typeof(string), "tel_one");
-            arg_set.Tables[0].Columns.Add("fax", typeof(string), "fax_one");
+            arg_set.Tables[0].Columns.Add("tel", typeof(string), "tel_two");
+            arg_set.Tables[0].Columns.Add("fax", typeof(string), "tel_one");
             return arg_set;
         }
 

@@ -197,13 +197,15 @@ namespace Tests.Master
                 foreach (string field in new[] { "orgno", "OrgName", "fullName", "address" }) MasterForms.Control<Control>(edit, field).Text = field == "orgno" ? no : "机构" + no;
                 MasterForms.Control<Control>(edit, "Orgtype").Text = "内部";
                 MasterForms.Control<Control>(edit, "currency").Text = "RMB";
-                MasterForms.Control<Control>(edit, "tel_one").Text = "021-5555";
-                MasterForms.Control<Control>(edit, "fax_one").Text = "021-6666";
+                // the boxes beside 办公电话1 and 传真1
+                MasterForms.Control<Control>(edit, "tel_two").Text = "021-5555";
+                MasterForms.Control<Control>(edit, "tel_one").Text = "021-6666";
                 MasterForms.Click(edit, "Btn_Save_Click");
             });
             DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
             Assert.That(grid.CurrentRow.Cells["orgno"].Value, Is.EqualTo(no), "the new organisation, current in the list");
             Assert.That(new[] { grid.CurrentRow.Cells["tel"].Value, grid.CurrentRow.Cells["fax"].Value }, Is.EqualTo(new[] { "021-5555", "021-6666" }), "电话 and 传真");
+            Assert.That(global::BaseClient.BaseOp.GetValue("select tel+'/'+fax from code_org where orgno='" + no + "'"), Is.EqualTo("021-5555/021-6666"));
             MasterForms.Click(list, "Btn_Del_Click");
 
             Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["orgno"].Value.ToString()), Has.None.EqualTo(no));

@@ -94,7 +94,7 @@ namespace Tests.Setting
             row["orgno"] = "O" + Stamp;
             row["OrgName"] = "简称" + Stamp;
             row["fullName"] = "全称" + Stamp;
-            row["tel_one"] = "123";
+            row["tel_two"] = "123";
             Assert.That(FormProbe.Run(() => Assert.That(logic.SaveData(ds), Is.GreaterThan(0))), Is.Empty);
             long id = (long)row["OrgID"];
             DataRow org = BaseOp.GetDtP("select shortname, name, tel from code_org where id=@id", new[] { "id" }, new[] { id.ToString() }).Rows[0];
