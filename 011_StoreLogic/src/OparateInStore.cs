@@ -159,6 +159,11 @@ namespace StoreLogic
         {
             DataRow head = arg_set.Tables[0].Rows[0];
             long storeid = SaveKeys(arg_set);
+            //客户选取（FrmNewInstore）把往来单位id记在Csnumber：列表、审核计费按csid取
+            if (head["csnumber"].ToString() != "")
+            {
+                head["csid"] = head["csnumber"];
+            }
             //单据打开时按cor_code取往来单位的联系人（GetLink）：未记单位代码（空或新单的0）的取往来单位id
             if ((head["cor_code"].ToString() == "" || head["cor_code"].ToString() == "0") && head["csid"].ToString() != "")
             {

@@ -252,6 +252,38 @@ namespace Tests.Store
             Assert.That(row.Cells["Auditing"].Value, Is.EqualTo(BaseOp.DataBaseIsApprove.No));
         }
 
+        // 入仓列表 › 查询, 审核: a notice whose customer was picked in 入库通知单 (kept as its Csnumber) is audited with
+        // the fees of the customer's rates
+        [Test]
+        public void NoticeOfAPickedCustomerIsAuditedWithItsFeesInInboundList()
+        {
+            Sql("insert into cs(csid,orgid,csno,csname,ifcs,ifpv) values(990103,1,'IOCS3','IOCS3',1,1) on conflict do nothing");
+            Sql("insert into storefeerate(rateid,csid,billtype,feekind,feename,basis,prc,currency) values(990103,990103,'E','R','入仓费','件',2.5,'RMB') on conflict do nothing");
+            Form notices;
+            StoreUI.FrmNewInstore frm;
+            DataRow head = EnterNotice("IOCS3", out notices, out frm, f =>
+            {
+                StoreForms.OnDialog = picker =>
+                {
+                    ((Control)StoreForms.Field(picker, "txt_csname")).Text = "IOCS3";
+                    StoreForms.Click(picker, "Btn_Qry_Click");
+                    ((DataGridView)StoreForms.Field(picker, "MainList"))["selec", 0].Value = 1;
+                    StoreForms.Click(picker, "Btn_Ok_Click");
+                };
+                StoreForms.Click(f, "Btn_FindCsno_Click");
+            });
+            string billno = head["billno"].ToString();
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmIniWhsList"));
+            StoreForms.OnDialog = f => { ((Control)StoreForms.Field(f, "billno")).Text = billno; StoreForms.Click(f, "Btn_Find_Click"); };
+            StoreForms.Click(list, "Btn_Qry_Click");
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["billno"].Value.ToString() == billno).Cells["billno"];
+            StoreForms.Click(list, "Btn_Approve_Click");
+
+            Assert.That(grid.CurrentRow.Cells["Auditing"].Value, Is.EqualTo(BaseOp.DataBaseIsApprove.Yes));
+            Assert.That(Num("select sum(amt) from storefee where storeid=@p0 and csid=990103 and feekind='R'", head["storeid"]), Is.EqualTo(52.5), "21 pieces at 2.5");
+        }
+
         [Test]
         public void UnsettledNoticeIsDeleted()
         {
