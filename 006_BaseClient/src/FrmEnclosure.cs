@@ -453,7 +453,8 @@ namespace BaseClient
                     if (this.intResult > 0)
                     {
                         // The row is added to the same table the grid is bound to, and Save is
-                        // called per file so every stored file gets its database row at once.
+                        // called per file so every stored file gets its database row at once; both
+                        // run on the window's thread, where the grid builds its rows.
                         DataRow row = this.Mytable.NewRow();
                         row["Enclosureid"] = BaseOp.GetTableId("T_Enclosure");
                         row["Parentid"] = this.Parentid;
@@ -466,8 +467,8 @@ namespace BaseClient
                         row["Createtime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         row["Creater"] = BaseOp.Username;
                         row["IsSelected"] = "0";
-                        this.Mytable.Rows.Add(row);
-                        if (this.Save() > 0)
+                        base.Invoke(new MethodInvoker(() => this.Mytable.Rows.Add(row)));
+                        if ((int)base.Invoke(new Func<int>(this.Save)) > 0)
                         {
                             this.strUserState = "上次成功";
                         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BaseClient;
 using NUnit.Framework;
@@ -61,6 +62,37 @@ namespace Tests.File
             Assert.That(problems, Is.EqualTo(new[] { "message: 上传成功" }));
             Assert.That(Service.FileExists("", name), Is.True);
             Service.DelFile("", name);
+            System.IO.File.Delete(local);
+        }
+
+        // 附件 as 入库单's list opens it (FrmEnclosure("2401", "单据附件", id)): a file picked through 新增 goes up
+        // into the bill's folder and gets its t_enclosure row (size as text, "0k"), listed then and on the next opening.
+        [Test]
+        public void AttachmentIsStoredAndListed()
+        {
+            string local = LocalFile("attachment");
+            string name = Path.GetFileName(local);
+            long id = DateTime.Now.Ticks % 1000000000;
+            Closer.Use((s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                    OpenFileDialog dialog = owner == null ? null : owner.GetValue(f) as OpenFileDialog;
+                    if (dialog != null)
+                    {
+                        FormProbe.Field<ComboBox>(dialog, "fileNameComboBox").Text = local;
+                        FormProbe.Field<Button>(dialog, "openSaveButton").PerformClick();
+                    }
+                }
+            });
+            var listed = new List<string>();
+            Action<Form> list = frm => listed.Add(string.Join(",", FormProbe.Field<DataGridView>(frm, "GridList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FilesName"].Value + " " + r.Cells["FileSize"].Value)));
+            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => { FormProbe.Click(frm, "Btn_New_Click"); list(frm); }), Is.Empty);
+            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), list), Is.Empty);
+            Assert.That(listed, Is.EqualTo(new[] { name + " 0k", name + " 0k" }));
+            Assert.That(Service.FileExists(@"2401\" + id, name), Is.True);
+            Service.DelFile(@"2401\" + id, name);
             System.IO.File.Delete(local);
         }
 

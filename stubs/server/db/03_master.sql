@@ -117,7 +117,7 @@ create table if not exists enclosure (enclosureno varchar(50), orgid bigint, bil
 -- Attachments (BaseClient's FrmEnclosure, opened from the master lists; its own table name)
 create table if not exists t_enclosure (
   enclosureid bigint primary key, tablename varchar(100), parentid bigint, filesname varchar(200), filetype varchar(20),
-  filesize numeric(18, 2), creater varchar(50), createtime timestamp
+  filesize varchar(20), creater varchar(50), createtime timestamp, memo varchar(500), isselected varchar(1) default '0'
 );
 create table if not exists bills (billsid bigint primary key, orgid bigint, cscontractid bigint, contractno varchar(50), cityid bigint, clientid bigint, arrearamt numeric(18, 2), auditing varchar(10), taxupload smallint default 0, isdel smallint not null default 0);
 create table if not exists cscontractbills (orgid bigint, billsid bigint, cscontractid bigint);
