@@ -258,7 +258,6 @@ namespace StoreUI
             this.Name = "FrmMulHisAccountday";
             this.Text = "批量历史结账";
             this.Load += new System.EventHandler(this.FrmMulHisAccountday_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmMulHisAccountday_FormClosed);
             this.PanrentPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.MainList)).EndInit();
             this.groupBox1.ResumeLayout(false);

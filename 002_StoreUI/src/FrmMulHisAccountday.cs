@@ -41,13 +41,6 @@ namespace StoreUI
             this.Close();
         }
 
-        private void FrmMulHisAccountday_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            if (BaseOp.Removetab != null)
-            {
-                BaseOp.Removetab(this.Name);
-            }
-        }
         #region 获取客户上次结账日
         private void GetLastDate(String csid,DataRow Row)
         {

@@ -50,7 +50,17 @@ namespace BaseClient
             this.KeyPreview = true;
             this.Name = "FrmBase";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmBase_FormClosed);
             this.ResumeLayout(false);
+        }
+
+        //在主窗体页签中打开的窗体（Addtab 设 TopLevel 为 false），关闭时移除它的页签
+        private void FrmBase_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (!this.TopLevel)
+            {
+                BaseOp.Removetab(this.Name);
+            }
         }
 
         //设置自动控件大小：窗体不超出屏幕工作区，并居中

@@ -77,6 +77,7 @@ namespace BaseClient
             this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Name = "FrmBaseList";
             this.TextChanged += new System.EventHandler(this.FrmBaseList_TextChanged);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmBaseList_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.PicTitle)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -87,6 +88,15 @@ namespace BaseClient
             if (lbl_Title.Text == "")
             {
                 lbl_Title.Text = this.Text;
+            }
+        }
+
+        //在主窗体页签中打开的窗体（Addtab 设 TopLevel 为 false），关闭时移除它的页签
+        private void FrmBaseList_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (!this.TopLevel)
+            {
+                BaseOp.Removetab(this.Name);
             }
         }
 

@@ -155,10 +155,6 @@ namespace SoftMain
         {
             Close();
         }
-        private void FrmMyInfo_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            BaseOp.Removetab(this.Name);// 触发关闭事件
-        }
         private void Btn_Out_Click(object sender, EventArgs e)
         {
             BaseOp.ExportToExcel(this.dgvlist,this.Text);
@@ -581,7 +577,6 @@ namespace SoftMain
             this.Controls.Add(this.MainTool);
             this.Name = "FrmMyInfo";
             this.Text = "我的信息";
-            this.FormClosing += new FormClosingEventHandler(this.FrmMyInfo_FormClosing);
             this.Load += new EventHandler(this.FrmMyInfo_Load);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.lbl_Title, 0);

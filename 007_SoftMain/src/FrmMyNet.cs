@@ -58,11 +58,6 @@ namespace SoftMain
             Close();
         }
 
-        private void FrmMyNet_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            BaseOp.Removetab(this.Name);// 触发关闭事件
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -135,7 +130,6 @@ namespace SoftMain
             this.Controls.Add(this.MainTool);
             this.Name = "FrmMyNet";
             this.Text = "我的流量";
-            this.FormClosing += new FormClosingEventHandler(this.FrmMyNet_FormClosing);
             this.Load += new EventHandler(this.FrmMyNet_Load);
             this.groupBox1.ResumeLayout(false);
             this.MainTool.ResumeLayout(false);

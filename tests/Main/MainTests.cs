@@ -220,6 +220,36 @@ namespace Tests.Main
             }
         }
 
+        // 部门列表 (a FrmBaseList in a tab) closed by its own 关闭 takes its tab along, so a second opening
+        // gives one tab again; its 新增 window (FrmDeptEdit, a FrmBase of its own) closed leaves the tab.
+        [Test]
+        public void FormClosedByItsCloseButtonDropsItsTab()
+        {
+            FrmMain main = OpenMain();
+            try
+            {
+                Field<Button>(main, "Btn_Data").PerformClick();
+                Button menu = Field<Button>((UserBaseData)Field<TabPage>(main, "TabMain").Controls[0], "FrmDeptList");
+                TabControl tabs = Field<TabControl>(main, "MyTabList");
+                for (int i = 0; i < 2; i++)
+                {
+                    Pump(() => menu.PerformClick(), DialogResult.OK, () => tabs.TabCount == 2);
+                    Form list = tabs.SelectedTab.Controls.OfType<Form>().Single();
+                    Field<ToolStripSplitButton>(list, "Btn_Add").PerformButtonClick();
+                    Form edit = Application.OpenForms.OfType<SettingUI.FrmDeptEdit>().Single();
+                    Pump(() => Field<Button>(edit, "Btn_Close").PerformClick(), DialogResult.No, () => edit.IsDisposed);
+                    Assert.That(tabs.TabCount, Is.EqualTo(2), "the 新增 window closed");
+                    Field<ToolStripItem>(list, "Btn_Close").PerformClick();
+                    Application.DoEvents();
+                    Assert.That(tabs.TabPages.Cast<TabPage>().Select(p => p.Text), Is.EqualTo(new[] { "基础资料" }), "部门列表 closed");
+                }
+            }
+            finally
+            {
+                CloseMain(main);
+            }
+        }
+
         [Test]
         public void FrameOpensAModuleAndAMenuFormAsATab()
         {
