@@ -2474,7 +2474,11 @@ namespace BaseClient
             int count = 0;
             for (int row = 0; row < arg_dt.Rows.Count; row++)
             {
-                string tmpOrderNo = arg_dt.Rows[row][arg_doubleCol].ToString();
+                string tmpOrderNo = "";
+                foreach (string key in arg_doubleCol.Split(','))
+                {
+                    tmpOrderNo += arg_dt.Rows[row][key].ToString() + ";";
+                }
                 if (tmp != tmpOrderNo)
                 {
                     tmp = tmpOrderNo;
@@ -2482,7 +2486,7 @@ namespace BaseClient
                 }
                 else
                 {
-                    string[] col = HideColList.Split(';');
+                    string[] col = HideColList.Split(';', ',');
                     foreach (string item in col)
                     {
                         arg_dt.Rows[row][item] = System.DBNull.Value;

@@ -120,8 +120,8 @@ namespace CyrivexLogic
         public DataTable TabFeeDetail(long arg_billmid)
         {
             return Param.GetDt("select f.fromtype,d.Bill_MID,f.csname,f.carriageno,b.accdate,b.noteno,b.Invdate,b.invno as Invno,f.feeclass as Mtype,f.feename as invitemname," +
-                " f.remark as billitem_memo,f.qty,f.unit,f.prc,0 as adjustamt,f.remark,f.storeid,f.billno,f.amt,f.fee_did" +
-                " from Bill_D d inner join Bill_M b on b.Bill_MID=d.Bill_MID inner join Fee_D f on f.fee_did=d.fee_did where d.Bill_MID=@p0 order by f.fee_did", arg_billmid);
+                " f.remark as billitem_memo,f.qty,f.unit,f.prc,f.amt as adjustamt,f.amt as billitem_adjustamt,s.whsname as warehousename,f.remark,f.storeid,f.billno,f.amt,f.fee_did" +
+                " from Bill_D d inner join Bill_M b on b.Bill_MID=d.Bill_MID inner join Fee_D f on f.fee_did=d.fee_did left join Store s on s.storeid=f.storeid where d.Bill_MID=@p0 order by f.fee_did", arg_billmid);
         }
 
         /// <summary>

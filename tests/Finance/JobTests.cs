@@ -616,13 +616,16 @@ namespace Tests.Finance
         }
 
         // 物流转账(入账) › 新增收入: the bill typed in FrmBillEdit keeps its 账单日期 as yyyy-MM-dd, which 导出 › 已收费用数据导出
-        // puts into the name of the ticked bill's workbook (a date with '/' and ':' made a path that could not be written)
-        [Test]
-        public void BillStatementExportedToItsFolder()
+        // puts into the name of the ticked bill's workbook (a date with '/' and ':' made a path that could not be written);
+        // 费用详细数据导出 writes the bill's fee lines (DistinctRow took its comma lists for one column's name)
+        [TestCase("Btn_Feename", "amt", "100;100;")]
+        [TestCase("Btn_OutFeeDetail", "金额", "80;20;100")]
+        public void BillStatementExportedToItsFolder(string item, string amount, string amounts)
         {
             FinanceForms.Start();
             long csid = BaseOp.GetTableId("CS");
             Receivable(csid, 80, "C" + csid);
+            Receivable(csid, 20, "C" + csid);
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bill" + csid), saved = BaseOp.ReadIniData("费用导出路径", "路径", "");
             System.IO.Directory.CreateDirectory(dir);
             BaseOp.WriteIniData("费用导出路径", "路径", dir);
@@ -640,7 +643,7 @@ namespace Tests.Finance
                 ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Bill_MID=" + head["Bill_MID"])[0]["selec"] = 1;
                 // the boxes on the way (the save error's MessageBox, the closing message), by their kind
                 Closer.Use((s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { FinanceForms.Messages.Add(f.GetType().Name); f.Close(); } });
-                AccountsJobTests.Get<ToolStripMenuItem>(list, "Btn_Feename").PerformClick();
+                AccountsJobTests.Get<ToolStripMenuItem>(list, item).PerformClick();
             }
             finally
             {
@@ -651,6 +654,9 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "FrmMsg" }));
             Assert.That(System.IO.Directory.GetFiles(dir).Select(System.IO.Path.GetFileName),
                 Is.EqualTo(new[] { "客户" + csid + " " + DateTime.Today.ToString("yyyy-MM-dd") + "对帐" }));
+            Aspose.Cells.Cells cells = new Aspose.Cells.Workbook(System.IO.Directory.GetFiles(dir)[0]).Worksheets[0].Cells;
+            int col = Enumerable.Range(0, cells.MaxDataColumn + 1).Single(c => Convert.ToString(cells[7, c].Value) == amount);
+            Assert.That(Enumerable.Range(8, 3).Select(r => Convert.ToString(cells[r, col].Value)), Is.EqualTo(amounts.Split(';')), "the lines' amounts and their total");
         }
 
         /// <summary>A settlement of the bill type (1 a receipt, overley a strike-off) of arg_amt, saved as its editor saves it; its number.</summary>
