@@ -617,7 +617,8 @@ namespace Tests.Finance
 
         // 物流转账(入账) › 新增收入: the bill typed in FrmBillEdit keeps its 账单日期 as yyyy-MM-dd, which 导出 › 已收费用数据导出
         // puts into the name of the ticked bill's workbook (a date with '/' and ':' made a path that could not be written);
-        // 费用详细数据导出 writes the bill's fee lines (DistinctRow took its comma lists for one column's name)
+        // 费用详细数据导出 writes the bill's fee lines (DistinctRow took its comma lists for one column's name); no statement fails
+        // (the stand-in lacked basecolset and A_R_PRINTREPORT, which the export reads)
         [TestCase("Btn_Feename", "amt", "100;100;")]
         [TestCase("Btn_OutFeeDetail", "金额", "80;20;100")]
         public void BillStatementExportedToItsFolder(string item, string amount, string amounts)
@@ -630,6 +631,7 @@ namespace Tests.Finance
             System.IO.Directory.CreateDirectory(dir);
             BaseOp.WriteIniData("费用导出路径", "路径", dir);
             Form list = FinanceForms.Open("FrmBillInList", new object[0]);
+            long mark = ServerLog.Mark();
             try
             {
                 FinanceForms.Click(list, "Btn_Add_Click");
@@ -652,6 +654,7 @@ namespace Tests.Finance
             }
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "FrmMsg" }));
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(System.IO.Directory.GetFiles(dir).Select(System.IO.Path.GetFileName),
                 Is.EqualTo(new[] { "客户" + csid + " " + DateTime.Today.ToString("yyyy-MM-dd") + "对帐" }));
             Aspose.Cells.Cells cells = new Aspose.Cells.Workbook(System.IO.Directory.GetFiles(dir)[0]).Worksheets[0].Cells;

@@ -173,6 +173,9 @@ create table if not exists bill_m (
   accbillno varchar(50), truckno varchar(50), carryno varchar(50), carriageno varchar(100), cstyper varchar(50), accamt numeric(18, 4)
 );
 create table if not exists bill_d (bill_did bigint primary key, bill_mid bigint, fee_did bigint);
+-- what 导出 reads for a customer's workbook: the columns it hides (basecolset) and the text after 报表日期 (A_R_PRINTREPORT)
+create table if not exists basecolset (csname varchar(200), billtype varchar(50), orgid bigint, colcaption varchar(2000));
+create table if not exists a_r_printreport (companycode varchar(200), value varchar(200));
 -- the bills of a closed period (BaseOp.isEndCredece: end_period 1); none is closed here
 create table if not exists fin_bills (bill_type varchar(50), tableid bigint, end_period smallint);
 
