@@ -150,26 +150,31 @@ namespace Tests.Report
         }
 
         // The ledger opens a tab (FrmMulColumnAccount) with the opening balance, the lines with a
-        // running balance, and one column per sub-subject.
+        // running balance, and one column per sub-subject; the query, in a tab of FrmMain's own, closes
+        // and leaves the ledger's tab.
         [Test]
         public void MulColumnAccount()
         {
+            SoftMain.FrmMain main = Main.MainTests.OpenMain();
             Form tab = null;
-            Form main = new Form();
-            BaseOp.Frmain = main;
-            BaseOp.Addtab = f => tab = f;
             DataTable t = null;
-            List<string> problems = FormProbe.Open(() => FormProbe.FromMenu("ReportUI", "FrmMulColumn"), frm =>
+            try
             {
+                Main.MainTests.Field<Button>(main, "Btn_Fee").PerformClick();
+                Main.MainTests.Field<Button>(Main.MainTests.Field<TabPage>(main, "TabMain").Controls[0], "FrmMulColumn").PerformClick();
+                TabControl tabs = Main.MainTests.Field<TabControl>(main, "MyTabList");
+                Form frm = tabs.SelectedTab.Controls.OfType<Form>().Single();
                 Text(frm, "subjectcode", Subject);
                 FormProbe.Field<Button>(frm, "Btn_Prew").PerformClick();
                 FormProbe.Pump(FormProbe.Workers(frm));
-                t = tab == null ? null : (DataTable)FormProbe.Field<DataGridView>(tab, "MainList").DataSource;
-            });
-            BaseOp.Frmain = null;
-            BaseOp.Addtab = null;
-            main.Dispose();
-            Assert.That(problems, Is.Empty);
+                Assert.That(tabs.TabPages.Cast<TabPage>().Select(p => p.Text), Is.EqualTo(new[] { "财务管理", "多栏式科目明细账" }), "the query's tab gone, the ledger's left");
+                tab = tabs.SelectedTab.Controls.OfType<Form>().Single();
+                t = (DataTable)FormProbe.Field<DataGridView>(tab, "MainList").DataSource;
+            }
+            finally
+            {
+                Main.MainTests.CloseMain(main);
+            }
             Assert.That(tab, Is.InstanceOf<ReportUI.FrmMulColumnAccount>());
             Assert.That(t.Rows.Cast<DataRow>().Select(r => Dec(r, "balance")), Is.EqualTo(new[] { 100m, 140m, 100m }));
             Assert.That(t.Columns.Contains(Subject + "01 P1") && t.Columns.Contains(Subject + "02 P2"), Is.True);
