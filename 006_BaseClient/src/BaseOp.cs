@@ -2462,6 +2462,17 @@ namespace BaseClient
         }
         #endregion
 
+        //在主窗体页签中打开的窗体（Addtab 设 TopLevel 为 false）关闭时移除它的页签（FrmBase、FrmBaseList）；
+        //Removetab 移除当前那页，窗体先打开了别的页签（如多栏式科目明细账的查询打开结果页）时只移除它自己的
+        public static void RemoveOwnTab(Form arg_frm)
+        {
+            if (arg_frm.TopLevel) return;
+            TabPage page = arg_frm.Parent as TabPage;
+            TabControl tabs = page == null ? null : page.Parent as TabControl;
+            if (tabs != null && tabs.SelectedTab != page) tabs.TabPages.Remove(page);
+            else Removetab(arg_frm.Name);
+        }
+
         /// <summary>
         /// 知道主列名才有效
         /// </summary>

@@ -54,19 +54,9 @@ namespace BaseClient
             this.ResumeLayout(false);
         }
 
-        //在主窗体页签中打开的窗体（Addtab 设 TopLevel 为 false），关闭时移除它的页签；
-        //它先打开了别的页签（如多栏式科目明细账的查询打开结果页）时，Removetab 会移除当前那页，故只移除它自己的
         private void FrmBase_FormClosed(object sender, FormClosedEventArgs e)
         {
-            TabPage page = this.Parent as TabPage;
-            if (!this.TopLevel && page != null && page.Parent is TabControl && ((TabControl)page.Parent).SelectedTab != page)
-            {
-                page.Parent.Controls.Remove(page);
-            }
-            else if (!this.TopLevel)
-            {
-                BaseOp.Removetab(this.Name);
-            }
+            BaseOp.RemoveOwnTab(this);
         }
 
         //设置自动控件大小：窗体不超出屏幕工作区，并居中

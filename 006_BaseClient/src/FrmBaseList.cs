@@ -91,13 +91,9 @@ namespace BaseClient
             }
         }
 
-        //在主窗体页签中打开的窗体（Addtab 设 TopLevel 为 false），关闭时移除它的页签
         private void FrmBaseList_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (!this.TopLevel)
-            {
-                BaseOp.Removetab(this.Name);
-            }
+            BaseOp.RemoveOwnTab(this);
         }
 
         //按钮权限
