@@ -16,8 +16,22 @@ fi
 cp -r "$HOME/.nuget/packages/nunit.consolerunner/3.16.3/tools/." bin/
 # The C library's zh_CN.UTF-8 (Debian's locales), without which Mono's default encoding is ASCII.
 locale -a | grep -qx zh_CN.utf8 || { sed -i 's/^# *\(zh_CN.UTF-8 UTF-8\)/\1/' /etc/locale.gen && locale-gen >/dev/null; }
-LANG=zh_CN.UTF-8 mono bin/nunit3-console.exe --inprocess --noheader --workers=1 --timeout=300000 --result=bin/TestResult.xml bin/Tests.dll "$@"
-rc=$?
+# Mono's file dialogs start in the folder kept in ~/.mono/mwf_config, and where that folder is gone, in ~/Desktop, whose
+# absence they report in a box that waits: the tests run with a home of their own. A native crash of Mono's GDI+
+# (libgdiplus, not thread-safe: a double free under GdipDeleteFont or cairo_surface_destroy) ends the runner without a
+# result, and no-gdb-backtrace keeps Mono's crash report from hanging in its telemetry dump; the suite then runs once
+# more on a new database.
+home=$(mktemp -d)
+tests() {
+  HOME=$home MONO_DEBUG=no-gdb-backtrace LANG=zh_CN.UTF-8 mono bin/nunit3-console.exe --inprocess --noheader --workers=1 --timeout=300000 --result=bin/TestResult.xml bin/Tests.dll "$@"
+  rc=$?
+}
+tests "$@"
+if ! grep -qs ' passed="' bin/TestResult.xml; then
+  echo "the test runner ended without a result (rc $rc): running the tests once more"
+  stubs/server/start.sh && tests "$@"
+fi
+rm -rf "$home"
 [ -n "${xvfb:-}" ] && kill $xvfb
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
