@@ -4,12 +4,10 @@ using NUnit.Framework;
 using NUnit.Framework.Interfaces;
 
 // After each test its message-box closer stops: all tests share one thread, and a closer left running
-// would answer the next test's boxes in its own way.
+// would answer the next test's boxes in its own way. Then the forms it left are collected and their fonts and
+// graphics finalized while no form draws: Mono's GDI+ (libgdiplus) is not thread-safe, and the finalizer thread
+// deleting them while the test thread measured or painted crashed the runner now and then.
 [assembly: Tests.Closer]
-// After each test the forms it left are collected and their fonts and graphics finalized while no form draws: Mono's
-// GDI+ (libgdiplus) is not thread-safe, and the finalizer thread deleting them while the test thread measured or painted
-// crashed the runner now and then.
-[assembly: Tests.Collector]
 
 namespace Tests
 {
@@ -46,18 +44,6 @@ namespace Tests
         public void AfterTest(ITest test)
         {
             Stop();
-        }
-    }
-
-    [AttributeUsage(AttributeTargets.Assembly)]
-    public class Collector : Attribute, ITestAction
-    {
-        public ActionTargets Targets { get { return ActionTargets.Test; } }
-
-        public void BeforeTest(ITest test) { }
-
-        public void AfterTest(ITest test)
-        {
             GC.Collect();
             GC.WaitForPendingFinalizers();
         }
