@@ -1046,11 +1046,9 @@ namespace EldeRen
                 {
                     TxtSearch.Focus();
                     int progress = 0;
-                    // Only rows with a Subscript of zero or more are treated as selected.
-                    // Subscript is a column of the loaded table, separate from the Selec checkbox
-                    // column, so ticking rows alone does not decide which rows this loop
+                    // The rows ticked in the Selec checkbox column are the ones this loop
                     // processes.
-                    DataRow[] Row = Mytable.Select(" Subscript>=0");
+                    DataRow[] Row = Mytable.Select("selec=1");
                     if (Row.Length > 0)
                     {
                         MyProgress.Progressbar(Row.Length, true);
@@ -1102,7 +1100,7 @@ namespace EldeRen
                 {
                     TxtSearch.Focus();
                     int progress = 0;
-                    DataRow[] Row = Mytable.Select(" Subscript>=0");
+                    DataRow[] Row = Mytable.Select("selec=1");
                     if (Row.Length > 0)
                     {
                         MyProgress.Progressbar(Row.Length, true);

@@ -40,7 +40,7 @@ namespace CyrivexLogic
             dr["realamt"] = 0;
             dr["czamt"] = 0;
             dr["cltr_amt"] = dr["checkdamt"] = dr["transfdamt"] = 0;
-            dr["Auditing"] = "0";
+            dr["Auditing"] = arg_billtype == "1" ? "未" : "0";
             dr["Writeoff"] = "未完成";
             dr["opflag"] = "";
             dr["orgid"] = BaseOp.Orgid;

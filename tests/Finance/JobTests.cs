@@ -216,6 +216,65 @@ namespace Tests.Finance
             Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee settled");
         }
 
+        // 物流收款业务 › 核销 and 未核销 on a receipt saved through the list's 增加 and ticked in the grid: its 审核 goes to 1 and back
+        // to 未, in the list and in Accbill; with nothing ticked 核销 asks for a tick
+        [Test]
+        public void ReceiptTickedInTheListIsApprovedAndBack()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
+            Receivable(csid, 100, "D" + csid);
+            long regid = TypedReceipt(cs, "中信银行", "100");
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            List<string> seen = new List<string>();
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
+                Control name = AccountsJobTests.Get<Control>(edit, "csname");
+                name.Focus();
+                name.Text = cs;
+                AccountsJobTests.Leave(name);
+                AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
+                {
+                    FinanceForms.Pump(dialog);
+                    DataGridView regs = AccountsJobTests.Get<DataGridView>(dialog, "MainList");
+                    regs.CurrentCell = regs.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["accountdate"];
+                    FinanceForms.Click(dialog, "Btn_Ok_Click");
+                });
+                FinanceForms.Click(edit, "Btn_offCose_Click");
+                AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["csid"].Value.ToString() == csid.ToString());
+                string mid = row.Cells["accbill_MID"].Value.ToString();
+                Action<string> look = what => seen.Add(what + " " + row.Cells["Auditing"].Value + " " + AccountsJobTests.Value("select Auditing from Accbill where accbill_MID = @p0", mid));
+                look("saved");
+                Tests.MyControls.PickerTests.Activate(list);
+                grid.Focus();
+                grid.CurrentCell = row.Cells["Selec"];
+                Tests.MyControls.PickerTests.Press("space");
+                FinanceForms.Click(list, "Btn_cash_Click");
+                look("核销");
+                FinanceForms.Click(list, "Btn_Notcash_Click");
+                look("未核销");
+                grid.Focus();
+                Tests.MyControls.PickerTests.Press("space");
+                FinanceForms.Click(list, "Btn_cash_Click");
+                look("untick, 核销");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(seen, Is.EqualTo(new[] { "saved 未 未", "核销 1 1", "未核销 未 未", "untick, 核销 未 未" }), "审核 in the list and in Accbill");
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "请先选择需要核销的记录!" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 物流收款特殊业务 › 退款 on a receipt typed in and audited in the list: FrmBackMoney opens on what is left of it (SetItem reads
         // V_FACollect through T-SQL's name = expr items), its 收款银行 picked from the accounts (accountname, bank, userno);
         // saved, the refund uses the receipt up, the list's row shows it and 物流退款业务 finds it
