@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -230,7 +231,7 @@ namespace BaseClient
 
         // Combo columns: their cells are ComboCells, a column bound to a list shows the item's DisplayMember for the value, and
         // one with neither a list nor items is not edited in place (Mono's would commit its empty text over the value); an
-        // editor shows a change of its cell's value in the row; check cells.
+        // editor shows a change of its cell's value in the row; check cells; a press on a row's header makes the row current.
         private static void Grid(DataGridView arg_grid)
         {
             arg_grid.CellBeginEdit += (s, e) =>
@@ -242,6 +243,19 @@ namespace BaseClient
             arg_grid.ColumnAdded += (s, e) => Combo(e.Column);
             Refresh(arg_grid);
             Checks(arg_grid);
+            // .NET makes the row whose header is pressed current (its cell in the current column, or the first visible column)
+            // where that selects the row; Mono selects the row, raises no cell event and leaves the current cell where it was,
+            // so that 删除 and 修改, which read CurrentRow, took another row (FrmBankAccount checked and deleted the first account)
+            arg_grid.MouseDown += (s, e) =>
+            {
+                DataGridView.HitTestInfo hit = arg_grid.HitTest(e.X, e.Y);
+                if (e.Button != MouseButtons.Left || hit.Type != DataGridViewHitTestType.RowHeader
+                    || (arg_grid.SelectionMode != DataGridViewSelectionMode.FullRowSelect && arg_grid.SelectionMode != DataGridViewSelectionMode.RowHeaderSelect)) return;
+                // the first visible column in display order (Mono's Columns.GetFirstColumn finds none)
+                DataGridViewColumn col = arg_grid.CurrentCell != null ? arg_grid.CurrentCell.OwningColumn
+                    : arg_grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                if (col != null) arg_grid.CurrentCell = arg_grid[col.Index, hit.RowIndex];
+            };
             arg_grid.CellFormatting += (s, e) =>
             {
                 DataGridViewComboBoxColumn col = e.ColumnIndex < 0 ? null : arg_grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;

@@ -345,6 +345,41 @@ namespace Tests.Finance
             Assert.That(Value("select count(*) from read_bankaccount where accountno in (@p0, @p1)", used, free), Is.EqualTo("1"));
             Assert.That(Value("select count(*) from read_bankaccount where accountno = @p0", used), Is.EqualTo("1"));
         }
+        // 物流银行账户管理 › 删除 after a mouse click on the second account's row header: that account is asked about and deleted,
+        // the first, current before the click, stays (Mono's grid selected the clicked row and left the first one current)
+        [Test]
+        public void BankAccountDeletedByItsRowHeader()
+        {
+            FinanceForms.Start();
+            string first = "66" + DateTime.Now.Ticks, second = "67" + DateTime.Now.Ticks;
+            BankAccount("华夏银行", first);
+            BankAccount("民生银行", second);
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
+            try
+            {
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                Func<string, DataGridViewRow> row = no => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["Accountno"].Value.ToString() == no);
+                grid.CurrentCell = row(first).Cells["Accountno"];
+                grid.FirstDisplayedScrollingRowIndex = row(first).Index;
+                Tests.MyControls.PickerTests.Activate(list);
+                System.Drawing.Rectangle header = grid.GetCellDisplayRectangle(-1, row(second).Index, false);
+                Tests.MyControls.PickerTests.ClickOn(grid, new System.Drawing.Point(header.X + header.Width / 2, header.Y + header.Height / 2));
+                Modal(list, "Btn_Del_Click", null, f => { });
+                Assert.That(row(second), Is.Null, "gone from the list");
+                Assert.That(row(first), Is.Not.Null, "kept in the list");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "确定要删除所选数据吗?" }));
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select count(*) from read_bankaccount where accountno = @p0", second), Is.EqualTo("0"));
+            Assert.That(Value("select count(*) from read_bankaccount where accountno = @p0", first), Is.EqualTo("1"));
+        }
         /// <summary>物流转账业务 › 增加: FrmFundFee, from the account shown as from to the one shown as to, amt our side.</summary>
         private static void Transfer(Form list, string from, string to, string amt, string remark)
         {

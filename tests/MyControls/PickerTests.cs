@@ -117,15 +117,15 @@ namespace Tests.MyControls
             XSync(display, false);
         }
 
-        /// <summary>Clicks the middle of the control with the mouse, leaving the events to the message loop, which runs
-        /// for a while.</summary>
-        internal static void ClickOn(Control c)
+        /// <summary>Clicks the middle of the control (or the point at, in the control) with the mouse, leaving the events to
+        /// the message loop, which runs for a while.</summary>
+        internal static void ClickOn(Control c, System.Drawing.Point? at = null)
         {
             if (display == IntPtr.Zero)
             {
                 display = XOpenDisplay(IntPtr.Zero);
             }
-            System.Drawing.Point p = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+            System.Drawing.Point p = c.PointToScreen(at ?? new System.Drawing.Point(c.Width / 2, c.Height / 2));
             XTestFakeMotionEvent(display, -1, p.X, p.Y, IntPtr.Zero);
             XTestFakeButtonEvent(display, 1, true, IntPtr.Zero);
             XTestFakeButtonEvent(display, 1, false, IntPtr.Zero);
