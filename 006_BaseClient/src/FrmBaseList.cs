@@ -96,6 +96,16 @@ namespace BaseClient
             BaseOp.RemoveOwnTab(this);
         }
 
+        // Load runs once, as on .NET: Mono raises it again when a shown form's window is made anew in its tab
+        // (Show, then BaseOp.Addtab), and a list's Load adds its 合计 row or starts its query.
+        private bool loaded;
+        protected override void OnLoad(EventArgs e)
+        {
+            if (loaded) return;
+            loaded = true;
+            base.OnLoad(e);
+        }
+
         //按钮权限
         public void ButtonRole()
         {

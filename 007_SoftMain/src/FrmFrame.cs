@@ -248,11 +248,16 @@ namespace SoftMain
             this.MyTabList.Controls.Add(tmpTabpage1);
             this.MyTabList.SelectedTab = tmpTabpage1;
             arg_frm.Owner = this;
+            // A form shown before it comes here is shown again in its tab: Mono hides it when
+            // TopLevel goes false (.NET keeps it shown), and it stayed out of sight.
+            bool tmpShown = arg_frm.Visible;
             // A form must not be top-level before it can be added to another control's Controls
             // collection.
             arg_frm.TopLevel = false;//不作顶级窗体，可以嵌套
             tmpTabpage1.Controls.Add(arg_frm);
             arg_frm.Dock = DockStyle.Fill;
+            if (tmpShown)
+                arg_frm.Show();
         }
         /// <summary>
         /// 移除当前选项页

@@ -334,11 +334,16 @@ namespace SoftMain
 			this.MyTabList.Controls.Add(tabPage1);
 			this.MyTabList.SelectedTab = tabPage1;
 			arg_frm.Owner = this;
+			// A form shown before it comes here is shown again in its tab: Mono hides it when
+			// TopLevel goes false (.NET keeps it shown), and it stayed out of sight.
+			bool tmpShown = arg_frm.Visible;
 			// TopLevel must be false before the form can be added as a child control of the tab
 			// page.
 			arg_frm.TopLevel = false;
 			tabPage1.Controls.Add(arg_frm);
 			arg_frm.Dock = DockStyle.Fill;
+			if (tmpShown)
+				arg_frm.Show();
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void Removetab(string arg_name)

@@ -151,7 +151,7 @@ namespace Tests.Report
 
         // The ledger opens a tab (FrmMulColumnAccount) with the opening balance, the lines with a
         // running balance, and one column per sub-subject; the query, in a tab of FrmMain's own, closes
-        // and leaves the ledger's tab.
+        // and leaves the ledger's tab, which the ledger fills with its toolbar shown, and its 关闭 closes.
         [Test]
         public void MulColumnAccount()
         {
@@ -170,6 +170,10 @@ namespace Tests.Report
                 Assert.That(tabs.TabPages.Cast<TabPage>().Select(p => p.Text), Is.EqualTo(new[] { "财务管理", "多栏式科目明细账" }), "the query's tab gone, the ledger's left");
                 tab = tabs.SelectedTab.Controls.OfType<Form>().Single();
                 t = (DataTable)FormProbe.Field<DataGridView>(tab, "MainList").DataSource;
+                Assert.That(new object[] { tab.Visible, tab.Size, FormProbe.Field<ToolStripItem>(tab, "Btn_Out").Visible },
+                    Is.EqualTo(new object[] { true, tabs.SelectedTab.ClientSize, true }), "the ledger fills its tab, 导出 shown");
+                FormProbe.Field<ToolStripItem>(tab, "btn_close").PerformClick();
+                Assert.That(tabs.TabPages.Count, Is.EqualTo(1), "关闭 takes the ledger's tab");
             }
             finally
             {
