@@ -167,6 +167,30 @@ namespace Tests.Finance
             return long.Parse(AccountsJobTests.Value("select collectregid from collectreg where accountno = @p0", no));
         }
 
+        /// <summary>物流收款业务 › 增加 from the list, the customer cs typed in; the settlement's FrmCyrivexEdit.</summary>
+        private static Form Settlement(Form list, string cs)
+        {
+            FinanceForms.Click(list, "Btn_Add_Click");
+            Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
+            Control name = AccountsJobTests.Get<Control>(edit, "csname");
+            name.Focus();
+            name.Text = cs;
+            AccountsJobTests.Leave(name);
+            return edit;
+        }
+
+        /// <summary>The settlement's 选择收款登记: the receipt regid taken.</summary>
+        private static void ChooseReceipt(Form edit, long regid)
+        {
+            AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
+            {
+                FinanceForms.Pump(dialog);
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["accountdate"];
+                FinanceForms.Click(dialog, "Btn_Ok_Click");
+            });
+        }
+
         // 物流收款业务 › 增加: a receipt typed into FrmCollectReg for a customer is offered by 选择收款登记
         // (FrmSelectCollectReg, exec sp_csbankauo_qry) once the customer is chosen, taken, and settles his fee (自动冲减)
         [Test]
@@ -182,12 +206,7 @@ namespace Tests.Finance
             Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
             try
             {
-                FinanceForms.Click(list, "Btn_Add_Click");
-                Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
-                Control name = AccountsJobTests.Get<Control>(edit, "csname");
-                name.Focus();
-                name.Text = cs;
-                AccountsJobTests.Leave(name);
+                Form edit = Settlement(list, cs);
                 DataRow[] offered = null;
                 AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
                 {
@@ -231,19 +250,8 @@ namespace Tests.Finance
             List<string> seen = new List<string>();
             try
             {
-                FinanceForms.Click(list, "Btn_Add_Click");
-                Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
-                Control name = AccountsJobTests.Get<Control>(edit, "csname");
-                name.Focus();
-                name.Text = cs;
-                AccountsJobTests.Leave(name);
-                AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
-                {
-                    FinanceForms.Pump(dialog);
-                    DataGridView regs = AccountsJobTests.Get<DataGridView>(dialog, "MainList");
-                    regs.CurrentCell = regs.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["accountdate"];
-                    FinanceForms.Click(dialog, "Btn_Ok_Click");
-                });
+                Form edit = Settlement(list, cs);
+                ChooseReceipt(edit, regid);
                 FinanceForms.Click(edit, "Btn_offCose_Click");
                 AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
                 edit.Close();
@@ -379,12 +387,7 @@ namespace Tests.Finance
             List<string> offered = new List<string>();
             try
             {
-                FinanceForms.Click(list, "Btn_Add_Click");
-                Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
-                Control name = AccountsJobTests.Get<Control>(edit, "csname");
-                name.Focus();
-                name.Text = cs;
-                AccountsJobTests.Leave(name);
+                Form edit = Settlement(list, cs);
                 foreach (DataRow fee in fees)
                 {
                     AccountsJobTests.Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", dialog =>
@@ -400,13 +403,7 @@ namespace Tests.Finance
                         FinanceForms.Click(dialog, "Btn_Ok_Click");
                     });
                 }
-                AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
-                {
-                    FinanceForms.Pump(dialog);
-                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "MainList");
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["accountdate"];
-                    FinanceForms.Click(dialog, "Btn_Ok_Click");
-                });
+                ChooseReceipt(edit, regid);
                 AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
                 edit.Close();
             }
@@ -456,13 +453,7 @@ namespace Tests.Finance
                     Tests.MyControls.PickerTests.Press("space");
                     FinanceForms.Click(dialog, "Btn_Ok_Click");
                 });
-                AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
-                {
-                    FinanceForms.Pump(dialog);
-                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "MainList");
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["accountdate"];
-                    FinanceForms.Click(dialog, "Btn_Ok_Click");
-                });
+                ChooseReceipt(edit, regid);
                 AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
                 string no = AccountsJobTests.Get<Control>(edit, "accbillno").Text;
                 edit.Close();
