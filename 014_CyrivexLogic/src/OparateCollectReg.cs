@@ -134,20 +134,29 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 收款登记及其结算的费用 (FrmCollectRegDetail).
+        /// 收款登记及其结算的收款单与费用 (FrmCollectRegDetail); 未冲帐的收款登记也列出, 收款单列为空.
+        /// 打开者给出: "Jz"+收款登记 (物流收款特殊业务 冲帐明细), "accbill_item_A.Chaid="+收款单 (物流收款业务 收款登记明细),
+        /// "Cyrivexl_Mid="+账单 (物流转账(入账) 车辆明细: 收款单行的费用在账单的 Bill_D 中); 其余是查询 (FrmCollectRegQry)
+        /// 或查找框的条件, 按列表的列名 (CollectDate, CollectManagedate, CollectNo, CreateMan, CollectMan, AccountNo).
         /// </summary>
         public DataTable RetrieveDetail(string arg_where)
         {
-            string sql = "select c.CollectRegID as 编号,c.billno,c.Collecttype,c.csname,c.cslinker,c.billdate,c.bankuser,c.accountdate,c.bank,c.account,c.currency,c.rmbamt,c.remark," +
+            string sql = "select * from (select c.CollectRegID as 编号,c.billno,c.Collecttype,c.csname,c.cslinker,c.billdate,c.bankuser,c.accountdate,c.bank,c.account,c.currency,c.rmbamt,c.remark," +
                 " m.accbill_MID,m.accbillno,d.indate as indate_cw,d.feename as feename_cw,d.sumamt as sumamt_cw,d.thispay as skamt,d.carriageno as carriageno_cw,d.truckno as truckno_cw," +
-                " d.billno as tabno,d.bill_mid,c.isdel" +
-                " from CollectReg c inner join Accbill_Reg r on r.collectregid=c.CollectRegID inner join Accbill m on m.accbill_mid=r.accbill_mid" +
+                " d.billno as tabno,d.bill_mid,c.isdel,c.billdate as CollectDate,c.accountdate as CollectManagedate,c.billno as CollectNo,c.csname as CreateMan,c.cslinker as CollectMan,c.accountno as AccountNo" +
+                " from CollectReg c left join Accbill_Reg r on r.collectregid=c.CollectRegID left join Accbill m on m.accbill_mid=r.accbill_mid" +
                 " left join Accbill_D d on d.accbill_mid=m.accbill_mid where isnull(c.isdel,0)=0 and c.orgid=@p0";
-            if (arg_where.Trim() != "")
+            string[,] keys = { { @"^Jz(\d+)$", "c.CollectRegID=@p1" }, { @"^\s*where\s+accbill_item_A\.Chaid=(\d+)$", "m.accbill_mid=@p1" },
+                { @"^Cyrivexl_Mid=(\d+)$", "d.fee_did in (select fee_did from Bill_D where Bill_MID=@p1)" } };
+            for (int i = 0; i < keys.GetLength(0); i++)
             {
-                sql += " and (" + arg_where + ")";
+                System.Text.RegularExpressions.Match key = System.Text.RegularExpressions.Regex.Match(arg_where, keys[i, 0]);
+                if (key.Success)
+                {
+                    return Param.GetDt(sql + " and " + keys[i, 1] + ") x order by 编号", BaseOp.Orgid, long.Parse(key.Groups[1].Value));
+                }
             }
-            return Param.GetDt(sql, BaseOp.Orgid);
+            return Param.GetDt(sql + ") x where 1=1" + OparateCyrivex.ListWhere(arg_where) + " order by 编号", BaseOp.Orgid);
         }
 
         /// <summary>

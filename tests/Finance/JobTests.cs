@@ -338,6 +338,76 @@ namespace Tests.Finance
             Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
         }
 
+        // 收款登记明细 (FrmCollectRegDetail) as its pages open it, on two receipts typed through 物流收款特殊业务, the first taken by a
+        // settlement (物流收款业务 › 增加, 自动冲减) of the two fees of a bill: 冲帐明细 lists a receipt with the settlement's fee lines
+        // (the unused one alone), 收款登记明细 the settlement's receipt, 车辆明细 (物流转账(入账)) the bill's; its 查询 finds by 单号 and 客户
+        [Test]
+        public void CollectRegDetailFromItsOpeners()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
+            Receivable(csid, 60, "E" + csid);
+            Receivable(csid, 40, "E" + csid);
+            OparateBill bills = new OparateBill();
+            DataSet bill = bills.InsertRow("1");
+            bill.Tables[0].Rows[0]["csid"] = csid;
+            bills.AddFee(bill);
+            Assert.That(bills.SaveData(bill), Is.GreaterThan(0));
+            long used = TypedReceipt(cs, "华夏银行", "100"), unused = TypedReceipt(cs, "光大银行", "50");
+            long mark = ServerLog.Mark();
+            Form detail = null, list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            BaseOp.Addtab = f => detail = f;
+            List<string> seen = new List<string>();
+            // the opener's row picked, its button clicked; the detail's rows: receipt, settlement, amount
+            Action<string, string, string> open = (column, key, handler) =>
+            {
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == key).Cells["selec"];
+                FinanceForms.Click(list, handler);
+                FinanceForms.Pump(detail);
+                seen.Add(string.Join(", ", ((DataTable)FinanceForms.Field(detail, "Mytable")).Select("编号 is not null")
+                    .Select(r => r["编号"] + " " + r["accbillno"] + " " + (r["skamt"] == DBNull.Value ? "-" : Convert.ToDecimal(r["skamt"]).ToString("0"))).OrderBy(t => t)));
+            };
+            string no = "";
+            try
+            {
+                Form edit = Settlement(list, cs);
+                ChooseReceipt(edit, used);
+                FinanceForms.Click(edit, "Btn_offCose_Click");
+                AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+                no = AccountsJobTests.Get<Control>(edit, "accbillno").Text;
+                edit.Close();
+                open("csid", csid.ToString(), "Btn_Files_Click");
+                list.Close();
+                list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+                open("CollectRegID", used.ToString(), "Btn_CzDetail_Click");
+                open("CollectRegID", unused.ToString(), "Btn_CzDetail_Click");
+                list.Close();
+                list = FinanceForms.Open("FrmBillInList", new object[0]);
+                open("Bill_MID", bill.Tables[0].Rows[0]["Bill_MID"].ToString(), "Btn_CzDetail_Click");
+                AccountsJobTests.Modal(detail, "Btn_Qry_Click", "FrmCollectRegQry", q =>
+                {
+                    AccountsJobTests.Get<Control>(q, "billno").Text = AccountsJobTests.Value("select billno from CollectReg where CollectRegID=@p0", unused);
+                    AccountsJobTests.Get<Control>(q, "csname").Text = cs;
+                    FinanceForms.Click(q, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(detail);
+                seen.Add(string.Join(", ", ((DataTable)FinanceForms.Field(detail, "Mytable")).Select("编号 is not null").Select(r => r["编号"].ToString())));
+            }
+            finally
+            {
+                list.Close();
+                BaseOp.Addtab = null;
+            }
+            string a = used + " " + no + " ";
+            Assert.That(seen, Is.EqualTo(new[] { a + "40, " + a + "60", a + "40, " + a + "60", unused + "  -", a + "40, " + a + "60", unused.ToString() }),
+                "收款登记明细, 冲帐明细 of each receipt, 车辆明细, 查询");
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 物流收款业务 › 增加 › 承兑商户: the customer found in FrmFindcs by his initials (首简码, as FrmCs wrote them) and picked
         // lands in the bill with his currency as the bill's (RatesName, usecurrency) and its rate, and the customer's box turns read-only
         [Test]
