@@ -360,13 +360,15 @@ namespace CyrivexLogic
             return int.Parse(Param.GetValue("select count(*) from Accbill where accbillno=@p0 and isnull(isdel,0)=0", arg_accbillno));
         }
 
-        private const string ListFields = "0 as selec,a.accbill_MID,a.accbillno,a.accdate,a.accdate as CollectDate,a.billtype,a.Auditing,a.Writeoff,a.csid,a.csname,a.cslinker,a.csbank,a.csaccount,a.paytype," +
+        // 物流收款业务 (FrmGatheringList) 的 三天内 / 一个月内 按收款日期 KeepDate, 搜索框按所结费用的账单号 notebillno 筛选.
+        private const string ListFields = "0 as selec,a.accbill_MID,a.accbillno,a.accdate,a.accdate as CollectDate,a.accdate as KeepDate,a.billtype,a.Auditing,a.Writeoff,a.csid,a.csname,a.cslinker,a.csbank,a.csaccount,a.paytype," +
             "a.currency,a.exchangerate,a.accamt,a.realamt,a.accamt*isnull(a.exchangerate,1) as bsaccamt,a.accamt*isnull(a.exchangerate,1) as bsaccamt_cw,a.saccdate,a.selfbank,a.selfaccount," +
             "a.payee,a.noteno,a.isinvo,a.invoicedate,a.isys,a.ParentID,a.is_exp,a.isbreakcontract,a.Result,a.stype,a.billtype as bty,a.AccType,a.fromtype,a.CollectRegNo,a.czamt as selectamt," +
             "a.createtime,a.createtime as fAddDate,a.dept,a.dept as deptname,a.isclosed,a.checkno,a.cashtype,a.cashtype as cash,a.userid,a.auditid,a.cltr_amt,a.checkdamt,a.transfdamt,a.isdel,0 as filecount," +
             "(select min(r.collectregid) from Accbill_Reg r where r.accbill_MID=a.accbill_MID) as Chaid," +
             "(select min(l.carriageno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as carriageno," +
             "(select min(l.billno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as billno," +
+            "(select min(l.billno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as notebillno," +
             "(select min(l.truckno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as truckno," +
             "(select min(l.feename) from Accbill_D l where l.accbill_MID=a.accbill_MID) as feename," +
             "isnull(a.accbillno,'')+' '+isnull(a.csname,'')+' '+isnull(a.noteno,'')+' '+isnull(a.payee,'') as 全流程";
@@ -407,9 +409,15 @@ namespace CyrivexLogic
             return Param.GetDt(ListSql(" and a.billtype=@p1", arg_where), BaseOp.Orgid, "B2201");
         }
 
+        /// <summary>
+        /// 账户期限内数据库统计 (FrmPayReport). 其搜索框按往来单位名 (zh_name) 及其联系人 (linker, linkphone) 筛选: 付款单 (FrmPaymentEdit)
+        /// 表头不写往来单位, 取其所付费用的往来单位 (Fee_D.csid).
+        /// </summary>
         public DataTable PayReport(string arg_billtype, string arg_where)
         {
-            return Param.GetDt(ListSql(" and a.billtype=@p1", arg_where), BaseOp.Orgid, arg_billtype);
+            return Param.GetDt("select * from (select " + ListFields + ",c.csname as zh_name,c.linkname as linker,c.linkphone from Accbill a left join cs c on c.csid=isnull(a.csid," +
+                "(select min(f.csid) from Accbill_D l inner join Fee_D f on f.fee_did=l.fee_did where l.accbill_MID=a.accbill_MID))" +
+                " where isnull(a.isdel,0)=0 and a.orgid=@p0 and a.billtype=@p1) x where 1=1" + ListWhere(arg_where) + " order by accbill_MID desc", BaseOp.Orgid, arg_billtype);
         }
 
         /// <summary>

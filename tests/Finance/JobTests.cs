@@ -150,6 +150,90 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        // 物流收款业务's 三天内数据, 一个月内数据 and search box, on two receipts saved through 增加, one dated two months back:
+        // the list reloads with the receipts of the bill's own date, or of the typed 凭证号, 单据编码 or 账单号, under one 合计 row
+        [Test]
+        public void ReceiptsFoundByTheListsQuickQueries()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
+            object fee = Receivable(csid, 100, "G" + csid)["fee_did"];
+            Sql("update Fee_D set tabno = @p1 where fee_did = @p0", fee, "TB" + fee);
+            Receivable(csid, 100, "H" + csid);
+            long[] regs = { TypedReceipt(cs, "工商银行", "100"), TypedReceipt(cs, "农业银行", "100") };
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            List<string> seen = new List<string>();
+            Action<string> look = what =>
+            {
+                DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                seen.Add(what + ": " + string.Join(",", shown.Select("csid=" + csid).Select(r => r["accbillno"])) + " " + shown.Select("accbill_MID is null").Length);
+            };
+            string old = null, today = null, reg = null;
+            try
+            {
+                foreach (long regid in regs)
+                {
+                    Form edit = Settlement(list, cs);
+                    ChooseReceipt(edit, regid);
+                    FinanceForms.Click(edit, "Btn_offCose_Click");
+                    AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+                    edit.Close();
+                }
+                old = AccountsJobTests.Value("select a.accbillno from Accbill a join Accbill_D d on d.accbill_MID = a.accbill_MID where d.fee_did = @p0", fee);
+                today = AccountsJobTests.Value("select accbillno from Accbill where csid = @p0 and accbillno <> @p1", csid, old);
+                reg = AccountsJobTests.Value("select CollectRegNo from Accbill where accbillno = @p0", today);
+                Sql("update Accbill set accdate = @p1 where accbillno = @p0", old, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"));
+                FinanceForms.Click(list, "Rabtn_Three_Click");
+                look("三天内");
+                FinanceForms.Click(list, "Rabtn_Month_Click");
+                look("一个月内");
+                foreach (string key in new[] { old, reg, "TB" + fee })
+                {
+                    Search(list, key, "accbill_MID");
+                    look(key);
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(seen, Is.EqualTo(new[] { "三天内: " + today + " 1", "一个月内: " + today + " 1", old + ": " + old + " 1", reg + ": " + today + " 1", "TB" + fee + ": " + old + " 1" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 账户期限内数据库统计's search box: a payment slip is found by the name (text) and the contact's phone (digits) of the
+        // party whose payable it pays (the slip's header names none), under one 合计 row
+        [Test]
+        public void PaymentFoundByTheReportsSearch()
+        {
+            FinanceForms.Start();
+            string payee = "PS" + BaseOp.GetTableId("CS");
+            string csid = AccountsJobTests.Value("select csid from Fee_D where fee_did = @p0", PaidPayable(payee, 60));
+            Sql("insert into cs (csid, orgid, csname, linkname, linkphone, isdel) values (@p0, @p1, @p2, @p3, @p4, 0)", csid, BaseOp.Orgid, "往来" + csid, "联系人", "138" + csid);
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmPayReport", new object[0]);
+            List<string> seen = new List<string>();
+            try
+            {
+                foreach (string key in new[] { "往来" + csid, "38" + csid, "无此单位" + csid })
+                {
+                    Search(frm, key, "accbill_MID");
+                    DataTable shown = (DataTable)FinanceForms.Field(frm, "Mytable");
+                    seen.Add(string.Join(",", shown.Select("accbill_MID is not null").Select(r => r["payee"])) + " " + shown.Select("accbill_MID is null").Length);
+                }
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(seen, Is.EqualTo(new[] { payee + " 1", payee + " 1", " 0" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         /// <summary>A bank account of bank, and a receipt of amt for the customer cs into it, typed through 物流收款特殊业务 ›
         /// 新增; the receipt's CollectRegID.</summary>
         private static long TypedReceipt(string cs, string bank, string amt)
