@@ -155,6 +155,8 @@ namespace EldeRen
 
         private void FrmFeeOther_Load(object sender, EventArgs e)
         {
+            feetype.DisplayField = "code_no,code_name";
+            feetype.SetColName = "code_name";
             feetype.Dt = BaseOp.CodeView("费用类型").ToTable();
             currency.DisplayField = "Name";
             currency.SetColName = "Name";

@@ -37,11 +37,11 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 列表; 其合计行 (ShowSum) 汇总 jine (金额).
+        /// 列表; 其合计行 (ShowSum) 汇总 jine (金额); 一个月内数据 按 coladddate (单据日期 billdate) 取.
         /// </summary>
         public DataTable RetrieveList(string arg_where)
         {
-            return Param.GetDt("select * from (select 0 as selec,checkflag as Auditing,Parentid as CollectRegid,account as jine," + Fields + " from BackMoney where isnull(isdel,0)=0 and orgid=@p0) x where 1=1" +
+            return Param.GetDt("select * from (select 0 as selec,checkflag as Auditing,Parentid as CollectRegid,account as jine,billdate as coladddate," + Fields + " from BackMoney where isnull(isdel,0)=0 and orgid=@p0) x where 1=1" +
                 OparateCyrivex.ListWhere(arg_where) + " order by BackMoneyID desc", BaseOp.Orgid);
         }
 

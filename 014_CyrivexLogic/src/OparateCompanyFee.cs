@@ -52,11 +52,11 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 列表; 查询条件 (FrmFeeOtherQry) 所用的列名 apply_date, ID, SUBJECTCODE, cost_type 由单据的列给出.
+        /// 列表; 查询条件 (FrmFeeOtherQry) 所用的列名 apply_date, ID, SUBJECTCODE, cost_type, 以及 当天 / 三天内 / 一个月内 的 inpdate 由单据的列给出.
         /// </summary>
         public DataTable RetrieveList(string arg_billtype, string arg_where)
         {
-            return Param.GetDt("select * from (select 0 as selec,0 as \"select\",0 as filecount,f.feedate as apply_date,f.billno as ID,f.subjectlist as SUBJECTCODE,f.feetype as cost_type,f.feetype as chargetype,f.* from CompanyFee f where isnull(f.isdel,0)=0 and f.orgid=@p0) x where 1=1" +
+            return Param.GetDt("select * from (select 0 as selec,0 as \"select\",0 as filecount,f.feedate as apply_date,f.feedate as inpdate,f.billno as ID,f.subjectlist as SUBJECTCODE,f.feetype as cost_type,f.feetype as chargetype,f.* from CompanyFee f where isnull(f.isdel,0)=0 and f.orgid=@p0) x where 1=1" +
                 OparateCyrivex.ListWhere(arg_where) + " order by Feeid desc", BaseOp.Orgid);
         }
 

@@ -787,6 +787,79 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // 物流其它科目余额调整's 当天 / 三天内 / 一个月内 (on inpdate, the bill's date) and 未补全资料 (a 费用类型 that is none of the
+        // code table's, the view api_chargetype) reload the list with the bills that match, under one 合计 row
+        [Test]
+        public void OtherFeeListQuickQueries()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string cs = "Q" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            List<string> seen = new List<string>();
+            try
+            {
+                foreach (string[] v in new[] { new[] { "办公费", "0" }, new[] { "无此类型", "0" }, new[] { "差旅费", "-2" } })
+                {
+                    FinanceForms.Click(list, "Btn_Add_Click");
+                    Form edit = Shown("FrmFeeOther");
+                    MyDateTimePaicker date = Get<MyDateTimePaicker>(edit, "feedate");
+                    date.Value = DateTime.Today.AddMonths(int.Parse(v[1]));
+                    typeof(Control).GetMethod("OnValidating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(date, new object[] { new System.ComponentModel.CancelEventArgs() });
+                    Get<Control>(edit, "csname").Text = cs + v[0];
+                    if (v[0] == "无此类型") Get<Control>(edit, "feetype").Text = v[0]; else Pick(Get<MyComBox>(edit, "feetype"), v[0]);
+                    Modal(edit, "Btn_Save_Click", null, f => { });
+                    edit.Close();
+                }
+                foreach (string item in new[] { "Rabtn_Now_Click", "Rabtn_Three_Click", "Rabtn_Month_Click", "Btn_NotCommit_Click" })
+                {
+                    FinanceForms.Click(list, item);
+                    DataTable shown = (DataTable)Get<DataGridView>(list, "MainList").DataSource;
+                    seen.Add(string.Join(" ", shown.Select("csname like '" + cs + "*'", "feetype").Select(r => r["feetype"])) + " " + shown.Select("Feeid is null").Length);
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(seen, Is.EqualTo(new[] { "办公费 无此类型 1", "办公费 无此类型 1", "办公费 无此类型 1", "无此类型 1" }));
+            Assert.That(Value("select count(*) from companyfee where csname = @p0 and feedate < @p1", cs + "差旅费", DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd")), Is.EqualTo("1"));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 物流退款业务's 一个月内数据 (on coladddate, the refund's 单据日期) lists the refunds of the last month under one 合计 row
+        [Test]
+        public void RefundListOfAMonth()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string cs = "R" + DateTime.Now.Ticks;
+            foreach (int months in new[] { 0, -2 })
+            {
+                CyrivexLogic.OparateBackMoney logic = new CyrivexLogic.OparateBackMoney();
+                DataSet ds = logic.InsertRow();
+                ds.Tables[0].Rows[0]["csname"] = cs + months;
+                ds.Tables[0].Rows[0]["billdate"] = DateTime.Today.AddMonths(months);
+                ds.Tables[0].Rows[0]["account"] = 10;
+                Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            }
+            Form list = FinanceForms.Open("FrmBackMoneyList", new object[0]);
+            DataTable shown;
+            try
+            {
+                FinanceForms.Click(list, "Rabtn_Month_Click");
+                shown = (DataTable)Get<DataGridView>(list, "MainList").DataSource;
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(shown.Select("csname like '" + cs + "*'").Select(r => r["csname"]), Is.EqualTo(new[] { cs + "0" }));
+            Assert.That(shown.Select("BackMoneyID is null").Length, Is.EqualTo(1), "one 合计 row");
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
         // 物流付款凭单录入 with a voucher: the totals row sums both columns of its list (debitamt,creditamt) and the loading
         // box closes
         [Test]

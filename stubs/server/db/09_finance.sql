@@ -395,6 +395,8 @@ create table if not exists companyfee (
   isshare smallint default 0, subjectlist varchar(200), auditing varchar(20), creater varchar(50), userid bigint, deptid int,
   orgid bigint, isdel smallint default 0
 );
+-- the defined 费用类型 (the code table's, as FrmFeeOther's picker takes them): 未补全资料 lists the fees of none of them
+create or replace view api_chargetype as select sysname as chargetype from sys_dictionary where systype = '费用类型';
 
 -- other-fee audit (FrmOthersFeeList, FrmOthersFee): bill and its receivable (R) / payable (P) lines
 create table if not exists othersfee (
@@ -459,3 +461,9 @@ insert into subject (subjectid, fatherid, subjectlevel, subjecttype, subjectcode
 insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
   select 'tradingttype', v.c, v.n, v.s, '2' from (values ('01', '电汇', 1), ('02', '现金', 2), ('03', '支票', 3), ('04', '汇票', 4)) v(c, n, s)
    where not exists (select 1 from sys_dictionary where systype = 'tradingttype');
+
+-- fee types (费用类型, FrmFeeOther's picker reads the code as code_no, the name as code_name); version 5, so that a cached
+-- code table of an earlier version is loaded again
+insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
+  select '费用类型', v.c, v.n, v.s, '5' from (values ('01', '办公费', 1), ('02', '差旅费', 2), ('03', '水电费', 3)) v(c, n, s)
+   where not exists (select 1 from sys_dictionary where systype = '费用类型');
