@@ -105,6 +105,7 @@ namespace CyrivexLogic
         /// 列表; 其查找框按列标题 (收款单号, 币别, 备注, 客户联系人) 筛选, 这些列也以标题为名给出;
         /// 查询窗口 (FrmCollectRegQry) 的单号、客户、联系人与账号也以其列名 (CollectNo, CreateMan, CollectMan, AccountNo) 给出;
         /// 物流发票使用 (FrmInvoiceList) 的合计行按标题 本位币金额 合计 rmbamt.
+        /// 查询的 未审核单据 / 未冲帐 / 已冲帐 / 部分冲帐 按 审核标志 0 / 1 / 2 / 3 (未审核, 已审核者按其冲帐状态) 筛选.
         /// 退款 (FrmBackMoney) 把退款写回所选行的 agencycost, totalrmbvalue, stillamt, BackFlag.
         /// </summary>
         private static string ListSql(string arg_where)
@@ -112,6 +113,7 @@ namespace CyrivexLogic
             return "select * from (select 0 as selec,c.checkflag as Auditing,c.checkflag as Approve," +
                 " case when isnull(r.amt,0)=0 then '未' when isnull(r.amt,0)+isnull(b.amt,0)<c.rmbamt then '部分' else '已' end as offstatu," +
                 " case when isnull(c.invno,'')='' then '未开票' else '已开票' end as KInvo," +
+                " case when c.checkflag<>'是' then 0 when isnull(r.amt,0)=0 then 1 when isnull(r.amt,0)+isnull(b.amt,0)<c.rmbamt then 3 else 2 end as [审核标志]," +
                 " c.CollectRegID,c.billno,c.billdate,c.accountdate,c.billdate as CollectDate,c.accountdate as CollectManagedate,c.csid,c.csname,c.cslinker,c.csbank,c.bankuser,c.bank,c.Collecttype,c.currency,c.exchange," +
                 " c.account,c.account as rate,c.account as amount,c.rmbamt,c.isShare,c.isInvo,c.invno,c.username,c.remark,c.typeflag,c.ProfitLossAmt," +
                 " c.beandate,c.finishdate,c.userid,c.deptid,c.isdel,c.billno as [收款单号],c.currency as [币别],c.remark as [备注],c.cslinker as [客户联系人],c.rmbamt as [本位币金额]," +

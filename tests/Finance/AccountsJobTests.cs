@@ -578,6 +578,68 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // 物流收款特殊业务 › 查询 › 未审核单据 / 未冲帐 / 已冲帐 / 部分冲帐 on registrations typed in the list: one left unaudited, three
+        // audited, of which one used up and one partly used by receipts of 物流收款业务 that chose them; each item lists its
+        // registration under one 合计 row (the list's SQL gave no 审核标志, so the old rows stayed and a 合计 row was added)
+        [Test]
+        public void RegistrationsListedByAuditAndSettlement()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(Value("select csid from cs where csname = @p0", cs));
+            string no = "87" + DateTime.Now.Ticks;
+            BankAccount("光大银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            Dictionary<string, string> listed = new Dictionary<string, string>();
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = Shown("FrmCollectReg");
+                foreach (string amt in new[] { "20", "50", "30", "100" })
+                {
+                    if (amt != "20") FinanceForms.Click(reg, "Btn_New_Click");
+                    Receipt(reg, cs, no, amt);
+                }
+                reg.Close();
+                DataTable typed = (DataTable)FinanceForms.Field(list, "Mytable");
+                foreach (DataRow r in typed.Select("csname='" + cs + "' and rmbamt>20")) r["selec"] = 1;
+                FinanceForms.Click(list, "Btn_Cash_Click");
+                Form bills = FinanceForms.Open("FrmGatheringList", new object[0]);
+                foreach (decimal[] v in new[] { new[] { 30m, 30m }, new[] { 60m, 100m } })
+                {
+                    JobTests.Receivable(csid, v[0], "R" + csid + v[0]);
+                    Form edit = JobTests.Settlement(bills, cs);
+                    JobTests.ChooseReceipt(edit, Convert.ToInt64(typed.Select("csname='" + cs + "' and rmbamt=" + v[1])[0]["CollectRegID"]));
+                    Control used = Get<Control>(edit, "Czamt");   // the amount taken from it (本次转移)
+                    used.Focus();
+                    used.Text = v[0].ToString();
+                    Leave(used);
+                    FinanceForms.Click(edit, "Btn_offCose_Click");
+                    Modal(edit, "Btn_Save_Click", null, f => { });
+                    edit.Close();
+                }
+                bills.Close();
+                foreach (string item in new[] { "Btn_NotCommit", "Btn_Wcz", "Btn_Ycz", "Btn_Bcz" })
+                {
+                    Get<ToolStripMenuItem>(list, item).PerformClick();
+                    FinanceForms.Pump(list);
+                    DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                    listed[item] = string.Join(",", shown.Select("csname='" + cs + "'").Select(r => Convert.ToDecimal(r["rmbamt"]).ToString("0") + " " + r["Auditing"] + r["offstatu"]))
+                        + " / " + shown.Select("CollectRegID is null").Length;
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(listed.Values, Is.EqualTo(new[] { "20 否未 / 1", "50 是未 / 1", "30 是已 / 1", "100 是部分 / 1" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
         // 审核 of a receipt ticked in its 选择 box as a user ticks it: Space on the cell (the grid's own key path, a click's
         // CellClick and CellContentClick); the list's SQL gives selec as a number, which Mono's check cell did not write
         [Test]

@@ -26,7 +26,7 @@ namespace Tests.Finance
         }
 
         /// <summary>A receivable (应收) of arg_amt for a new customer, saved through OparateFee as FrmInputFee saves it.</summary>
-        private static DataRow Receivable(long csid, decimal amt, string contractno)
+        internal static DataRow Receivable(long csid, decimal amt, string contractno)
         {
             OparateFee fee = new OparateFee();
             DataSet ds = fee.InsertRow(0, 0, "应收", "test");
@@ -168,7 +168,7 @@ namespace Tests.Finance
         }
 
         /// <summary>物流收款业务 › 增加 from the list, the customer cs typed in; the settlement's FrmCyrivexEdit.</summary>
-        private static Form Settlement(Form list, string cs)
+        internal static Form Settlement(Form list, string cs)
         {
             FinanceForms.Click(list, "Btn_Add_Click");
             Form edit = AccountsJobTests.Shown("FrmCyrivexEdit");
@@ -180,7 +180,7 @@ namespace Tests.Finance
         }
 
         /// <summary>The settlement's 选择收款登记: the receipt regid taken.</summary>
-        private static void ChooseReceipt(Form edit, long regid)
+        internal static void ChooseReceipt(Form edit, long regid)
         {
             AccountsJobTests.Modal(edit, "Btn_SelectReg_Click", "FrmSelectCollectReg", dialog =>
             {
