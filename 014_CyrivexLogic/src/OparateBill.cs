@@ -7,6 +7,7 @@ namespace CyrivexLogic
     /// <summary>
     /// 客户账单 (小费用管理 FrmBillInList, FrmSelectDate, FrmVerificationStatus): 账单 Bill_M (Bill_MID),
     /// 账单费用 Bill_D (指向 Fee_D.fee_did). 状态 Auditing '录制' / '已审核'.
+    /// 列表的车辆数 TruckCount 以文本给出: 查找框把键入的文本与单号等文本列一并比较 (N'key' In (Billno,TruckCount,...)).
     /// </summary>
     public class OparateBill
     {
@@ -89,7 +90,7 @@ namespace CyrivexLogic
         public DataTable RetrieveList(string arg_billtype, string arg_where)
         {
             string sql = "select * from (select 0 as selec,b.*,isnull(s.sumamt,0) as sumamt_cw,isnull(s.alpay,0) as alpay_cw,0 as Adjustamt_cw,isnull(s.still_amt,0) as still_amt_cw," +
-                " isnull(s.TruckCount,0) as TruckCount,isnull(s.BillCount,0) as BillCount from Bill_M b" + Amounts +
+                " cast(isnull(s.TruckCount,0) as varchar(10)) as TruckCount,isnull(s.BillCount,0) as BillCount from Bill_M b" + Amounts +
                 " where isnull(b.isdel,0)=0 and b.orgid=@p0 and b.billtype=@p1) x where 1=1" + OparateCyrivex.ListWhere(arg_where) + " order by Bill_MID desc";
             return Param.GetDt(sql, BaseOp.Orgid, arg_billtype);
         }

@@ -665,6 +665,48 @@ namespace Tests.Finance
             Assert.That(found.Select(r => r["Bill_MID"].ToString()), Is.EqualTo(new[] { mid }));
         }
 
+        // 物流转账(入账)'s search box: the bill typed in FrmBillEdit is found by its number (text) and by the number typed as its
+        // 备注 under one 合计 row (the list gave 车辆数 TruckCount as a number, which failed a text key compared in the same IN list)
+        [Test]
+        public void BillFoundByTheListsSearchOnTextAndNumber()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Receivable(csid, 80, "C" + csid);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmBillInList", new object[0]);
+            List<string> found = new List<string>();
+            DataRow head;
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmBillEdit");
+                head = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[0].Rows[0];
+                head["csid"] = csid;
+                head["csname"] = "客户" + csid;
+                Control note = AccountsJobTests.Get<Control>(edit, "noteno");
+                note.Focus();
+                note.Text = "9" + csid;
+                AccountsJobTests.Leave(note);
+                FinanceForms.Click(edit, "Btn_AddFee_Click");
+                FinanceForms.Click(edit, "Btn_Save_Click");
+                edit.Close();
+                foreach (string key in new[] { head["Billno"].ToString().ToLower(), "9" + csid })
+                {
+                    found.Add(string.Join(",", Search(list, key, "Bill_MID").Select(r => r["Bill_MID"] + " " + r["TruckCount"]))
+                        + " / " + ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Bill_MID is null").Length);
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(found, Is.EqualTo(new[] { head["Bill_MID"] + " 0 / 1", head["Bill_MID"] + " 0 / 1" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 物流转账(入账) › 新增收入: the bill typed in FrmBillEdit keeps its 账单日期 as yyyy-MM-dd, which 导出 › 已收费用数据导出
         // puts into the name of the ticked bill's workbook (a date with '/' and ':' made a path that could not be written);
         // 费用详细数据导出 writes the bill's fee lines (DistinctRow took its comma lists for one column's name); no statement fails
