@@ -614,7 +614,7 @@ namespace EldeRen
                 {
                     //获取选择行的ID
                     string ZdId = MainList["CollectRegID", MainList.CurrentRow.Index].Value.ToString();
-                    // The "Jz" prefix tells the detail form that the ID belongs to a receipt.
+                    // The "Jz" prefix tells the detail form that the ID belongs to a receipt registration (CollectReg).
                     string SbId = "Jz";
                     SbId += ZdId;//标识是记收款单ID
                     FrmCollectRegDetail frm = new FrmCollectRegDetail(SbId);
