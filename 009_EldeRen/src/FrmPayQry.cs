@@ -39,16 +39,16 @@ namespace EldeRen
             payee.SetFilterCol = "DICT_ID";
             payee.Dt = dt_payee;
 
-            feename.DisplayField = "fee_name";
+            feename.DisplayField = "feename";
             feename.SetColName = "feename";
-            feename.SetFilterCol = "feetypecode";
+            feename.SetFilterCol = "feename";
             feename.IsExists = false;
             feename.PopAutosize = true;
             feename.Dt = BaseClient.BaseOp.FeeName;
             
-            selfaccount.DisplayField = "Account_Name";
-            selfaccount.SetColName = "Account_Name";
-            selfaccount.SetFilterCol = "account_code";
+            selfaccount.DisplayField = "户主,账号";
+            selfaccount.SetColName = "账号";
+            selfaccount.SetFilterCol = "账号";
             selfaccount.PopAutosize = false;
             selfaccount.Dt = BaseClient.GetBaseData.GetAllAccount();
 

@@ -50,6 +50,7 @@ namespace CyrivexLogic
             dr["dept"] = BaseOp.Dept;
             dr["createtime"] = now;
             dr["isdel"] = 0;
+            dr["isclosed"] = 0;
             ds.Tables[0].Rows.Add(dr);
             return ds;
         }
@@ -377,10 +378,12 @@ namespace CyrivexLogic
         /// 列表画面送来的条件是按各自的表别名 (a. b. d. t. pay. accbill_item_A. ...) 写的; 列表查询把所有列放在
         /// 一张派生表中, 所以去掉这些别名 (以及末尾、括号外的 order by: 列表查询自己排序), 并把以 where / and 开头或不带连接词的条件都接到 "where 1=1" 之后.
         /// 搜索框按 DataTable 的写法送来 like '*文字*' (FrmFeeStrikeList 的 全流程), 其中的 * 作 %.
+        /// FrmPaymentQry 的箱号、提单号、结算单位、费用、车号、客户按 Carriage_guid in (select cy_guid from Carriage ...) 送来: 取单据所结费用 (Fee_D) 相符的单据.
         /// </summary>
         internal static string ListWhere(string arg_where)
         {
             string where = System.Text.RegularExpressions.Regex.Replace(arg_where ?? "", @"\b[A-Za-z_][A-Za-z0-9_]*\.(?=[A-Za-z_])", "").Trim();
+            where = where.Replace("Carriage_guid in (select cy_guid from Carriage ", "accbill_MID in (select accbill_MID from (select l.accbill_MID,f.* from Accbill_D l inner join Fee_D f on f.fee_did=l.fee_did) Carriage ");
             where = System.Text.RegularExpressions.Regex.Replace(where, @"(?i)(\blike\s*')\*([^']*)\*'", "$1%$2%'");
             where = System.Text.RegularExpressions.Regex.Replace(where, @"\s*\border\s+by\b[^()]*$", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
             if (where.StartsWith("where ", StringComparison.OrdinalIgnoreCase))

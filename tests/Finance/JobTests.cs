@@ -1192,6 +1192,173 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        /// <summary>物流付款业务 › 新建 from the list: a payment slip to payee of a new payable of its own in-store bill (taken in
+        /// FrmSelectInvoice by the bill's 入仓单号), 转出账户 accountno, saved; the fee line.</summary>
+        private static long TypedPayment(Form list, string payee, string accountno)
+        {
+            long storeid = BaseOp.GetTableId("store");
+            Sql("insert into store (storeid, billno, instoreno, csid, csname, orgid, isdel) values (@p0, @p1, @p1, @p0, @p2, @p3, 0)", storeid, "RC" + storeid, "客户" + storeid, BaseOp.Orgid);
+            long fee = Payable(storeid.ToString(), "客户" + storeid, storeid, 50);
+            FinanceForms.Click(list, "Btn_Add_Click");
+            Form edit = AccountsJobTests.Shown("FrmPaymentEdit");
+            AccountsJobTests.Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", dialog =>
+            {
+                AccountsJobTests.Get<Control>(dialog, "Txt_instoreno").Text = "RC" + storeid;
+                FinanceForms.Click(dialog, "Btn_qry_Click");
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "GridList");
+                Tests.MyControls.PickerTests.Activate(dialog);
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[0].Cells["selec"];
+                Tests.MyControls.PickerTests.Press("space");
+                FinanceForms.Click(dialog, "Btn_Ok_Click");
+            });
+            Control box = AccountsJobTests.Get<Control>(edit, "payee");
+            box.Text = payee;
+            AccountsJobTests.Leave(box);
+            AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(edit, "selfbank"), accountno);
+            AccountsJobTests.Modal(edit, "Btn_Save_Click", null, f => { });
+            edit.Close();
+            return fee;
+        }
+
+        /// <summary>A bank account for the payments' 转出账户, loaded as the next login loads it; its number.</summary>
+        private static string PaymentAccount()
+        {
+            string no = "7" + DateTime.Now.Ticks;
+            AccountsJobTests.BankAccount("交通银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            return no;
+        }
+
+        // 物流付款业务 lists a slip typed through 新建 (saved with isclosed 0) on opening and by 当天, 三天内 and 一个月内; one moved
+        // two months back by none of them
+        [Test]
+        public void PaymentListedOnOpeningAndByItsQuickItems()
+        {
+            FinanceForms.Start();
+            string no = PaymentAccount();
+            string today = "PL" + BaseOp.GetTableId("CS"), old = "PM" + BaseOp.GetTableId("CS");
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmPaymentList", new object[0]);
+            List<string> seen = new List<string>();
+            try
+            {
+                TypedPayment(list, today, no);
+                TypedPayment(list, old, no);
+                Sql("update Accbill set accdate=@p1 where payee=@p0", old, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"));
+                list.Close();
+                list = FinanceForms.Open("FrmPaymentList", new object[0]);
+                foreach (string view in new[] { "Frm_Load", "Rabtn_Now_Click", "Rabtn_Three_Click", "Rabtn_Month_Click" })
+                {
+                    if (view != "Frm_Load") FinanceForms.Click(list, view);
+                    DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                    seen.Add(view + ": " + string.Join(",", shown.Select("payee in ('" + today + "','" + old + "')").Select(r => r["payee"])));
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(seen, Is.EqualTo(new[] { "Frm_Load: " + today, "Rabtn_Now_Click: " + today, "Rabtn_Three_Click: " + today, "Rabtn_Month_Click: " + today }));
+            Assert.That(AccountsJobTests.Value("select isclosed from Accbill where payee=@p0", today), Is.EqualTo("0"));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 物流付款业务's and 账户期限内数据库统计's 查询 (FrmPaymentQry): 箱号, 提单号, 结算单位, 费用, 车号 and 客户, each alone, find
+        // the slip (typed through 新建, two months back) whose fee line holds them
+        [Test]
+        public void PaymentFoundByItsFeeLinesQueryFields()
+        {
+            FinanceForms.Start();
+            string no = PaymentAccount();
+            string payee = "PQ" + BaseOp.GetTableId("CS");
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmPaymentList", new object[0]);
+            long fee;
+            try
+            {
+                fee = TypedPayment(list, payee, no);
+            }
+            finally
+            {
+                list.Close();
+            }
+            Sql("update Fee_D set carriageno=@p1, billno=@p2, jsdw=@p3, feename=@p4, truckno=@p5, csname=@p6 where fee_did=@p0", fee, "C" + fee, "B" + fee, "J" + fee, "F" + fee, "T" + fee, "客户" + fee + "号");
+            Sql("update Accbill set accdate=@p1 where payee=@p0", payee, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"));
+            string[][] fields = { new[] { "carriageno", "C" + fee }, new[] { "billno", "B" + fee }, new[] { "jsdw", "J" + fee }, new[] { "feename", "F" + fee },
+                new[] { "truckno", "T" + fee }, new[] { "csname", "客户" + fee + "号" } };
+            List<string> seen = new List<string>();
+            foreach (string name in new[] { "FrmPaymentList", "FrmPayReport" })
+            {
+                list = FinanceForms.Open(name, new object[0]);
+                try
+                {
+                    foreach (string[] v in fields)
+                    {
+                        AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmPaymentQry", q =>
+                        {
+                            foreach (string[] other in fields) AccountsJobTests.Get<Control>(q, other[0]).Text = other == v ? v[1] : "";
+                            FinanceForms.Click(q, "Btn_Qry_Click");
+                        });
+                        FinanceForms.Pump(list);
+                        DataTable found = (DataTable)FinanceForms.Field(list, "Mytable");
+                        seen.Add(name + " " + v[0] + ": " + string.Join(",", found.Select("accbill_MID is not null").Select(r => r["payee"])));
+                    }
+                }
+                finally
+                {
+                    list.Close();
+                }
+            }
+            Assert.That(seen, Is.EqualTo(new[] { "FrmPaymentList", "FrmPayReport" }.SelectMany(n => fields.Select(v => n + " " + v[0] + ": " + payee))));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 付款统计明细表 › 查询: FrmPayQry's 账户 picker offers the accounts (户主, 账号) and fills in the number picked, which finds the fee
+        // paid from it by a slip typed through 物流付款业务 › 新建
+        [Test]
+        public void PaymentDetailFoundByThePickedAccount()
+        {
+            FinanceForms.Start();
+            string no = PaymentAccount();
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmPaymentList", new object[0]);
+            long fee;
+            try
+            {
+                fee = TypedPayment(frm, "PA" + BaseOp.GetTableId("CS"), no);
+            }
+            finally
+            {
+                frm.Close();
+            }
+            frm = FinanceForms.Open("FrmStatPayDetail", new object[0]);
+            string picked = null;
+            try
+            {
+                AccountsJobTests.Modal(frm, "Btn_Qry_Click", "FrmPayQry", q =>
+                {
+                    global::MyControls.MyComBox box = AccountsJobTests.Get<global::MyControls.MyComBox>(q, "selfaccount");
+                    AccountsJobTests.Pick(box, no);
+                    picked = box.Text;
+                    FinanceForms.Click(q, "Btn_Find_Click");
+                });
+                FinanceForms.Pump(frm);
+                DataTable found = (DataTable)FinanceForms.Field(frm, "Mytable");
+                Assert.That(found.Select("fee_did is not null").Select(r => r["fee_did"].ToString()), Is.EqualTo(new[] { fee.ToString() }));
+            }
+            finally
+            {
+                frm.Close();
+            }
+            Assert.That(picked, Is.EqualTo(no));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 付款统计明细表 and 取款统计明细表: the search box (付款: 摘要, the payment's noteno; 取款: 合同号) finds the fee, the list
         // sums its amounts (付款) and quantities (取款) in the totals row, and the loading box closes (Sum of 币种 and of a
         // missing 数量 threw before it)
