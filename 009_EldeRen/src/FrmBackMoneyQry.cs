@@ -33,9 +33,9 @@ namespace EldeRen
             // defaults.
             QryTool.GetQry(MyGroup);
             dt = GetBaseData.GetAllAccount();
-            accountno.DisplayField = "Account + ' ' + accountname";
-            accountno.SetColName = "account";
-            accountno.SetFilterCol = "Account,AccountName";
+            accountno.DisplayField = "账号,户主";
+            accountno.SetColName = "账号";
+            accountno.SetFilterCol = "账号,户主";
             accountno.PopAutosize = false;
             accountno.Dt = dt;
         }

@@ -45,9 +45,9 @@ namespace EldeRen
 
             BaseClient.QryTool.GetQry(this.MyGroup);
             dt = GetBaseData.GetAllAccount();
-            accountno.DisplayField = "Account";
-            accountno.SetColName = "AccountNo";
-            accountno.SetFilterCol = "referItem";
+            accountno.DisplayField = "账号";
+            accountno.SetColName = "账号";
+            accountno.SetFilterCol = "账号";
             accountno.PopAutosize = false;
             accountno.Dt = dt;
         }

@@ -140,12 +140,13 @@ namespace CyrivexLogic
         /// 打开者给出: "Jz"+收款登记 (物流收款特殊业务 冲帐明细), "accbill_item_A.Chaid="+收款单 (物流收款业务 收款登记明细),
         /// "Cyrivexl_Mid="+账单 (物流转账(入账) 车辆明细: 收款单行的费用在账单的 Bill_D 中); 其余是查询 (FrmCollectRegQry)
         /// 或查找框的条件, 按列表的列名 (CollectDate, CollectManagedate, CollectNo, CreateMan, CollectMan, AccountNo).
+        /// bill_mid (单据 打开的账单) 是 Bill_D 中含该行费用的账单.
         /// </summary>
         public DataTable RetrieveDetail(string arg_where)
         {
             string sql = "select * from (select c.CollectRegID as 编号,c.billno,c.Collecttype,c.csname,c.cslinker,c.billdate,c.bankuser,c.accountdate,c.bank,c.account,c.currency,c.rmbamt,c.remark," +
                 " m.accbill_MID,m.accbillno,d.indate as indate_cw,d.feename as feename_cw,d.sumamt as sumamt_cw,d.thispay as skamt,d.carriageno as carriageno_cw,d.truckno as truckno_cw," +
-                " d.billno as tabno,d.bill_mid,c.isdel,c.billdate as CollectDate,c.accountdate as CollectManagedate,c.billno as CollectNo,c.csname as CreateMan,c.cslinker as CollectMan,c.accountno as AccountNo" +
+                " d.billno as tabno,(select max(b.Bill_MID) from Bill_D b where b.fee_did=d.fee_did) as bill_mid,c.isdel,c.billdate as CollectDate,c.accountdate as CollectManagedate,c.billno as CollectNo,c.csname as CreateMan,c.cslinker as CollectMan,c.accountno as AccountNo" +
                 " from CollectReg c left join Accbill_Reg r on r.collectregid=c.CollectRegID left join Accbill m on m.accbill_mid=r.accbill_mid" +
                 " left join Accbill_D d on d.accbill_mid=m.accbill_mid where isnull(c.isdel,0)=0 and c.orgid=@p0";
             string[,] keys = { { @"^Jz(\d+)$", "c.CollectRegID=@p1" }, { @"^\s*where\s+accbill_item_A\.Chaid=(\d+)$", "m.accbill_mid=@p1" },

@@ -922,6 +922,193 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // 物流退款业务's search box: the digits of a refund's number (E… without its letter) find that refund under one 合计 row
+        // (the box's number branch matched cstypeno and inoutserial, which the list did not give: 42703, the old rows stayed)
+        [Test]
+        public void RefundFoundByTheDigitsOfItsNumber()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            CyrivexLogic.OparateBackMoney logic = new CyrivexLogic.OparateBackMoney();
+            DataSet ds = logic.InsertRow();
+            DataRow dr = ds.Tables[0].Rows[0];
+            dr["csname"] = "R" + dr["BackMoneyID"];
+            dr["billno"] = BaseOp.GetBillNo("E");
+            dr["account"] = 10;
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            Form list = FinanceForms.Open("FrmBackMoneyList", new object[0]);
+            DataTable shown;
+            try
+            {
+                Control box = Get<Control>(list, "TxtSearch");
+                Tests.MyControls.PickerTests.Activate(list);
+                box.Focus();
+                box.Text = dr["billno"].ToString().Substring(1);
+                Tests.MyControls.PickerTests.Press("Return");
+                FinanceForms.Pump(list);
+                shown = (DataTable)FinanceForms.Field(list, "Mytable");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(shown.Select("BackMoneyID is not null").Select(r => r["billno"]), Is.EqualTo(new[] { dr["billno"] }));
+            Assert.That(shown.Select("BackMoneyID is null").Length, Is.EqualTo(1), "one 合计 row");
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 物流退款业务 › 查询 (FrmBackMoneyQry): its 账户 picker offers the accounts (GetAllAccount: 账号, 户主, …) and a pick fills in
+        // the account number, which finds the refund into that account (the picker named account, Account, AccountName: a pick threw)
+        [Test]
+        public void RefundQueryOnAPickedAccount()
+        {
+            FinanceForms.Start();
+            string no = "86" + DateTime.Now.Ticks;
+            BankAccount("招商银行", no);
+            long mark = ServerLog.Mark();
+            CyrivexLogic.OparateBackMoney logic = new CyrivexLogic.OparateBackMoney();
+            DataSet ds = logic.InsertRow();
+            DataRow dr = ds.Tables[0].Rows[0];
+            dr["billno"] = BaseOp.GetBillNo("E");
+            dr["bank"] = "招商银行";
+            dr["accountno"] = no;
+            dr["account"] = 10;
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            Form list = FinanceForms.Open("FrmBackMoneyList", new object[0]);
+            string picked = null;
+            try
+            {
+                Modal(list, "Btn_Qry_Click", "FrmBackMoneyQry", q =>
+                {
+                    Pick(Get<MyComBox>(q, "accountno"), no);
+                    picked = Get<MyComBox>(q, "accountno").Text;
+                    FinanceForms.Click(q, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(picked, Is.EqualTo(no));
+            Assert.That(((DataTable)FinanceForms.Field(list, "Mytable")).Select("BackMoneyID is not null").Select(r => r["billno"]), Is.EqualTo(new[] { dr["billno"] }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 物流收款特殊业务 › 查询 (FrmCollectRegQry): its 账户, typed and left or picked (GetAllAccount's 账号), keeps the account
+        // number and finds the registration into that account (the picker named Account, AccountNo, referItem: leaving the typed
+        // account and a pick threw, and the first 查询 ran nothing)
+        [Test]
+        public void RegistrationQueryOnATypedOrPickedAccount()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string no = "85" + DateTime.Now.Ticks;
+            BankAccount("中信银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            List<string> found = new List<string>();
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = Shown("FrmCollectReg");
+                Receipt(reg, cs, no, "70");
+                reg.Close();
+                foreach (bool typed in new[] { true, false })
+                {
+                    Modal(list, "Btn_Qry_Click", "FrmCollectRegQry", q =>
+                    {
+                        MyComBox box = Get<MyComBox>(q, "accountno");
+                        if (typed)
+                        {
+                            box.Focus();
+                            typeof(MyComBox).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.D8) });
+                            box.Text = no;
+                            Leave(box);
+                        }
+                        else Pick(box, no);
+                        found.Add(box.Text);
+                        FinanceForms.Click(q, "Btn_Qry_Click");
+                    });
+                    FinanceForms.Pump(list);
+                    found.Add(string.Join(",", ((DataTable)FinanceForms.Field(list, "Mytable")).Select("CollectRegID is not null").Select(r => r["csname"] + " " + Convert.ToDecimal(r["rmbamt"]).ToString("0"))));
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(found, Is.EqualTo(new[] { no, cs + " 70", no, cs + " 70" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 收款登记明细 › 单据: on a registration whose receipt (物流收款业务 › 增加, saved through FrmCyrivexEdit) settled a bill's fees,
+        // it opens that bill (物流转账(入账), FrmBillEdit); on a registration without receipts it opens nothing (it took Accbill_D's
+        // bill_mid, which such a receipt leaves empty, and opened nothing)
+        [Test]
+        public void CollectRegDetailsBillButtonOpensTheBill()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(Value("select csid from cs where csname = @p0", cs));
+            JobTests.Receivable(csid, 30, "B" + csid);
+            CyrivexLogic.OparateBill bills = new CyrivexLogic.OparateBill();
+            DataSet bill = bills.InsertRow("1");
+            bill.Tables[0].Rows[0]["csid"] = csid;
+            bills.AddFee(bill);
+            Assert.That(bills.SaveData(bill), Is.GreaterThan(0));
+            string no = "84" + DateTime.Now.Ticks;
+            BankAccount("兴业银行", no);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            Form detail = null, list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            BaseOp.Addtab = f => detail = f;
+            List<string> opened = new List<string>();
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = Shown("FrmCollectReg");
+                Receipt(reg, cs, no, "30");
+                FinanceForms.Click(reg, "Btn_New_Click");
+                Receipt(reg, cs, no, "20");
+                reg.Close();
+                DataRow[] regs = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("csname='" + cs + "'", "rmbamt desc");
+                Form bills2 = FinanceForms.Open("FrmGatheringList", new object[0]);
+                Form edit = JobTests.Settlement(bills2, cs);
+                JobTests.ChooseReceipt(edit, Convert.ToInt64(regs[0]["CollectRegID"]));
+                FinanceForms.Click(edit, "Btn_offCose_Click");
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+                bills2.Close();
+                foreach (DataRow r in regs)
+                {
+                    DataGridView grid = Get<DataGridView>(list, "MainList");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(g => g.Cells["CollectRegID"].Value.ToString() == r["CollectRegID"].ToString()).Cells["selec"];
+                    FinanceForms.Click(list, "Btn_CzDetail_Click");
+                    FinanceForms.Pump(detail);
+                    int before = Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == "FrmBillEdit");
+                    FinanceForms.Click(detail, "Btn_Tab_Click");
+                    Form shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "FrmBillEdit");
+                    opened.Add(Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == "FrmBillEdit") == before ? "-"
+                        : ((DataSet)FinanceForms.Field(shown, "MySet")).Tables[0].Rows[0]["Bill_MID"].ToString());
+                    if (shown != null) shown.Close();
+                    detail.Close();
+                }
+            }
+            finally
+            {
+                list.Close();
+                BaseOp.Addtab = null;
+            }
+            Assert.That(opened, Is.EqualTo(new[] { bill.Tables[0].Rows[0]["Bill_MID"].ToString(), "-" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
         // 物流付款凭单录入 with a voucher: the totals row sums both columns of its list (debitamt,creditamt) and the loading
         // box closes
         [Test]
