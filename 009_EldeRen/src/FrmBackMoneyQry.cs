@@ -33,7 +33,7 @@ namespace EldeRen
             // defaults.
             QryTool.GetQry(MyGroup);
             dt = GetBaseData.GetAllAccount();
-            accountno.DisplayField = "账号,户主";
+            accountno.DisplayField = "户主,账号";
             accountno.SetColName = "账号";
             accountno.SetFilterCol = "账号,户主";
             accountno.PopAutosize = false;
