@@ -176,9 +176,9 @@ namespace EldeRen
             dt = GetBaseData.UserDept;
  
 
-            dept.DisplayField = "dept";
-            dept.SetFilterCol = "dept";
-            dept.SetColName = "dept";
+            dept.DisplayField = "name";
+            dept.SetFilterCol = "name";
+            dept.SetColName = "name";
             dept.Dt = dt;
 
             // Only fee names whose InOut column is '支' are offered, replacing the setup made in

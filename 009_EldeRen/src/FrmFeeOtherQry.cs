@@ -60,16 +60,16 @@ namespace EldeRen
 
             //部门
             DataTable dt = GetBaseData.UserDept;
-            dept.DisplayField = "DEPTNAME";
-            dept.SetFilterCol = "DEPTNAME";
-            dept.SetColName = "DEPTNAME";
+            dept.DisplayField = "name";
+            dept.SetFilterCol = "name";
+            dept.SetColName = "name";
             dept.Dt = dt;
 
             //账户
             dt = GetBaseData.GetAllAccount();
-            bankuser.DisplayField = "FIRM_NAME";
-            bankuser.SetColName = "FIRM_ID";
-            bankuser.SetFilterCol = "FIRM_NAME";
+            bankuser.DisplayField = "户主";
+            bankuser.SetColName = "户主";
+            bankuser.SetFilterCol = "户主";
             bankuser.PopAutosize = false;
             bankuser.Dt = dt;
 

@@ -147,9 +147,9 @@ namespace EldeRen {
             cash.Items.Add("转账支票");
             cash.Items.Add("银行承兑");
             DataTable UserDept = GetBaseData.UserDept; //取出适用本地用户的部分
-            dept.DisplayField = "dept";
-            dept.SetFilterCol = "dept";
-            dept.SetColName = "dept";
+            dept.DisplayField = "name";
+            dept.SetFilterCol = "name";
+            dept.SetColName = "name";
             dept.Dt = UserDept;
             DataView dvFee = new DataView(BaseOp.FeeName);
             // Only fee rows whose isled is '0' are offered in the fee drop-down.

@@ -52,11 +52,11 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 列表; 查询条件 (FrmFeeOtherQry) 所用的列名 apply_date, ID, SUBJECTCODE, cost_type, 以及 当天 / 三天内 / 一个月内 的 inpdate 由单据的列给出.
+        /// 列表; 查询条件 (FrmFeeOtherQry) 所用的列名 apply_date, ID, SUBJECTCODE, cost_type, CHECKER_NAME (单位), subjectname (科目代码的名称), dept_name (部门), firm_name (单据不记支出账户: 空), 以及 当天 / 三天内 / 一个月内 的 inpdate 由单据的列给出.
         /// </summary>
         public DataTable RetrieveList(string arg_billtype, string arg_where)
         {
-            return Param.GetDt("select * from (select 0 as selec,0 as \"select\",0 as filecount,f.feedate as apply_date,f.feedate as inpdate,f.billno as ID,f.subjectlist as SUBJECTCODE,f.feetype as cost_type,f.feetype as chargetype,f.* from CompanyFee f where isnull(f.isdel,0)=0 and f.orgid=@p0) x where 1=1" +
+            return Param.GetDt("select * from (select 0 as selec,0 as \"select\",0 as filecount,f.feedate as apply_date,f.feedate as inpdate,f.billno as ID,f.subjectlist as SUBJECTCODE,f.feetype as cost_type,f.feetype as chargetype,f.csname as CHECKER_NAME,(select min(s.subjectname) from subject s where s.subjectcode=f.subjectlist and s.orgid=f.orgid) as subjectname,(select d.name from Base_Dept d where d.id=f.deptid) as dept_name,cast(null as varchar(200)) as firm_name,f.* from CompanyFee f where isnull(f.isdel,0)=0 and f.orgid=@p0) x where 1=1" +
                 OparateCyrivex.ListWhere(arg_where) + " order by Feeid desc", BaseOp.Orgid);
         }
 

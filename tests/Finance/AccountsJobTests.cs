@@ -1254,5 +1254,194 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+
+        /// <summary>A query dialog of list filled in one field at a time, the others at their defaults, and run: for each field
+        /// (a picker's value picked, a box's typed), the list's rows that key finds and its 合计 rows (no id), as "field found sums".</summary>
+        private static List<string> QueryByEachField(Form list, string dialog, string id, string key, string[][] fields, string[] pickers)
+        {
+            List<string> seen = new List<string>();
+            foreach (string[] v in fields)
+            {
+                Modal(list, "Btn_Qry_Click", dialog, qry =>
+                {
+                    Control box = Get<Control>(qry, v[0]);
+                    if (pickers.Contains(v[0])) Pick((MyComBox)box, v[1]);
+                    else
+                    {
+                        box.Focus();
+                        box.Text = v[1];
+                        Leave(box);
+                    }
+                    Assert.That(box.Text, Is.EqualTo(v[1]), v[0]);
+                    FinanceForms.Click(qry, "Btn_Qry_Click");
+                });
+                FinanceForms.Pump(list);
+                DataTable shown = (DataTable)Get<DataGridView>(list, "MainList").DataSource;
+                seen.Add(v[0] + " " + shown.Select(key).Length + " " + shown.Select(id + " is null").Length);
+            }
+            return seen;
+        }
+
+        // 物流其它科目余额调整 › 查询, each field filled alone: a fee typed in FrmFeeOther is found by its 单号, 科目代码, 摘要, 费用类型,
+        // 科目名称 (its subject code's name), 督办人 (its 单位), 申请人 and 申请部门 (picked: the department's name); 支出账户 (picked: the
+        // account's 户主), which a fee does not hold, finds none
+        [Test]
+        public void OtherFeeQueryByEachField()
+        {
+            FinanceForms.Start();
+            string[] sub = SubSubjects("4" + DateTime.Now.Ticks / 10000 % 10000000);
+            string no = "66" + DateTime.Now.Ticks;
+            BankAccount("农业银行", no, null, "户" + no);
+            FinanceForms.Messages.Clear();
+            long mark = ServerLog.Mark();
+            string cs = "O" + no;
+            Form list = FinanceForms.Open("FrmFeeOtherList", new object[0]);
+            List<string> seen;
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmFeeOther");
+                foreach (string[] v in new[] { new[] { "csname", cs }, new[] { "subjectlist", sub[2] }, new[] { "remark", "摘" + no }, new[] { "amt", "30" } })
+                {
+                    Control box = Get<Control>(edit, v[0]);
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                Pick(Get<MyComBox>(edit, "feetype"), "办公费");
+                Modal(edit, "Btn_Save_Click", null, f => { });
+                edit.Close();
+                seen = QueryByEachField(list, "FrmFeeOtherQry", "Feeid", "csname = '" + cs + "'", new[] {
+                    new[] { "billno", Value("select billno from companyfee where csname = @p0", cs) }, new[] { "subjectcode", sub[2] }, new[] { "remark", "摘" + no },
+                    new[] { "feetype", "办公费" }, new[] { "subjectname", "S" + sub[2] }, new[] { "csname", cs }, new[] { "creater", BaseOp.Username },
+                    new[] { "dept", BaseOp.Dept }, new[] { "bankuser", "户" + no } }, new[] { "dept", "bankuser" });
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(seen, Is.EqualTo(new[] { "billno 1 1", "subjectcode 1 1", "remark 1 1", "feetype 1 1", "subjectname 1 1", "csname 1 1", "creater 1 1", "dept 1 1", "bankuser 0 0" }));
+        }
+
+        /// <summary>A bill typed through list's 增加 (物流收款业务: FrmCyrivexEdit, 物流付款特殊业务: FrmFeeAdjust, as a user does): a fee of
+        /// the customer cs (应收 or 应付, as FrmInputFee saves it, on carriageno), added through 添加费用, and a receipt of cs typed
+        /// through 物流收款特殊业务 and chosen, with the 凭证号 noteno; saved. Its number.</summary>
+        private static string SettledBill(Form list, string edit, string cs, string feetype, string carriageno, string noteno)
+        {
+            CyrivexLogic.OparateFee fee = new CyrivexLogic.OparateFee();
+            DataSet ds = fee.InsertRow(0, 0, feetype, "test");
+            ds.Tables[0].Rows[0]["csid"] = Value("select csid from cs where csname = @p0", cs);
+            ds.Tables[0].Rows[0]["csname"] = cs;
+            DataRow line = ds.Tables[1].NewRow();
+            line["fee_did"] = BaseOp.GetTableId("Fee_D");
+            line["feename"] = "仓储费";
+            line["carriageno"] = carriageno;
+            line["qty"] = 1;
+            line["prc"] = line["amt"] = 40m;
+            ds.Tables[1].Rows.Add(line);
+            Assert.That(fee.SaveData(ds), Is.GreaterThan(0), "fee saved");
+            string account = "8" + DateTime.Now.Ticks;
+            BankAccount("工商银行", account);
+            GetBaseData.GetAccount();
+            Form regs = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            FinanceForms.Click(regs, "Btn_Add_Click");
+            Receipt(Shown("FrmCollectReg"), cs, account, "40");
+            Shown("FrmCollectReg").Close();
+            regs.Close();
+            FinanceForms.Messages.Clear();
+            FinanceForms.Click(list, "Btn_Add_Click");
+            Form bill = Shown(edit);
+            foreach (string[] v in new[] { new[] { "csname", cs }, new[] { "noteno", noteno } })
+            {
+                Control box = Get<Control>(bill, v[0]);
+                box.Focus();
+                box.Text = v[1];
+                Leave(box);
+            }
+            Modal(bill, "Btn_Add_Click", "FrmSelectInvoice", dialog =>
+            {
+                Get<Control>(dialog, "Txt_jsdw").Text = cs;
+                FinanceForms.Click(dialog, "Btn_qry_Click");
+                DataGridView grid = Get<DataGridView>(dialog, "GridList");
+                Tests.MyControls.PickerTests.Activate(dialog);
+                grid.Focus();
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["isys_id"].ToString() == line["fee_did"].ToString()).Cells["selec"];
+                Tests.MyControls.PickerTests.Press("space");
+                FinanceForms.Click(dialog, "Btn_Ok_Click");
+            });
+            JobTests.ChooseReceipt(bill, long.Parse(Value("select collectregid from collectreg where accountno = @p0", account)));
+            Modal(bill, "Btn_Save_Click", null, f => { });
+            string no = Get<Control>(bill, "accbillno").Text;
+            bill.Close();
+            return no;
+        }
+
+        // 物流付款特殊业务 › 查询, each field filled alone: an adjustment typed through 增加 is found by its 单号, 结算单位, 费用 (its line's),
+        // 金额, 凭证号, 箱号 (its fee's) and 部门 (picked: the department's name, the bill's dept); 提单号, 车号 and 付款方式, which it
+        // does not hold, find it not
+        [Test]
+        public void FeeAdjustQueryByEachField()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string stamp = "A" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open("FrmFeeAdjustList", new object[0]);
+            List<string> seen;
+            long mark = 0;
+            try
+            {
+                string no = SettledBill(list, "FrmFeeAdjust", cs, "应付", "C" + stamp, "N" + stamp);
+                Assert.That(FinanceForms.Messages, Is.Empty, "saved");
+                mark = ServerLog.Mark();
+                seen = QueryByEachField(list, "FrmFeeAdjustQry", "accbill_MID", "accbillno = '" + no + "'", new[] {
+                    new[] { "accbillno", no }, new[] { "csname", cs }, new[] { "feename", "仓储费" }, new[] { "accamt", "40" }, new[] { "noteno", "N" + stamp },
+                    new[] { "carriageno", "C" + stamp }, new[] { "dept", BaseOp.Dept }, new[] { "billno", stamp }, new[] { "truckno", stamp }, new[] { "cash", "现金" } },
+                    new[] { "dept" });
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(seen.Select(v => v.Substring(0, v.LastIndexOf(' '))), Is.EqualTo(new[] { "accbillno 1", "csname 1", "feename 1", "accamt 1", "noteno 1", "carriageno 1", "dept 1",
+                "billno 0", "truckno 0", "cash 0" }));
+        }
+
+        // 物流收款业务 › 查询 (FrmGatheringQry, also 物流冲账录入's), each field filled alone: a settlement typed through 增加 is found by its
+        // 单号, 结算单位, 费用, 金额, 凭证号, 箱号 and 部门 (picked: the department's name, the bill's dept); 提单号, 车号 and 付款方式,
+        // which it does not hold, find it not
+        [Test]
+        public void GatheringQueryByEachField()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string stamp = "G" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            List<string> seen;
+            long mark = 0;
+            try
+            {
+                string no = SettledBill(list, "FrmCyrivexEdit", cs, "应收", "C" + stamp, "N" + stamp);
+                Assert.That(FinanceForms.Messages, Is.Empty, "saved");
+                mark = ServerLog.Mark();
+                seen = QueryByEachField(list, "FrmGatheringQry", "accbill_MID", "accbillno = '" + no + "'", new[] {
+                    new[] { "accbillno", no }, new[] { "csname", cs }, new[] { "feename", "仓储费" }, new[] { "accamt", "40" }, new[] { "noteno", "N" + stamp },
+                    new[] { "carriageno", "C" + stamp }, new[] { "dept", BaseOp.Dept }, new[] { "billno", stamp }, new[] { "truckno", stamp }, new[] { "cash", "现金" } },
+                    new[] { "dept" });
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(seen.Select(v => v.Substring(0, v.LastIndexOf(' '))), Is.EqualTo(new[] { "accbillno 1", "csname 1", "feename 1", "accamt 1", "noteno 1", "carriageno 1", "dept 1",
+                "billno 0", "truckno 0", "cash 0" }));
+        }
     }
 }
