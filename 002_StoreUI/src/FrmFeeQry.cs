@@ -83,10 +83,10 @@ namespace StoreUI
             this.indate_ed.Text  = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
             QryTool.GetQry(MyGroup);
             // These settings replace the designer's "code" columns on feename. Dt is assigned
-            // after them, so the list loads with the Name and Cid columns in place.
-            this.feename.DisplayField = "Name";
-            this.feename.SetColName = "Cid";
-            this.feename.SetFilterCol = "Name";
+            // after them, so the list loads with the feename column in place.
+            this.feename.DisplayField = "feename";
+            this.feename.SetColName = "feename";
+            this.feename.SetFilterCol = "feename";
 
             this.feename.IsExists = false;
             this.feename.PopAutosize = true;

@@ -104,7 +104,7 @@ namespace SettingUI
             this.bgregdate.DisabledBackColor = System.Drawing.Color.White;
             this.bgregdate.DisabledForeColor = System.Drawing.Color.Black;
             this.bgregdate.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.LeftRightArrow;
-            this.bgregdate.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.bgregdate.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.bgregdate.Location = new System.Drawing.Point(75, 67);
             this.bgregdate.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.bgregdate.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
@@ -149,7 +149,7 @@ namespace SettingUI
             this.edregdate.DisabledBackColor = System.Drawing.Color.White;
             this.edregdate.DisabledForeColor = System.Drawing.Color.Black;
             this.edregdate.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.LeftRightArrow;
-            this.edregdate.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.edregdate.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.edregdate.Location = new System.Drawing.Point(278, 67);
             this.edregdate.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.edregdate.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;

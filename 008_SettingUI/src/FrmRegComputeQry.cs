@@ -24,17 +24,17 @@ namespace SettingUI
             }
             if (username.Text.Length > 0)
             {
-                strF.Append(" AND HANDLING LIKE '%" + username.Text.Replace("'", "''") + "%' ");
+                strF.Append(" AND USERNAME LIKE '%" + username.Text.Replace("'", "''") + "%' ");
             }
             if (bgregdate.Text.Length > 0)
             {
                 // Style 21 cut to ten characters leaves the date as yyyy-mm-dd text, compared as a
                 // string, so both bounds include the whole day.
-                strF.Append(" AND CONVERT(CHAR(10),REG_TIME,21)>='" + bgregdate.Text.Replace("'", "''") + "' ");
+                strF.Append(" AND CONVERT(CHAR(10),REGDATE,21)>='" + bgregdate.Text.Replace("'", "''") + "' ");
             }
             if (edregdate.Text.Length > 0)
             {
-                strF.Append(" AND CONVERT(CHAR(10),REG_TIME,21)<='" + edregdate.Text.Replace("'", "''") + "' ");
+                strF.Append(" AND CONVERT(CHAR(10),REGDATE,21)<='" + edregdate.Text.Replace("'", "''") + "' ");
             }
             // Each clause begins with " AND ", so the caller appends this after its own condition;
             // it stays empty when no field is filled.

@@ -637,11 +637,11 @@ namespace EldeRen
             BaseClient.QryTool.GetQry(this.MyGroup);
             //下拉列表    
             System.Data.DataTable userdept = BaseClient.GetBaseData.UserDept;
-            // Replaces the designer's E_NAME columns with the dept column of the user-department
+            // Replaces the designer's E_NAME columns with the name column of the user-department
             // table.
-            this.dept.DisplayField = "dept";
-            this.dept.SetFilterCol = "dept";
-            this.dept.SetColName = "dept";
+            this.dept.DisplayField = "name";
+            this.dept.SetFilterCol = "name";
+            this.dept.SetColName = "name";
             this.dept.Dt = userdept;
         }
 

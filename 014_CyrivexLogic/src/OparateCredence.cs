@@ -103,7 +103,7 @@ namespace CyrivexLogic
         public DataTable RetrieveList(string arg_where)
         {
             return Param.GetDt("select * from (select 0 as selec,c.CredenceID,c.Credence_Date,c.Credence_billno,c.Credencetype,c.pre_ID,c.pre_billno,c.isEnd,c.isdel,c.orgid," +
-                " d.Credence_DID,d.sstype,d.summary,d.subjectcode,d.subjectname,d.debitamt,d.creditamt from Credence c inner join Credence_D d on d.CredenceID=c.CredenceID" +
+                " d.Credence_DID,d.sstype,d.summary,d.subjectcode,d.subjectname,d.debitamt,d.creditamt,d.deptname as dept,cast(null as numeric) as num from Credence c inner join Credence_D d on d.CredenceID=c.CredenceID" +
                 " where isnull(c.isdel,0)=0 and c.orgid=@p0) x where 1=1" + OparateCyrivex.ListWhere(arg_where) + " order by Credence_Date,CredenceID,Credence_DID", BaseOp.Orgid);
         }
 

@@ -1315,5 +1315,103 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(fees, Is.Not.Null, "the fee names, set last");
         }
+
+        /// <summary>A list's 查询 dialog run with one field set (all others emptied, the dates too); gives the ids (key) of
+        /// the rows listed then.</summary>
+        private static string[] QueryAlone(Form list, string dialog, string find, string field, Action<Form> set)
+        {
+            AccountsJobTests.Modal(list, "Btn_Qry_Click", dialog, q =>
+            {
+                foreach (Control c in AccountsJobTests.Get<Control>(q, "MyGroup").Controls)
+                    if (!(c is Label) && !(c is Button)) c.Text = "";
+                set(q);
+                FinanceForms.Click(q, find);
+            });
+            FinanceForms.Pump(list);
+            return ((DataTable)FinanceForms.Field(list, "Mytable")).Select(field + " is not null").Select(r => r[field].ToString()).Distinct().ToArray();
+        }
+
+        // 物流付款凭单录入 › 查询 (FrmCredenceQry), each field alone: the voucher's dates, subject, code, amounts and summary find
+        // it; 部门 is picked from the departments (their name) and, like 数量, finds no voucher (its lines hold no department
+        // and no quantity)
+        [Test]
+        public void VoucherQueryFieldsEachAlone()
+        {
+            FinanceForms.Start();
+            string stamp = "Q" + DateTime.Now.Ticks, today = DateTime.Today.ToString("yyyy-MM-dd");
+            AccountsJobTests.Voucher(stamp, "1002", "1122", 73);
+            string id = AccountsJobTests.Value("select credenceid from credence where summary = @p0", stamp);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCredenceList", new object[0]);
+            try
+            {
+                foreach (string[] v in new[] { new[] { "Credence_Date_bg", today }, new[] { "Credence_Date_ed", today }, new[] { "subjectname", "银行存款" },
+                    new[] { "subjectcode", "1002" }, new[] { "debitamt", "73" }, new[] { "creditamt", "73" }, new[] { "summary", stamp } })
+                    Assert.That(QueryAlone(list, "FrmCredenceQry", "Btn_Qry_Click", "CredenceID", q => AccountsJobTests.Get<Control>(q, v[0]).Text = v[1]), Does.Contain(id), v[0]);
+                string dept = null;
+                Assert.That(QueryAlone(list, "FrmCredenceQry", "Btn_Qry_Click", "CredenceID", q =>
+                {
+                    AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(q, "dept"), "综合部");
+                    dept = AccountsJobTests.Get<Control>(q, "dept").Text;
+                }), Does.Not.Contain(id), "dept");
+                Assert.That(dept, Is.EqualTo("综合部"));
+                Assert.That(QueryAlone(list, "FrmCredenceQry", "Btn_Qry_Click", "CredenceID", q => AccountsJobTests.Get<Control>(q, "num").Text = "1"), Is.Empty, "num");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
+        // 取款统计明细表 › 查询 (FrmStatDetailQry), each field alone: 费用性质 应收 / 应付 / 暂收 finds the lines whose fee name
+        // (费用名称) is ticked 应收 / 应付 / 代垫; the bill's numbers, customer, operator and trade type (监管方式) find its
+        // lines
+        [Test]
+        public void RetrieveDetailQueryFieldsEachAlone()
+        {
+            FinanceForms.Start();
+            string stamp = "N" + BaseOp.GetTableId("CS");
+            string[] names = { "收" + stamp, "付" + stamp, "垫" + stamp }, flags = { "ys", "yf", "dd" };
+            for (int i = 0; i < 3; i++)
+                Sql("insert into sysfeename (feecode, orgid, feename, " + flags[i] + ", isdel) values (@p0, @p1, @p2, 'true', 0)", stamp + i, BaseOp.Orgid, names[i]);
+            OparateFee fee = new OparateFee();
+            DataSet ds = fee.InsertRow(0, 0, "应收", "test");
+            ds.Tables[0].Rows[0]["csname"] = "客户" + stamp;
+            foreach (string name in names)
+            {
+                DataRow line = ds.Tables[1].NewRow();
+                line["fee_did"] = BaseOp.GetTableId("Fee_D");
+                line["feename"] = name;
+                line["csname"] = "客户" + stamp;
+                line["qty"] = 1;
+                line["prc"] = line["amt"] = 10m;
+                foreach (string col in new[] { "billno", "contractno", "carriageno", "truckno", "supervisetype" }) line[col] = col + stamp;
+                ds.Tables[1].Rows.Add(line);
+            }
+            Assert.That(fee.SaveData(ds), Is.GreaterThan(0));
+            string[] ids = ds.Tables[1].Rows.Cast<DataRow>().Select(r => r["fee_did"].ToString()).ToArray();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmStatRetrieveDetail", new object[0]);
+            try
+            {
+                string[] kinds = { "应收", "应付", "暂收" };
+                for (int i = 0; i < 3; i++)
+                    Assert.That(QueryAlone(list, "FrmStatDetailQry", "Btn_Find_Click", "fee_did", q => AccountsJobTests.Get<Control>(q, "feetype").Text = kinds[i]).Intersect(ids),
+                        Is.EqualTo(new[] { ids[i] }), kinds[i]);
+                foreach (string[] v in new[] { new[] { "billno", "billno" + stamp }, new[] { "contractno", "contractno" + stamp }, new[] { "carriageno", "carriageno" + stamp },
+                    new[] { "truckno", "truckno" + stamp }, new[] { "csname", "客户" + stamp }, new[] { "cname", "客户" + stamp }, new[] { "tradetype", "supervisetype" + stamp } })
+                    Assert.That(QueryAlone(list, "FrmStatDetailQry", "Btn_Find_Click", "fee_did", q => AccountsJobTests.Get<Control>(q, v[0]).Text = v[1]), Is.EquivalentTo(ids), v[0]);
+                Assert.That(QueryAlone(list, "FrmStatDetailQry", "Btn_Find_Click", "fee_did", q => AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(q, "creater"), BaseOp.Username)),
+                    Does.Contain(ids[0]), "creater");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
     }
 }

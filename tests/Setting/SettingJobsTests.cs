@@ -229,6 +229,29 @@ namespace Tests.Setting
             Assert.That(logic.RetrieveList(" and cupid=" + id).Rows[0]["isvalid"].ToString(), Is.EqualTo("有效"));
         }
 
+        // 系统设置 › FrmRegComputeList › 查询 (FrmRegComputeQry), each field alone: a request made in FrmRegCompute (as the
+        // licence check opens it) is found by its organisation, its user (用友帐号) and its date (both bounds)
+        [Test]
+        public void RegistrationRequestFoundByEachQueryField()
+        {
+            string regno = "PC" + Stamp + "Q";
+            Assert.That(FormProbe.Open(() => new FrmRegCompute(regno), frm => FormProbe.Click(frm, "Btn_Reg_Click")).Where(p => !p.StartsWith("message")), Is.Empty);
+            string id = BaseOp.GetValue("select cupid from tblRegReq where regno='" + regno + "'");
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            string[] fields = { "orgname", "username", "bgregdate", "edregdate" };
+            foreach (string[] v in new[] { new[] { "orgname", BaseOp.OrgName }, new[] { "username", BaseOp.Username }, new[] { "bgregdate", today }, new[] { "edregdate", today } })
+            {
+                FrmRegComputeList list = null;
+                Assert.That(FormProbe.Open(() => list = (FrmRegComputeList)FormProbe.FromMenu("SettingUI", "FrmRegComputeList"), frm =>
+                    Tests.Finance.AccountsJobTests.Modal(frm, "Btn_Qry_ButtonClick", "FrmRegComputeQry", q =>
+                    {
+                        foreach (string f in fields) Text(q, f, f == v[0] ? v[1] : "");
+                        FormProbe.Click(q, "Btn_OK_Click");
+                    })), Is.Empty, v[0]);
+                Assert.That(list.Mytable.Select("cupid=" + id).Length, Is.EqualTo(1), v[0]);
+            }
+        }
+
         [Test]
         public void MessageSentToMyselfIsInMyMessages()
         {

@@ -236,5 +236,51 @@ namespace Tests.Store
             Assert.That(found.Select("storeid is not null").Length, Is.EqualTo(1));
             Assert.That(found.Select("storeid is not null")[0]["storeid"], Is.EqualTo(storeid));
         }
+
+        // 物流付款凭单审批 (FrmFeeAuditingList) › 查询 (FrmFeeQry) on the 应收费用 and 应付费用 tabs, each field alone: the fees an
+        // approved inbound bill computed are found by its dates, customer, numbers and 费用名称 (picked from the fee names, or
+        // typed and left); 类型 and 审核 offer values the fees don't hold and find none
+        [Test]
+        public void FeeAuditingQueryFieldsEachAlone()
+        {
+            long csid = BaseOp.GetTableId("CS");
+            foreach (string kind in new[] { "R", "P" })
+                Sql("insert into storefeerate(rateid,csid,feename,feekind,basis,prc,isdel) values(@p0,@p1,'仓储费',@p2,'件',2,0)", BaseOp.GetTableId("storefeerate"), csid, kind);
+            long storeid = Inbound(NewPdno(), 5, csid);
+            Sql("update store set billno=@p1, carriageno=@p2, truckno=@p3 where storeid=@p0", storeid, "BN" + storeid, "CA" + storeid, "TR" + storeid);
+            StoreForms.Click(StoreForms.Open(() => new StoreUI.FrmInAffirmStoreList(storeid.ToString())), "Btn_Approve_Click");
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            long mark = ServerLog.Mark();
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmFeeAuditingList"));
+            foreach (int tab in new[] { 0, 1 })
+            {
+                ((DevComponents.DotNetBar.TabControl)StoreForms.Field(frm, "FeeTab")).SelectedTabIndex = tab;
+                string fee = BaseOp.GetValue("select feeid from storefee where storeid=" + storeid + " and feekind='" + (tab == 0 ? "R" : "P") + "'");
+                foreach (string[] v in new[] { new[] { "indate_bg", today }, new[] { "indate_ed", today }, new[] { "csname", "测试客户" }, new[] { "cname", "测试客户" },
+                    new[] { "billno", "BN" + storeid }, new[] { "truckno", "TR" + storeid }, new[] { "carriageno", "CA" + storeid }, new[] { "feename", "仓储费" },
+                    new[] { "feename", "" }, new[] { "stype", "零担大包" }, new[] { "Auditing", "不通过" } })
+                {
+                    StoreForms.OnDialog = f =>
+                    {
+                        foreach (Control c in ((Control)StoreForms.Field(f, "MyGroup")).Controls)
+                            if (!(c is Label)) c.Text = "";
+                        Control box = (Control)StoreForms.Field(f, v[0]);
+                        if (v[1] == "") Tests.Finance.AccountsJobTests.Pick((global::MyControls.MyComBox)box, "仓储费");
+                        else
+                        {
+                            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.A) });
+                            box.Text = v[1];
+                            Tests.Finance.AccountsJobTests.Leave(box);
+                        }
+                        StoreForms.Click(f, "Btn_Find_Click");
+                    };
+                    StoreForms.Click(frm, "Btn_Qry_Click");
+                    DataTable found = ((DataSet)StoreForms.Field(frm, "MySet")).Tables[0];
+                    Assert.That(found.Select("fee_did=" + fee).Length, Is.EqualTo(v[0] == "stype" || v[0] == "Auditing" ? 0 : 1), tab + " " + v[0] + " " + v[1]);
+                }
+            }
+            Assert.That(StoreForms.Problems, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
     }
 }

@@ -26,6 +26,9 @@ create or replace view cf_person as select userid as pid, username as pname, org
 -- the people 取款统计明细表's query dialog (FrmStatDetailQry) offers as 经营人: the users, each an operator
 create or replace view tg_idb as select userid as id, username as nm, 1 as is_oper, cast(orgid as varchar(50)) as combine_ary, 1 as idn from users;
 create or replace function isexistsorg(p_id bigint, p_org int, p_is_oper int, p_combine text) returns boolean language sql stable as 'select p_is_oper = 1';
+-- the fee names by their nature (费用名称's 应收, 应付 and 代垫 ticks), as that dialog's 费用性质 (应收, 应付, 暂收) reads them
+create or replace view tg_pagelist as select feename as fee_id, orgid as org_id, case when ys = 'true' then 1 else 0 end as ysprop,
+  case when yf = 'true' then 1 else 0 end as yfprop, case when dd = 'true' then 1 else 0 end as zsprop from sysfeename where isnull(isdel, 0) = 0;
 -- the people 付款统计明细表's query dialog (FrmPayQry) offers as 业务员 (its dictionary's SETTLEMENT entries): the users
 create or replace view organization as select userid as dict_id, cast('SETTLEMENT' as varchar(20)) as dict_type, userno as dict_code, username as dict_name from users;
 -- the payees 物流付款业务's query dialog (FrmPaymentQry) offers (BaseData of its type); nothing here enters them
