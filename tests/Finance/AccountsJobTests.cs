@@ -1565,57 +1565,26 @@ namespace Tests.Finance
             return no;
         }
 
-        // 物流付款特殊业务 › 查询, each field filled alone: an adjustment typed through 增加 is found by its 单号, 结算单位, 费用 (its line's),
+        // 物流付款特殊业务 › 查询 (FrmFeeAdjustQry) and 物流收款业务 › 查询 (FrmGatheringQry, also 物流冲账录入's), each field filled
+        // alone: a bill typed through 增加 is found by its 单号, 结算单位, 费用 (its line's),
         // 金额, 凭证号, 箱号 (its fee's) and 部门 (picked: the department's name, the bill's dept); 提单号, 车号 and 付款方式, which it
         // does not hold, find it not
-        [Test]
-        public void FeeAdjustQueryByEachField()
+        [TestCase("FrmFeeAdjustList", "FrmFeeAdjust", "应付", "FrmFeeAdjustQry")]
+        [TestCase("FrmGatheringList", "FrmCyrivexEdit", "应收", "FrmGatheringQry")]
+        public void SettledBillQueryByEachField(string listname, string edit, string feetype, string dialog)
         {
             string cs = Customer();
             FinanceForms.Start();
-            string stamp = "A" + DateTime.Now.Ticks;
-            Form list = FinanceForms.Open("FrmFeeAdjustList", new object[0]);
+            string stamp = "Q" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open(listname, new object[0]);
             List<string> seen;
             long mark = 0;
             try
             {
-                string no = SettledBill(list, "FrmFeeAdjust", cs, "应付", "C" + stamp, "N" + stamp);
+                string no = SettledBill(list, edit, cs, feetype, "C" + stamp, "N" + stamp);
                 Assert.That(FinanceForms.Messages, Is.Empty, "saved");
                 mark = ServerLog.Mark();
-                seen = QueryByEachField(list, "FrmFeeAdjustQry", "accbill_MID", "accbillno = '" + no + "'", new[] {
-                    new[] { "accbillno", no }, new[] { "csname", cs }, new[] { "feename", "仓储费" }, new[] { "accamt", "40" }, new[] { "noteno", "N" + stamp },
-                    new[] { "carriageno", "C" + stamp }, new[] { "dept", BaseOp.Dept }, new[] { "billno", stamp }, new[] { "truckno", stamp }, new[] { "cash", "现金" } },
-                    new[] { "dept" });
-            }
-            finally
-            {
-                list.Close();
-            }
-            Assert.That(FinanceForms.Errors, Is.Empty);
-            Assert.That(FinanceForms.Messages, Is.Empty);
-            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
-            Assert.That(seen.Select(v => v.Substring(0, v.LastIndexOf(' '))), Is.EqualTo(new[] { "accbillno 1", "csname 1", "feename 1", "accamt 1", "noteno 1", "carriageno 1", "dept 1",
-                "billno 0", "truckno 0", "cash 0" }));
-        }
-
-        // 物流收款业务 › 查询 (FrmGatheringQry, also 物流冲账录入's), each field filled alone: a settlement typed through 增加 is found by its
-        // 单号, 结算单位, 费用, 金额, 凭证号, 箱号 and 部门 (picked: the department's name, the bill's dept); 提单号, 车号 and 付款方式,
-        // which it does not hold, find it not
-        [Test]
-        public void GatheringQueryByEachField()
-        {
-            string cs = Customer();
-            FinanceForms.Start();
-            string stamp = "G" + DateTime.Now.Ticks;
-            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
-            List<string> seen;
-            long mark = 0;
-            try
-            {
-                string no = SettledBill(list, "FrmCyrivexEdit", cs, "应收", "C" + stamp, "N" + stamp);
-                Assert.That(FinanceForms.Messages, Is.Empty, "saved");
-                mark = ServerLog.Mark();
-                seen = QueryByEachField(list, "FrmGatheringQry", "accbill_MID", "accbillno = '" + no + "'", new[] {
+                seen = QueryByEachField(list, dialog, "accbill_MID", "accbillno = '" + no + "'", new[] {
                     new[] { "accbillno", no }, new[] { "csname", cs }, new[] { "feename", "仓储费" }, new[] { "accamt", "40" }, new[] { "noteno", "N" + stamp },
                     new[] { "carriageno", "C" + stamp }, new[] { "dept", BaseOp.Dept }, new[] { "billno", stamp }, new[] { "truckno", stamp }, new[] { "cash", "现金" } },
                     new[] { "dept" });
