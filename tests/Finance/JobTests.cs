@@ -1296,16 +1296,7 @@ namespace Tests.Finance
                 try
                 {
                     foreach (string[] v in fields)
-                    {
-                        AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmPaymentQry", q =>
-                        {
-                            foreach (string[] other in fields) AccountsJobTests.Get<Control>(q, other[0]).Text = other == v ? v[1] : "";
-                            FinanceForms.Click(q, "Btn_Qry_Click");
-                        });
-                        FinanceForms.Pump(list);
-                        DataTable found = (DataTable)FinanceForms.Field(list, "Mytable");
-                        seen.Add(name + " " + v[0] + ": " + string.Join(",", found.Select("accbill_MID is not null").Select(r => r["payee"])));
-                    }
+                        seen.Add(name + " " + v[0] + ": " + string.Join(",", QueryAlone(list, "FrmPaymentQry", "Btn_Qry_Click", "payee", q => AccountsJobTests.Get<Control>(q, v[0]).Text = v[1])));
                 }
                 finally
                 {
