@@ -80,7 +80,7 @@ namespace EldeRen
         {
             this.MainList.DataSource = Mytable;
             //汇总功能
-            MainList.ShowSum("jine", 1);
+            MainList.ShowSum("account", 1);
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

@@ -131,7 +131,7 @@ namespace EldeRen
 
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] dr = BaseClient.BaseOp.SelectCs("Carriage", "Carriage");
+            DataRow[] dr = BaseClient.BaseOp.SelectCs("Carriage");
             if (dr != null)
             {
                 // Only the first selected row is used.
@@ -142,7 +142,7 @@ namespace EldeRen
 
         private void Btn_FindCs_Click(object sender, EventArgs e)
         {
-            DataRow[] dr = BaseClient.BaseOp.SelectCs("Carriage", "csname");
+            DataRow[] dr = BaseClient.BaseOp.SelectCs("Carriage");
             if (dr != null)
             {
                 csname.Text = dr[0]["csname"].ToString();

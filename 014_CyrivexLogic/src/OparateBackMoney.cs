@@ -37,12 +37,12 @@ namespace CyrivexLogic
         }
 
         /// <summary>
-        /// 列表; 其合计行 (ShowSum) 汇总 jine (金额); 一个月内数据 按 coladddate (单据日期 billdate) 取;
+        /// 列表; 其合计行 (ShowSum) 汇总 account (金额); 一个月内数据 按 coladddate (单据日期 billdate) 取;
         /// 查找框的数字按 inoutserial (单号 billno, 如 E202612150003 之数字) 找; 退款无 cstypeno, 给空.
         /// </summary>
         public DataTable RetrieveList(string arg_where)
         {
-            return Param.GetDt("select * from (select 0 as selec,checkflag as Auditing,Parentid as CollectRegid,account as jine,billdate as coladddate,'' as cstypeno,billno as inoutserial," + Fields + " from BackMoney where isnull(isdel,0)=0 and orgid=@p0) x where 1=1" +
+            return Param.GetDt("select * from (select 0 as selec,checkflag as Auditing,Parentid as CollectRegid,billdate as coladddate,'' as cstypeno,billno as inoutserial," + Fields + " from BackMoney where isnull(isdel,0)=0 and orgid=@p0) x where 1=1" +
                 OparateCyrivex.ListWhere(arg_where) + " order by BackMoneyID desc", BaseOp.Orgid);
         }
 

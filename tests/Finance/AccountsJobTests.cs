@@ -957,6 +957,44 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // 物流退款业务's 合计 row: two refunds of 200 and 150, found by their customer in the search box, total 350 under the grid's
+        // 金额 (the row summed jine, which no column of the grid shows)
+        [Test]
+        public void RefundsTotalledUnderTheirAmount()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            CyrivexLogic.OparateBackMoney logic = new CyrivexLogic.OparateBackMoney();
+            string cs = "RS" + BaseOp.GetTableId("CS");
+            foreach (int amt in new[] { 200, 150 })
+            {
+                DataSet ds = logic.InsertRow();
+                ds.Tables[0].Rows[0]["csname"] = cs;
+                ds.Tables[0].Rows[0]["billno"] = BaseOp.GetBillNo("E");
+                ds.Tables[0].Rows[0]["account"] = amt;
+                Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            }
+            Form list = FinanceForms.Open("FrmBackMoneyList", new object[0]);
+            object total;
+            try
+            {
+                Control box = Get<Control>(list, "TxtSearch");
+                Tests.MyControls.PickerTests.Activate(list);
+                box.Focus();
+                box.Text = cs;
+                Tests.MyControls.PickerTests.Press("Return");
+                FinanceForms.Pump(list);
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                total = grid.Rows[grid.Rows.Count - 1].Cells["account"].FormattedValue;
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(total, Is.EqualTo("350.00"));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
         // 物流退款业务 › 查询 (FrmBackMoneyQry): its 账户 picker offers the accounts (GetAllAccount: 账号, 户主, …) and a pick fills in
         // the account number, which finds the refund into that account (the picker named account, Account, AccountName: a pick threw)
         [Test]

@@ -1308,6 +1308,43 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        // 物流付款业务 › 查询's … buttons beside 结算单位 and 客户: the customer picked in FrmFindcs fills the box with his name, which
+        // finds the slip whose fee line holds it (the buttons parsed "Carriage" / "csname" as the customer flag: no picker opened)
+        [Test]
+        public void PaymentFoundByTheCustomerPickedBesideItsBoxes()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            string no = PaymentAccount();
+            string payee = "PK" + BaseOp.GetTableId("CS");
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmPaymentList", new object[0]);
+            List<string> seen = new List<string>();
+            try
+            {
+                Sql("update Fee_D set jsdw=@p1, csname=@p1 where fee_did=@p0", TypedPayment(list, payee, no), cs);
+                foreach (string[] v in new[] { new[] { "Btn_FindCsno_Click", "jsdw" }, new[] { "Btn_FindCs_Click", "csname" } })
+                    seen.Add(v[1] + ": " + string.Join(",", QueryAlone(list, "FrmPaymentQry", "Btn_Qry_Click", "payee", q =>
+                    {
+                        AccountsJobTests.Modal(q, v[0], "FrmFindcs", picker =>
+                        {
+                            AccountsJobTests.Get<TextBox>(picker, "txt_csname").Text = cs;
+                            FinanceForms.Click(picker, "Btn_Qry_Click");
+                            AccountsJobTests.Get<DataGridView>(picker, "MainList")["selec", 0].Value = 1;
+                            FinanceForms.Click(picker, "Btn_Ok_Click");
+                        });
+                        seen.Add(AccountsJobTests.Get<Control>(q, v[1]).Text);
+                    })));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(seen, Is.EqualTo(new[] { cs, "jsdw: " + payee, cs, "csname: " + payee }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 付款统计明细表 › 查询: FrmPayQry's 账户 picker offers the accounts (户主, 账号) and fills in the number picked, which finds the fee
         // paid from it by a slip typed through 物流付款业务 › 新建
         [Test]
