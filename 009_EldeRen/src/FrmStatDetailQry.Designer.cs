@@ -137,7 +137,7 @@ namespace EldeRen
             this.saccdate_ed.BackgroundStyle.Class = "";
             this.saccdate_ed.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
             this.saccdate_ed.ButtonDropDown.Visible = true;
-            this.saccdate_ed.CustomFormat = "";
+            this.saccdate_ed.CustomFormat = "yyyy-MM-dd";
             this.saccdate_ed.DisabledBackColor = System.Drawing.Color.White;
             this.saccdate_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.saccdate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
@@ -173,7 +173,7 @@ namespace EldeRen
             this.saccdate_bg.BackgroundStyle.Class = "";
             this.saccdate_bg.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
             this.saccdate_bg.ButtonDropDown.Visible = true;
-            this.saccdate_bg.CustomFormat = "";
+            this.saccdate_bg.CustomFormat = "yyyy-MM-dd";
             this.saccdate_bg.DisabledBackColor = System.Drawing.Color.White;
             this.saccdate_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.saccdate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
@@ -434,7 +434,7 @@ namespace EldeRen
             this.indate_ed.BackgroundStyle.Class = "";
             this.indate_ed.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
             this.indate_ed.ButtonDropDown.Visible = true;
-            this.indate_ed.CustomFormat = "";
+            this.indate_ed.CustomFormat = "yyyy-MM-dd";
             this.indate_ed.DisabledBackColor = System.Drawing.Color.White;
             this.indate_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.indate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
@@ -467,7 +467,7 @@ namespace EldeRen
             this.indate_bg.BackgroundStyle.Class = "";
             this.indate_bg.ButtonDropDown.Shortcut = DevComponents.DotNetBar.eShortcut.AltDown;
             this.indate_bg.ButtonDropDown.Visible = true;
-            this.indate_bg.CustomFormat = "";
+            this.indate_bg.CustomFormat = "yyyy-MM-dd";
             this.indate_bg.DisabledBackColor = System.Drawing.Color.White;
             this.indate_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.indate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
