@@ -161,6 +161,7 @@ namespace CyrivexLogic
                 SetLine(dr, "indate", src["indate"]);
                 SetLine(dr, "contractno", src["contractno"]);
                 SetLine(dr, "carriageno", src["carriageno"]);
+                SetLine(dr, "truckno", src["truckno"]);
                 SetLine(dr, "sealno", src["sealno"]);
                 SetLine(dr, "csname", src["csname"]);
                 SetLine(dr, "jsdw", src["jsdw"]);
@@ -466,7 +467,7 @@ namespace CyrivexLogic
 
         private static string StillInvoiceSql(string arg_where)
         {
-            return "select 0 as selec,t.fee_did as isys_id,t.csname,t.tabno,t.indate,t.contractno,t.carriageno,t.sealno,t.jsdw,t.feename as pname,t.currency,t.exchangerate," +
+            return "select 0 as selec,t.fee_did as isys_id,t.csname,t.tabno,t.indate,t.contractno,t.carriageno,t.truckno,t.sealno,t.jsdw,t.feename as pname,t.currency,t.exchangerate," +
                 " t.amt as accept_amt1,t.still_amt,0.00 as selectamt,t.fromtype,t.creater,t.still_amt as 费用明细,1 as 应付" +
                 " from Fee_D t left join cs on cs.csid=t.csid left join Store ffip on ffip.storeid=t.storeid" +
                 " where isnull(t.isdel,0)=0 and t.orgid=@p0 and t.feetype=@p1 and isnull(t.still_amt,0)<>0 " + arg_where;

@@ -1513,7 +1513,7 @@ namespace Tests.Finance
         }
 
         /// <summary>A bill typed through list's 增加 (物流收款业务: FrmCyrivexEdit, 物流付款特殊业务: FrmFeeAdjust, as a user does): a fee of
-        /// the customer cs (应收 or 应付, as FrmInputFee saves it, on carriageno), added through 添加费用, and a receipt of cs typed
+        /// the customer cs (应收 or 应付, as FrmInputFee saves it, on carriageno and truck 粤A001), added through 添加费用, and a receipt of cs typed
         /// through 物流收款特殊业务 and chosen, with the 凭证号 noteno; saved. Its number.</summary>
         private static string SettledBill(Form list, string edit, string cs, string feetype, string carriageno, string noteno)
         {
@@ -1525,6 +1525,7 @@ namespace Tests.Finance
             line["fee_did"] = BaseOp.GetTableId("Fee_D");
             line["feename"] = "仓储费";
             line["carriageno"] = carriageno;
+            line["truckno"] = "粤A001";
             line["qty"] = 1;
             line["prc"] = line["amt"] = 40m;
             ds.Tables[1].Rows.Add(line);
@@ -1567,8 +1568,8 @@ namespace Tests.Finance
 
         // 物流付款特殊业务 › 查询 (FrmFeeAdjustQry) and 物流收款业务 › 查询 (FrmGatheringQry, also 物流冲账录入's), each field filled
         // alone: a bill typed through 增加 is found by its 单号, 结算单位, 费用 (its line's),
-        // 金额, 凭证号, 箱号 (its fee's) and 部门 (picked: the department's name, the bill's dept); 提单号, 车号 and 付款方式, which it
-        // does not hold, find it not
+        // 金额, 凭证号, 箱号 and 车号 (its fee's) and 部门 (picked: the department's name, the bill's dept); 提单号, another 车号 and 付款方式,
+        // which it does not hold, find it not
         [TestCase("FrmFeeAdjustList", "FrmFeeAdjust", "应付", "FrmFeeAdjustQry")]
         [TestCase("FrmGatheringList", "FrmCyrivexEdit", "应收", "FrmGatheringQry")]
         public void SettledBillQueryByEachField(string listname, string edit, string feetype, string dialog)
@@ -1586,7 +1587,7 @@ namespace Tests.Finance
                 mark = ServerLog.Mark();
                 seen = QueryByEachField(list, dialog, "accbill_MID", "accbillno = '" + no + "'", new[] {
                     new[] { "accbillno", no }, new[] { "csname", cs }, new[] { "feename", "仓储费" }, new[] { "accamt", "40" }, new[] { "noteno", "N" + stamp },
-                    new[] { "carriageno", "C" + stamp }, new[] { "dept", BaseOp.Dept }, new[] { "billno", stamp }, new[] { "truckno", stamp }, new[] { "cash", "现金" } },
+                    new[] { "carriageno", "C" + stamp }, new[] { "dept", BaseOp.Dept }, new[] { "truckno", "粤A001" }, new[] { "billno", stamp }, new[] { "truckno", "粤A002" }, new[] { "cash", "现金" } },
                     new[] { "dept" });
             }
             finally
@@ -1597,7 +1598,7 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(seen.Select(v => v.Substring(0, v.LastIndexOf(' '))), Is.EqualTo(new[] { "accbillno 1", "csname 1", "feename 1", "accamt 1", "noteno 1", "carriageno 1", "dept 1",
-                "billno 0", "truckno 0", "cash 0" }));
+                "truckno 1", "billno 0", "truckno 0", "cash 0" }));
         }
     }
 }
