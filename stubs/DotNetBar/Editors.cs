@@ -51,9 +51,9 @@ namespace DevComponents.Editors.DateTimeAdv
         public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
     }
 
-    // A date box that may be empty (ValueObject null, Text ""), as it starts; picking a date fills it, Delete empties it.
-    // A binding to Value carries null both ways (DBNull shows the box empty, an empty box writes DBNull): to
-    // bindings Value is an object property that reads and writes ValueObject.
+    // A date box that may be empty (ValueObject null, Text ""), as it starts; a date set or its calendar dropped down
+    // fills it, Delete empties it. A binding to Value carries null both ways (DBNull shows the box empty, an empty
+    // box writes DBNull): to bindings Value is an object property that reads and writes ValueObject.
     [TypeDescriptionProvider(typeof(ValueAsObject))]
     public class DateTimeInput : VisualControlBase
     {
@@ -61,7 +61,9 @@ namespace DevComponents.Editors.DateTimeAdv
         private eDateTimePickerFormat format = eDateTimePickerFormat.Short;
         private string customFormat;
 
-        public DateTimeInput() { Apply(); }
+        // Mono raises no CloseUp, nor a value change for a pick of the day the box holds (today when empty), so the
+        // box fills as its calendar drops down (where Mono's picker checks its check box).
+        public DateTimeInput() { Apply(); DropDown += delegate { SetEmpty(false); }; }
 
         public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();
@@ -138,12 +140,6 @@ namespace DevComponents.Editors.DateTimeAdv
                 base.OnValueChanged(e);
                 ValueObjectChanged?.Invoke(this, EventArgs.Empty);
             }
-        }
-
-        protected override void OnCloseUp(EventArgs e)
-        {
-            SetEmpty(false);
-            base.OnCloseUp(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
