@@ -126,6 +126,7 @@ namespace DevComponents.Editors.DateTimeAdv
             {
                 base.Format = DateTimePickerFormat.Custom;
                 base.CustomFormat = empty ? " " : customFormat;
+                Invalidate(); // Mono's picker repaints no change of its CustomFormat
             }
             else
                 base.Format = format == eDateTimePickerFormat.Long || format == eDateTimePickerFormat.LongDate
