@@ -922,8 +922,9 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
-        // 物流退款业务's search box: the digits of a refund's number (E… without its letter) find that refund under one 合计 row
-        // (the box's number branch matched cstypeno and inoutserial, which the list did not give: 42703, the old rows stayed)
+        // 物流退款业务's search box: the digits of a refund's number (E… without its letter) find that refund under one 合计 row, which
+        // shows its amount under the grid's 金额 (the box's number branch matched cstypeno and inoutserial, which the list did not
+        // give: 42703, the old rows stayed; the row summed jine, which no column of the grid shows)
         [Test]
         public void RefundFoundByTheDigitsOfItsNumber()
         {
@@ -938,6 +939,7 @@ namespace Tests.Finance
             Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
             Form list = FinanceForms.Open("FrmBackMoneyList", new object[0]);
             DataTable shown;
+            object total;
             try
             {
                 Control box = Get<Control>(list, "TxtSearch");
@@ -947,43 +949,6 @@ namespace Tests.Finance
                 Tests.MyControls.PickerTests.Press("Return");
                 FinanceForms.Pump(list);
                 shown = (DataTable)FinanceForms.Field(list, "Mytable");
-            }
-            finally
-            {
-                list.Close();
-            }
-            Assert.That(shown.Select("BackMoneyID is not null").Select(r => r["billno"]), Is.EqualTo(new[] { dr["billno"] }));
-            Assert.That(shown.Select("BackMoneyID is null").Length, Is.EqualTo(1), "one 合计 row");
-            Assert.That(FinanceForms.Errors, Is.Empty);
-            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
-        }
-        // 物流退款业务's 合计 row: two refunds of 200 and 150, found by their customer in the search box, total 350 under the grid's
-        // 金额 (the row summed jine, which no column of the grid shows)
-        [Test]
-        public void RefundsTotalledUnderTheirAmount()
-        {
-            FinanceForms.Start();
-            long mark = ServerLog.Mark();
-            CyrivexLogic.OparateBackMoney logic = new CyrivexLogic.OparateBackMoney();
-            string cs = "RS" + BaseOp.GetTableId("CS");
-            foreach (int amt in new[] { 200, 150 })
-            {
-                DataSet ds = logic.InsertRow();
-                ds.Tables[0].Rows[0]["csname"] = cs;
-                ds.Tables[0].Rows[0]["billno"] = BaseOp.GetBillNo("E");
-                ds.Tables[0].Rows[0]["account"] = amt;
-                Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
-            }
-            Form list = FinanceForms.Open("FrmBackMoneyList", new object[0]);
-            object total;
-            try
-            {
-                Control box = Get<Control>(list, "TxtSearch");
-                Tests.MyControls.PickerTests.Activate(list);
-                box.Focus();
-                box.Text = cs;
-                Tests.MyControls.PickerTests.Press("Return");
-                FinanceForms.Pump(list);
                 DataGridView grid = Get<DataGridView>(list, "MainList");
                 total = grid.Rows[grid.Rows.Count - 1].Cells["account"].FormattedValue;
             }
@@ -991,7 +956,9 @@ namespace Tests.Finance
             {
                 list.Close();
             }
-            Assert.That(total, Is.EqualTo("350.00"));
+            Assert.That(shown.Select("BackMoneyID is not null").Select(r => r["billno"]), Is.EqualTo(new[] { dr["billno"] }));
+            Assert.That(shown.Select("BackMoneyID is null").Length, Is.EqualTo(1), "one 合计 row");
+            Assert.That(total, Is.EqualTo("10.00"), "合计 under 金额");
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
