@@ -122,15 +122,14 @@ namespace DevComponents.Editors.DateTimeAdv
 
         private void Apply()
         {
-            if (empty || format == eDateTimePickerFormat.Custom)
-            {
-                base.Format = DateTimePickerFormat.Custom;
-                base.CustomFormat = empty ? " " : customFormat;
-                Invalidate(); // Mono's picker repaints no change of its CustomFormat
-            }
-            else
-                base.Format = format == eDateTimePickerFormat.Long || format == eDateTimePickerFormat.LongDate
-                    ? DateTimePickerFormat.Long : DateTimePickerFormat.Short;
+            // always Custom: Mono's picker recreates its window on a change of Format, and a bound Short or Long box
+            // filling so (as its calendar dropped down) read its row's empty value back and stayed empty
+            base.Format = DateTimePickerFormat.Custom;
+            base.CustomFormat = empty ? " " : format == eDateTimePickerFormat.Custom ? customFormat
+                : format == eDateTimePickerFormat.Long || format == eDateTimePickerFormat.LongDate
+                ? System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongDatePattern
+                : System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            Invalidate(); // Mono's picker repaints no change of its CustomFormat
         }
 
         protected override void OnValueChanged(EventArgs e)
