@@ -49,9 +49,9 @@ namespace ReportUI
             Where = "";
             if (this.csno.Text != "")
             {
-                // With only a leading %, any code ending in the entered text matches. Quotes are
+                // Only the exact code entered matches. Quotes are
                 // doubled so they stay inside the SQL literal.
-                Where = Where +" and u28 like'%" + this.csno.Text.Replace("'", "''") + "' ";
+                Where = Where +" and u28 ='" + this.csno.Text.Replace("'", "''") + "' ";
             }
             if (this.date_bg.Text != "")
             {
