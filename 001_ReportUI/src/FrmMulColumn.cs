@@ -641,6 +641,14 @@ namespace ReportUI
         }
         void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+               if (e.Error != null)
+               {
+                   if (FrmMessage != null)
+                       FrmMessage.Close();
+                   BaseOp.Msg(e.Error.Message);
+                   this.Close();
+                   return;
+               }
                // An empty table opens no tab, only a message. Either way the dialog closes below,
                // so each dialog runs a single query.
                if (Mytable.Rows.Count == 0)
