@@ -112,6 +112,16 @@ namespace ReportUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                this.Close();
+                return;
+            }
             // Myset must hold at least one table when Retrieve returns; an empty first table shows
             // a message instead of printing.
             if (Myset.Tables[0].Rows.Count == 0)
