@@ -185,11 +185,14 @@ namespace StoreUI
                             {
                                 Convert.ToDecimal(newrow["nprice"].ToString());
                             }
-                            newrow["npmlv"] = tmlv / qty;
-                            newrow["price"] = tprice / qty;
-                            newrow["nprice"] = ntotal / qty;
-                            newrow["pcost"] = tcost / qty;
-                            newrow["tax"] = tptax / qty;
+                            if (qty != 0)
+                            {
+                                newrow["npmlv"] = tmlv / qty;
+                                newrow["price"] = tprice / qty;
+                                newrow["nprice"] = ntotal / qty;
+                                newrow["pcost"] = tcost / qty;
+                                newrow["tax"] = tptax / qty;
+                            }
                             BaseClient.BaseOp.BecomeBarcode(newrow);
                         }
                         this.SumPdInfo(ds.Tables[0], ds.Tables[1]);
