@@ -168,7 +168,7 @@ namespace StoreUI
             
             if (enterno.Text.Length > 0)
             {
-                 sb_where.Append(" and indate<" + "to_date('" + SqlText(this.enterno.Text) + "','yyyy-mm-dd')+1");
+                 sb_where.Append(" and enterno = '" + SqlText(this.enterno.Text) + "'");
             }
             if (whsname.Text.Length > 0)
             {
