@@ -79,6 +79,15 @@ namespace StoreUI
         {
             // The completed handler runs on the UI thread, so binding here is allowed. ShowSum
             // takes the column name "sumamt", which must match that column's name in the grid.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("sumamt");
             if (FrmMessage != null)
@@ -96,7 +105,7 @@ namespace StoreUI
             // The cutoff comes from the server clock, so a wrong client clock does not shift the
             // range.
             string where = " and convert(varchar(10),StoreDates.indate,120)>='" +
-                                        BaseOp.GetServerDateTime().ToString("yyyy-MM-dd 00:00:00") +
+                                        BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") +
                                         "'";
             BeginWork(where);
         }
@@ -108,7 +117,7 @@ namespace StoreUI
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
             string where = " and convert(varchar(10),StoreDates.indate,120)>='" +
-                                        BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd 00:00:00") +
+                                        BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd") +
                                         "'";
             BeginWork(where);
         }
@@ -122,7 +131,7 @@ namespace StoreUI
             // AddMonths clamps to the last valid day, so the 31st of March gives a start of the
             // 28th or 29th of February.
             string where = " and convert(varchar(10),StoreDates.indate,120)>='" +
-                                        BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd 00:00:00") +
+                                        BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") +
                                         "'";
             BeginWork(where);
         }
