@@ -53,6 +53,13 @@ namespace StoreUI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("state 不为空");
             if (FrmMessage != null)
@@ -72,10 +79,10 @@ namespace StoreUI
             BeginWork(Str_where);
         }
         #endregion
-        #region 一个月前当日数据
+        #region 一个月内数据
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string Str_where = "and datediff(dd,'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' ,audittime)=0";
+            string Str_where = "and datediff(dd,'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "' ,audittime)>=0";
             BeginWork(Str_where);
         }
         #endregion
