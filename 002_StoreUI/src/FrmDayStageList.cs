@@ -19,6 +19,7 @@ namespace StoreUI
         private string ShowVol="否";
         private string BeginDate = "";
         private string EndDate = "";
+        private string WorkTab = "";
         #region 页面初始化
         public FrmDayStageList()
         {
@@ -98,6 +99,7 @@ namespace StoreUI
                 FrmMessage = new FrmMessage();
                 FrmMessage.Show();
                 FrmMessage.Owner = this;
+                WorkTab = FeeTab.SelectedTab.Name;
                 MyWork.RunWorkerAsync(where);
                 // This is set only after RunWorkerAsync and is never read here, since the worker
                 // does not report progress.
@@ -110,9 +112,9 @@ namespace StoreUI
         /// </summary>
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
-            // The worker runs off the UI thread, so it reads the selected tab here; switching tabs
-            // before it finishes sends the result to the wrong grid in the completed handler.
-            switch (FeeTab.SelectedTab.Name)
+            // The worker runs off the UI thread, so it uses the tab name stored when the load
+            // started; the completed handler binds the result to that same grid.
+            switch (WorkTab)
             {
                 case "按客户":
                     Mytable = Logic.CsDayStageList(e.Argument.ToString(),BeginDate,EndDate);
@@ -130,10 +132,19 @@ namespace StoreUI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             Lbl_Show.Text = "数据开始日期:" + BeginDate + ";数据截止日期:" + EndDate;
-            // The tab is read again at completion, not taken from DoWork, so both reads must match
-            // for the table to land in the grid that asked for it.
-            switch (FeeTab.SelectedTab.Name)
+            // The tab stored when the load started is used here, so the table lands in the grid
+            // that asked for it.
+            switch (WorkTab)
             {
                 case "按客户":
                     CsList.DataSource = Mytable;
@@ -163,8 +174,15 @@ namespace StoreUI
         /// </summary>
         private void Btn_Out_Click(object sender, EventArgs e)
         {
-            // Only the product grid is exported, whichever tab is shown.
-            BaseOp.ExportToExcel(this.PdList, this.Text ,false);
+            // The grid of the tab shown is exported.
+            if (FeeTab.SelectedTab.Name == "按客户")
+            {
+                BaseOp.ExportToExcel(this.CsList, this.Text ,false);
+            }
+            else
+            {
+                BaseOp.ExportToExcel(this.PdList, this.Text ,false);
+            }
         }
 
 
