@@ -54,6 +54,15 @@ namespace StoreUI
 
         private void MyWorkRefurbish_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.GatheringList.DataSource = MySet.Tables[0];
             this.PaymentList.DataSource = MySet.Tables[1];
 
@@ -91,6 +100,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             switch (this.FeeTab.SelectedTab.Name)
             {
                 case "应收费用":
@@ -429,7 +447,7 @@ namespace StoreUI
                                     Ret = Logic.MulDel(this.FeeTab.SelectedTab.Name, Arg_Fee_Did);
                                     if (Ret > 0)
                                     {
-                                        dr["Auditing"] = "已审核";
+                                        dr.Delete();
                                     }
                                     BaseClient.MyProgress.Position(a);
                                     Application.DoEvents();
@@ -466,7 +484,7 @@ namespace StoreUI
                                         Ret = Logic.MulDel(this.FeeTab.SelectedTab.Name, Arg_Fee_Did);
                                         if (Ret > 0)
                                         {
-                                            dr["Auditing"] = "已审核";
+                                            dr.Delete();
                                         }
                                         BaseClient.MyProgress.Position(a);
                                         Application.DoEvents();
