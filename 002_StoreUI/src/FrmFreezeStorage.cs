@@ -81,16 +81,20 @@ namespace StoreUI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (FrmMessage != null)
+            {
+                // The wait dialog is closed even when the worker failed.
+                FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces all loaded rows, so open documents given Mytable earlier keep the
             // table from before this load.
             MainList.DataSource = Mytable;
             MainList.ShowSum("freezeqty,kcfreezeqty");
-            if (FrmMessage != null)
-            {
-                // The wait dialog is closed even when the worker failed; Mytable then keeps the
-                // previous result and the grid shows it again.
-                FrmMessage.Close();
-            }
         }
 
         private void Btn_Qry_Click(object sender, EventArgs e)
@@ -192,7 +196,11 @@ namespace StoreUI
             {
                 // Uses the hidden jdID column, so this opens the unfreeze document for the row
                 // rather than the freeze one.
-                long id = long.Parse(MainList["jdID", MainList.CurrentRow.Index].Value.ToString());
+                long id;
+                if (!long.TryParse(Convert.ToString(MainList["jdID", MainList.CurrentRow.Index].Value), out id))
+                {
+                    return;
+                }
                 FrmNewstorageFreeze f = new FrmNewstorageFreeze(id, Mytable, "FreezeJd");
                 f.Owner = this;
                 f.Show();
