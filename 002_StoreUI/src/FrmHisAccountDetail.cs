@@ -61,6 +61,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             GridList.DataSource = Mytable;
             // Totals are computed after the table is bound, so they cover the rows just loaded.
             GridList.ShowSum("InQty,Invol,Outqty,Outvol,Kcqty,Kcvol,Days,amt");
