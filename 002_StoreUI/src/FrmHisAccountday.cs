@@ -16,6 +16,8 @@ namespace StoreUI
         /// </summary>
         public string accountday, csid, csname, Bgdate;
 
+        private string selcsname = "";
+
 
         public FrmHisAccountday()
         {
@@ -57,6 +59,12 @@ namespace StoreUI
                 this.ActiveControl = Txt_Accountday;
                 return;
             }
+            if (csid != "" && Txtcsname.Text != selcsname)
+            {
+                BaseOp.Msg("请从下拉列表中重新选择客户!");
+                this.ActiveControl = Txtcsname;
+                return;
+            }
 
             csname = Txtcsname.Text;
             accountday = Txt_Accountday.Text;
@@ -96,6 +104,7 @@ namespace StoreUI
         {
             // csid is kept for the detail window, which parses it as an int.
             csid = e.Row["ID"].ToString();
+            selcsname = e.Row["KHMC"].ToString();
             GetLastDate(csid);
         }
 
@@ -137,7 +146,8 @@ namespace StoreUI
                         {
                             // Keeps "yyyy-MM-" from the earliest sheet and appends the day padded
                             // to two digits, e.g. "2015-02-10" with JSDate 5 gives "2015-02-05".
-                            Txt_Accountday.Text = System.DateTime.Parse(time).ToString("yyyy-MM-dd").Substring(0, 8) + int.Parse(pid).ToString("00");
+                            DateTime first = System.DateTime.Parse(time);
+                            Txt_Accountday.Text = first.ToString("yyyy-MM-dd").Substring(0, 8) + Math.Min(int.Parse(pid), DateTime.DaysInMonth(first.Year, first.Month)).ToString("00");
                             return;
                         }
                     }
@@ -187,6 +197,12 @@ namespace StoreUI
             {
                 BaseOp.Msg("新结账日不能大于今天!");
                 this.ActiveControl = Txt_Accountday;
+                return;
+            }
+            if (csid == "")
+            {
+                BaseOp.Msg("请从下拉列表中选择客户!");
+                this.ActiveControl = Txtcsname;
                 return;
             }
             csname = Txtcsname.Text;
