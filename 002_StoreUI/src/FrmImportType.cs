@@ -198,9 +198,9 @@ namespace StoreUI
                 if (temprow.Length > 0)
                 {
                     txtsname.Text = temprow[0]["sname"].ToString();
-                    // Importid takes the orgid column of the matched warehouse row. Btn_Modify and
+                    // Importid takes the sid column of the matched warehouse row. Btn_Modify and
                     // Btn_Down both rely on this value.
-                    Importid = temprow[0]["orgid"].ToString();
+                    Importid = temprow[0]["sid"].ToString();
                 }
             }
         }
@@ -217,7 +217,7 @@ namespace StoreUI
             txtsname.Text = e.Row["sname"].ToString();
             // Keep this in step with txtcsname_AfterSelector. Both handlers must set the text and
             // Importid together.
-            Importid = e.Row["orgid"].ToString();
+            Importid = e.Row["sid"].ToString();
         }
 
         private void Btn_Down_Click(object sender, EventArgs e)
@@ -237,7 +237,7 @@ namespace StoreUI
             dlg.FileName = txtsname.Text;
             if (dlg.ShowDialog() == DialogResult.Cancel) return;
             CallFileManageService callservice = new CallFileManageService();
-            // The file name is built from the selected Importid, for example "15.txt" when orgid
+            // The file name is built from the selected Importid, for example "15.txt" when sid
             // is 15. A null result is reported as a failed download.
             byte[] getunzip = callservice.Compress("SupplierandWarehourseSetting.txt", Importid+ ".txt");
             if ( getunzip!= null)
@@ -264,7 +264,7 @@ namespace StoreUI
             else
             { 
                // long.Parse throws if Importid is not numeric. Here it only ever holds "0" or an
-               // orgid read from jc_storeset.
+               // sid read from jc_storeset.
                using (SettingUI.FrmImport Frm = new SettingUI.FrmImport(long.Parse(Importid),null))
                {
                 Frm.ShowDialog();
