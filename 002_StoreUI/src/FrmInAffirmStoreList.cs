@@ -115,6 +115,15 @@ namespace StoreUI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;      
             MainList.ShowSum("sumqty");
             if (FrmMessage != null)
@@ -309,16 +318,23 @@ namespace StoreUI
                     {
                         string billno = MainList["billno", MainList.CurrentRow.Index].Value.ToString();
                         string refid = MainList["refid", MainList.CurrentRow.Index].Value.ToString();
-                        Logic.Approve(long.Parse(refid), BaseOp.DataBaseIsApprove.No);
+                        if (refid != "")
+                        {
+                            Logic.Approve(long.Parse(refid), BaseOp.DataBaseIsApprove.No);
+                        }
                         BaseOp.InsertLog("删除" + this.Text + "[" + billno);
                         MainList.Rows.RemoveAt(MainList.CurrentRow.Index);
                         MainList.Focus();
-                        MainList.Rows[MainList.CurrentRow.Index].Selected = true;
+                        if (MainList.CurrentRow != null)
+                        {
+                            MainList.Rows[MainList.CurrentRow.Index].Selected = true;
+                        }
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
                 return;
             }
         }
@@ -338,6 +354,7 @@ namespace StoreUI
                 {
                     OparateFee LogicF = new OparateFee();
                     TxtSearch.Focus();
+                    this.BindingContext[Mytable].EndCurrentEdit();
                     int iCount = 0;
                     DataRow[] FindRow = Mytable.Select("selec='" + BaseOp.DataBaseIsApprove.Yes + "'");
                     if (FindRow.Length > 0)
@@ -389,8 +406,10 @@ namespace StoreUI
                     this.BindingContext[Mytable].EndCurrentEdit();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
                 return;
             }
         }
@@ -408,6 +427,7 @@ namespace StoreUI
                 if (MainList.Rows.Count > 0)
                 {
                     TxtSearch.Focus();
+                    this.BindingContext[Mytable].EndCurrentEdit();
                     int iCount = 0;
                     DataRow[] FindRow = Mytable.Select("selec='" + BaseOp.DataBaseIsApprove.Yes + "'");
                     if (FindRow.Length > 0)
