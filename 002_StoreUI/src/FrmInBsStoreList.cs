@@ -897,6 +897,15 @@ namespace StoreUI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             this.PageControl.RecordCount = RecordCount;
             this.MainList.ShowSum("sumqty",1);
@@ -1240,7 +1249,11 @@ namespace StoreUI
                     BindingContext[Mytable].EndCurrentEdit();
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
+            }
         }
         #endregion
 
@@ -1307,7 +1320,11 @@ namespace StoreUI
                     BindingContext[Mytable].EndCurrentEdit();
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
+            }
         }
         #endregion
 
