@@ -471,6 +471,9 @@ namespace StoreUI {
               WHERE billno='{0}' and dp_id={1}";
       Strsql = string.Format(Strsql, arg_billno.Replace("'", "''"),BaseOp.Orgid);
       Mytable = BaseOp.GetDt(Strsql);
+      this.txtCheckqty.DataBindings.Clear();
+      txtCheckqty.DataBindings.Add(new Binding("Text", Mytable, "checkqty", false));
+      this.MyBinding = this.BindingContext[Mytable];
       // If checked rows for this bill were already saved, they are shown with their stored counts
       // and the shipment query below is skipped.
       if (Mytable.Rows.Count > 0) {
@@ -605,7 +608,12 @@ namespace StoreUI {
       if (e.KeyCode == Keys.Return && txtCheckqty.Text.Length > 0 && MainList.Rows.Count > 0) {
         DataRow currdr = ((System.Data.DataRowView)(MainList.Rows[MainList.CurrentRow.Index].DataBoundItem)).Row;
         // The text is stored in a Double column, so it has to convert to a number.
-        currdr["checkqty"] = txtCheckqty.Text;
+        double typedqty;
+        if (!double.TryParse(txtCheckqty.Text, out typedqty)) {
+          txtCheckqty.SelectAll();
+          return;
+        }
+        currdr["checkqty"] = typedqty;
         DateTime dt = DateTime.Parse(Checktime.Text);
         DateTime dt2 = BaseOp.GetServerDateTime();
         currdr["checktime"] = dt2; //保存本次扫描时间
