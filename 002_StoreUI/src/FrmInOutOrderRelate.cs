@@ -49,6 +49,15 @@ namespace StoreUI
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
         
             if (FrmMessage != null)
