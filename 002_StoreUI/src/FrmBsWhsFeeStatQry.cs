@@ -347,7 +347,7 @@ namespace StoreUI
             this.indate_ed.DisabledBackColor = System.Drawing.Color.White;
             this.indate_ed.DisabledForeColor = System.Drawing.Color.Black;
             this.indate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Move;
-            this.indate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.indate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.indate_ed.Location = new System.Drawing.Point(313, 179);
             this.indate_ed.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.indate_ed.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
@@ -378,7 +378,7 @@ namespace StoreUI
             this.indate_bg.DisabledBackColor = System.Drawing.Color.White;
             this.indate_bg.DisabledForeColor = System.Drawing.Color.Black;
             this.indate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Move;
-            this.indate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.indate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.indate_bg.Location = new System.Drawing.Point(81, 179);
             this.indate_bg.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
             this.indate_bg.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;

@@ -345,7 +345,7 @@ namespace StoreUI
             this.Oindate_ed.DisabledBackColor = Color.White;
             this.Oindate_ed.DisabledForeColor = Color.Black;
             this.Oindate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.Oindate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.Oindate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.Oindate_ed.Location = new Point(0x14f, 0x9a);
             this.Oindate_ed.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
             this.Oindate_ed.MonthCalendar.BackgroundStyle.BackColor = SystemColors.Window;
@@ -375,7 +375,7 @@ namespace StoreUI
             this.Oindate_bg.DisabledBackColor = Color.White;
             this.Oindate_bg.DisabledForeColor = Color.Black;
             this.Oindate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.Oindate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.Oindate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.Oindate_bg.Location = new Point(0x54, 0x9a);
             this.Oindate_bg.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
             this.Oindate_bg.MonthCalendar.BackgroundStyle.BackColor = SystemColors.Window;
@@ -405,7 +405,7 @@ namespace StoreUI
             this.indate_ed.DisabledBackColor = Color.White;
             this.indate_ed.DisabledForeColor = Color.Black;
             this.indate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.indate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.indate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.indate_ed.Location = new Point(0x14f, 0x7f);
             this.indate_ed.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
             this.indate_ed.MonthCalendar.BackgroundStyle.BackColor = SystemColors.Window;
@@ -444,7 +444,7 @@ namespace StoreUI
             this.indate_bg.DisabledBackColor = Color.White;
             this.indate_bg.DisabledForeColor = Color.Black;
             this.indate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Arrow;
-            this.indate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Short;
+            this.indate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.indate_bg.Location = new Point(0x54, 0x7f);
             this.indate_bg.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
             this.indate_bg.MonthCalendar.BackgroundStyle.BackColor = SystemColors.Window;
