@@ -122,6 +122,15 @@ namespace StoreUI
         {
             // The grid is rebound here on the UI thread. After that the message window is closed
             // and the footer totals are recalculated.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
@@ -155,7 +164,7 @@ namespace StoreUI
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string strWhere = " and datediff(dd,a.indate,'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "')=0";
+            string strWhere = " and datediff(dd,a.indate,'" + BaseOp.GetServerDateTime().AddDays(-30).ToString("yyyy-MM-dd") + "')<=0";
             BeginWork(strWhere);
         }
 
