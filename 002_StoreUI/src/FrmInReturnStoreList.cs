@@ -112,23 +112,22 @@ namespace StoreUI
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
             // The server's clock is used, not the client's, so every workstation filters against
-            // the same "today"; the value is quoted by the format string itself.
-            string Arg_where = " where datediff(dd,c.createtime," + BaseOp.GetServerDateTime().ToString("'yyyy-MM-dd HH:mm:ss'") + ")<1";
+            // the same "today"; the value is quoted around the formatted text.
+            string Arg_where = " where datediff(dd,c.createtime,'" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd HH:mm:ss") + "')<1";
             BeginWork(Arg_where);
         }
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            // The reference time is moved back by three days and then compared with a window of
-            // less than three days. For example, with a server time of the 10th, the reference is
-            // the 7th and rows from the 5th to the 7th pass the test.
-            string Arg_where = " where datediff(dd,c.createtime," + BaseOp.GetServerDateTime().AddDays(-3).ToString("'yyyy-MM-dd HH:mm:ss'") + ")<3";
+            // The server time is compared with a window of less than three days. For example,
+            // with a server time of the 10th, rows from the 8th to the 10th pass the test.
+            string Arg_where = " where datediff(dd,c.createtime,'" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd HH:mm:ss") + "')<3";
             BeginWork(Arg_where);
         }
         private void Btn_Onemonth_Click(object sender, EventArgs e)
         {
-            // The same pattern with a month: the reference date is moved back one month and then
-            // checked against a window of less than 30 days.
-            string Arg_where = " where datediff(dd,c.createtime," + BaseOp.GetServerDateTime().AddMonths(-1).ToString("'yyyy-MM-dd HH:mm:ss'") + ")<30";
+            // The same pattern with a month: the server date is checked against a window of
+            // less than 30 days.
+            string Arg_where = " where datediff(dd,c.createtime,'" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd HH:mm:ss") + "')<30";
             BeginWork(Arg_where);
         }
         /// <summary>
@@ -587,9 +586,14 @@ namespace StoreUI
                 {
                     long storeid = 0;
                     storeid = Int64.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["storeID"].Value.ToString());
-                    // This is the handler the Delete button is wired to. Unlike Btn_Del_Click it
-                    // has no approval-state check, and it removes the row only when DelBill
-                    // returns zero or more.
+                    // This is the handler the Delete button is wired to. Like Btn_Del_Click it
+                    // refuses an approved receipt, and it removes the row only when DelBill
+                    // returns more than zero.
+                    if (Logic.isApprove(storeid) == "94")             //检查审校状态:审核返回94。
+                    {
+                        BaseOp.Msg("此单已经[审校],不能删除!");
+                        return;
+                    }
                     if (Logic.IsBillOutWhs(storeid.ToString()) > 0)
                     {
                         BaseOp.Msg("此单已经[出库],不能删除!");
@@ -609,7 +613,7 @@ namespace StoreUI
                     }
 
                     var flag = Logic.DelBill(storeid);
-                    if (flag >= 0)
+                    if (flag > 0)
                     {
                         var bill = MainList["InstoreNo", MainList.CurrentRow.Index].Value.ToString();
                         BaseOp.InsertLog("在[" + this.Text + "]中删除单据--" + bill);               //添加日志
