@@ -473,7 +473,7 @@ namespace StoreUI
             // 
             this.placeno.DataPropertyName = "placeno";
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle10.ForeColor = System.Drawing.SystemColors.Info;
+            dataGridViewCellStyle10.ForeColor = System.Drawing.Color.Black;
             this.placeno.DefaultCellStyle = dataGridViewCellStyle10;
             this.placeno.FillWeight = 50F;
             this.placeno.HeaderText = "仓位号";
