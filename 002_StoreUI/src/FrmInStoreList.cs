@@ -74,8 +74,15 @@ namespace StoreUI
         {
             // This rebinds to the table the worker just built. Mytable is replaced on every load,
             // so rows, check marks and status edits from the previous table are discarded.
-            MainList.DataSource = Mytable;
-            MainList.ShowSum(Lang.D75ygOBQH(52050), 1);
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+                MainList.ShowSum(Lang.D75ygOBQH(52050), 1);
+            }
             // FrmMessage is only null if no load has started yet. Each BeginWork creates a new
             // instance, and this closes the latest one.
             if (FrmMessage != null)
@@ -573,10 +580,10 @@ namespace StoreUI
 
 
             }
-            catch (Exception)
+            catch (Exception Err)
             {
-
-
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(Err.Message);
             }
         }
 
@@ -648,10 +655,10 @@ namespace StoreUI
                 }
 
             }
-            catch (Exception)
+            catch (Exception Err)
             {
-
-
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(Err.Message);
             }
 
 
@@ -766,8 +773,8 @@ namespace StoreUI
                                 Myds.Tables[0].Rows[0][Lang.D75ygOBQH(3584)] = BaseOp.GetServerDateTime().ToString(Lang.D75ygOBQH(46));
                             }
                             // Each bill is confirmed and then approved separately. A failure
-                            // partway leaves the earlier bills done, and the catch below hides the
-                            // error silently.
+                            // partway leaves the earlier bills done, and the catch below reports
+                            // the error.
                             long abid = oa.AffirmBill(Myds, Lang.D75ygOBQH(5216));
                             if (abid > 0)
                             {
@@ -788,10 +795,10 @@ namespace StoreUI
                     this.BindingContext[Mytable].EndCurrentEdit();
                 }
             }
-            catch (Exception)
+            catch (Exception Err)
             {
-
-
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(Err.Message);
             }
 
         }
