@@ -57,6 +57,15 @@ namespace StoreUI
         {
             // Bind first, then close the wait form. The names passed to ShowSum must match the
             // grid columns' DataPropertyName values.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(this, e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("qty,inqty,netweight,grossweight,vol");
             if (FrmMessage != null)
