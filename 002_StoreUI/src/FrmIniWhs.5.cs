@@ -225,7 +225,7 @@ namespace StoreUI
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             string colname = MainList.Columns[e.ColumnIndex].Name;
-            if (colname == "Lookouthistory")
+            if (colname == "Lookouthistory" && e.RowIndex >= 0)
             {
                 // The history window is modeless and owned by this form, so it stays above it
                 // while the form remains usable.
