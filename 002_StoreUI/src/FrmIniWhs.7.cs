@@ -78,9 +78,7 @@ namespace StoreUI
                 int i = PayList.CurrentRow.Index;
                 string feename = Row[StoreCol.Col_Feeremark].ToString();
 
-                // Every "%" is doubled before the repeat check. The doubled form is also the name
-                // passed on to SetFeeamt.
-                feename = feename.Replace("%", "%%");
+                // The name is used as selected for the repeat check and is passed on to SetFeeamt.
                 if (BaseOp.Repetion(PayList, StoreCol.Col_Feeremark, i, feename))
                 {
                     PayList[StoreCol.Col_Feeremark, i].Value = "";
@@ -134,7 +132,7 @@ namespace StoreUI
                     }
                     PayList[StoreCol.Col_Inforcurramt, e.RowIndex].Value = amt * rate * exoin;
                     PayList[StoreCol.Col_Regamt, e.RowIndex].Value = amt * rate * exoin;
-                    PayList[StoreCol.Col_Valueamt, e.RowIndex].Value = "VALUEAMT_FLAG";
+                    PayList[StoreCol.Col_Valueamt, e.RowIndex].Value = amt * rate * exoin;
 
                     ShowSum();
                 }
