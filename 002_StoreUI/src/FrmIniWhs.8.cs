@@ -20,8 +20,8 @@ namespace StoreUI
         private  bool IsCandel(string CustomstruckID)
         {
             int Num = 0;
-            int NumWareParts = MySet.Tables[2].Select("CustomstruckID='" + CustomstruckID).Length;
-            int NumWarewprt = MySet.Tables[3].Select("CustomstruckID='" + CustomstruckID).Length;
+            int NumWareParts = MySet.Tables[2].Select("CustomstruckID='" + CustomstruckID + "'").Length;
+            int NumWarewprt = MySet.Tables[3].Select("CustomstruckID='" + CustomstruckID + "'").Length;
             // Rows from both tables count together; one linked row in either table is enough to
             // return false.
             Num = NumWareParts + NumWarewprt;
