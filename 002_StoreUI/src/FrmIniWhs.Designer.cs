@@ -189,8 +189,8 @@ namespace StoreUI
 
             if (this.MainList.Rows.Count > 0)
             {
-                MySet.Tables[0].Rows[0]["wsbarcode"] = this.MainList["pdname", this.MainList.CurrentRow.Index].Value;
-                MySet.Tables[0].Rows[0]["pdno"] = this.MainList["pdtype", 0].Value;
+                MySet.Tables[0].Rows[0]["wsbarcode"] = this.MainList["barcode", 0].Value;
+                MySet.Tables[0].Rows[0]["pdno"] = this.MainList["pdno", 0].Value;
                 MySet.Tables[0].Rows[0]["pdname"] = this.MainList["pdname", 0].Value;
             }
 
