@@ -109,8 +109,10 @@ namespace StoreUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -199,8 +201,10 @@ namespace StoreUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
             }
         }
 
