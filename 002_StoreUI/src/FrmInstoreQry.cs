@@ -102,7 +102,7 @@ namespace StoreUI
             }
             if (indate_ed.Text.Length > 0)
             {
-                sb.Append("a.indate <='" + SqlText(indate_ed.Text) + " 00:00' and ");
+                sb.Append("a.indate <='" + SqlText(indate_ed.Text) + " 23:59:59' and ");
             }
             //外部订单号
             if (orderno.Text.Length > 0)
