@@ -50,7 +50,7 @@ namespace StoreUI
             String accountday = BaseOp.GetValue(strSql);
             if(accountday != "-1")
             {
-                strSql = @"select LastStorageDate from TBt_OperateLog where siid =1'{0}' and LastOpertor ='{1}'";
+                strSql = @"select LastStorageDate from TBt_OperateLog where siid ='{0}' and LastOpertor ='{1}'";
                 strSql = string.Format(strSql,csid,BaseOp.Orgid);
                 String LastStorageDate = BaseOp.GetValue(strSql);
                 if (LastStorageDate == "-1")
@@ -87,7 +87,7 @@ namespace StoreUI
             }
             else
             {
-                strSql = @"select LastStorageDate from TBt_OperateLog where siid =1'{0}' and LastOpertor ='{1}'";
+                strSql = @"select LastStorageDate from TBt_OperateLog where siid ='{0}' and LastOpertor ='{1}'";
                 strSql = string.Format(strSql, csid,BaseOp.Orgid);
                 accountday = BaseOp.GetValue(strSql);
                 if(accountday != "-1")
