@@ -222,18 +222,23 @@ namespace StoreUI
                 // does not reload the grid.
                 string oldValues = FileHashName(v_filename);
                 System.Diagnostics.Process VR_instock = System.Diagnostics.Process.Start(v_filename);
-                // This blocks the UI thread until the started process exits. The button is
-                // disabled above so the export cannot run twice.
-                VR_instock.WaitForExit();
-
-                string newValues = FileHashName(v_filename);
-                if (newValues != oldValues)
+                // When the file is handed to an Excel that is already running, no process is
+                // returned and the file stays open there, so it is neither imported nor deleted.
+                if (VR_instock != null)
                 {
-                    ExcelToData v_excel2data = new ExcelToData();
-                    v_excel2data.ImportData(StoreID, MainList, Mytable, v_filename);
+                    // This blocks the UI thread until the started process exits. The button is
+                    // disabled above so the export cannot run twice.
+                    VR_instock.WaitForExit();
+
+                    string newValues = FileHashName(v_filename);
+                    if (newValues != oldValues)
+                    {
+                        ExcelToData v_excel2data = new ExcelToData();
+                        v_excel2data.ImportData(StoreID, MainList, Mytable, v_filename);
+                    }
+                    // The temp file is deleted whether or not it was imported.
+                    File.Delete(v_filename);
                 }
-                // The temp file is deleted whether or not it was imported.
-                File.Delete(v_filename);
             }
             Mytable.ColumnChanged += new System.Data.DataColumnChangeEventHandler(StoreDetailChanged);
             storedetailID.Visible = false;
