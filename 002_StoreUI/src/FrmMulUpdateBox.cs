@@ -8,6 +8,17 @@ namespace StoreUI
 {
     public partial class FrmMulUpdateBox : FrmBase
     {
+        private bool updating;
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (updating)
+            {
+                e.Cancel = true;
+            }
+            base.OnFormClosing(e);
+        }
+
         public FrmMulUpdateBox()
         {
             
@@ -23,6 +34,10 @@ namespace StoreUI
 
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
+            if (updating)
+            {
+                return;
+            }
             int val = PasteData(MainList);
             if (val > 0)
             {
@@ -30,6 +45,9 @@ namespace StoreUI
                 {
                     int c = MainList.Rows.Count;
                     MyProgress.Progressbar(c, true);
+                    updating = true;
+                    try
+                    {
                     for (int i = 0; i < c; i++)
                     {
                         //施封号
@@ -63,6 +81,11 @@ namespace StoreUI
                             MyProgress.Position(i + 1);
                             // Lets the progress bar repaint while this loop runs on the UI thread.
                             Application.DoEvents();
+                    }
+                    }
+                    finally
+                    {
+                        updating = false;
                     }
                     MyProgress.Progressbar(0, false);
                     this.Close();
