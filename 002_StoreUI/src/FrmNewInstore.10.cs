@@ -271,9 +271,8 @@ namespace StoreUI
                 {
                     dng[BaseText.Feename] = feename;
                     dng[BaseText.Currency] = dt.Rows[0][BaseText.Currency];
-                    // This column is filled from the currency column of the result, the same
-                    // source as the line above.
-                    dng[BaseText.FcurrencyAmount] = dt.Rows[0][BaseText.Currency];
+                    // This column is filled from the foreign-currency amount column of the result.
+                    dng[BaseText.FcurrencyAmount] = dt.Rows[0][BaseText.FcurrencyAmount];
                     dng[BaseText.Famount] = dt.Rows[0][BaseText.Famount];
                     dng[BaseText.srcRate] = dt.Rows[0][BaseText.srcRate];
                     dng[BaseText.Dispname] = dt.Rows[0][BaseText.Dispname];
