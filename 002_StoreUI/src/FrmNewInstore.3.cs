@@ -144,7 +144,7 @@ namespace StoreUI
             string strCuno = MySet.Tables[0].Rows[0]["cuno"].ToString();
             if (strCuno != "")
             {
-                CsFeetype = BaseOp.GetValue("select feetype from Cusheadno where cuno='" + strCuno.Replace("'", "''"));
+                CsFeetype = BaseOp.GetValue("select feetype from Cusheadno where cuno='" + strCuno.Replace("'", "''") + "'");
             }
         }
     }
