@@ -407,7 +407,7 @@ namespace StoreUI
                 // from the items. The source place takes the current row's name, while place
                 // number and barcode always come from the first row.
                 MySet.Tables[0].Rows[0][ConstString.SRCPLACENO] = MainList[ConstString.PDNAME, MainList.CurrentRow.Index].Value;
-                MySet.Tables[0].Rows[0][ConstString.PLACENO] = MainList[ConstString.PDTYPE, 0].Value;
+                MySet.Tables[0].Rows[0][ConstString.PLACENO] = MainList[ConstString.STORELOCATIONNO, 0].Value;
                 MySet.Tables[0].Rows[0][ConstString.BARCODE] = MainList["Dgvbarcode", 0].Value;
 
             }
