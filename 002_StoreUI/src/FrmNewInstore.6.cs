@@ -150,7 +150,7 @@ namespace StoreUI
                 DataRow dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
                 ReCompute(dr);
             }
-            if (e.Column.ColumnName.ToLower() == "Inch")
+            if (e.Column.ColumnName.ToLower() == "inch")
             {
                 DataRow dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
                 decimal Qty = dr["qty"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["qty"]);
@@ -158,8 +158,8 @@ namespace StoreUI
                 dr["SumInch"] = (Qty * Inch).ToString("0.##");
                 SumPdInfo();
             }
-            if (e.Column.ColumnName.ToLower() == "SumFeet" || e.Column.ColumnName.ToLower() == "SumInch"
-                || e.Column.ColumnName.ToLower() == "SumCentimeters" || e.Column.ColumnName.ToLower() == "SumCarftInches")    //改变合计反算单件
+            if (e.Column.ColumnName.ToLower() == "sumfeet" || e.Column.ColumnName.ToLower() == "suminch"
+                || e.Column.ColumnName.ToLower() == "sumcentimeters" || e.Column.ColumnName.ToLower() == "sumcarftinches")    //改变合计反算单件
             {
                 DataRow dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
                 decimal Qty = dr["qty"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["qty"]);
@@ -178,7 +178,7 @@ namespace StoreUI
                     SumPdInfo();
                 }
             }
-            if (e.Column.ColumnName.ToLower() == "SumCarftFeet")
+            if (e.Column.ColumnName.ToLower() == "sumcarftfeet")
             {
                 DataRow dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
                 decimal Qty = dr["qty"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["qty"]);
@@ -189,7 +189,7 @@ namespace StoreUI
                     SumPdInfo();
                 }
             }
-            if (e.Column.ColumnName.ToLower() == "Num85" && placeno.Text != "")       //需要重新检查货位
+            if (e.Column.ColumnName.ToLower() == "num85" && placeno.Text != "")       //需要重新检查货位
             {
                 DataRow[] AreaRow = BaseOp.whs.Select("enname='" + whsname.Text.Replace("'", "''") + "'");    //得到该仓的基本资料
                 if (AreaRow.Length > 0)
@@ -209,7 +209,7 @@ namespace StoreUI
                     ActiveControl = whsname;
                 }
             }
-            if (e.Column.ColumnName.ToLower() == "Num86" || e.Column.ColumnName.ToLower() == "SumCarftFeet")         //计算重量
+            if (e.Column.ColumnName.ToLower() == "num86" || e.Column.ColumnName.ToLower() == "sumcarftfeet")         //计算重量
             {
                 DataRow dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
                 CoumputeWeight(dr);
@@ -217,7 +217,7 @@ namespace StoreUI
             // Edits to these columns in edit mode flag the line as changed.
             if (Status == "修改")       //如果是修改  要标记这行改过了
             {
-                string str = "Num90,FinePair,Num85,net1,inDate,weight1,net2,weight2,nodisscount,gross1,gross2,Level,MarkColorIndex,Num86,Num87,";
+                string str = "num90,finepair,num85,net1,indate,weight1,net2,weight2,nodisscount,gross1,gross2,level,markcolorindex,num86,num87,";
                 if (str.Contains(e.Column.ColumnName.ToLower()))
                 {
                     DataRow dr1 = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
