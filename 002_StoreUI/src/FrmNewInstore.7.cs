@@ -37,9 +37,9 @@ namespace StoreUI
             // The format yields text like "2024年05月06日", so this column holds a formatted date
             // string rather than a weight value.
             this.MySet.Tables[0].Rows[0]["inRWeight"] = dt.ToString("yyyy年MM月dd日");
-            // This overwrites the DateTime stored a few lines above, so HouseDate ends up holding
-            // the day-of-week name from "dddd" under the current culture, not the date.
-            this.MySet.Tables[0].Rows[0]["HouseDate"] = dt.ToString("dddd");
+            // This stores the same server DateTime as a few lines above, so HouseDate holds the
+            // date itself.
+            this.MySet.Tables[0].Rows[0]["HouseDate"] = dt;
             this.MySet.Tables[0].Rows[0]["SureWStatus"] = "";
             long id;
             // Each detail row gets its own fresh Passive id and is marked Added, and it is
@@ -81,7 +81,7 @@ namespace StoreUI
             this.MySet.Tables[0].Rows[0]["inPairs"] = System.DBNull.Value;
             this.MySet.Tables[0].Rows[0]["inNetweight"] = System.DBNull.Value;
             this.MySet.Tables[0].Rows[0]["inRWeight"] = dt.ToString("yyyy年MM月dd日");
-            this.MySet.Tables[0].Rows[0]["HouseDate"] = dt.ToString("dddd");
+            this.MySet.Tables[0].Rows[0]["HouseDate"] = dt;
             this.MySet.Tables[0].Rows[0]["inAssistCount"] = 0;
             this.MySet.Tables[0].Rows[0]["inAssistWgt"] = 0;
             this.MySet.Tables[0].Rows[0]["inSelectWgt"] = 0;
@@ -144,7 +144,7 @@ namespace StoreUI
             this.MySet.Tables[0].Rows[0]["inPairs"] = System.DBNull.Value;
             this.MySet.Tables[0].Rows[0]["inNetweight"] = System.DBNull.Value;
             this.MySet.Tables[0].Rows[0]["inRWeight"] = dt.ToString("yyyy年MM月dd日");
-            this.MySet.Tables[0].Rows[0]["HouseDate"] = dt.ToString("dddd");
+            this.MySet.Tables[0].Rows[0]["HouseDate"] = dt;
             this.MySet.Tables[0].Rows[0]["SureWStatus"] = "";
             long id;
             foreach (DataRow dr in MySet.Tables[1].Rows)
@@ -193,7 +193,7 @@ namespace StoreUI
             this.MySet.Tables[0].Rows[0]["inPairs"] = System.DBNull.Value;
             this.MySet.Tables[0].Rows[0]["inNetweight"] = System.DBNull.Value;
             this.MySet.Tables[0].Rows[0]["inRWeight"] = dt.ToString("yyyy年MM月dd日");
-            this.MySet.Tables[0].Rows[0]["HouseDate"] = dt.ToString("dddd");
+            this.MySet.Tables[0].Rows[0]["HouseDate"] = dt;
             this.MySet.Tables[0].Rows[0]["SureWStatus"] = "";
             long id;
             foreach (DataRow dr in MySet.Tables[1].Rows)
