@@ -159,7 +159,11 @@ namespace StoreUI
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(StoreChanged);
+                MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(StoreChanged);
+                BaseOp.Msg(ex.Message);
+            }
         }
 
         private void Btn_SelecBin_Click(object sender, EventArgs e)
@@ -235,11 +239,11 @@ namespace StoreUI
                 string s = string.Empty;
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)//点击载入按钮
                 {
-                    // An untouched first line (no product name) is removed before the import so
-                    // the sheet does not leave a blank line at the top.
+                    // An untouched current line (no product name) is removed before the import so
+                    // the sheet does not leave a blank line behind.
                     if (pdname.Text == "" && MainList.Rows.Count > 0)
                     {
-                        MainList.Rows.RemoveAt(0);
+                        MainList.Rows.RemoveAt(MainList.CurrentRow.Index);
                     }
 
                     s = openFileDialog1.FileName; //读取文件地址
@@ -366,12 +370,14 @@ namespace StoreUI
                 // overwrites it with the source row's value, then restored.
                 DataRow _dr = BaseOp.AddRow(MainList, MySet.Tables[1], "SortNo", "sortno");
                 int SortNo = int.Parse(_dr["sortno"].ToString());
-                // Every column is copied, including keys such as id. masterid and sortno are reset
-                // after this.
+                object NewId = _dr["storedetailid"];
+                // Every column is copied, including keys such as storedetailid. storedetailid,
+                // masterid and sortno are reset after this.
                 foreach (DataColumn col in MySet.Tables[1].Columns)
                 {
                     _dr[col.ColumnName] = _drS[col.ColumnName];
                 }
+                _dr["storedetailid"] = NewId;
                 _dr["masterid"] = MasterId;
                 _dr["sortno"] = SortNo;
                 _dr["barcode_color"] = SortNo;
@@ -468,12 +474,12 @@ namespace StoreUI
 
         /// <summary>
         /// Clicking the linkqty cell opens a non-modal list of the outbound lines tied to this
-        /// detail row's inId. A header click gives RowIndex -1 and fails on the Rows lookup.
+        /// detail row's inId. A header click gives RowIndex -1 and is ignored.
         /// </summary>
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             string colname = MainList.Columns[e.ColumnIndex].Name;
-            if (colname == "linkqty")
+            if (colname == "linkqty" && e.RowIndex >= 0)
             {
                 long detailid = long.Parse(MainList.Rows[e.RowIndex].Cells["inId"].Value.ToString());
                 FrmShowoutList _frm = new FrmShowoutList(detailid);
