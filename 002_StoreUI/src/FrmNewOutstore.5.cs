@@ -352,10 +352,9 @@ namespace StoreUI
             
             if (this.MainList.Rows.Count > 0)
             {
-                // The net weight comes from the grid's current row, while volume and piece count
-                // come from row 0. This branch only requires at least one row, so a null
-                // CurrentRow is not guarded here.
-                MySet.Tables[0].Rows[0]["jzweight"] = MainList["Dgvnetweight", this.MainList.CurrentRow.Index].Value;//重量
+                // The net weight, volume and piece count all come from row 0. This branch only
+                // requires at least one row.
+                MySet.Tables[0].Rows[0]["jzweight"] = MainList["Dgvnetweight", 0].Value;//重量
                 MySet.Tables[0].Rows[0]["tjweight"] = MainList["Volume", 0].Value;//体积
                 MySet.Tables[0].Rows[0]["sumpiece"] = MainList["Dgvqty", 0].Value;//数量
             }
