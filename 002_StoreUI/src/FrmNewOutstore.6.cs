@@ -80,7 +80,7 @@ namespace StoreUI
                 dr["amount"] = baoshuie.ToString("0.#");
                 taolun = dr["zhongxiang"] == DBNull.Value ? 0m : Convert.ToDecimal(dr["zhongxiang"]);
                 qitabaoshuie = quantity * taolun;
-                dr["taxamt"] = qitabaoshuie.ToString("0.#");
+                dr["taxamt"] = jine.ToString("0.#");
                 waixiang = dr["waixiang"] == DBNull.Value ? 0m : Convert.ToDecimal(dr["waixiang"]);
                 zhongxiang = quantity * waixiang;
                 dr["singleprice"] = zhongxiang.ToString("0.#");
