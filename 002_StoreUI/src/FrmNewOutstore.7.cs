@@ -82,9 +82,16 @@ namespace StoreUI
             DataTable dtStore = null;
             //判断货号是否存在
             DataRow dr = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
-            // This assumes the header already has a customer id; an empty or null CsID makes
-            // long.Parse throw.
-            long arg_csid = long.Parse(MySet.Tables[0].Rows[0]["CsID"].ToString());//客户
+            // The header must already have a customer id; when CsID is empty the user is asked
+            // to choose a customer first.
+            string str_csid = MySet.Tables[0].Rows[0]["CsID"].ToString();
+            if (str_csid.Trim() == "")
+            {
+                BaseClient.BaseOp.Msg("请先选择客户!");
+                ActiveControl = csname;
+                return;
+            }
+            long arg_csid = long.Parse(str_csid);//客户
             dtStore = Logic.SelectPd(whsname.Text, arg_stype, Arg_pdno, arg_csid);
 
             // If no stock record is found, clear the descriptive fields so the line does not keep
@@ -448,10 +455,10 @@ namespace StoreUI
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             string cols = MainList.Columns[e.ColumnIndex].Name;
-            if (cols == "DOCID")
+            if (cols == "DOCID" && e.RowIndex >= 0)
             {
                 // Clicking a DOCID cell opens the delivery record named by the row's SMID. A
-                // header click has RowIndex -1, which would make the row lookup fail.
+                // header click has RowIndex -1 and is ignored.
                 long Docid = long.Parse(MainList.Rows[e.RowIndex].Cells["SMID"].Value.ToString());
                 FrmShowoutList frm2 = new FrmShowoutList(Docid);
                 frm2.Owner = this;
