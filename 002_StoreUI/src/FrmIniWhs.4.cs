@@ -100,13 +100,18 @@ namespace StoreUI
             // input.
             MyBinding.EndCurrentEdit();
             // The prompt appears only when something changed and saving is offered; Yes saves and
-            // closes, No closes without saving, Cancel keeps the form open.
+            // closes (or stays open if the save fails), No closes without saving, Cancel keeps the
+            // form open.
             if (isDataChanged && Btn_Save.Visible)
             {
                 DialogResult dr = BaseOp.Msg(m_Num.Num(13714), MessageBoxButtons.YesNoCancel);
                 if (dr == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {

@@ -231,9 +231,10 @@ namespace StoreUI
             if (isDataChanged && Btn_Save.Visible)
             {
                 DialogResult result = BaseOp.Msg("是否确认修改当前数据？", MessageBoxButtons.YesNoCancel);
-                // Saving runs inside the closing handler; if it fails, the form still closes
-                // unless the save handler cancels it.
+                // Saving runs inside the closing handler; if it fails, the edits remain and the
+                // form stays open.
                 if (result == DialogResult.Yes) Btn_Save_Click(sender, e);
+                if (result == DialogResult.Yes && isDataChanged) e.Cancel = true;
                 // Cancel keeps the form open, while No closes it without saving.
                 if (result == DialogResult.Cancel) e.Cancel = true;
             }

@@ -242,14 +242,18 @@ namespace StoreUI
         {
             // Ends the pending edit first, so the last typed value counts as a change.
             MyBinding.EndCurrentEdit();
-            // The prompt appears only when the form can save. Yes saves and then closes. No closes
-            // and discards the changes. Cancel keeps the form open.
+            // The prompt appears only when the form can save. Yes saves and then closes, or stays
+            // open if the save fails. No closes and discards the changes. Cancel keeps the form open.
             if (isDataChanged == true && Btn_Save.Visible == true)
             {
                 DialogResult MyDialogResult = BaseOp.Msg("数据已经变化,是否保存数据?", MessageBoxButtons.YesNoCancel);
                 if (MyDialogResult == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (MyDialogResult == DialogResult.Cancel)
                 {

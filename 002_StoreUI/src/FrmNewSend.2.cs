@@ -159,9 +159,9 @@ namespace StoreUI
             this.RevList.DataSource = MySet.Tables[2];
             this.PayList.DataSource = MySet.Tables[3];
             DataBinds();
-            // Only a row whose AUDITING is "Y" stays editable, with the fee tab removed. Any other
-            // value locks the form through SetNotEidt.
-            if (Auditing == "Y")
+            // Only a row whose AUDITING is not "T" (audited, as FrmSendList approves) stays
+            // editable, with the fee tab removed. An audited row locks the form through SetNotEidt.
+            if (Auditing != "T")
             {
                 this.tabFee.Parent = null;
             }
@@ -514,9 +514,13 @@ namespace StoreUI
                 DialogResult dr = BaseOp.Msg("有修改的信息还没有保存，是否保存？", MessageBoxButtons.YesNoCancel);
                 if (dr == DialogResult.Yes)
                 {
-                    // If this save fails validation the form still closes, because only Cancel
-                    // sets e.Cancel.
+                    // If this save fails validation or storing, the edits remain and the form
+                    // stays open.
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {

@@ -21,14 +21,18 @@ namespace StoreUI
             MyBinding.EndCurrentEdit();
             if (isDataChanged && Btn_Save.Visible)
             {
-                // Style 3 is read as Yes/No/Cancel. Yes saves and then closes, No closes and
-                // discards, and only Cancel keeps the form open.
+                // Style 3 is read as Yes/No/Cancel. Yes saves and then closes (or stays open if the
+                // save fails), No closes and discards, and Cancel keeps the form open.
                 System.Windows.Forms.DialogResult i = BaseOp.Msg("您的数据已发生变化,是否保存!", 3);
                 if (i == System.Windows.Forms.DialogResult.Yes)
                 {
                     // The close event arguments are passed on as the click arguments;
                     // Btn_Save_Click only receives them as a plain EventArgs.
                     this.Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (i == System.Windows.Forms.DialogResult.Cancel)
                 {

@@ -422,9 +422,13 @@ namespace StoreUI
                 DialogResult result = BaseOp.Msg("数据被修改，是否要保存？", MessageBoxButtons.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
-                    // Yes saves and then lets the form close. No closes without saving. Cancel
-                    // keeps the form open.
+                    // Yes saves and then lets the form close, or keeps it open if the save fails.
+                    // No closes without saving. Cancel keeps the form open.
                     Btn_Save_Click(sender, e);
+                    if (this.isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
