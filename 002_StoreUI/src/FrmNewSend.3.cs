@@ -256,8 +256,8 @@ namespace StoreUI
                 }
                 RevList["feetype", row].Value = dr["feetype"];
                 RevList["currency", row].Value = dr["currency"];
-                // paystatus takes the selected item's stdexchr value, not a fixed "N".
-                RevList["paystatus", row].Value = dr["stdexchr"];
+                // Picking a fee item sets paystatus back to "N".
+                RevList["paystatus", row].Value = "N";
                 if (feename.Length > 0)
                 {
                     SetFeeamt(RevList, "I", feename, row);
