@@ -50,7 +50,7 @@ this.Btn_Print.Enabled=false;}}catch(Exception){}}[MethodImpl(MethodImplOptions.
 {try{DataRow row=((DataRowView)(MainList.Rows[this.MainList.CurrentRow.Index]).DataBoundItem).Row;MyTextBox box=sender as MyTextBox;if(
 box.Text==""){row[box.Name]=DBNull.Value;}}catch(Exception){}}[MethodImpl(MethodImplOptions.NoInlining)]private void Combox_Enter(
 object sender,EventArgs e){DataTable table=null;string value="";MyComBox combo=sender as MyComBox;string name=combo.Name;if(name==
-X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(50008)){if(this.Dw.Dt==null){table=BaseOp.CodeView(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(53790)).
+X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(50008)){if(this.destination.Dt==null){table=BaseOp.CodeView(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(53790)).
 ToTable();this.destination.Dt=table;}}else if(name==X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(19618)){value=MySet.Tables[0].Rows[0][
 X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(53462)].ToString();if(value!=""){table=Logic.GetCarNo(value);carno.DisplayField=
 X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(81318);carno.SetFilterCol=X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(81318);carno.SetColName=X4vckRISblwYfhcLu1.
