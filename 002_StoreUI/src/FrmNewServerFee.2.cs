@@ -70,9 +70,11 @@ namespace StoreUI
             this.Logic = new OparateInStore();
             this.InitializeComponent();
             this.TableList = arg_table;
-            // Loads the row directly instead of calling RetrieveRow, so RevList and PayList get no
-            // data source on this path.
+            // Loads the row directly instead of calling RetrieveRow, then binds RevList and PayList
+            // the same way it does.
             this.MySet = this.Logic.RetrieveRow(arg_InStoreid);
+            this.RevList.DataSource = this.MySet.Tables[2];
+            this.PayList.DataSource = this.MySet.Tables[3];
             this.DataBinds();
             string str = arg_copytype;
             // Any other arg_copytype value opens the stored note as it is, without copying.
@@ -222,9 +224,8 @@ namespace StoreUI
             this.MySet.Tables[0].Rows[0]["sumvol"] = 0;
             this.MySet.Tables[0].Rows[0]["printcount"] = 0;
             this.MySet.Tables[0].Rows[0]["printby"] = "";
-            // Only Tables[1] is emptied. Tables[2] and Tables[3] keep the copied rows, and they
-            // are not re-bound to RevList and PayList because this path does not go through
-            // RetrieveRow.
+            // Only Tables[1] is emptied. Tables[2] and Tables[3] keep the copied rows, which stay
+            // bound to RevList and PayList.
             this.MySet.Tables[1].Rows.Clear();
             this.MyBinding.EndCurrentEdit();
             base.ActiveControl = this.instoreno;
