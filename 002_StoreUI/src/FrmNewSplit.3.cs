@@ -130,7 +130,7 @@ namespace StoreUI
             // give a sumnetweight of "3.7500".
             if (columnName == "outstoreqty")
             {
-                var drp = ((DataRowView)this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
+                var drp = e.Row;
                 //数量
                 var outqty = drp["outstoreqty"] == DBNull.Value
                                           ? 0
