@@ -441,9 +441,8 @@ namespace StoreUI
             }
             catch (Exception)
             {
-                // On any failure the literal format text "0.####" is written to volume, not a
-                // number.
-                s_Weighto = "0.####";
+                // On any failure volume is written as "0".
+                s_Weighto = "0";
             }
             arg_Row["volume"] = s_Weighto;
         }
