@@ -130,8 +130,8 @@ namespace StoreUI
         }
 
         /// <summary>
-        /// Same as the constructor above; arg_overtable is taken but not passed to ShowOverQty
-        /// here.
+        /// Same as the constructor above; arg_overtable is then passed to ShowOverQty to mark
+        /// over-stock lines.
         /// </summary>
         public FrmNewSplit(long arg_InStoreid, DataTable arg_table, int arg_Confirm, DataTable arg_overtable)
         {
@@ -145,6 +145,7 @@ namespace StoreUI
             DataBinds();
             this.Dgvqty.HeaderCell.Style.ForeColor = Color.Blue;
             isDataChanged = true;
+            ShowOverQty(arg_overtable);
         }
 
         //种子
@@ -216,7 +217,7 @@ namespace StoreUI
             // The fee type is only looked up when the bill names one; single quotes are doubled
             // before the name goes into the SQL text.
             if(csfeetypename!="")
-            CsFeetype = BaseOp.GetValue("SELECT top 1  codename FROM  dbo.VI_BS_CODE_CP WHERE codetype='SFLTYPE' AND codename='" + csfeetypename.Replace("'", "''"));
+            CsFeetype = BaseOp.GetValue("SELECT top 1  codename FROM  dbo.VI_BS_CODE_CP WHERE codetype='SFLTYPE' AND codename='" + csfeetypename.Replace("'", "''") + "'");
         }
 
         /// <summary>
