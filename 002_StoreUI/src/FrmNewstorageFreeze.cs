@@ -990,8 +990,8 @@ namespace StoreUI
 		}
 
 		/// <summary>
-		/// Cancel keeps the form open; Yes saves and closes even if a save check fails; No
-		/// discards. Approved slips have Save disabled, so they never prompt.
+		/// Cancel keeps the form open; Yes saves and closes, but stays open if a save check or the
+		/// save fails; No discards. Approved slips have Save disabled, so they never prompt.
 		/// </summary>
 		private void Frm_FormClosing(object sender, FormClosingEventArgs e)
 		{
@@ -1002,6 +1002,10 @@ namespace StoreUI
 				if (dialogResult == DialogResult.Yes)
 				{
 					this.Btn_Save_Click(sender, e);
+					if (this.isDataChanged)
+					{
+						e.Cancel = true;
+					}
 				}
 				if (dialogResult == DialogResult.Cancel)
 				{
