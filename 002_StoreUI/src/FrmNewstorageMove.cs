@@ -231,10 +231,9 @@ namespace StoreUI
 				// nothing here catches it.
 				decimal num = (this.MainList.Rows[i].Cells[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(36196)].Value != DBNull.Value) ? decimal.Parse(this.MainList.Rows[i].Cells[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(36196)].Value.ToString()) : default(decimal);
 				decimal num2 = (this.MainList.Rows[i].Cells[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23624)].Value != DBNull.Value) ? decimal.Parse(this.MainList.Rows[i].Cells[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23624)].Value.ToString()) : default(decimal);
-				// Only zero is rejected here. A negative quantity passes this check and also
-				// passes the stock check below, since a negative number is never greater than the
-				// stock.
-				if (num2 == 0m)
+				// Zero and negative quantities are rejected here, so only a positive quantity
+				// reaches the stock check below.
+				if (num2 <= 0m)
 				{
 					BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80432));
 					((ContainerControl)this).ActiveControl = (Control)this.MainList;
@@ -356,13 +355,17 @@ namespace StoreUI
 			this.MyBinding.EndCurrentEdit();
 			// The prompt appears only when data changed and Save is enabled, so read-only records
 			// close without asking. Answering Yes runs the full save; if a check fails there the
-			// form still closes, because only Cancel sets e.Cancel.
+			// form stays open, as it does for Cancel.
 			if (this.BoolDataChanged && ((Control)this.Btn_Save).Enabled)
 			{
 				DialogResult dialogResult = BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(13714), MessageBoxButtons.YesNoCancel);
 				if (dialogResult == DialogResult.Yes)
 				{
 					this.Btn_Save_Click(sender, (EventArgs)e);
+					if (this.BoolDataChanged)
+					{
+						e.Cancel = true;
+					}
 				}
 				if (dialogResult == DialogResult.Cancel)
 				{
@@ -488,6 +491,10 @@ namespace StoreUI
 
 		private void MainList_DoubleClick(object sender, EventArgs e)
 		{
+			if (this.MainList.CurrentCell == null)
+			{
+				return;
+			}
 			string text = this.MainList.Columns[this.MainList.CurrentCell.ColumnIndex].Name.ToLower();
 			if (text == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23602))
 			{
