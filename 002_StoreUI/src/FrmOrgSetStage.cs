@@ -22,6 +22,9 @@ namespace StoreUI
             // rows are shown as they are.
             if (Mytable.Rows.Count == 0)
             {
+                if (!Mytable.Columns.Contains("select")) Mytable.Columns.Add("select");
+                if (!Mytable.Columns.Contains("Col1")) Mytable.Columns.Add("Col1");
+                if (!Mytable.Columns.Contains("Col2")) Mytable.Columns.Add("Col2");
                 DataRow row = null;
                 {
                     row = Mytable.NewRow();
@@ -177,8 +180,9 @@ namespace StoreUI
 
         private void Btn_ReGet_Click(object sender, EventArgs e)
         {
-            // The grid is reloaded only when this update changes at least one row.
-            string sql = "update TB_BaseOrgSet set OrgsetstageTableid= null where orgid=" + BaseOp.Orgid;
+            // The grid is reloaded only when these statements change at least one row.
+            string sql = "update TB_BaseOrgSet set OrgsetstageTableid= null where orgid=" + BaseOp.Orgid
+                + "; delete from TB_BaseOrgSetStage where orgid=" + BaseOp.Orgid;
             if (BaseOp.ExcSql(sql) > 0)
             {
                 // The handler ignores sender and e, so passing null reloads the grid. The reload
