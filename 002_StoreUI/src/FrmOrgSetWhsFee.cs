@@ -236,7 +236,7 @@ namespace StoreUI
             // The selec column comes from ditype, and the checkbox column treats "1" as checked
             // and "0" as unchecked.
             Mytable = BaseOp.GetDt("select (select text from basdictionary where value=ditype) as text,"
-                    + "ditype as selec,number as 价格 from orgsetwhsfeedetail where orgid=" + BaseOp.Orgid);
+                    + "ditype as selec,number as 价格,orgid,Q_tableId from orgsetwhsfeedetail where orgid=" + BaseOp.Orgid);
             DataRow row;
             // An organisation with no saved rows gets ten default fees, all unchecked; they live
             // only in memory until saved.
