@@ -73,6 +73,13 @@ namespace StoreUI {
         /// 完成加载后
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+            if (e.Error != null) {
+                if (FrmMessage != null) {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Runs on the UI thread after DoWork. Mytable and RecordCount are read here only after
             // the worker has finished writing them.
             MainList.DataSource = Mytable;
@@ -384,6 +391,7 @@ namespace StoreUI {
                     // Focus leaves the grid, so a checkbox still being edited is committed before
                     // the ticked rows are read.
                     TxtSearch.Focus(); //保持焦点
+                    this.BindingContext[Mytable].EndCurrentEdit();//将当前编辑提交到数据表
 
                     int j = 0;
                     //首先处理打了钩的记录哦
@@ -391,6 +399,7 @@ namespace StoreUI {
                     if (dr.Length > 0) {
                         BaseClient.MyProgress.Progressbar(dr.Length, true);
                         Application.DoEvents();
+                        try {
                         foreach (DataRow dr1 in dr) {
                             ID = long.Parse(dr1["storeid"].ToString());
                             // The state is re-read per slip, so only slips still "未审" are
@@ -418,8 +427,10 @@ namespace StoreUI {
                             // batch.
                             Application.DoEvents();
                         }
+                        } finally {
                         // Hides the progress bar after the loop.
                         BaseClient.MyProgress.Progressbar(0, false);
+                        }
                     }
                     else {
                         ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
@@ -439,7 +450,7 @@ namespace StoreUI {
                     // the new states.
                     this.BindingContext[Mytable].EndCurrentEdit();
                 }
-            } catch (Exception) { }
+            } catch (Exception ex) { BaseClient.BaseOp.Msg(ex.Message); }
         }
 
         /// <summary>
@@ -450,6 +461,7 @@ namespace StoreUI {
                 long ID = 0;
                 if (MainList.Rows.Count > 0) {
                     TxtSearch.Focus(); //保持焦点
+                    this.BindingContext[Mytable].EndCurrentEdit();//将当前编辑提交到数据表
 
                     int j = 0;
                     //首先处理打了钩的记录哦
@@ -457,6 +469,7 @@ namespace StoreUI {
                     if (dr.Length > 0) {
                         BaseClient.MyProgress.Progressbar(dr.Length, true);
                         Application.DoEvents();
+                        try {
                         foreach (DataRow dr1 in dr) {
                             ID = long.Parse(dr1["storeid"].ToString());
                             string isApprove = Logic.isApprove(ID);
@@ -470,7 +483,9 @@ namespace StoreUI {
                             BaseClient.MyProgress.Position(j);
                             Application.DoEvents();
                         }
+                        } finally {
                         BaseClient.MyProgress.Progressbar(0, false);
+                        }
                     } else {
                         ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
                         string isApprove = Logic.isApprove(ID);
@@ -481,7 +496,7 @@ namespace StoreUI {
                     }
                     this.BindingContext[Mytable].EndCurrentEdit();
                 }
-            } catch (Exception) { }
+            } catch (Exception ex) { BaseClient.BaseOp.Msg(ex.Message); }
         }
 
         private void Btn_Selfqry_Click(object sender, EventArgs e) {
