@@ -81,6 +81,7 @@ namespace StoreUI
             // Mytable is replaced here, so the grid shows whatever columns this query returns.
             // Dgvcheckqty and result start as the string '0'.
             Mytable = BaseOp.GetDt(strsql);
+            if (!Mytable.Columns.Contains("Checktime")) Mytable.Columns.Add("Checktime", System.Type.GetType("System.DateTime"));
             if (Mytable.Rows.Count > 0)
             {
                 MainList.DataSource = Mytable;
@@ -105,6 +106,7 @@ namespace StoreUI
                 }
                 // The table here is the empty result of the first query, so its rows are rebuilt
                 // one per barcode.
+                if (!Mytable.Columns.Contains("orgid")) Mytable.Columns.Add("orgid", System.Type.GetType("System.String"));
                 Mytable.Rows.Clear();
                 foreach (DataRow dr in mydt.Rows)
                 {
@@ -218,6 +220,12 @@ namespace StoreUI
             {
                 // The typed text replaces the count and does not add to it. The grid needs a
                 // current row, which SetCurrentRow or a click provides.
+                double typedqty;
+                if (!double.TryParse(txtCheckqty.Text, out typedqty))
+                {
+                    txtCheckqty.SelectAll();
+                    return;
+                }
                 DataRow mydr = (MainList.Rows[MainList.CurrentRow.Index].DataBoundItem as DataRowView).Row;
                 mydr["Dgvcheckqty"] = txtCheckqty.Text;
                 DateTime lastchecked = DateTime.Parse(Checktime.Text);
