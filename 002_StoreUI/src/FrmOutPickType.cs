@@ -101,7 +101,7 @@ namespace StoreUI
             {
                 // Each literal repeats its own column alias, so the header texts are fixed in this
                 // string.
-                string sql = "select '委托人(必填)' as 委托人(必填),'岗位编号(必填)' as 岗位编号(必填),'岗位名称(必填)' as 岗位名称(必填),'职位类别(必填)' as 职位类别(必填),'职务级层(必填)' as 职务级层(必填),'归档等级' as 归档等级,'归档人' as 归档人,'归档日期' as 归档日期,'工作摘要' as 工作摘要,'备注' as 备注 from V_EMP_BUINESS";
+                string sql = "select '委托人(必填)' as \"委托人(必填)\",'岗位编号(必填)' as \"岗位编号(必填)\",'岗位名称(必填)' as \"岗位名称(必填)\",'职位类别(必填)' as \"职位类别(必填)\",'职务级层(必填)' as \"职务级层(必填)\",'归档等级' as 归档等级,'归档人' as 归档人,'归档日期' as 归档日期,'工作摘要' as 工作摘要,'备注' as 备注 from V_EMP_BUINESS";
                 OutToDisk outToDisk = new OutToDisk();
                 outToDisk.ImportToExcel(saveFileDialog1.FileName, sql, "岗位导入模板");
 
@@ -127,7 +127,7 @@ namespace StoreUI
         //动态创建下拉列表
         private void Dddw()
         {
-            string sql = "SELECT LNUM,CSADDRESS,CSTYPE,TELA,FAXA,CSADDRESS,CSNAME,CSVIN,CSSORT,CSALIAS FROM CUST WHERE ORGID='{0}'";
+            string sql = "SELECT CSID,LNUM,CSADDRESS,CSTYPE,TELA,FAXA,CSADDRESS,CSNAME,CSVIN,CSSORT,CSALIAS FROM CUST WHERE ORGID='{0}'";
             // Single quotes are doubled before the value goes into the SQL literal, so O'Neil
             // becomes O''Neil.
             sql = string.Format(sql, Convert.ToString((object)BaseOp.Orgid).Replace("'", "''"));
