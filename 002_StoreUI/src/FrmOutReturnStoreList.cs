@@ -49,6 +49,15 @@ namespace StoreUI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum(Resources.sum,1);
             if (FrmMessage != null)
@@ -284,7 +293,7 @@ namespace StoreUI
         {
             string nowday = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
             string Where = Resources.StrWhere;
-            Where = Where + " and b.indate>='" + nowday + "' and b.indate<'" + nowday + "'";
+            Where = Where + " and b.indate>='" + nowday + "' and b.indate<'" + DateTime.Parse(nowday).AddDays(1).ToString("yyyy-MM-dd") + "'";
             BeginWork(Where);
         }
 
@@ -292,7 +301,7 @@ namespace StoreUI
         {
             string yestoday = BaseOp.GetServerDateTime().AddDays(-1).ToString("yyyy-MM-dd");
             string Where = Resources.StrWhere;
-            Where = Where + " and b.indate>='" + yestoday + "' and b.indate<'" + yestoday + "'";
+            Where = Where + " and b.indate>='" + yestoday + "' and b.indate<'" + DateTime.Parse(yestoday).AddDays(1).ToString("yyyy-MM-dd") + "'";
             BeginWork(Where);
         }
 
@@ -390,8 +399,10 @@ namespace StoreUI
                     this.BindingContext[Mytable].EndCurrentEdit();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
             }
         }
         /// <summary>
@@ -459,8 +470,10 @@ namespace StoreUI
                     this.BindingContext[Mytable].EndCurrentEdit();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
             }
         }
 
