@@ -63,7 +63,7 @@ namespace StoreUI
             txtCheckqty.DataBindings.Clear();
             // The box follows the binding's current row and shows that row's Qty column, so moving
             // the grid selection changes its text.
-            txtCheckqty.DataBindings.Add(new Binding("Text", Mytale, "qty", false));
+            txtCheckqty.DataBindings.Add(new Binding("Text", Mytale, "qty", false, DataSourceUpdateMode.Never));
             MyBinding = this.BindingContext[Mytale];
         }
         /// <summary>
@@ -261,8 +261,7 @@ select Sealno,sum(qty) as qty,boxno from soqms where consigneetel='{0}' and orgi
         }
         private void Check()
         {
-            // Pushes any pending edit from the bound txtCheckqty into the current row, so SaveRow
-            // sees it.
+            // Ends any pending edit on the current row, so SaveRow sees it.
             MyBinding.EndCurrentEdit();
             int Returnvalue = BaseOp.SaveRow(Mytale, "soqms", "Line");
             // Inputs and rows are cleared only when SaveRow returns a positive value. Otherwise

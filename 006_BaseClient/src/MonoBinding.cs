@@ -30,6 +30,8 @@ namespace BaseClient
         private static readonly ConditionalWeakTable<object, object> Hooked = new ConditionalWeakTable<object, object>();
         private static readonly ConditionalWeakTable<Control, object> Typing = new ConditionalWeakTable<Control, object>();
         private static readonly ConditionalWeakTable<Control, object> TextBound = new ConditionalWeakTable<Control, object>();
+        // bindings made with DataSourceUpdateMode.Never only show their row's value, as .NET's do
+        private static readonly ConditionalWeakTable<Binding, object> ShowOnly = new ConditionalWeakTable<Binding, object>();
         // Mono's grid handler of its list's changes (it drops the grid row of an item that left the list)
         private static readonly MethodInfo GridListChanged = typeof(DataGridView).GetMethod("OnListChanged", BindingFlags.Instance | BindingFlags.NonPublic);
 
@@ -159,6 +161,7 @@ namespace BaseClient
             // written here, not by Mono's validation nor on Mono's property change (which parses an emptied box
             // of a formatted number and throws)
             if (arg_binding.DataSourceUpdateMode != DataSourceUpdateMode.Never) arg_binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            else ShowOnly.Add(arg_binding, null);
             Control c = arg_binding.Control;
             if (arg_binding.PropertyName == "Text") TextBound.GetValue(c, k => null);
             EventDescriptor changed = TypeDescriptor.GetEvents(c)[arg_binding.PropertyName + "Changed"];
@@ -184,6 +187,7 @@ namespace BaseClient
             BindingManagerBase m = arg_binding.BindingManagerBase;
             DataRowView current = m != null && arg_binding.IsBinding && m.Position >= 0 && m.Position < m.Count ? m.Current as DataRowView : null;
             if (current == null || (arg_row != null && current.Row != arg_row)) return;
+            if (arg_write && ShowOnly.TryGetValue(arg_binding, out _)) return;
             try
             {
                 object shown = TypeDescriptor.GetProperties(arg_binding.Control)[arg_binding.PropertyName].GetValue(arg_binding.Control);
