@@ -76,8 +76,15 @@ namespace StoreUI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
 
-            MainList.DataSource = Mytable;
-            MainList.ShowSum("qty");
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+                MainList.ShowSum("qty");
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
