@@ -101,8 +101,13 @@ namespace StoreUI
                 return;
             }
 
-            // Throws on text that is not a whole number.
-            _inqty = int.Parse(inqty.Text);     //拆分根数
+            // Text that is not a whole number is refused.
+            if (!int.TryParse(inqty.Text, out _inqty))     //拆分根数
+            {
+                BaseClient.BaseOp.Msg("请输入拆分根数!");
+                this.ActiveControl = inqty;
+                return;
+            }
             if (_inqty > _oldinqty)
             {
                 BaseClient.BaseOp.Msg("拆分根数不可以大于原根数!");
@@ -206,10 +211,15 @@ namespace StoreUI
 
                 // Volume scales by the per-piece share: 2.4 over 12 pieces with 5 entered gives
                 // 0.2 × 5 = 1.0000.
-                decimal vol = (_oldvol / _oldinqty) * (int.Parse(inqty.Text));
+                int qty;
+                if (!int.TryParse(inqty.Text, out qty))
+                {
+                    return;
+                }
+                decimal vol = (_oldvol / _oldinqty) * qty;
                 this.vol.Text = vol.ToString("0.0000");
 
-                decimal netweight = (_oldnetweight / _oldinqty) * (int.Parse(inqty.Text));
+                decimal netweight = (_oldnetweight / _oldinqty) * qty;
                 this.netweight.Text = netweight.ToString("0.000000");
 
             }
