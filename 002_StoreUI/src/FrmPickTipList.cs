@@ -97,6 +97,15 @@ namespace StoreUI
         //工作线程完成
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)//关闭进度条
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable; //显示数据
             MainList.ShowSum("qty");//统计
             if (FrmMessage != null)//关闭进度条
@@ -138,7 +147,7 @@ namespace StoreUI
 
                 SbWhere.Append(TxtSearch.Text.Replace("'", "''"));
                 SbWhere.Append("%' or Sellerid in (select sellerid from SellerInfo where sellername like '%" + TxtSearch.Text.Replace("'", "''"));
-                SbWhere.Append("%') order by Createtime desc");
+                SbWhere.Append("%')");
 
                 BeginWork(SbWhere.ToString());
                 TxtSearch.SelectAll();
