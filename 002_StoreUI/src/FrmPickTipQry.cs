@@ -197,7 +197,7 @@ namespace StoreUI
             this.indate_ed.DisabledBackColor = Color.White;
             this.indate_ed.DisabledForeColor = Color.Black;
             this.indate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Child;
-            this.indate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.LongDate;
+            this.indate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.indate_ed.Location = new Point(0x103, 0x34);
             this.indate_ed.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
             this.indate_ed.MonthCalendar.BackgroundStyle.BackColor = SystemColors.Window;
@@ -245,7 +245,7 @@ namespace StoreUI
             this.indate_bg.DisabledBackColor = Color.White;
             this.indate_bg.DisabledForeColor = Color.Black;
             this.indate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Child;
-            this.indate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.LongDate;
+            this.indate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.indate_bg.Location = new Point(0x47, 0x34);
             this.indate_bg.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
             this.indate_bg.MonthCalendar.BackgroundStyle.BackColor = SystemColors.Window;
