@@ -87,7 +87,7 @@ namespace StoreUI
 
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string StrWhere = " and c1.companyType = 'T' and CONVERT(varchar(100),s.FcontainerBillNo,112) ='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyyMMdd") + "' ";
+            string StrWhere = " and c1.companyType = 'T' and CONVERT(varchar(100),s.FcontainerBillNo,112) >='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyyMMdd") + "' ";
             BeginWork(StrWhere);
         }
         #endregion
@@ -135,7 +135,7 @@ namespace StoreUI
             if (e.KeyCode == Keys.Return && TxtSearch.Text.Trim() != "")                  //按回车键
             {
                 string Key = TxtSearch.Text.Replace("'", "''");
-                StringBuilder StrWhere = new StringBuilder(" and c1.companyType = 'T' and [订单号] like '%");
+                StringBuilder StrWhere = new StringBuilder(" and c1.companyType = 'T' and ([订单号] like '%");
                 StrWhere.Append(Key);
                 StrWhere.Append("%' or s.scontract like '%");
                 StrWhere.Append(Key);
@@ -147,7 +147,7 @@ namespace StoreUI
                 StrWhere.Append(Key);
                 StrWhere.Append("%' or [货名] like '%");
                 StrWhere.Append(Key);
-                StrWhere.Append("%'");
+                StrWhere.Append("%')");
                 BeginWork(StrWhere.ToString());
 
                 TxtSearch.SelectAll();
