@@ -91,7 +91,12 @@ namespace StoreUI
             HuoquanDetail = BaseOp.GetDt("select * from huoquanDetail where huoquanDetailid=0");//子表
             foreach (DataRow mm in Mytable.Rows)
             {
-                decimal selectgh = mm["selectgh"].ToString() == "" ? 0 : Convert.ToDecimal(mm["selectgh"]);
+                decimal selectgh = 0;
+                if (mm["selectgh"].ToString() != "" && !decimal.TryParse(mm["selectgh"].ToString(), out selectgh))
+                {
+                    BaseOp.Msg("本次货权格式不正确!");
+                    return;
+                }
                 decimal stillsumvol = Convert.ToDecimal(mm["stillsumvol"]);
                 if (selectgh > 0)
                 {
