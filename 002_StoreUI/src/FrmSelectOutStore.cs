@@ -89,7 +89,7 @@ namespace StoreUI
             Mytable = RetrieveList(e.Argument.ToString());
             if (IdList != "")
             {
-                Mytable.DefaultView.RowFilter = "build_entry.buildentryid" + IdList + "";
+                Mytable.DefaultView.RowFilter = "buildentryid" + IdList + "";
             }
         }
 
@@ -100,6 +100,8 @@ namespace StoreUI
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
                 FrmMessage.Close();
+            if (e.Error != null)
+                BaseOp.Msg(e.Error.Message);
             MainList.Focus();
         }
 
@@ -182,8 +184,8 @@ namespace StoreUI
             {
                 return;
             }
-            // Every row in the table is marked, including rows hidden by the view's row filter.
-            foreach (DataRow DR in Mytable.Rows)
+            // Only rows that pass the view's row filter are marked; hidden rows are left as they are.
+            foreach (DataRow DR in Mytable.Select(Mytable.DefaultView.RowFilter))
             {
                 DR["select"] = arg_select;
             }
