@@ -764,6 +764,16 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg("查询失败:" + e.Error.Message);
+                return;
+            }
+
             MainList.DataSource = Mytable; //更新显示数据
 
             //求和合计
@@ -1061,8 +1071,11 @@ namespace StoreUI
                     this.BindingContext[Mytable].EndCurrentEdit();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                this.BindingContext[Mytable].EndCurrentEdit();
+                BaseOp.Msg("审核失败:" + ex.Message);
             }
 
         }
@@ -1116,8 +1129,11 @@ namespace StoreUI
                     this.BindingContext[Mytable].EndCurrentEdit();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                this.BindingContext[Mytable].EndCurrentEdit();
+                BaseOp.Msg("反审失败:" + ex.Message);
             }
         }
 
@@ -1209,6 +1225,7 @@ namespace StoreUI
             if (MainList.Rows.Count == 0)
             {
                 BaseOp.Msg("没有导出记录!");
+                Mytable.DefaultView.RowFilter = "";
                 return;
             }
             BaseOp.ExportToExcel(MainList, this.Text, false);
