@@ -108,10 +108,11 @@ namespace StoreUI
                 {
                     primkeyid = BaseOp.GetTableId("ERP.dbo.INStoreDetail");
                     row.SetAdded();
+                    // ParentID keeps the source row's id, and TrackID takes the new id.
+                    row["ParentID"] = row["StoreDetailID"];
                     //主健ID
                     row["StoreDetailID"] = primkeyid;
-                    // ParentID receives the row's own new id, not the source id.
-                    row["ParentID"] = primkeyid;
+                    row["TrackID"] = primkeyid;
                     row["placeno"] = "";
                     // A new row starts with the full unit quantity shown in Useqty and an empty
                     // location, which the user must fill before saving.
@@ -341,7 +342,7 @@ namespace StoreUI
             {
                 //判断出库数量 发出数量  出库数量
                 string sql = @"       update ERP.dbo.INStoreDetail set qty=qty-{0} ,grossweight=grossweight-grossweight/qty*{0},netWeight =netWeight - netWeight/qty*{0},vol=vol-vol/qty*{0},
-arealen=arealen-arealen/qty*{0},Perhavioldossweight=Perhavioldossweight-Perhavioldossweight/qty*{0},tffamount=tffamount-tffamount/qty*{0} where TrackID ={1}";
+areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} where TrackID ={1}";
                 sql = string.Format(sql, sumqty, long.Parse(_trackid));
                 OK = BaseOp.ExcSql(sql);
                 if (OK > 0)
@@ -362,7 +363,15 @@ arealen=arealen-arealen/qty*{0},Perhavioldossweight=Perhavioldossweight-Perhavio
                         BaseOp.ExcSql(sql);
                     }
                     //拆分信息储存表表
-                    InsertRow();
+                    try
+                    {
+                        InsertRow();
+                    }
+                    catch (Exception ex)
+                    {
+                        BaseOp.Msg(ex.Message);
+                        return;
+                    }
                     BaseOp.Msg("拆分成功！");
                     this.Close();
                  
@@ -572,8 +581,8 @@ arealen=arealen-arealen/qty*{0},Perhavioldossweight=Perhavioldossweight-Perhavio
             int OK = 0;
             string sqls = BaseOp.SaveSql(ds_source.Tables[0], "[ERP].[dbo].INStoreDetailSplit", "INStoreDetailSplitID");
             sqls += BaseOp.SaveSql(ds_source.Tables[1], "[ERP].[dbo].INStore", "STOREDETAILSPLITID");                   
-            // Both tables are saved in one combined SQL batch. A failure is swallowed, and OK is
-            // left unused.
+            // Both tables are saved in one combined SQL batch. A failure is passed on to the
+            // caller, and OK is left unused.
             if (sqls.Length > 0)
             {
                 try
@@ -594,6 +603,7 @@ arealen=arealen-arealen/qty*{0},Perhavioldossweight=Perhavioldossweight-Perhavio
                 catch (Exception)
                 {
                     OK = -1;
+                    throw;
                 }
             }
 
