@@ -104,11 +104,16 @@ namespace StoreUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, base.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            MainList.DataSource = Mytable;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
