@@ -431,11 +431,18 @@ namespace StoreUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.MainList.DataSource = this.Mytable;
-            this.MainList.ShowSum("Srmbamt|Stz|Frmbamt|Ftz|LR");
+            if (e.Error == null)
+            {
+                this.MainList.DataSource = this.Mytable;
+                this.MainList.ShowSum("Srmbamt|Stz|Frmbamt|Ftz|LR");
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
