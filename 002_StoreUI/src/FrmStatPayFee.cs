@@ -118,6 +118,15 @@ namespace StoreUI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             int rowindex = 0;
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg("统计费用失败." + Environment.NewLine + e.Error.Message);
+                return;
+            }
             // StatFee must return at least two tables. Table 0 holds the fee rows and table 1
             // holds the container-type counts, with columns "fldname" and "fldvalue".
             Mytable = Myset.Tables[0];
@@ -270,7 +279,7 @@ namespace StoreUI
             objSFD.Title = "Excel文件保存路径";
             objSFD.FileName = m_strTitle;
             // The period shown in the heading is taken from the current criteria. After a
-            // bill-number lookup it shows that lookup's fixed range.
+            // bill-number lookup it shows that lookup's range.
             string bgt_edt = this.bgdate + "~" + this.eddate;
             // Cancel returns before anything is built or written.
             if (objSFD.ShowDialog() == DialogResult.Cancel)
@@ -326,7 +335,7 @@ namespace StoreUI
 
                 sbExport.Append("<body>");
                 sbExport.Append("<div>");
-                sbExport.Append("<table border=1 cellspacing=0 cellpadding=0 width='100%'");
+                sbExport.Append("<table border=1 cellspacing=0 cellpadding=0 width='100%'>");
                 //连接列明
                 sbExport.Append("<tr>");
                 for (int counter = 0; counter < dgv.Columns.Count; counter++)
@@ -430,13 +439,16 @@ namespace StoreUI
                 {
                     TxtSearch.Text = Em["hbillno"].ToString();
                     csno  = Em["hbillno"].ToString();
-                    // Period, trade unit and type are overwritten here. cs_no, dept and storetype
-                    // keep whatever the previous query set.
+                    // Period, trade unit, type, cs_no, dept and storetype are overwritten here.
                     tradeunitno = "";
-                    // The bill lookup uses a fixed date range instead of a month, so the bill is
-                    // found only if its date falls inside it.
+                    cs_no = "";
+                    dept = "";
+                    storetype = "";
+                    // The bill lookup uses a range from a fixed start date to the end of the
+                    // current period instead of a month, so the bill is found only if its date
+                    // falls inside it.
                     bgdate = "2008-01-01";
-                    eddate = "2020-01-01";
+                    eddate = BaseOp.ThisMonthFirstDAyAndLastDay()[1];
                     stype = "";
                     BeginWork();
                 }
