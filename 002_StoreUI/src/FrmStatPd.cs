@@ -86,6 +86,15 @@ namespace StoreUI
         //线程结束
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if ((object)FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             //当结束时执行
             if (ShowVol=="量")
@@ -172,7 +181,8 @@ namespace StoreUI
                 Sbr.Append(SearchTxt);
                 Sbr.Append("%')");
 
-                BeginWork(Sbr.ToString());
+                strWhere = Sbr.ToString();
+                BeginWork(strWhere);
                 TxtSearch.SelectAll();
 
             }
