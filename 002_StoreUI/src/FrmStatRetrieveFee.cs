@@ -64,6 +64,13 @@ namespace StoreUI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             int rowcount = 0;
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                { FrmMessage.Close(); }
+                BaseOp.Msg("查询数据失败" + Environment.NewLine + e.Error.Message);
+                return;
+            }
             // Table 0 is the fee detail shown in the grid and table 1 is the per-type count list
             // used for the subtotal row; the query is expected to return both.
             Mytable = Myset.Tables[0];
