@@ -130,6 +130,15 @@ namespace StoreUI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             Lbl_Show.Text = "库存台帐日报(数量汇总)" + "  "  + strBedate + " 至 " + strEddate;
             string sumcols = "";
             MainList.AutoGenerateColumns = true;
