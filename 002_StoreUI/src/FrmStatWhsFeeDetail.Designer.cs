@@ -347,7 +347,7 @@ namespace StoreUI
             // indate
             // 
             this.indate.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
-            this.indate.DataPropertyName = "brand";
+            this.indate.DataPropertyName = "indate";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.indate.DefaultCellStyle = dataGridViewCellStyle5;
             this.indate.FillWeight = 60F;
