@@ -95,6 +95,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             Lbl_Show.Text = "日期："+strBedate+"至"+strEddate;
             string sumcolname = "";
             MainList.AutoGenerateColumns = true;
@@ -222,7 +231,7 @@ namespace StoreUI
         {
             if (e.KeyCode == Keys.Enter && TxtSearch.Text.Trim() != "")
             {
-                StringBuilder SBuilder = new StringBuilder("This is ");
+                StringBuilder SBuilder = new StringBuilder("%");
                 SBuilder.Append(TxtSearch.Text);
                 SBuilder.Append("%");
                 strcsname = SBuilder.ToString();
