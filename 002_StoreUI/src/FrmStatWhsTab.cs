@@ -201,9 +201,9 @@ namespace StoreUI
                 this.MainList.Columns.Remove(this.vol);
                 this.MainList.Columns.Remove(this.outvol);
             }
-            // Span header start and width match the three columns left per group after removal, or
-            // two when ShowVol is not "0".
-            if (this.ShowVol == "0")
+            // Span header start and width match the columns left per group: two after removal, or
+            // three when ShowVol is neither "0" nor "1".
+            if ((this.ShowVol != "0") && (this.ShowVol != "1"))
             {
                 this.MainList.AddSpanHeader(3, 3, "入库");
                 this.MainList.AddSpanHeader(6, 3, "出库");
@@ -579,6 +579,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.Lbl_Show.Text = "当前显示范围:" + this.strBedate + "到" + this.strEddate;
             string arg_colname = "";
             this.MainList.AutoGenerateColumns = true;
