@@ -91,6 +91,12 @@ namespace StoreUI
         private void MyWork_RunWorkerCompleted(object sender,
                           RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) FrmMessage.Close();
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             Lbl_Show.Text = "顯示日期" + strBedate + "到" + strEddate;
 
             string sumcols = "";
