@@ -108,7 +108,7 @@ namespace StoreUI
             Logic = new OparateOutStore();
             PrintType = "";
             isStoreid = "0";
-            Where = "";
+            Where = where;
             InitializeComponent();
             isOpen = true;
             BeginWork(1);
@@ -123,6 +123,7 @@ namespace StoreUI
                 {
                     OparateFee pfee = new OparateFee();
                     TxtSearch.Focus();
+                    base.BindingContext[Mytable].EndCurrentEdit();
                     int t = 0;
                     DataRow[] SelectRow = Mytable.Select(" selec=1");
                     if (SelectRow.Length > 0)
@@ -190,7 +191,8 @@ namespace StoreUI
             }
             catch (System.Exception Exerr)
             {
-
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(Exerr.Message);
             }
         }
 
@@ -207,6 +209,7 @@ namespace StoreUI
                 if (MainList.Rows.Count > 0)
                 {
                     TxtSearch.Focus();
+                    base.BindingContext[Mytable].EndCurrentEdit();
                     int t = 0;
                     DataRow[] SelectRow = Mytable.Select(" selec=1");
                     if (SelectRow.Length > 0)
