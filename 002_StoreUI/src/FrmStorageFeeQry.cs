@@ -62,8 +62,8 @@ namespace StoreUI
         {
             StringBuilder sbStr = new StringBuilder();
 
-            if (indate_bg.Text.Length > 0) { sbStr.Append(" and t1.chdate >='" + indate_bg.Text + "'"); }
-            if (indate_ed.Text.Length > 0) { sbStr.Append(" and t1.chdate <='" + indate_ed.Text + "'"); }
+            if (indate_bg.Text.Length > 0) { sbStr.Append(" and t1.chdate >='" + indate_bg.Text.Replace("'", "''") + "'"); }
+            if (indate_ed.Text.Length > 0) { sbStr.Append(" and t1.chdate <='" + indate_ed.Text.Replace("'", "''") + "'"); }
             // The organisation condition is always appended, so the filter never spans other
             // organisations even when both dates and the name are empty.
             sbStr.Append(" and t1.orgid=" + BaseOp.Orgid.ToString());
