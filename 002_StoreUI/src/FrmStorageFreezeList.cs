@@ -64,6 +64,15 @@ namespace StoreUI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The edit forms also receive Mytable, so rebinding here replaces the table the grid
             // shows.
             MainList.DataSource = Mytable;
