@@ -87,7 +87,7 @@ namespace StoreUI
             {
                 // Single quotes are doubled so input stays inside the SQL literal: O'Neil becomes
                 // 'O''Neil'. The dates are compared as the picker's display text.
-                sb.Append("stf.indate>='" + indate_bg.Text.Replace("'", "''") + "'");
+                sb.Append("and stf.indate>='" + indate_bg.Text.Replace("'", "''") + "'");
             }
             if (indate_ed.Text.Length > 0)
             {
