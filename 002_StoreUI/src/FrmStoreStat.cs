@@ -697,7 +697,7 @@ namespace StoreUI
         private void Rbt_Now_Click(System.Object sender, System.EventArgs e)
         {
             string Strb = "";
-            Strb = "(indate >= '" + BaseOp.GetServerDateTime().AddDays(-8).ToString("yyyy-MM-dd") + " 00:00:00" + "')";
+            Strb = "(indate >= '" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + " 00:00:00" + "')";
             BeginWork(Strb);
 
         }
