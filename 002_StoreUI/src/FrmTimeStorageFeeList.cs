@@ -53,6 +53,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = this.Mytable;
             MainList.ShowSum("合计", 1);
             if (FrmMessage != null)
@@ -112,8 +121,10 @@ namespace StoreUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -124,7 +135,7 @@ namespace StoreUI
                 CallCommonService service = new CallCommonService();
                 int num = 0;
                 this.TxtSearch.Focus();
-                DataRow[] array = this.Mytable.Select(" isdel<>1");
+                DataRow[] array = this.Mytable.Select(" isdel<>1 and selec=1");
                 if (array.Length == 0)
                 {
                     BaseOp.Msg("没有记录被勾选");
@@ -243,6 +254,11 @@ namespace StoreUI
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             BaseOp.PrintReport(this.PrintSet, "仓单", "", "");
         }
 
@@ -256,7 +272,7 @@ namespace StoreUI
             string keyword = this.TxtSearch.Text.Replace("'", "''");
             if (e.KeyCode == Keys.Return && this.TxtSearch.Text.Trim() != "")
             {
-                string arg_where = " and (bill.billno like '%" + keyword + "%' or men.memo like '%" + keyword + "%' or Cs.csname like '%" + keyword + "%')";
+                string arg_where = " and (bill.billno like '%" + keyword + "%' or men.memo like '%" + keyword + "%' or Cs.csname like '%" + keyword + "%' or ow.owname like '%" + keyword + "%')";
                 this.BeginWork(arg_where);
                 this.TxtSearch.SelectAll();
             }
@@ -289,6 +305,10 @@ namespace StoreUI
         private void SelecRow(int arg_select)
         {
             long num = 0L;
+            if (this.Mytable == null)
+            {
+                return;
+            }
             foreach (DataRow dataRow in this.Mytable.Rows)
             {
                 num = ((dataRow["storeID"] == DBNull.Value) ? 0L : long.Parse(dataRow["storeID"].ToString()));
