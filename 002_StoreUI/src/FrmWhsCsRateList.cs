@@ -77,6 +77,7 @@ namespace StoreUI
         private void CreateTable()
         {
             int i = 0;
+            Dt.Rows.Clear();
 
             foreach (DataRow Dr in Mytable.Rows)
             {
