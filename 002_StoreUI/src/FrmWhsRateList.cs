@@ -56,6 +56,7 @@ namespace StoreUI
         {
             this.MainList.DataSource = Mytable; 
             if (FrmMessage != null) FrmMessage.Close();
+            if (e.Error != null) MessageBox.Show(e.Error.Message);
         }
 
         /// <summary>
@@ -102,7 +103,7 @@ namespace StoreUI
         private void TxtSearch_KeyDown(object sender, KeyEventArgs e)
         {
             // Blank or whitespace input leaves the current filter unchanged.
-            if (e.KeyCode == Keys.Return && TxtSearch.Text.Trim() != "")
+            if (e.KeyCode == Keys.Return && TxtSearch.Text.Trim() != "" && Mytable != null)
             {
                 StringBuilder strb = new StringBuilder(" whsname like '%");
                 // Single quotes are doubled so a warehouse name containing one still forms a valid
