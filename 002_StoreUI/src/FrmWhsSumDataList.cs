@@ -88,6 +88,16 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+
             #region 重取表格
 
             string Sumcol = "";
@@ -157,7 +167,7 @@ namespace StoreUI
             string T1 = DateArr[0];
             string T2 = DateArr[1];
 
-            string arg_where = " or (SBOperControl.([Status]='制单' or SBOperControl.[Status]='审核') and SBOperControl.orgid=" + BaseOp.Orgid.ToString() + " and SBOperControl.ottime>='" + T1 + "' and SBOperControl.ottime<='" + T2 + "')";
+            string arg_where = " and ((SBOperControl.[Status]='制单' or SBOperControl.[Status]='审核') and SBOperControl.orgid=" + BaseOp.Orgid.ToString() + " and SBOperControl.ottime>='" + T1 + "' and SBOperControl.ottime<='" + T2 + "')";
 
             Lbl_Show.Text = "时间从 " + T1 + " 至 " + T2;
             BeginWork(arg_where);
@@ -169,7 +179,7 @@ namespace StoreUI
             string T1 = DateArr[0];
             string T2 = DateArr[1];
 
-            string arg_where = " or (SBOperControl.([Status]='制单' or SBOperControl.[Status]='审核') and SBOperControl.orgid=" + BaseOp.Orgid.ToString() + " and SBOperControl.ottime>='" + T1 + "' and SBOperControl.ottime<='" + T2 + "')";
+            string arg_where = " and ((SBOperControl.[Status]='制单' or SBOperControl.[Status]='审核') and SBOperControl.orgid=" + BaseOp.Orgid.ToString() + " and SBOperControl.ottime>='" + T1 + "' and SBOperControl.ottime<='" + T2 + "')";
 
             Lbl_Show.Text = "时间从 " + T1 + " 至 " + T2;
             BeginWork(arg_where);
