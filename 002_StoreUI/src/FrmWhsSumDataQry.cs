@@ -52,7 +52,7 @@ namespace StoreUI
             if (feename.Text.Length > 0)
             {
                 sb.Append(" and fee_type = '" + SqlText(feename.Text) + "'");
-                StrEddate = jobdate_bg.Text;
+                StrEddate = jobdate_ed.Text.Length > 0 ? jobdate_ed.Text : StrEddate;
             }
             if (jsdw.Text.Length > 0)
             {
