@@ -53,8 +53,15 @@ namespace StoreUI
         //数据加载完毕
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
-            MainList.ShowSum("Qty,Informqty,AlQty,StillQty,vol,AlVol,StillVol,netweight,alnetWeight,Stillnetweight,grossWeight");
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+                MainList.ShowSum("Qty,Informqty,AlQty,StillQty,vol,AlVol,StillVol,netweight,alnetWeight,Stillnetweight,grossWeight");
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
@@ -76,7 +83,7 @@ namespace StoreUI
         //三十天
         private void Rbt_Thirty_Click(object sender, EventArgs e)
         {
-            string WhereStr = " and datediff(day,s.BillDate,'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "')=0";
+            string WhereStr = " and datediff(day,s.BillDate,'" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "')<=0";
             BeginWork(WhereStr);
         }
         //自助查询
