@@ -54,6 +54,15 @@ namespace StoreUI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             this.MainList.ShowSum("Qty,AlQty,Vol,AlVol,NetWeight,AlNetWeight");
             if (FrmMessage != null)
@@ -75,7 +84,7 @@ namespace StoreUI
         }
         private void Rbt_Thirty_Click(object sender, EventArgs e)//选中“一月数据”
         {
-            string MyWhere = "AND convert(char(10), a.indate, 120)='" + BaseClient.BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
+            string MyWhere = "AND convert(char(10), a.indate, 120)>='" + BaseClient.BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
             BeginWork(MyWhere);
         }
         private void Btn_Qry_Click(object sender, EventArgs e)
