@@ -104,6 +104,10 @@ namespace StoreUI
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
         #endregion ==============================================================================
 
