@@ -52,11 +52,14 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.MainList.DataSource = Mytable;
+            if (e.Error == null)
+                this.MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+                BaseOp.Msg(e.Error.Message);
         }
 
         private void Rbt_Now_Click(object sender, EventArgs e)
@@ -174,6 +177,12 @@ namespace StoreUI
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
 
             BaseOp.PrintReport(PrintSet, @"StoreUI.FrmstorageCheckPrint.frx", "", "");
