@@ -58,7 +58,14 @@ namespace StoreUI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
+            if (e.Error != null)
+            {
+                BaseClient.BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+            }
             //关闭窗体
             if (FrmMessage != null)
             {
@@ -148,7 +155,7 @@ namespace StoreUI
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { BaseClient.BaseOp.Msg(ex.Message); }
         }
         #endregion
 
