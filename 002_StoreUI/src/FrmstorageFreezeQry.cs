@@ -49,7 +49,7 @@ namespace StoreUI
             }
             if (Freezedatetime_ed.Text.Length > 0)
             {
-                strBuff.Append(" and cast(freezedatetime as datetime) <='" + SqlText(Freezedatetime_ed.Text) + "' ");
+                strBuff.Append(" and cast(freezedatetime as datetime) < dateadd(day,1,cast('" + SqlText(Freezedatetime_ed.Text) + "' as datetime)) ");
             }
             if (pdno.Text.Length > 0)
             {
