@@ -99,12 +99,18 @@ namespace StoreUI
         }
 
         /// <summary>
-        /// Runs on the UI thread. If DoWork threw, Mytable still holds the previous result, so the
-        /// grid is bound to the old rows again.
+        /// Runs on the UI thread. If DoWork threw, the error is shown and the grid is not rebound.
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
