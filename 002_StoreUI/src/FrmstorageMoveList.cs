@@ -90,11 +90,16 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.MainList.DataSource = this.Mytable;
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
+            this.MainList.DataSource = this.Mytable;
         }
 
         private void Rbt_Now_Click(object sender, EventArgs e)
@@ -235,6 +240,11 @@ namespace StoreUI
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The report is built from the dataset the worker filled, after the wait window
             // closes.
             BaseOp.PrintReport(this.PrintSet, "InUnOutSourcedWarehouse.frx", "", "");
@@ -291,9 +301,9 @@ namespace StoreUI
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-
+                BaseOp.Msg(ex.Message);
             }
         }
         protected override void Dispose(bool disposing)
