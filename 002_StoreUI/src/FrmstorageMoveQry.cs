@@ -71,7 +71,7 @@ namespace StoreUI
             }
             if (this.OutRackDate_ed.Text.Length > 0)
             {
-                sb.Append("owi.DocDate <= '" + this.OutRackDate_ed.Text.Replace("'", "''") + "1' and ");
+                sb.Append("owi.DocDate <= '" + this.OutRackDate_ed.Text.Replace("'", "''") + " 23:59:59' and ");
             }
 
             this.StrWhere = sb.ToString();
