@@ -44,7 +44,7 @@ namespace StoreUI
             ActiveControl = csname;
 
             // Rows with a blank name are left out of each choice list.
-            DtSource = BaseOp.CodeView(String.Format("select tid,brand name from bd_sku_Brand where isuse=1 and name<>''")).ToTable();
+            DtSource = BaseOp.CodeView(String.Format("select tid,brand name from bd_sku_Brand where isuse=1 and brand<>''")).ToTable();
             brand.Dt = DtSource;
             DtSource = BaseOp.CodeView(String.Format("select tid,pickname name from bd_Pd_Level where isuse=1 and pickname<>''")).ToTable();
             pdlevel.Dt = DtSource;
