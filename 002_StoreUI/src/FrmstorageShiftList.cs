@@ -241,6 +241,11 @@ namespace StoreUI
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg("打印数据加载失败：" + e.Error.Message);
+                return;
+            }
             BaseOp.PrintReport(PrintSet, "whsShift_Mid", "", "");
         }
         #endregion
