@@ -602,8 +602,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-          MainList.DataSource =Mytable;
-          this.MainList.ShowSum("sumqty,sumnetweight,sumvol,days,placenocount,amt");
+          if (e.Error != null)
+          {
+              MessageBox.Show(e.Error.Message);
+          }
+          else
+          {
+              MainList.DataSource =Mytable;
+              this.MainList.ShowSum("sumqty,sumnetweight,sumvol,days,placenocount,amt");
+          }
             if (FrmMessage != null)
             {
                 this.FrmMessage.Close();
@@ -671,7 +678,14 @@ namespace StoreUI
 
         private void WorkComputeFee_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            Mytable.Clear();
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            else
+            {
+                Mytable.Clear();
+            }
             MyLoading.Visible = false;
             this.MyLoading.Active = false;
             this.ShowText.Visible = false;
