@@ -224,6 +224,10 @@ namespace MasterUI
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (this.BoolDataChanged)
+                    {
+                        e.Cancel = true;//保存未成功，取消关闭窗体
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
