@@ -113,6 +113,8 @@ namespace MasterUI
                 if (dsl == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                        e.Cancel = true;
                 }
                 if (dsl == DialogResult.Cancel)
                 {
@@ -132,6 +134,7 @@ namespace MasterUI
             }
             // The duplicate lookup runs only when PublicClass.IsDataChanged reports binno, so
             // re-saving an existing bin under its own number passes.
+            MyBinding.EndCurrentEdit();
             if (PublicClass.IsDataChanged(MySet.Tables[0].Rows[0], "binno") && Logic.isExist(whsid, binno.Text) > 0)
             {
                 BaseOp.Msg("储位编号已存在!");
@@ -172,6 +175,7 @@ namespace MasterUI
         private void Btn_New_Click(object sender, EventArgs e)
         {
             InsertRow(whsid,ZoneID);
+            MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
             this.ActiveControl=binno;
         }
        
