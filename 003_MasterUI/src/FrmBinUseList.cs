@@ -78,6 +78,12 @@ namespace MasterUI
 		/// </summary>
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				if (FrmMessage != null) FrmMessage.Close();
+				BaseOp.Msg("获取数据异常，错误" + e.Error.Message);
+				return;
+			}
 			CreateTree();
 			// Binding happens on the UI thread after the worker ends; the tree is built first so
 			// its selection filter applies to this table.
@@ -138,6 +144,7 @@ namespace MasterUI
 		private void CreateTree()
 		{
 			ZoneID = 0;
+			TVwList.Nodes.Clear();
 			string txt;
 			string k;
 			string f;
