@@ -119,6 +119,8 @@ namespace MasterUI
                     // Yes saves before closing; No closes without saving; Cancel keeps the form
                     // open.
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged == true)
+                        e.Cancel = true;
                 }
                 if (iDialogResult == DialogResult.Cancel)
                 {
