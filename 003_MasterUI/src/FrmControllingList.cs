@@ -93,6 +93,10 @@ namespace MasterUI
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
             MainList.Focus();
         }
 
