@@ -26,6 +26,7 @@ namespace MasterUI
         public string csname = "";//大客户名称
         DataTable cstable;//大客户列表
         DataTable cssetfee;//已经存在的设置列表
+        private string pickedname = "";//列表中选中的名称
 
         public FrmCopyTo(string arg_feetype, DataTable arg_cstable, DataTable arg_cssetfee)
         {
@@ -168,6 +169,11 @@ namespace MasterUI
                 BaseOp.Msg("请选择" + Lbl_Name.Text);
                 return;
             }
+            if (csid == "" || csname != pickedname)
+            {
+                BaseOp.Msg("请选择" + Lbl_Name.Text);
+                return;
+            }
             // csid is set only when a row is picked from the list, so typed text alone leaves it
             // at its earlier value. Any existing fee setting for that csid blocks the copy.
             DataRow[] dtrow = cssetfee.Select("csid=" + csid);
@@ -199,6 +205,7 @@ namespace MasterUI
         private void csname_AfterSelector(object sender, MyComBox.AfterSelectorEventArgs e)
         {
             csid = e.Row["csid"].ToString();
+            pickedname = e.Row["csname"].ToString();
         }
     }
 }
