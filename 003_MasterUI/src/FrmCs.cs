@@ -256,6 +256,10 @@ namespace MasterUI
                 if (dr == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (this.BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {
@@ -514,9 +518,9 @@ namespace MasterUI
         {
             for (int j = 0; j < MainList.Rows.Count; j++)
             {
-                MainList["isdef", j].Value = 0;
+                MainList["isdef", j].Value = "N";
             }
-            MainList["isdef", arg_index].Value = 1;
+            MainList["isdef", arg_index].Value = "Y";
         }
 
         /// <summary>
@@ -526,9 +530,9 @@ namespace MasterUI
         {
             for (int j = 0; j < MainList.Rows.Count; j++)
             {
-                MainList["isfina", j].Value = 0;
+                MainList["isfina", j].Value = "N";
             }
-            MainList["isfina", arg_index].Value = 1;
+            MainList["isfina", arg_index].Value = "Y";
         }
 
 
@@ -557,7 +561,7 @@ namespace MasterUI
             {
                 MySet.Tables[0].Rows[0]["financecontact"] = dr[0]["linkname"];
                 MySet.Tables[0].Rows[0]["financephone"] = dr[0]["linkphone"];
-                MySet.Tables[0].Rows[0]["financeemail"] = dr[0]["linkfax"];
+                MySet.Tables[0].Rows[0]["financeemail"] = dr[0]["email"];
             }
         }
         #endregion
