@@ -126,6 +126,7 @@ namespace MasterUI
         private void Btn_Save_Click(object sender, EventArgs e)
         {
             //检查单头
+            MyBinding.EndCurrentEdit();
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
                 // A DBNull cell gives "" from ToString, so this check catches both empty and null
@@ -245,6 +246,7 @@ namespace MasterUI
             {
                 // Archiving goes straight to the database. Allowing it on a row with unsaved edits
                 // would leave those edits out of the archived record.
+                MyBinding.EndCurrentEdit();
                 DataRow row = ((DataRowView)(MainList.Rows[MainList.CurrentRow.Index].DataBoundItem)).Row;
                 //如果记录已经修改但没保存，不可以进行归档
                 if (row.RowState != DataRowState.Unchanged)
@@ -267,6 +269,10 @@ namespace MasterUI
                 if (rows > 0)
                 {
                      MainList["ConStatus", MainList.CurrentRow.Index].Value = "已归档";
+                     this.MainPanel.Enabled = false;
+                     this.Btn_TruckDel.Enabled = false;
+                     this.Btn_NotApprove.Enabled = true;
+                     this.Refresh();
                 }
             }
         }
