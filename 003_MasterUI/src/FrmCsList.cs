@@ -266,7 +266,7 @@ namespace MasterUI
 
         private void Btn_AlStop_Click(object sender, EventArgs e)
         {
-            BeginWork("isselec = 1 and isnull(groupno,'') = ''");
+            BeginWork("isUse = 'Y'");
         }
 
         private void Btn_SaveAS_Click(object sender, EventArgs e)
