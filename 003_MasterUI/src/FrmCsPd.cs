@@ -76,12 +76,17 @@ namespace MasterUI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Myset.Tables[0];
             if (FrmMessage != null)
             {
 
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
+            MainList.DataSource = Myset.Tables[0];
             MainList.Focus();
 
         }
