@@ -125,7 +125,7 @@ namespace MasterUI
             this.myLabel5.ShowBordColor = false;
             this.myLabel5.Size = new System.Drawing.Size(59, 12);
             this.myLabel5.TabIndex = 20;
-            this.myLabel5.Text = "联系电话";
+            this.myLabel5.Text = "联系人";
             this.myLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // myLabel4
@@ -149,7 +149,7 @@ namespace MasterUI
             this.myLabel3.ShowBordColor = false;
             this.myLabel3.Size = new System.Drawing.Size(59, 12);
             this.myLabel3.TabIndex = 16;
-            this.myLabel3.Text = "电子邮箱";
+            this.myLabel3.Text = "联系电话";
             this.myLabel3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // sjm
