@@ -181,6 +181,7 @@ namespace MasterUI
 
 
             Cancle = false;
+            Btn_Check.Enabled = false;
 
             Myprogress.PositionMax = MainList.Rows.Count;
             for (int i = 0; i < MainList.Rows.Count; i++)
@@ -231,7 +232,12 @@ namespace MasterUI
                 }
                 System.Threading.Thread.Sleep(200);
                 Application.DoEvents();
+                if (IsDisposed)
+                {
+                    return;
+                }
             }
+            Btn_Check.Enabled = true;
             ShowPanel.Visible = false;
             BaseOp.Msg("检测完毕如果需要更新请点击保存按钮!");
             
