@@ -887,7 +887,7 @@ namespace MasterUI
             // 
             this.myLabel6.AutoSize = true;
             this.myLabel6.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel6.Location = new System.Drawing.Point(490, 374);
+            this.myLabel6.Location = new System.Drawing.Point(686, 374);
             this.myLabel6.Name = "myLabel6";
             this.myLabel6.ShowBordColor = false;
             this.myLabel6.Size = new System.Drawing.Size(59, 12);
@@ -1020,7 +1020,7 @@ namespace MasterUI
             // 
             this.myLabel16.AutoSize = true;
             this.myLabel16.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel16.Location = new System.Drawing.Point(686, 374);
+            this.myLabel16.Location = new System.Drawing.Point(490, 374);
             this.myLabel16.Name = "myLabel16";
             this.myLabel16.ShowBordColor = false;
             this.myLabel16.Size = new System.Drawing.Size(59, 12);
