@@ -75,6 +75,7 @@ namespace MasterUI
             // than an update of the source.
             MySet.Tables[0].Rows[0].SetAdded();
             billno.Text = "";
+            MySet.Tables[0].Rows[0]["billno"] = "";
             MySet.Tables[0].Rows[0]["csId"] = DBNull.Value;
             MySet.Tables[0].Rows[0]["csname"] = DBNull.Value;
             MySet.Tables[0].Rows[0]["AddressMID"] = id;
@@ -313,7 +314,11 @@ namespace MasterUI
             {
                 DialogResult yesOrNo = BaseClient.BaseOp.Msg("审核单据?", 3);
                 if (yesOrNo == DialogResult.Yes)
+                {
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                        e.Cancel = true;
+                }
                 if (yesOrNo == DialogResult.Cancel)
                     e.Cancel = true;
             }
@@ -442,6 +447,9 @@ namespace MasterUI
 
             // InsertRow replaces MySet and rebinds every control to the fresh tables.
             InsertRow();
+            AddressMID = long.Parse(MySet.Tables[0].Rows[0]["AddressMID"].ToString());
+            MySet.Tables[0].ColumnChanged += new System.Data.DataColumnChangeEventHandler(this.AddressMTableColumnChanged);
+            MySet.Tables[2].ColumnChanged += new System.Data.DataColumnChangeEventHandler(this.AddressXTableColumnChanged);
             foreach (Control ctl in this.PanrentPanel.Controls)
             {
                 if (ctl is TextBox)
@@ -501,11 +509,13 @@ namespace MasterUI
 
                 int mRowIndex = MainList.Rows.Count;
                 DataRow mrow = BaseClient.BaseOp.AddRow(MainList, MySet.Tables[1], "DeliveryAddressM", "DeliveryAddressMID", false);
+                object mNewId = mrow["DeliveryAddressMID"];
 
                 foreach (DataColumn dc in MySet.Tables[1].Columns)
                     mrow[dc.ColumnName] = ZxRow[dc.ColumnName];
 
                 mrow["AddressMID"] = AddressMID;
+                mrow["DeliveryAddressMID"] = mNewId;
 
                 MainList.Focus();
                 MainList.CurrentCell = MainList[0, mRowIndex];
