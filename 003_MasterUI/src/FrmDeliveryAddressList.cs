@@ -39,6 +39,11 @@ namespace MasterUI
                 this.FrmMessage.Close();
             }
 
+            if (e.Error != null)
+            {
+                BaseClient.BaseOp.Msg(e.Error.Message);
+            }
+
             this.MainList.Focus();
         }
         #endregion
@@ -185,8 +190,9 @@ namespace MasterUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseClient.BaseOp.Msg(ex.Message);
             }
         }
 
