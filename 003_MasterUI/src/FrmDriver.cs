@@ -326,6 +326,7 @@ namespace MasterUI
         private void Btn_New_Click(object sender, EventArgs e)
         {
             this.InsertRow();
+            MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
 
             this.Btn_Add.Enabled = true;
             this.Btn_Del.Enabled = true;
@@ -379,7 +380,6 @@ namespace MasterUI
                 drow["driverid"] = id;
                 drow["_STATE"] = "Added";
             }
-            MySet.Tables[1].Rows.Clear();
         }
         #endregion
 
