@@ -68,6 +68,15 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             // Removing before adding leaves exactly one TableChanged subscription, even when the
             // same table instance comes back.
@@ -103,9 +112,8 @@ namespace MasterUI
             Mytable.ColumnChanged -= new System.Data.DataColumnChangeEventHandler(TableChanged);
             if (MainList.Rows.Count > 0)
             {
-                // The stamp goes on the row under the grid's current cell, which is taken to be
-                // the row being edited.
-                DataRow dr_current = ((DataRowView)MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
+                // The stamp goes on the row whose column changed.
+                DataRow dr_current = e.Row;
                 dr_current["updater"] = BaseOp.Username;
                 dr_current["updatetime"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
