@@ -180,6 +180,8 @@ namespace MasterUI
                 // InsertRow and CopyData therefore never raise the flag, which is why CopyData
                 // sets BoolDataChanged itself.
                 this.MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
+                this.MySet.Tables[1].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
+                this.MySet.Tables[2].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
                 string arg_state = this.MySet.Tables[0].Rows[0]["billstate"].ToString();
                 // A billstate of "1" locks the record. Header fields, contact and bank grids, and
                 // the save, new and delete buttons are all disabled.
@@ -213,7 +215,11 @@ namespace MasterUI
                 if (this.BoolDataChanged)
                 {
                     DialogResult rult = BaseOp.Msg("单据数据改变，是否保存?", MessageBoxButtons.YesNoCancel);
-                    if (rult == DialogResult.Yes) this.Btn_Save_Click(sender, e);
+                    if (rult == DialogResult.Yes)
+                    {
+                        this.Btn_Save_Click(sender, e);
+                        if (this.BoolDataChanged) e.Cancel = true;
+                    }
                     if (rult == DialogResult.Cancel) e.Cancel = true;
                 }
             }
@@ -419,6 +425,7 @@ namespace MasterUI
             /// </summary>
             private void MainList_CellContentClick(object sender, DataGridViewCellEventArgs e)
             {
+                if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
                 string colName = this.MainList.Columns[e.ColumnIndex].Name.ToLower();
                 if (colName == "isdef") SetDefalutLink(e.RowIndex);
                 if (colName == "isfina") SetDefalutFina(e.RowIndex);
