@@ -46,6 +46,15 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             // Totals row covers the three quantity columns; names must match the grid's
             // DataPropertyNames.
@@ -305,8 +314,10 @@ namespace MasterUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
             }
         }
 
@@ -347,8 +358,10 @@ namespace MasterUI
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
             }
         }
 
