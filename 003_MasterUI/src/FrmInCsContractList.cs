@@ -174,7 +174,7 @@ namespace MasterUI
                 {
                     long arg_id = long.Parse(MainList["CsContractID", MainList.CurrentRow.Index].Value.ToString());
 
-                    string strIsAuditing = IsAuditing(arg_id.ToString());
+                    string strIsAuditing = isAuditing(arg_id);
 
                     if (strIsAuditing == "审核")
                     {
@@ -277,7 +277,7 @@ namespace MasterUI
         private DataTable RetrieveList(string arg_where)
         {
             string s = @"
-            select case when a.isdel=1 then '废弃' else (case when a.Auditing='审核' then '审核' else '未审' end) end as  Auditing
+            select case when a.isdel=1 or a.Auditing='废弃' then '废弃' else (case when a.Auditing='审核' then '审核' else '未审' end) end as  Auditing
                 ,case when a.Taxupload=1 then '是' else '否' end as HasTaxupload
                 ,case when a.Taxupload=1 then '不显示删除' else '显示删除' end as IsShowDel
                 ,d.FileCount
