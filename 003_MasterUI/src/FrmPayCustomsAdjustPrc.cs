@@ -52,7 +52,7 @@ namespace MasterUI
                 //  修改计费数据 update  
                 if (cs_name.Text != "")
                 {
-                    condition = condition + "and cs_name='" + cs_name.Text + "' ";
+                    condition = condition + "and cs_name in ('" + string.Join("','", cs_name.Text.Split(',').Select(s => s.Replace("'", "''"))) + "') ";
                 }
                 if (feename.Text != "")
                 {
@@ -198,11 +198,11 @@ namespace MasterUI
                 {
                     if (result == "")
                     {
-                        result = "'" + det["p_name"].ToString().Replace("'", "''") + "'";
+                        result = det["p_name"].ToString();
                     }
                     else
                     {
-                        result = result + "," + "'" + det["p_name"].ToString().Replace("'", "''") + "'";
+                        result = result + "," + det["p_name"].ToString();
                     }
                 }
                 cs_name.Text = result;
