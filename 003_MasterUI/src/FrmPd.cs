@@ -205,7 +205,7 @@ namespace MasterUI
             if (BoolDataChanged)
             {
                 DialogResult _save = BaseOp.Msg("数据已经改变，是否保存数据？", 3);
-                if (_save == DialogResult.Yes) Btn_Save_Click(sender, e);
+                if (_save == DialogResult.Yes) { Btn_Save_Click(sender, e); e.Cancel = BoolDataChanged; }
                 // Cancel keeps the form open. No discards the changes.
                 if (_save == DialogResult.Cancel) e.Cancel = true;
             }
