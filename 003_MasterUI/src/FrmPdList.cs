@@ -40,6 +40,15 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The grid is rebound because DoWork replaced Mytable with a new table.
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
