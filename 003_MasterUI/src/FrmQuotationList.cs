@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Text;
 using System.Windows.Forms;
 using BaseClient;
 
@@ -47,6 +48,13 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // The grid shows the table's DefaultView, so the RowFilter set by the search box
             // filters these rows without a reload.
             MainList.DataSource = Myset.Tables[0];
@@ -127,9 +135,24 @@ namespace MasterUI
                 {
                     // Doubling single quotes keeps the typed text inside the filter literal, so
                     // O'Neil becomes 'O''Neil'. Blank input leaves the current filter as it was.
-                    this.Myset.Tables[0].DefaultView.RowFilter = "list_text like '%" + TxtSearch.Text.Replace("'", "''") + "%'";
+                    this.Myset.Tables[0].DefaultView.RowFilter = "list_text like '%" + EscapeLikeText(TxtSearch.Text) + "%'";
                 }
             TxtSearch.SelectAll();
+        }
+
+        private static string EscapeLikeText(string text)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in text)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
@@ -159,14 +182,14 @@ namespace MasterUI
 
         private void 当天数据ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string str_where = "where quotationdate>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
+            string str_where = "where quotationdate>='" + BaseOp.GetServerDateTime().ToString("yyyy-MM-dd") + "'";
 
             BeginWork(str_where);
         }
 
         private void 一个月内数据ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string str_where = "where quotationdate>='" + BaseOp.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd") + "'";
+            string str_where = "where quotationdate>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyy-MM-dd") + "'";
             BeginWork(str_where);
         }
 
