@@ -133,7 +133,7 @@ namespace MasterUI
 		    this.billdate_ed.DisabledBackColor = System.Drawing.Color.White;
 		    this.billdate_ed.DisabledForeColor = System.Drawing.Color.Black;
 		    this.billdate_ed.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Group;
-		    this.billdate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+		    this.billdate_ed.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
 		    this.billdate_ed.Location = new System.Drawing.Point(282, 117);
 		    // 
 		    // 
@@ -184,7 +184,7 @@ namespace MasterUI
 		    this.billdate_bg.DisabledBackColor = System.Drawing.Color.White;
 		    this.billdate_bg.DisabledForeColor = System.Drawing.Color.Black;
 		    this.billdate_bg.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.Group;
-		    this.billdate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+		    this.billdate_bg.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
 		    this.billdate_bg.Location = new System.Drawing.Point(71, 117);
 		    // 
 		    // 
