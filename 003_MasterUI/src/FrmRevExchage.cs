@@ -355,6 +355,10 @@ namespace MasterUI
                 if (tResult == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (this.BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (tResult == DialogResult.Cancel)
                 {
