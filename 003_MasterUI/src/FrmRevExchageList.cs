@@ -61,10 +61,17 @@ namespace MasterUI
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.MainList.DataSource = this.Mytable;
+            if (e.Error == null)
+            {
+                this.MainList.DataSource = this.Mytable;
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             this.MainList.Focus();
         }
