@@ -184,11 +184,16 @@ namespace MasterUI
             MyBinding.EndCurrentEdit();
             if (isDataChanged)
             {
-                // Yes saves and then closes, No closes without saving, Cancel keeps the form open.
+                // Yes saves and then closes, or keeps the form open if the save did not complete;
+                // No closes without saving, Cancel keeps the form open.
                 DialogResult result = BaseOp.Msg("单据已经修改,是否保存数据", 3);
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
 
                 if (result == DialogResult.Cancel)
