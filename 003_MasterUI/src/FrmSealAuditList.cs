@@ -90,7 +90,16 @@ namespace MasterUI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Runs on the thread that started the worker, so the grid can be bound here. The
-            // waiting form is closed only after the new table is shown.
+            // waiting form is closed only after the new table is shown, or when the query failed.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
