@@ -66,7 +66,7 @@ namespace MasterUI
         public FrmSealDel(long arg_SealDelid)
         {
             InitializeComponent();
-            Mytable = BaseOp.GetDt("select * from SealDel where isDel=0 AND SealDelid =" + arg_SealDelid);
+            Mytable = BaseOp.GetDt("select * from dbo.JDO_SealDel where isDel=0 AND SealDelID =" + arg_SealDelid);
             MainList.DataSource = Mytable;
             // Opening by entry ID is view-only.
             Btn_Qry.Enabled = false;
@@ -147,7 +147,7 @@ namespace MasterUI
         public int UpdateIsUse(string arg_approve)
         {
             // Resets isdoexport to 0 along with the audit value.
-            string sConn = "UPDATE dbo.JDO_SealDel SET isAuditing=" + SqlValue(arg_approve) + ",isdoexport=0    WHERE SealDelID=" + SqlValue(SealDetailID);
+            string sConn = "UPDATE dbo.JDO_SealDel SET isAuditing=" + SqlValue(arg_approve) + ",isdoexport=0    WHERE SealDetailID=" + SqlValue(SealDetailID);
             return BaseOp.ExcStr(sConn);
         }
         #endregion
