@@ -101,7 +101,7 @@ namespace MasterUI
                     {
                         WoodID = long.Parse(MainList[ColName.SealID, MainList.CurrentRow.Index].Value.ToString());
                         string str = Logic.isSealAuditing(WoodID);
-                        if (str == "未审核")
+                        if (str != "未审核")
                         {
                             BaseOp.Msg("此条已审核，不允许修改");
                             return;
@@ -332,7 +332,7 @@ namespace MasterUI
         private void Btn_StockSq_Click(object sender, EventArgs e)
         {
             string strsql = @"SELECT top 1 OrgID FROM TsUser
-                                    WHERE (UserName = '{0}')";
+                                    WHERE (OrgID = '{0}')";
 
             strsql = string.Format(strsql, Convert.ToString(BaseOp.Orgid).Replace("'", "''"));
             int Orgid = int.Parse(BaseOp.GetValue(strsql));
@@ -364,9 +364,12 @@ namespace MasterUI
 
         private void Btn_Presh_Click(object sender, EventArgs e)
         {
+            long SealID = 0;
+            if (MainList.Rows.Count > 0 && MainList.CurrentRow != null)
+                SealID = long.Parse(MainList[ColName.SealID, MainList.CurrentRow.Index].Value.ToString());
             string str=@"
 
-                        declare @ErrorDate varchar(8000)= 'Update SmBill1 SET ';
+                        declare @ErrorDate varchar(8000)= '';
                         declare  @Tablename varchar(300)= 'SmBill0';
                         select @Errordate=@ErrorDate + case min(a.name)
 						when 'UpdateTime' then ' UpdateTime = create_date, '
@@ -377,7 +380,7 @@ namespace MasterUI
 						from syscolumns  a left join syscomments  b on a.cdefault=b.id
 						inner join sysobjects c on a.id=c.id where c.xtype = 'U' and a.name in('UpdateTime','CreateTime','CreateUser','UpdateUser') and c.name=@Tablename;
 
-						select @Errordate='update SmBill0 set '+substring(@Errordate,1,len(@Errordate)-1)+' where SealID=1000 '
+						select @Errordate='update SmBill0 set '+substring(@Errordate,1,len(@Errordate)-1)+' where SealID=" + SealID.ToString() + @" '
 						Exec(@Errordate)
 ";
             BaseOp.ExcSql(str);
