@@ -127,7 +127,7 @@ namespace MasterUI
         public FrmSealMove(long arg_SealMoveid)
         {
             InitializeComponent();
-            Mytable = BaseOp.GetDt("select TB_SealMove.*,T_Employee.EMP_NAME as KeeperName,t_organize.Name as Deptname from tb_SealMove,T_Employee,T_organize  where TB_SealMove.keeper=T_Employee.Emp_Code and tb_SealMove.deptcode=t_organize.code and SealMoveid=" + arg_SealMoveid);
+            Mytable = BaseOp.GetDt("select TB_SealMove.*,T_Employee.EMP_NAME as KeeperName,t_organize.Name as Deptname from tb_SealMove inner join T_Employee on TB_SealMove.keeper=T_Employee.Emp_Code left join T_organize on tb_SealMove.deptcode=t_organize.code where SealMoveid=" + arg_SealMoveid);
             MainList.DataSource = Mytable;
             Btn_Qry.Enabled = false;
         }
