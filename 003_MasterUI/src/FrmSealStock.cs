@@ -30,7 +30,7 @@ namespace MasterUI
             Newrow["keeper"] = BaseOp.Username;
             // Stored as text in the same yyyy-MM-dd form the date picker shows.
             Newrow["billdate"] = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
-            Newrow["comedate"] = BaseOp.Username;
+            Newrow["comedate"] = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
             Newrow["folio"] = BaseOp.GetServerDateTime();
             Newrow["state"] = "0";
             Newrow["pdname"] = "";
