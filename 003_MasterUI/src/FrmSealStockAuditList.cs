@@ -76,6 +76,15 @@ namespace MasterUI
             // RunWorkerCompleted is raised on the UI thread because the worker was started from
             // it. That is why the grid can be bound here, while DoWork only fills Mytable. The
             // table is bound before the message form closes.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
