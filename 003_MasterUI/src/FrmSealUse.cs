@@ -141,7 +141,7 @@ namespace MasterUI
             // A bill number is drawn only when the shown record has none.
             if (billno.Text == "")
             {
-                Mytable.Rows[0]["billno"] = BaseClient.BaseOp.GetBillNo("tb_SealUse");//单据
+                ((DataRowView)MyBinding.Current)["billno"] = BaseClient.BaseOp.GetBillNo("tb_SealUse");//单据
             }
             // Pushes pending text-box edits into the DataRow; without it SaveRow would miss the
             // latest typed values.
