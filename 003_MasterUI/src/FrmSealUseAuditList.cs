@@ -39,7 +39,10 @@ namespace MasterUI
 
         void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
+            if (e.Error != null)
+            { BaseOp.Msg(e.Error.Message); }
+            else
+            { MainList.DataSource = Mytable; }
             if (FrmMessage != null)
             { FrmMessage.Close(); }
         }
