@@ -81,13 +81,18 @@ namespace MasterUI
       
         private void MyWork_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            // The argument is used as the org_id value with quotes doubled. For example, an empty
-            // string selects rows whose org_id is ''. The search text built in TxtSearch_KeyDown
-            // is also passed here and is matched against org_id as a literal value.
-            string orgId = Convert.ToString(e.Argument) ?? "";
+            // Rows are limited to the current org_id. A non-empty argument, such as the search
+            // condition built in TxtSearch_KeyDown, is added as an extra condition.
+            string orgId = (Convert.ToString(BaseOp.Orgid) ?? "").Replace("'", "''");
+            string arg_where = Convert.ToString(e.Argument) ?? "";
+            string sql = "select * from totalsetdecl where (org_id = '" + orgId + "' )";
+            if (arg_where.Trim().Length > 0)
+            {
+                sql += " and (" + arg_where + ")";
+            }
             // This runs on the worker thread and only assigns the field. Binding happens in
             // RunWorkerCompleted on the UI thread.
-            Mytable = BaseOp.GetDt("select * from totalsetdecl where (org_id = '" + orgId.Replace("'", "''") + "' )");
+            Mytable = BaseOp.GetDt(sql);
         }
         /// <summary>
         /// 线程完成后执行的方法
