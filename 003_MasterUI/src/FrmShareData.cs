@@ -105,9 +105,12 @@ namespace MasterUI
                 DialogResult drs = BaseOp.Msg(MessCommon.SaveOrNot, 3);
                 if (drs == DialogResult.Yes)
                 {
-                    // If this save fails validation the form still closes, since Cancel is only
-                    // set for the Cancel answer.
+                    // If this save fails, the form stays open so the edits are not lost.
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (drs == DialogResult.Cancel)
                 {
