@@ -54,8 +54,15 @@ namespace MasterUI
         {
             // The grid is rebound to the newly loaded table, and SetAllEnabled(true) puts every
             // row back into the locked state.
-            MainList.DataSource = Myset.Tables[0];
-            SetAllEnabled(true);
+            if (e.Error == null)
+            {
+                MainList.DataSource = Myset.Tables[0];
+                SetAllEnabled(true);
+            }
+            else
+            {
+                MessageBox.Show(e.Error.Message);
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
