@@ -148,6 +148,10 @@ namespace MasterUI
                 {
                     //保存数据
                     this.Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
@@ -356,7 +360,11 @@ namespace MasterUI
             BoolDataChanged = true;
 
             // DataRow.SetAdded is allowed only while the row is Unchanged and throws otherwise, so
-            // Save As expects the header row to have no pending edits when clicked.
+            // pending edits are accepted first.
+            if (MySet.Tables[0].Rows[0].RowState == DataRowState.Modified || MySet.Tables[0].Rows[0].RowState == DataRowState.Added)
+            {
+                MySet.Tables[0].Rows[0].AcceptChanges();
+            }
             MySet.Tables[0].Rows[0].SetAdded();
             //海关编码
             MySet.Tables[0].Rows[0]["Tradeno"]="";
@@ -372,6 +380,10 @@ namespace MasterUI
             foreach (DataRow row in MySet.Tables[1].Rows)
             {
                 long pkid = BaseOp.GetTableId("TradeTs");
+                if (row.RowState == DataRowState.Modified || row.RowState == DataRowState.Added)
+                {
+                    row.AcceptChanges();
+                }
                 row.SetAdded();
                 row["pkid"] = pkid;               
                 row["Tradeid"] = MySet.Tables[0].Rows[0]["Tradeid"];
