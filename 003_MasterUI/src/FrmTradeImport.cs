@@ -459,6 +459,23 @@ namespace MasterUI
                         }
                     }
                     sw.WriteLine(str);
+                    //写内容
+                    for (int i = 0; i < dgv.Rows.Count; i++)
+                    {
+                        str = "";
+                        for (int j = 0; j < dgv.ColumnCount; j++)
+                        {
+                            if (j == 0 && dgv.Columns[j].Visible)
+                            {
+                                str = Convert.ToString(dgv.Rows[i].Cells[j].Value);
+                            }
+                            if ((j > 0) && dgv.Columns[j].Visible)
+                            {
+                                str += "," + Convert.ToString(dgv.Rows[i].Cells[j].Value);
+                            }
+                        }
+                        sw.WriteLine(str);
+                    }
                     // The writer and stream are closed before the prompt, so the file is complete
                     // before Process.Start opens it.
                     sw.Close();
