@@ -544,6 +544,12 @@ namespace MasterUI
         {
             // Rebinding replaces whatever the grid showed before, including the add/edit table,
             // with the result of the last query.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) { FrmMessage.Close(); }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (FrmMessage != null) { FrmMessage.Close(); }
             MainList.Focus();
