@@ -56,15 +56,19 @@ namespace MasterUI
             }
             if (this.Txt_handno.Text != "")
             {
-                ww.Append("and Hand_No like '%" + SqlText(this.Txt_handno.Text) + "%' order by Hand_No ");
+                ww.Append("and Hand_No like '%" + SqlText(this.Txt_handno.Text) + "%' ");
             }
             if (this.txt_handtype.Text != "")
             {
-                ww.Append("and Hand_Type like '%" + SqlText(this.txt_handtype.Text) + "%' order by Hand_No ");
+                ww.Append("and Hand_Type like '%" + SqlText(this.txt_handtype.Text) + "%' ");
             }
             if (this.txt_Tradelinker.Text != "")
             {
                 ww.Append("and Tradelinker  like '%" + SqlText(this.txt_Tradelinker.Text) + "%' ");
+            }
+            if (this.Txt_handno.Text != "" || this.txt_handtype.Text != "")
+            {
+                ww.Append("order by Hand_No ");
             }
             StrWhere = ww.ToString();
             // Only the query button returns OK, which tells the caller StrWhere holds the new
