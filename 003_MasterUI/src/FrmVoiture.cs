@@ -174,7 +174,7 @@ namespace MasterUI
         private System.Data.DataSet MySet;
 
         /// <summary>
-        /// Set by Frm_ColumnChanged and cleared after a successful save. FormClosing reads it to
+        /// Set by Frm_ColumnChanged and Frm_DriverRowChanged and cleared after a successful save. FormClosing reads it to
         /// decide whether to offer saving.
         /// </summary>
         private bool isChanged;
@@ -1382,6 +1382,13 @@ namespace MasterUI
             this.MySet.Tables[0].ColumnChanged += new System.Data.DataColumnChangeEventHandler(Frm_ColumnChanged);
         }
 
+        private void Frm_DriverRowChanged(object sender, System.Data.DataRowChangeEventArgs e)
+        {
+            Btn_SaveAs.Enabled = false;
+            Btn_New.Enabled = false;
+            this.isChanged = true;
+        }
+
         private void Frm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Pending control edits are committed first, so a value still being typed raises
@@ -1389,11 +1396,15 @@ namespace MasterUI
             this.MyBinding.EndCurrentEdit();
             if (this.isChanged)
             {
-                // Yes saves and then closes. Cancel keeps the form open. No closes without saving.
+                // Yes saves and then closes, or keeps the form open if the save does not succeed. Cancel keeps the form open. No closes without saving.
                 System.Windows.Forms.DialogResult dr = BaseOp.Msg("当前数据已修改，是否需要保存?", 3);
                 if (dr == System.Windows.Forms.DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (this.isChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == System.Windows.Forms.DialogResult.Cancel)
                 {
@@ -1489,6 +1500,8 @@ namespace MasterUI
             // The handler is attached only after the constructor has bound and filled the row.
             // Loading the record therefore does not count as an edit.
             this.MySet.Tables[0].ColumnChanged += new System.Data.DataColumnChangeEventHandler(Frm_ColumnChanged);
+            this.MySet.Tables[1].RowChanged += new System.Data.DataRowChangeEventHandler(Frm_DriverRowChanged);
+            this.MySet.Tables[1].RowDeleted += new System.Data.DataRowChangeEventHandler(Frm_DriverRowChanged);
             string OpType = this.MySet.Tables[0].Rows[0]["OpType"].ToString();
             // A row marked "Modify" opens read-only: the vehicle fields, Save and driver editing
             // are all locked. New or Save As unlocks them.
@@ -1510,6 +1523,9 @@ namespace MasterUI
         private void Btn_New_Click(object sender, System.EventArgs e)
         {
             this.InsertRow();
+            this.MySet.Tables[0].ColumnChanged += new System.Data.DataColumnChangeEventHandler(Frm_ColumnChanged);
+            this.MySet.Tables[1].RowChanged += new System.Data.DataRowChangeEventHandler(Frm_DriverRowChanged);
+            this.MySet.Tables[1].RowDeleted += new System.Data.DataRowChangeEventHandler(Frm_DriverRowChanged);
             Btn_Add.Enabled = true;
             Btn_Del.Enabled = true;
             Btn_New.Enabled = false;
