@@ -12,6 +12,7 @@ namespace MasterUI
     {
         FrmMessage FrmMessage;
         public DataTable Mytable;
+        string PendingWhere;
         OparateVoiture Logic = new OparateVoiture();
         public FrmVoitureList()
         {
@@ -27,6 +28,10 @@ namespace MasterUI
                 MyWork.RunWorkerAsync(Arg_where);//默认入口函数
                 MyWork.WorkerReportsProgress = true;
             }
+            else
+            {
+                PendingWhere = Arg_where;
+            }
         }
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -35,10 +40,19 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message);
+            else
+                MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (PendingWhere != null)
+            {
+                string NextWhere = PendingWhere;
+                PendingWhere = null;
+                BeginWork(NextWhere);
             }
         }
 
@@ -180,9 +194,12 @@ namespace MasterUI
 
         private void TxtSearch_KeyDown(object sender, KeyEventArgs e)//绑定搜索
         {
-            string SearchText = TxtSearch.Text.Replace("'", "''");
-            string WhereString = " WHERE Voiture.IsDel=0 and ( carno like '%"+SearchText+"%' OR drivename LIKE '%"+SearchText+"%') ";
-            BeginWork(WhereString);
+            BeginInvoke(new Action(() =>
+            {
+                string SearchText = TxtSearch.Text.Replace("'", "''");
+                string WhereString = " WHERE Voiture.IsDel=0 and ( carno like '%"+SearchText+"%' OR drivename LIKE '%"+SearchText+"%') ";
+                BeginWork(WhereString);
+            }));
         }
 
         private void Btn_Check_Click(object sender, EventArgs e)
