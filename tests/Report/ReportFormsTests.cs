@@ -127,6 +127,24 @@ namespace Tests.Report
             }
         }
 
+        // 应收账龄分析表 for customer Cs leaves out a customer whose number merely ends in Cs's.
+        [Test]
+        public void AgeingReportShowsTheEnteredCustomerOnly()
+        {
+            string other = "X" + Cs, fee = Id("fee_m");
+            Sql("insert into fee_m (fee_mid, csno, csname, feedate, fee_no, orgid, isdel) values (@p0, @p1, @p1, @p2, 'F2', @p3, 0)", fee, other, Today.ToString("yyyy-MM-dd"), BaseOp.Orgid.ToString());
+            Sql("insert into fee_d (fee_did, fee_mid, csname, feetype, feename, currency, amt, alpay, still_amt, isdel) values (@p0, @p1, @p2, '应收', 'X', 'RMB', 7, 0, 7, 0)",
+                Id("fee_d"), fee, other);
+            DataTable t = Report("FrmGatheringAccount", frm =>
+            {
+                Text(frm, "Stype", "应收账龄分析表");
+                Text(frm, "csno", Cs);
+                FormProbe.Field<global::MyControls.MyDateTimePaicker>(frm, "date_bg").Value = Today.AddDays(-1);
+                FormProbe.Field<global::MyControls.MyDateTimePaicker>(frm, "date_ed").Value = Today.AddDays(1);
+            });
+            Assert.That(t.Rows.Cast<DataRow>().Select(r => r["csno"].ToString()), Is.EqualTo(new[] { Cs }));
+        }
+
         // A subject sums its sub-subjects' lines; balances fall on the debit or the credit side.
         [Test]
         public void SubjectBalance()

@@ -326,6 +326,50 @@ namespace Tests.Store
             Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(1));
         }
 
+        /// <summary>A bill saved as 入库通知单 saves it, its createtime then moved back the given days.</summary>
+        private static long SavedBill(int daysago)
+        {
+            OparateInStore logic = new OparateInStore();
+            DataSet ds = logic.AddRow("");
+            ds.Tables[0].Rows[0]["csname"] = "IOCS1";
+            Assert.That(logic.SaveData(ds), Is.EqualTo(1));
+            long storeid = Convert.ToInt64(ds.Tables[0].Rows[0]["storeid"]);
+            Sql("update store set createtime=getdate()-" + daysago + " where storeid=@p0", storeid);
+            return storeid;
+        }
+
+        // 场站入库 › 三天内数据: a bill of yesterday is listed, one of five days ago is not
+        [Test]
+        public void ReturnListShowsTheLastThreeDays()
+        {
+            long recent = SavedBill(1), old = SavedBill(5);
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInReturnStoreList"));
+            long mark = ServerLog.Mark();
+            StoreForms.Click(list, "Rbt_Three_Click");
+
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            long[] shown = ((DataTable)StoreForms.Field(list, "Mytable")).Select("storeid is not null").Select(r => Convert.ToInt64(r["storeid"])).ToArray();
+            Assert.That(shown, Has.Member(recent));
+            Assert.That(shown, Has.No.Member(old));
+        }
+
+        // 场站入库 › 删除 refuses an audited (94) bill, as its other delete does
+        [Test]
+        public void AuditedBillIsNotDeletedFromReturnList()
+        {
+            long storeid = SavedBill(0);
+            Sql("update store set auditing='94' where storeid=@p0", storeid);
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInReturnStoreList"));
+            StoreForms.Click(list, "Rbt_Now_Click");
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["storeID"].Value.ToString() == storeid.ToString()).Cells["csname"];
+            StoreForms.Messages.Clear();
+            StoreForms.Click(list, "Btn_Del_Click_1");
+
+            Assert.That(StoreForms.Messages.Last(), Does.Contain("审校"));
+            Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(1));
+        }
+
         [Test]
         public void BondedBillIsDeletedFromItsList()
         {
@@ -395,6 +439,20 @@ namespace Tests.Store
             Assert.That(new OparateBsStore().isApprove(storeid), Is.EqualTo("True"));
         }
 
+        // 保税仓储费 › 当天: a bonded 入库单 of today is listed
+        [Test]
+        public void TodaysBondedBillIsListedInBondedStorageFees()
+        {
+            long storeid = BaseOp.GetTableId("store");
+            Sql("insert into bsstore(storeid,billtype,billno,indate,csname,isdel) values(@p0,'8302',@p1,getdate(),'IOCS1',0)", storeid, "BSFEE" + storeid);
+            long mark = ServerLog.Mark();
+            Form list = StoreForms.Open(() => new StoreUI.FrmBsWhsFeeStat());
+            StoreForms.Click(list, "Rbt_Now_Click");
+
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(((DataTable)StoreForms.Field(list, "Mytable")).Rows.Cast<DataRow>().Select(r => r["storeid"].ToString()), Has.Member(storeid.ToString()));
+        }
+
         [Test]
         public void InboundCheckFindsANoticeByItsNumber()
         {
@@ -417,6 +475,20 @@ namespace Tests.Store
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             DataGridView grid = (DataGridView)StoreForms.Field(frm, "MainList");
             Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["barcode"].Value.ToString()), Is.EquivalentTo(new[] { billno + "-0", billno + "-1" }));
+        }
+
+        // 出入库关联 › 30天内数据: stock taken in ten days ago is listed
+        [Test]
+        public void StockOfTheLastThirtyDaysIsListedInInOutStoreRelation()
+        {
+            long storeid = BaseOp.GetTableId("store"), trackid = BaseOp.GetTableId("storage");
+            Sql("insert into storage(trackid,storeid,billno,indate,csname,inqty,qty,isdel) values(@p0,@p1,'IOREL',getdate()-10,'IOCS1',5,5,0)", trackid, storeid);
+            long mark = ServerLog.Mark();
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInOutStoreRelate"));
+            StoreForms.Click(list, "Rbt_Thirty_Click");
+
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(((DataTable)StoreForms.Field(list, "Mytable")).Rows.Cast<DataRow>().Select(r => r["trackid"].ToString()), Has.Member(trackid.ToString()));
         }
 
         // 入出库关联 › 当天: today's notices, with the totals row under 件数, 体积, 净重 and 毛重 (their columns' own names)
