@@ -79,5 +79,103 @@ namespace Tests.Store
                 StoreForms.CloseAll();
             }
         }
+
+        /// <summary>Runs a statement with its values as parameters @p0, @p1, ...</summary>
+        private static void ListSql(string sql, params object[] values)
+        {
+            string[] names = new string[values.Length], texts = new string[values.Length];
+            for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }
+            global::BaseClient.BaseOp.ExcSqlP(sql, names, texts);
+        }
+
+        private static System.Data.DataTable ListTable(Form frm)
+        {
+            return (System.Data.DataTable)StoreForms.Field(frm, "Mytable");
+        }
+
+        [Test]
+        public void OutReturnListTodayShowsTodaysBill()
+        {
+            // 出库退货单列表's 今天 (FrmOutReturnStoreList.Bnt_today_Click) lists the return bills dated today
+            StoreForms.Start();
+            long id = global::BaseClient.BaseOp.GetTableId("outstore");
+            ListSql("insert into outstore(storeid,billtype,billno,indate,isdel,orgid) values(@p0,'6000',@p1,getdate(),0,1)", id, "RT" + id);
+            Form frm = StoreForms.Open(() => new StoreUI.FrmOutReturnStoreList());
+            try
+            {
+                StoreForms.Click(frm, "Bnt_today_Click");
+                Assert.That(ListTable(frm).Select("storeid=" + id), Has.Length.EqualTo(1));
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
+
+        [Test]
+        public void ReturnStoreStatThirtyDaysShowsRecentBill()
+        {
+            // 退仓入库统计's 30天 (FrmReturnStoreStat.Rbt_Thirty_Click) lists a bill of ten days ago
+            StoreForms.Start();
+            long sid = global::BaseClient.BaseOp.GetTableId("store"), did = global::BaseClient.BaseOp.GetTableId("storedetail");
+            ListSql("insert into store(storeid,billno,billtype,indate,companytype,isdel,orgid) values(@p0,@p1,'2000',dateadd(dd,-10,getdate()),'T',0,1)", sid, "RS" + sid);
+            ListSql("insert into storedetail(storedetailid,storeid,trackid,pdno,pdname,qty,isdel) values(@p0,@p1,@p0,'RSP','退仓货',3,0)", did, sid);
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmReturnStoreStat"));
+            try
+            {
+                StoreForms.Click(frm, "Rbt_Thirty_Click");
+                Assert.That(ListTable(frm).Select("storedetailid=" + did), Has.Length.EqualTo(1));
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
+
+        [Test]
+        public void PickTipListSearchFindsSealNo()
+        {
+            // 拣货提示's search box (FrmPickTipList.TxtSearch_KeyDown, Enter) finds the tips of a seal number
+            StoreForms.Start();
+            long id = global::BaseClient.BaseOp.GetTableId("t_picktip");
+            ListSql("insert into t_picktip(picktipid,id,sealno,pdno,qty,orgid,createtime) values(@p0,@p1,@p2,'P1',1,1,getdate())", id, id, "PT" + id);
+            long mark = ServerLog.Mark();
+            Form frm = StoreForms.Open(() => new StoreUI.FrmPickTipList());
+            try
+            {
+                Control box = (Control)StoreForms.Field(frm, "TxtSearch");
+                box.Text = "PT" + id;
+                frm.GetType().GetMethod("TxtSearch_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(frm, new object[] { box, new KeyEventArgs(Keys.Enter) });
+                StoreForms.Pump(frm);
+                Assert.That(ServerLog.FailedSince(mark), Is.Empty, "statements the server failed");
+                Assert.That(ListTable(frm).Select("picktipid=" + id), Has.Length.EqualTo(1));
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
+
+        [Test]
+        public void SendListExportWithNothingTickedKeepsRows()
+        {
+            // 发货单列表's 导出选择行 (FrmSendList.Btn_OutSelect_Click) with no row ticked: a message, and the list as it was
+            StoreForms.Start();
+            long id = global::BaseClient.BaseOp.GetTableId("sendstore");
+            ListSql("insert into sendstore(id,billtype,bill_no,indate,isdel) values(@p0,3033,@p1,getdate(),0)", id, "SD" + id);
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmSendList"));
+            try
+            {
+                StoreForms.Click(frm, "Btn_OutSelect_Click");
+                Assert.That(StoreForms.Messages, Has.Some.Contains("没有导出记录"));
+                Assert.That(ListTable(frm).DefaultView.RowFilter, Is.Empty);
+                Assert.That(ListTable(frm).DefaultView.Count, Is.GreaterThan(0));
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
     }
 }
