@@ -116,6 +116,64 @@ namespace Tests.Master
             list.Dispose();
         }
 
+        // 报价单 › 当天数据: today's quotations only, not the month that the list opens with
+        [Test]
+        public void TodaysQuotationsOnlyAreListedForToday()
+        {
+            MasterForms.Start();
+            string no = Unique("Q");
+            global::BaseClient.BaseOp.ExcSql("insert into quotation (quotationid, orgid, quotationno, quotationdate, isdel) values ("
+                + no.Substring(1) + "1, " + global::BaseClient.BaseOp.Orgid + ", '" + no + "A', getdate(), 0), ("
+                + no.Substring(1) + "2, " + global::BaseClient.BaseOp.Orgid + ", '" + no + "B', getdate() - interval '10 days', 0)");
+            Form list = MasterForms.Open("FrmQuotationList");
+            MasterForms.Click(list, "当天数据ToolStripMenuItem_Click");
+            DataTable shown = ((DataSet)MasterForms.Field(list, "Myset")).Tables[0];
+            Assert.That(shown.Select("quotationno='" + no + "A'"), Has.Length.EqualTo(1), "today's quotation");
+            Assert.That(shown.Select("quotationno='" + no + "B'"), Is.Empty, "a quotation of ten days ago");
+            list.Dispose();
+        }
+
+        // 封条登记 › 删除: an unaudited seal is deleted
+        [Test]
+        public void UnauditedSealIsDeleted()
+        {
+            MasterForms.Start();
+            string id = Unique("");
+            global::BaseClient.BaseOp.ExcSql("insert into tb_seal (sealid, orgid, sealno, isauditing, updatetime, isdel) values ("
+                + id + ", " + global::BaseClient.BaseOp.Orgid + ", 'S" + id + "', '未审核', getdate(), 0)");
+            Form list = MasterForms.Open("FrmSealList");
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (row.Cells["SealID"].Value.ToString() == id)
+                {
+                    grid.CurrentCell = row.Cells["Sealno"];
+                }
+            }
+            Assert.That(grid.CurrentRow.Cells["SealID"].Value.ToString(), Is.EqualTo(id), "the seal is the current row");
+            MasterForms.Click(list, "Btn_Del_Click");
+            Assert.That(MasterForms.Messages, Is.EqualTo(new[] { "确定删除选择的记录么？" }));
+            Assert.That(global::BaseClient.BaseOp.GetValue("select count(*) from tb_seal where sealid = " + id), Is.EqualTo("0"));
+            list.Dispose();
+        }
+
+        // 物品资料 › 关闭 › 是 without a 物料号: the save stops at the missing number and the form stays open
+        [Test]
+        public void ProductFormStaysOpenWhenItsSaveOnClosingStops()
+        {
+            MasterForms.Start();
+            Form list = MasterForms.Open("FrmPdList");
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmPd", edit =>
+            {
+                Set(edit, "pdname", "测试物品");
+                edit.Close();
+                MasterForms.Pump(edit);
+                Assert.That(MasterForms.Messages, Is.EqualTo(new[] { "数据已经改变，是否保存数据？", "物料号不可以空，请输入物料号！" }));
+                Assert.That(edit.IsDisposed || !edit.Visible, Is.False, "the form with the unsaved product is still open");
+            });
+            list.Dispose();
+        }
+
         [Test]
         public void ProductSavedAndFound()
         {
