@@ -162,10 +162,29 @@ namespace Tests.Store
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             long storeid = Convert.ToInt64(head["storeid"]);
             Assert.That(BaseOp.GetValue("select csname from store where storeid=" + storeid), Is.EqualTo("IOCS1"));
+            // the head's bin is the first line's
+            Assert.That(BaseOp.GetValue("select placeno from store where storeid=" + storeid), Is.EqualTo("TZ-01"));
             Assert.That(Num("select count(*) from storedetail where storeid=@p0 and placeno='TZ-01'", storeid), Is.EqualTo(2));
             Assert.That(Num("select sum(qty) from storage where storeid=@p0", storeid), Is.EqualTo(21));
             // the saved bill reaches the list it was entered from
             Assert.That(((DataTable)StoreForms.Field(list, "Mytable")).Select("storeid=" + storeid), Has.Length.EqualTo(1));
+        }
+
+        // 入库通知单 › 复制: the current line copied and the bill saved again holds the copy as a line of its own
+        [Test]
+        public void CopiedLineIsSavedAsANewLine()
+        {
+            Form list;
+            StoreUI.FrmNewInstore frm;
+            long storeid = Convert.ToInt64(EnterNotice("IOCS1", out list, out frm)["storeid"]);
+            long mark = ServerLog.Mark();
+            StoreForms.Click(frm, "Btn_Copy_Click");
+            StoreForms.Click(frm, "Btn_Save_Click");
+
+            Assert.That(Problems(), Is.Empty);
+            Assert.That(StoreForms.Messages, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Num("select count(distinct storedetailid) from storedetail where storeid=@p0", storeid), Is.EqualTo(3));
         }
 
         [Test]
@@ -193,10 +212,13 @@ namespace Tests.Store
             Form list;
             AffirmList(storeid, out list);
             long mark = ServerLog.Mark();
+            // entered at 10:00 today
+            BaseOp.ExcSql("update store set indate='" + DateTime.Today.ToString("yyyy-MM-dd") + " 10:00' where storeid=" + storeid);
             // 查询: today's bills of customer IOCS2
             StoreForms.OnDialog = f =>
             {
                 ((Control)StoreForms.Field(f, "indate_bg")).Text = DateTime.Today.ToString("yyyy-MM-dd");
+                ((Control)StoreForms.Field(f, "indate_ed")).Text = DateTime.Today.ToString("yyyy-MM-dd");
                 ((Control)StoreForms.Field(f, "csname")).Text = "IOCS2";
                 StoreForms.Click(f, "Btn_Find_Click");
             };

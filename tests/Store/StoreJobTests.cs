@@ -209,6 +209,30 @@ namespace Tests.Store
             Assert.That(Num("select sumqty from sendstoredetail where id=" + id + " and outstoreid=" + outstore), Is.EqualTo(3));
         }
 
+        // 发货通知单 › 修改 (FrmSendList opens FrmNewSend on the note): an unaudited note ("F") opens for editing,
+        // one FrmSendList has audited ("T") opens locked
+        [Test]
+        public void SavedDispatchNoteIsEditableUntilAudited()
+        {
+            string pdno = NewPdno();
+            Inbound(pdno, 10, 7);
+            long outstore = Outbound(pdno, 3, 7);
+            OparateSendStore logic = new OparateSendStore();
+            DataSet ds = logic.BecomeSend("7", outstore.ToString());
+            Assert.That(logic.SaveData(ds), Is.Not.EqualTo(-1));
+            long id = Convert.ToInt64(ds.Tables[0].Rows[0]["id"]);
+
+            Form frm = StoreForms.Open(() => new StoreUI.FrmNewSend(id, null));
+            Assert.That(((DataGridView)StoreForms.Field(frm, "MainList")).ReadOnly, Is.False, "unaudited");
+            Assert.That(((Control)StoreForms.Field(frm, "Btn_AddPd")).Enabled, Is.True, "unaudited");
+            StoreForms.CloseAll();
+            Assert.That(logic.Approve(id, "T"), Is.GreaterThan(0));
+            frm = StoreForms.Open(() => new StoreUI.FrmNewSend(id, null));
+            Assert.That(((DataGridView)StoreForms.Field(frm, "MainList")).ReadOnly, Is.True, "audited");
+            Assert.That(((Control)StoreForms.Field(frm, "Btn_AddPd")).Enabled, Is.False, "audited");
+            Assert.That(StoreForms.Problems, Is.Empty);
+        }
+
         // 物流运费利润统计 › 查询: FrmstorePriQry's fields, whose condition names the bill a. and e. and the customer b.,
         // find the inbound bill typed in
         [Test]
