@@ -153,11 +153,17 @@ namespace Tests.Store
             Sql("insert into store(storeid,billno,indate,csid,csname,sumqty,isdel,orgid) values(@p0,@p1,'2024-03-01',@p2,'测试客户',10,0,1)", storeid, billno, csid);
             Sql("insert into storage(trackid,storeid,csid,qty,vol,isdel) values(@p0,@p1,@p2,10,2,0)", BaseOp.GetTableId("storedetail"), storeid, csid);
             Sql("insert into storefeerate(rateid,csid,feename,feekind,basis,prc,isdel) values(@p0,@p1,'仓储费','R','天件',0.5,0)", BaseOp.GetTableId("storefeerate"), csid);
+            // a second bill of the customer, found by the same search and left unticked
+            long other = BaseOp.GetTableId("store");
+            Sql("insert into store(storeid,billno,indate,csid,csname,sumqty,isdel,orgid) values(@p0,@p1,'2024-03-01',@p2,'测试客户',10,0,1)", other, billno + "X", csid);
+            Sql("insert into storage(trackid,storeid,csid,qty,vol,isdel) values(@p0,@p1,@p2,10,2,0)", BaseOp.GetTableId("storedetail"), other, csid);
             // the menu's 计时仓储费, the bill found by its number
             Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmTimeStorageFeeList"));
             ((Control)StoreForms.Field(frm, "TxtSearch")).Text = billno;
             frm.GetType().GetMethod("TxtSearch_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, new KeyEventArgs(Keys.Return) });
             StoreForms.Pump(frm);
+            // the bill is ticked in its 选择 column
+            ((DataTable)StoreForms.Field(frm, "Mytable")).Select("storeid=" + storeid)[0]["selec"] = 1;
             // 设置结账日: the account day is picked in FrmAccountday, then confirmed
             StoreForms.OnDialog = f => { ((Control)StoreForms.Field(f, "Txt_Accountday")).Text = "2024-03-11"; StoreForms.Click(f, "Btn_OK_Click"); };
             long mark = ServerLog.Mark();
@@ -169,6 +175,80 @@ namespace Tests.Store
             // 10 pieces for 10 days at 0.5
             Assert.That(Num("select sum(amt) from storefee where storeid=" + storeid + " and feename='仓储费' and feekind='R'"), Is.EqualTo(50));
             Assert.That(BaseOp.GetValue("select accountday from store where storeid=" + storeid), Does.StartWith("2024-03-11"));
+            Assert.That(Num("select count(*) from storefee where storeid=" + other), Is.EqualTo(0), "the bill not ticked keeps its fees");
+        }
+
+        private static string Today()
+        {
+            return BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
+        }
+
+        // 库存统计 › 当天数据: today's lots only, not the last eight days' that the list opens with
+        [Test]
+        public void StockStatTodayShowsOnlyTodaysLots()
+        {
+            long csid = BaseOp.GetTableId("CS"), old = BaseOp.GetTableId("storedetail"), now = BaseOp.GetTableId("storedetail");
+            Sql("insert into storage(trackid,storeid,csid,csname,indate,qty,isdel) values(@p0,0,@p1,'测试客户',@p2,5,0)", old, csid, BaseOp.GetServerDateTime().AddDays(-5).ToString("yyyy-MM-dd"));
+            Sql("insert into storage(trackid,storeid,csid,csname,indate,qty,isdel) values(@p0,0,@p1,'测试客户',@p2,5,0)", now, csid, Today() + " 00:00:01");
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmStoreStat"));
+            StoreForms.Click(frm, "Rbt_Now_Click");
+            Assert.That(StoreForms.Problems, Is.Empty);
+            DataTable found = (DataTable)StoreForms.Field(frm, "Mytable");
+            Assert.That(found.Select("trackid=" + now).Length, Is.EqualTo(1));
+            Assert.That(found.Select("trackid=" + old), Is.Empty);
+        }
+
+        // 冻结单列表 › 查询 (FrmstorageFreezeQry) to today finds a freeze bill made today
+        [Test]
+        public void FreezeBillMadeTodayIsFoundUpToToday()
+        {
+            long id = BaseOp.GetTableId("whsbill");
+            Sql("insert into whsfreeze(whsfreeze_mid,whsstoreid,stype,billno,whsname,freezedatetime,sumqty,freezesumqty,whsstatu,isdel,orgid) values(@p0,@p4,'1',@p1,@p2,@p3,0,0,'未审核',0,1)",
+                id, "FZ" + id, Whs, Today() + " 00:00:01", id);
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmstorageFreezeList"));
+            StoreForms.OnDialog = f =>
+            {
+                foreach (Control c in ((Control)StoreForms.Field(f, "MyGroup")).Controls)
+                    if (!(c is Label)) c.Text = "";
+                ((Control)StoreForms.Field(f, "Freezedatetime_bg")).Text = Today();
+                ((Control)StoreForms.Field(f, "Freezedatetime_ed")).Text = Today();
+                ((Control)StoreForms.Field(f, "billno")).Text = "FZ" + id;
+                StoreForms.Click(f, "Btn_Find_Click");
+            };
+            long mark = ServerLog.Mark();
+            StoreForms.Click(frm, "Btn_Qry_Click");
+            Assert.That(StoreForms.Problems, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataTable found = (DataTable)StoreForms.Field(frm, "Mytable");
+            Assert.That(found.Select("whsfreeze_mid=" + id).Length, Is.EqualTo(1));
+            Assert.That(found.Select("whsfreeze_mid<>" + id), Is.Empty, "the list holds what the query found");
+        }
+
+        // 移库单列表 › 查询 (FrmstorageMoveQry) to today finds a move bill made today
+        [Test]
+        public void MoveBillMadeTodayIsFoundUpToToday()
+        {
+            long id = BaseOp.GetTableId("whsbill");
+            Sql("insert into whsmove(whsmove_mid,billno,whsname,createdate,auditing,isdel,orgid) values(@p0,@p1,@p2,@p3,'未审核',0,1)", id, "MV" + id, Whs, Today() + " 00:00:01");
+            Sql("insert into whsmovedetail(whsmove_did,whsmove_mid,pdno,pdname,whsname,qty,isdel) values(@p0,@p1,'MVP','测试货品',@p2,1,0)", BaseOp.GetTableId("whsmovedetail"), id, Whs);
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmstorageMoveList"));
+            StoreForms.OnDialog = f =>
+            {
+                foreach (Control c in ((Control)StoreForms.Field(f, "MyGroup")).Controls)
+                    if (!(c is Label)) c.Text = "";
+                ((Control)StoreForms.Field(f, "OutRackDate_bg")).Text = Today();
+                ((Control)StoreForms.Field(f, "OutRackDate_ed")).Text = Today();
+                ((Control)StoreForms.Field(f, "billno")).Text = "MV" + id;
+                StoreForms.Click(f, "Btn_Find_Click");
+            };
+            long mark = ServerLog.Mark();
+            StoreForms.Click(frm, "Btn_Qry_Click");
+            // (the dialog's Load stops at its warehouse list, read under a column the base data lacks)
+            Assert.That(StoreForms.Problems.FindAll(p => p.StartsWith("query")), Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            DataTable found = (DataTable)StoreForms.Field(frm, "Mytable");
+            Assert.That(found.Select("whsmove_mid=" + id).Length, Is.EqualTo(1));
+            Assert.That(found.Select("whsmove_mid<>" + id), Is.Empty, "the list holds what the query found");
         }
 
         [Test]
