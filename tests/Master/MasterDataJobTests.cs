@@ -114,6 +114,28 @@ namespace Tests.Master
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        /// <summary>
+        /// 费用名称 › 重命名 (FrmFeeRename): the fee is renamed in gy_sfxm, its initials with it.
+        /// </summary>
+        [Test]
+        public void FeeRenamedUnderItsNewName()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string stamp = Unique(), old = "a" + stamp, renamed = "b" + stamp;
+            global::BaseClient.BaseOp.ExcSqlP("insert into gy_sfxm(orgid,sfxmmc,sjm) values(@org,@name,@sjm)",
+                new[] { "org", "name", "sjm" }, new[] { global::BaseClient.BaseOp.Orgid.ToString(), old, old.ToUpper() });
+            Form frm = MasterForms.Open("FrmFeeRename", old);
+            MasterForms.Control<Control>(frm, "NewFeename").Text = renamed;
+            MasterForms.Click(frm, "Btn_OK_Click");
+
+            Assert.That(MasterForms.Messages, Is.EqualTo(new[] { "操作成功." }));
+            Assert.That(global::BaseClient.BaseOp.GetDt("select sfxmmc, sjm from gy_sfxm where sfxmmc like '%" + stamp + "'").Rows.Cast<DataRow>().Select(r => r[0] + "/" + r[1]),
+                Is.EqualTo(new[] { renamed + "/" + renamed.ToUpper() }));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         [Test]
         public void CurrencyAddedIsListedWithItsCodeAndName()
         {
@@ -234,6 +256,29 @@ namespace Tests.Master
             list.Dispose();
         }
 
+        /// <summary>合同管理 (FrmInCsContractList) › 删除: an audited contract stays, in the list and the database.</summary>
+        [Test]
+        public void AuditedContractIsNotDeletedFromTheList()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string no = "K" + Unique();
+            string id = global::BaseClient.BaseOp.GetTableId("CsContract").ToString();
+            global::BaseClient.BaseOp.ExcSqlP("insert into cscontract(cscontractid,orgid,contractno,auditing,isdel) values(@id,@org,@no,'审核',0)",
+                new[] { "id", "org", "no" }, new[] { id, global::BaseClient.BaseOp.Orgid.ToString(), no });
+            Form list = MasterForms.Open("FrmInCsContractList");
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => ((DataRowView)r.DataBoundItem)["contractno"].ToString() == no).Cells["Contractno"];
+            MasterForms.Click(list, "Btn_Del_Click");
+
+            Assert.That(MasterForms.Messages.Last(), Does.Contain("已经审核,不能删除!"));
+            Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["contractno"].ToString()), Has.Member(no), "still listed");
+            Assert.That(global::BaseClient.BaseOp.GetValue("select count(*) from cscontract where cscontractid=" + id), Is.EqualTo("1"), "still in the database");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
+        }
+
         /// <summary>BaseOp.Msg's boxes answered with the button the user presses, their texts kept.</summary>
         private static System.Collections.Generic.List<string> PressTheirButton()
         {
@@ -295,6 +340,37 @@ namespace Tests.Master
             list.Dispose();
         }
 
+        /// <summary>客户资料 › 冻结, then its menu's 已冻结 (FrmCsList): the frozen customer is listed, the other one not.</summary>
+        [Test]
+        public void CustomerFrozenInTheListIsListedUnderFrozen()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string stamp = Unique();
+            string[] names = { "f" + stamp, "g" + stamp };
+            MasterLogic.OparateClient cs = new MasterLogic.OparateClient();
+            foreach (string name in names)
+            {
+                DataSet c = cs.InsertRow("CsNew");
+                c.Tables[0].Rows[0]["csno"] = name;
+                c.Tables[0].Rows[0]["csname"] = name;
+                Assert.That(cs.SaveData(c), Is.GreaterThan(0));
+            }
+            Form list = MasterForms.Open("FrmCsList");
+            MasterForms.Search(list, stamp);
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["csname"].Value.ToString() == names[0]).Cells["csname"];
+            MasterForms.Click(list, "Btn_Stop_ButtonClick");
+            MasterForms.Click(list, "Btn_AlStop_Click");
+
+            DataTable frozen = Table(list, "Mytable");
+            Assert.That(frozen.Select("csname like '%" + stamp + "'").Select(r => r["csname"]), Is.EqualTo(new[] { names[0] }));
+            Assert.That(frozen.Rows.Cast<DataRow>().Select(r => r["isuse"].ToString()).Distinct(), Is.EqualTo(new[] { "Y" }), "only frozen customers");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
+        }
+
         [Test]
         public void WarehouseJustAddedShowsItsContactAndPhoneInTheList()
         {
@@ -318,6 +394,41 @@ namespace Tests.Master
             Assert.That(MasterForms.Messages, Is.Empty);
             list.Dispose();
             global::BaseClient.BaseOp.whs = whs;
+        }
+
+        /// <summary>
+        /// 客户资料 › 新增 › 增加联系人, its 默认 box clicked (the grid's CellContentClick): the customer saves with
+        /// that contact as its default.
+        /// </summary>
+        [Test]
+        public void CustomerWithItsContactClickedAsDefaultIsSaved()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string name = "D" + Unique();
+            Form list = MasterForms.Open("FrmCsList");
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmCs", edit =>
+            {
+                foreach (string[] f in new[] { new[] { "cstyper", "有限公司" }, new[] { "csname", name }, new[] { "fullname", name + "有限公司" },
+                    new[] { "Datetype", "A" }, new[] { "currency", "RMB" }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
+                {
+                    MasterForms.Control<Control>(edit, f[0]).Text = f[1];
+                }
+                MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
+                MasterForms.Click(edit, "Btn_New_Click");
+                DataGridView grid = MasterForms.Control<DataGridView>(edit, "MainList");
+                grid.EditingControl.Text = "张三";
+                grid.CurrentCell = grid["isdef", 0];
+                edit.GetType().GetMethod("MainList_CellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(edit, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["isdef"].Index, 0) });
+                MasterForms.Click(edit, "Btn_Save_Click");
+                Assert.That(MasterForms.Messages, Is.Empty, "saved without asking for a default");
+            });
+            Assert.That(global::BaseClient.BaseOp.GetValue("select l.linkname || l.isdef from cslink l join cs on cs.csid = l.cs_id where cs.csname = '" + name + "'"),
+                Is.EqualTo("张三Y"));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
         }
 
         [Test]
