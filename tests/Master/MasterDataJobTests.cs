@@ -340,6 +340,35 @@ namespace Tests.Master
             list.Dispose();
         }
 
+        /// <summary>司机档案 › 修改 (FrmDriver): a driver with a vehicle, 另存 under another name and saved, gives a copy with that vehicle too.</summary>
+        [Test]
+        public void DriverSavedAsAnotherKeepsItsVehicle()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string stamp = Unique(), name = "司机" + stamp, copy = "司机乙" + stamp;
+            string id = global::BaseClient.BaseOp.GetTableId("driver").ToString();
+            global::BaseClient.BaseOp.ExcSqlP("insert into driver(driverid,orgid,driveno,drivername,tel,confirm,isdel) values(@id,@org,@no,@name,@no,'N',0);"
+                + "insert into driver_cp_item(driver_cp_itemid,driverid,driverno,carno) values(@item,@id,@no,@car)",
+                new[] { "id", "org", "no", "name", "item", "car" },
+                new[] { id, global::BaseClient.BaseOp.Orgid.ToString(), "SJ" + stamp, name, global::BaseClient.BaseOp.GetTableId("Driver_Cp_Item").ToString(), "粤A" + stamp });
+            Form list = MasterForms.Open("FrmDriverList");
+            MasterForms.Search(list, stamp);
+            DataGridView grid = MasterForms.Control<DataGridView>(list, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["DriverName"].Value.ToString() == name).Cells["DriverName"];
+            MasterForms.Edit(list, "Btn_Modify_Click", "FrmDriver", edit =>
+            {
+                MasterForms.Click(edit, "Btn_SaveAs_Click");
+                MasterForms.Control<Control>(edit, "DriverName").Text = copy;
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            Func<string, string> cars = driver => global::BaseClient.BaseOp.GetValue("select string_agg(i.carno,',') from driver_cp_item i join driver d on d.driverid = i.driverid where d.drivername='" + driver + "'");
+            Assert.That(new[] { cars(name), cars(copy) }, Is.EqualTo(new[] { "粤A" + stamp, "粤A" + stamp }), "the driver and its copy");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
+        }
+
         /// <summary>客户资料 › 冻结, then its menu's 已冻结 (FrmCsList): the frozen customer is listed, the other one not.</summary>
         [Test]
         public void CustomerFrozenInTheListIsListedUnderFrozen()
