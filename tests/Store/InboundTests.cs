@@ -348,7 +348,7 @@ namespace Tests.Store
             Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(1));
         }
 
-        /// <summary>A bill saved as 入库通知单 saves it, its createtime then moved back the given days.</summary>
+        /// <summary>Saves a bill through OparateInStore and moves its createtime back the given days.</summary>
         private static long SavedBill(int daysago)
         {
             OparateInStore logic = new OparateInStore();

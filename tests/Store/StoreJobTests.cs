@@ -138,7 +138,7 @@ namespace Tests.Store
         }
 
         /// <summary>Runs a statement with its values as parameters @p0, @p1, ...</summary>
-        private static void Sql(string sql, params object[] values)
+        internal static void Sql(string sql, params object[] values)
         {
             string[] names = new string[values.Length], texts = new string[values.Length];
             for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }

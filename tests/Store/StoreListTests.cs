@@ -80,14 +80,6 @@ namespace Tests.Store
             }
         }
 
-        /// <summary>Runs a statement with its values as parameters @p0, @p1, ...</summary>
-        private static void ListSql(string sql, params object[] values)
-        {
-            string[] names = new string[values.Length], texts = new string[values.Length];
-            for (int i = 0; i < values.Length; i++) { names[i] = "p" + i; texts[i] = values[i].ToString(); }
-            global::BaseClient.BaseOp.ExcSqlP(sql, names, texts);
-        }
-
         private static System.Data.DataTable ListTable(Form frm)
         {
             return (System.Data.DataTable)StoreForms.Field(frm, "Mytable");
@@ -99,7 +91,7 @@ namespace Tests.Store
             // 出库退货单列表's 今天 (FrmOutReturnStoreList.Bnt_today_Click) lists the return bills dated today
             StoreForms.Start();
             long id = global::BaseClient.BaseOp.GetTableId("outstore");
-            ListSql("insert into outstore(storeid,billtype,billno,indate,isdel,orgid) values(@p0,'6000',@p1,getdate(),0,1)", id, "RT" + id);
+            StoreJobTests.Sql("insert into outstore(storeid,billtype,billno,indate,isdel,orgid) values(@p0,'6000',@p1,getdate(),0,1)", id, "RT" + id);
             Form frm = StoreForms.Open(() => new StoreUI.FrmOutReturnStoreList());
             try
             {
@@ -118,8 +110,8 @@ namespace Tests.Store
             // 退仓入库统计's 30天 (FrmReturnStoreStat.Rbt_Thirty_Click) lists a bill of ten days ago
             StoreForms.Start();
             long sid = global::BaseClient.BaseOp.GetTableId("store"), did = global::BaseClient.BaseOp.GetTableId("storedetail");
-            ListSql("insert into store(storeid,billno,billtype,indate,companytype,isdel,orgid) values(@p0,@p1,'2000',dateadd(dd,-10,getdate()),'T',0,1)", sid, "RS" + sid);
-            ListSql("insert into storedetail(storedetailid,storeid,trackid,pdno,pdname,qty,isdel) values(@p0,@p1,@p0,'RSP','退仓货',3,0)", did, sid);
+            StoreJobTests.Sql("insert into store(storeid,billno,billtype,indate,companytype,isdel,orgid) values(@p0,@p1,'2000',dateadd(dd,-10,getdate()),'T',0,1)", sid, "RS" + sid);
+            StoreJobTests.Sql("insert into storedetail(storedetailid,storeid,trackid,pdno,pdname,qty,isdel) values(@p0,@p1,@p0,'RSP','退仓货',3,0)", did, sid);
             Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmReturnStoreStat"));
             try
             {
@@ -138,7 +130,7 @@ namespace Tests.Store
             // 拣货提示's search box (FrmPickTipList.TxtSearch_KeyDown, Enter) finds the tips of a seal number
             StoreForms.Start();
             long id = global::BaseClient.BaseOp.GetTableId("t_picktip");
-            ListSql("insert into t_picktip(picktipid,id,sealno,pdno,qty,orgid,createtime) values(@p0,@p1,@p2,'P1',1,1,getdate())", id, id, "PT" + id);
+            StoreJobTests.Sql("insert into t_picktip(picktipid,id,sealno,pdno,qty,orgid,createtime) values(@p0,@p1,@p2,'P1',1,1,getdate())", id, id, "PT" + id);
             long mark = ServerLog.Mark();
             Form frm = StoreForms.Open(() => new StoreUI.FrmPickTipList());
             try
@@ -163,7 +155,7 @@ namespace Tests.Store
             // 发货单列表's 导出选择行 (FrmSendList.Btn_OutSelect_Click) with no row ticked: a message, and the list as it was
             StoreForms.Start();
             long id = global::BaseClient.BaseOp.GetTableId("sendstore");
-            ListSql("insert into sendstore(id,billtype,bill_no,indate,isdel) values(@p0,3033,@p1,getdate(),0)", id, "SD" + id);
+            StoreJobTests.Sql("insert into sendstore(id,billtype,bill_no,indate,isdel) values(@p0,3033,@p1,getdate(),0)", id, "SD" + id);
             Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmSendList"));
             try
             {
