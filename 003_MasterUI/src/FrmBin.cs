@@ -185,6 +185,7 @@ namespace MasterUI
             // Marking the row Added makes SaveData treat it as a new record; it gets its own
             // Tableid, and binno is emptied so a new number must be entered before Save accepts
             // it.
+            MySet.Tables[0].Rows[0].AcceptChanges();
             MySet.Tables[0].Rows[0].SetAdded(); 
             MySet.Tables[0].Rows[0]["binno"] = "";
             MySet.Tables[0].Rows[0]["updatetime"]="";

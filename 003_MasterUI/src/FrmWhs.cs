@@ -189,7 +189,7 @@ namespace MasterUI
             this.whsemail.DataBindings.Clear();
             this.whsemail.DataBindings.Add(
                 new Binding("Text",
-                MySet.Tables[0], "whsphone"));
+                MySet.Tables[0], "whsemail"));
 
             #endregion
 
@@ -245,9 +245,13 @@ namespace MasterUI
                 DialogResult MyResult = BaseOp.Msg("数据已经改变, 是否需要保存？", MessageBoxButtons.YesNoCancel);
                 if (MyResult == DialogResult.Yes)
                 {
-                    // Yes saves and lets the form close. No closes without saving. Cancel keeps
-                    // the form open.
+                    // Yes saves and lets the form close once the save succeeds. No closes without
+                    // saving. Cancel keeps the form open.
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged == true)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (MyResult == DialogResult.Cancel)
                 {
@@ -276,6 +280,7 @@ namespace MasterUI
                 this.ActiveControl = whsname;
                 return;
             }
+            MyBinding.EndCurrentEdit();
             if (WhsChanged == true)
             {
                 // A duplicate is any existing warehouse whose name makes isExist return more than
@@ -342,6 +347,7 @@ namespace MasterUI
         private void Btn_New_Click(object sender, EventArgs e)
         {
             InsertRow();
+            MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(Frm_ColumnChanged);
         }
         /// <summary>
         /// 另存为
@@ -355,6 +361,7 @@ namespace MasterUI
             BoolDataChanged = true;
             // SetAdded makes the next save insert a new record. DataRow.SetAdded is only allowed
             // on a row whose state is Unchanged.
+            MySet.Tables[0].Rows[0].AcceptChanges();
             MySet.Tables[0].Rows[0].SetAdded();
             // The copy gets its whsid and guid cleared and a fresh whsinfo id, so it does not
             // reuse the source record's keys.

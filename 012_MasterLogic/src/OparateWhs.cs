@@ -31,7 +31,7 @@ namespace MasterLogic
         private DataSet Retrieve(long arg_whsid)
         {
             return MasterSql.Ds("select whsinfo,cast(whsid as varchar(20)) as whsid,guid,orgid,whsno,whsname,whstype,whsfullname,whsaddress,whslinkperson,"
-                + "whstelephone,whsphone,whsarea,whsvol,whssalvercount,memo,isdel,creater,createtime from whs where whsid=@whsid", "whsid", arg_whsid);
+                + "whstelephone,whsphone,whsemail,whsarea,whsvol,whssalvercount,memo,isdel,creater,createtime from whs where whsid=@whsid", "whsid", arg_whsid);
         }
 
         public DataSet InsertWhs()

@@ -193,7 +193,7 @@ create table if not exists csp_pd (
 -- Warehouses, zones, bins
 create table if not exists whs (
   whsinfo bigint primary key, whsid bigint, guid varchar(50), orgid bigint, whsno varchar(50), whsname varchar(100), whstype varchar(50),
-  whsfullname varchar(200), whsaddress varchar(200), whslinkperson varchar(50), whstelephone varchar(50), whsphone varchar(50),
+  whsfullname varchar(200), whsaddress varchar(200), whslinkperson varchar(50), whstelephone varchar(50), whsphone varchar(50), whsemail varchar(100),
   whsarea numeric(18, 2), whsvol numeric(18, 2), whssalvercount int, memo varchar(500), creater varchar(50), createtime timestamp,
   isdel smallint not null default 0
 );
