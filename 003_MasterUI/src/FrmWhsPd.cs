@@ -265,13 +265,17 @@ namespace MasterUI
             if (this.BoolDataChanged)
             {
                 DialogResult result;
-                // Yes saves, then the form closes. Cancel keeps the form open. Any other answer
-                // closes it without saving.
+                // Yes saves, then the form closes unless the save did not succeed. Cancel keeps
+                // the form open. Any other answer closes it without saving.
                 result = BaseOp.Msg(_Msg91, 3);
 
                 if (result == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (this.BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
@@ -300,6 +304,8 @@ namespace MasterUI
                 this.ActiveControl = this.pdname;
                 return;
             }
+
+            this.MyBinding.EndCurrentEdit();   //确保绑定的数据保存
 
             //判断货号是否之前存在
             if (this.PdnoChanged && this.Logic.isExist(this.pdno.Text) > 0)
@@ -531,10 +537,10 @@ namespace MasterUI
                 //本地路径为空 代表是服务器上的图片
                 if (arg_path == "")
                 {
-                    string serverpath = this.MainList["serverpath", rowindex].Value.ToString();
-                    // Server pictures are shown from BaseOp.UrlPath + "/temp/" + serverpath. For
-                    // example, with UrlPath "u" and serverpath "15#203.jpg" the result is
-                    // "u/temp/15#203.jpg".
+                    string serverpath = this.MySet.Tables[0].Rows[0]["pdid"].ToString() + "/" + this.MainList["pdpicid", rowindex].Value.ToString() + this.MainList["filetype", rowindex].Value.ToString();
+                    // Server pictures are shown from BaseOp.UrlPath + "/temp/" + pdid + "/" +
+                    // pdpicid + extension. For example, with UrlPath "u", pdid 15, pdpicid 203
+                    // and ".jpg" the result is "u/temp/15/203.jpg".
                     arg_path = BaseOp.UrlPath + "/temp/" + serverpath;    //默认路径+服务器文件
                 }
 
