@@ -73,10 +73,17 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            this.MainList.DataSource = this.Mytable;
+            if (e.Error == null)
+            {
+                this.MainList.DataSource = this.Mytable;
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
             }
             this.MainList.Focus();
         }
