@@ -124,6 +124,10 @@ namespace MasterUI
                 if (DiaResult == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (BoolDataChanged == true)
+                    {
+                        e.Cancel = true;
+                    }
                 }
 
                 if (DiaResult == DialogResult.Cancel)
@@ -143,6 +147,7 @@ namespace MasterUI
                 return;
             }
 
+            MyBinding.EndCurrentEdit();
             // The lookup runs only when the code column has changed, so re-saving a location under
             // its own code is not rejected as taken.
             if (PublicClass.IsDataChanged(MySet.Tables[0].Rows[0], "zoneno") == true)
@@ -187,6 +192,7 @@ namespace MasterUI
         private void Btn_New_Click(object sender, EventArgs e)
         {
             InsertRow(whsid);
+            MySet.Tables[0].ColumnChanged += new System.Data.DataColumnChangeEventHandler(this.Frm_ColumnChanged);
             this.ActiveControl = zoneno;
             
         }
@@ -197,6 +203,7 @@ namespace MasterUI
             // SetAdded turns the loaded row into a new one, so the next save inserts a copy
             // instead of updating the original. DataRow allows this only on a row in the Unchanged
             // state.
+            MySet.Tables[0].Rows[0].AcceptChanges();
             MySet.Tables[0].Rows[0].SetAdded();
 
             // The code is blanked so the copy must get its own code before it can be saved. The
