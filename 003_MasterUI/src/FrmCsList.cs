@@ -35,7 +35,14 @@ namespace MasterUI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
+            if (e.Error != null)
+            {
+                BaseOp.Msg("查询失败！ 错误原因：" + e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+            }
             if (FrmMessage != null)
             { FrmMessage.Close(); }
             MainList.Focus();

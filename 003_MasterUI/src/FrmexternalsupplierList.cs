@@ -89,12 +89,19 @@ namespace MasterUI
 		}
 
 		/// <summary>
-		/// The grid is bound to the new table here, and then the wait message that BeginWork opened
-		/// is closed.
+		/// The grid is bound to the new table here when the query succeeds, and then the wait
+		/// message that BeginWork opened is closed.
 		/// </summary>
 		private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
-			MainList.DataSource = Mytable;
+			if (e.Error != null)
+			{
+				BaseOp.Msg("查询失败！ 错误原因：" + e.Error.Message);
+			}
+			else
+			{
+				MainList.DataSource = Mytable;
+			}
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
