@@ -22,6 +22,8 @@ namespace FileManage
         } //Win32   
         [DllImport("Shell32.dll", EntryPoint = "SHGetFileInfo")]
         private static extern int SHGetFileInfo(string pszPath, uint dwFileAttributes, ref SHFILEINFO psfi, uint cbFileInfo, uint uFlags);
+        [DllImport("User32.dll", EntryPoint = "DestroyIcon")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
         public static System.Drawing.Icon GetFileIcon(string fileName, bool smallIcon)//调用
         {
             SHFILEINFO fInfo = new SHFILEINFO();
@@ -31,8 +33,12 @@ namespace FileManage
             int rc = SHGetFileInfo(fileName, 100, ref fInfo, 0, (uint)(smallIcon ? 0x111 : 0x110));
             if (rc > 0)
             {
-                // The icon wraps the native handle returned in the struct.
-                icon = System.Drawing.Icon.FromHandle(fInfo.hIcon);
+                // The icon is a copy of the native icon returned in the struct, which is then released.
+                using (System.Drawing.Icon tmp = System.Drawing.Icon.FromHandle(fInfo.hIcon))
+                {
+                    icon = (System.Drawing.Icon)tmp.Clone();
+                }
+                DestroyIcon(fInfo.hIcon);
             }
             return icon; 
         } //获取系统图标 
@@ -80,6 +86,15 @@ namespace FileManage
         //线程干完活
         private void mywork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (frmmessage != null)
+                {
+                    frmmessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The table is bound first; the sort and the icons are then applied to the bound view.
             MainList.DataSource = Mytable;
             // Newest files are listed first, both after a reload and after a query.
@@ -149,7 +164,7 @@ namespace FileManage
         //下载
         private void Btn_Down_Click(object sender, EventArgs e)
         {
-            if (MainList.Rows.Count > 0)
+            if (MainList.Rows.Count > 0 && !BackDown.IsBusy)
             {
                 // The name and target folder are kept in fields so that the worker and its
                 // completion handler can read them.
@@ -175,6 +190,11 @@ namespace FileManage
             if (frmloading != null)
             {
                 frmloading.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
 
             int i = 0;
@@ -258,7 +278,15 @@ namespace FileManage
                 //获取文档哈希值，用于判断编辑是否有变化
                 string tempMyFile = FileHashName(tempFile);
                 //打开文档，并等待关闭
-                System.Diagnostics.Process.Start(tempFile).WaitForExit();
+                System.Diagnostics.Process proc = System.Diagnostics.Process.Start(tempFile);
+                if (proc != null)
+                {
+                    proc.WaitForExit();
+                }
+                else
+                {
+                    BaseOp.Msg("编辑完成并关闭文档后，请点击确定。");
+                }
                 //保存修改，更新服务上的文档
                 string tempMyFile1 = FileHashName(tempFile);
                 if (tempMyFile1 != tempMyFile)
