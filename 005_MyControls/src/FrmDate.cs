@@ -57,7 +57,7 @@ namespace MyControls
                     str = MyCalendar.SelectionStart.Date.ToString("yyyy-MM-dd") + " " + DateTime.Now.ToString("HH:mm:ss");
                     break;
                 case "yyyy-MM-dd HH:mm:ss":
-                    str =MyCalendar.SelectionStart.Date.ToString("yyyy-MM-dd HH:mm") + " " + DateTime.Now.ToString("HH:mm:ss");
+                    str =MyCalendar.SelectionStart.Date.ToString("yyyy-MM-dd") + " " + DateTime.Now.ToString("HH:mm:ss");
                     break;
                 case "yyyy-MM-dd HH:mm":
                     // Date drops the time of day, so the time part is always 00:00.
