@@ -455,7 +455,7 @@ namespace MyControls
                 // Single quotes are doubled so the value stays inside the quoted literal, e.g.
                 // O'Brien becomes 'O''Brien'.
                 value = MainList["比较值", i].Value.ToString().Replace("'", "''");
-                relate = MainList["关系", i].Value.ToString();
+                relate = filter.Length == 0 ? "" : " " + MainList["关系", i].Value.ToString() + " ";
                 coltype = MainList["字段类型", i].Value.ToString().ToLower();
                 leftkh = MainList["左括号", i].Value.ToString().ToLower();
                 rightkh = MainList["右括号", i].Value.ToString().ToLower();
@@ -490,6 +490,8 @@ namespace MyControls
                         switch (coltype)
                         {
                             case "text":
+                            case "string":
+                            case "boolean":
                                 filter.Append(relate + leftkh + fieldvalue + opername + "'" + value + "'" + rightkh);
                                 break;
                             case "datetime":
@@ -507,6 +509,8 @@ namespace MyControls
                                 break;
                             case "decimal":
                             case "int32":
+                            case "int64":
+                            case "double":
                                 if (isNum(value))
                                 {
                                     // Numbers are appended unquoted so the expression compares
@@ -519,8 +523,7 @@ namespace MyControls
                                     return;
                                 }
                                 break;
-                            // Types other than text, datetime, decimal and int32 add nothing to
-                            // the clause.
+                            // Types other than those listed above add nothing to the clause.
                             default:
                                 break;
                         }
@@ -528,9 +531,6 @@ namespace MyControls
                 }
             }
             strWhere = filter.ToString();
-            // Relations were appended with no surrounding spaces, e.g. "andName=1". This pads the
-            // link words so the pieces join into a readable expression.
-            strWhere = strWhere.Replace("and", " and ").Replace("or", " or ");
 
             if (isFilter) //如果为筛选器。
             {
@@ -545,7 +545,7 @@ namespace MyControls
                 {
                     // In sort mode the joined text is wrapped as an order-by clause for the caller
                     // to read from strWhere. An empty result leaves strWhere empty.
-                    strWhere = " order by " + strWhere + "desc";
+                    strWhere = " order by " + strWhere + " desc";
                 }
             }
 
