@@ -106,8 +106,8 @@ namespace MyControls
                 // afterwards so the selection search position survives.
                 DataGridViewCell[] LastCells = SelectedCells.ToArray();
                 int LastSelectionIndex = SelectionIndex;
-                // Setting CurrentCell to a hidden cell throws, so a match in a hidden cell is
-                // returned but not made current.
+                // Setting CurrentCell to a hidden cell throws, so only a visible match is made
+                // current.
                 if (SearchCell.Visible)
                 {
                     SearchDataGridView.CurrentCell = SearchCell;
@@ -233,7 +233,7 @@ namespace MyControls
             while (RowIndex != RowIndex1 || ColIndex != ColIndex1)
             {
                 DataGridViewCell FoundCell = null;
-                if (FindAndReplaceString(bReplace, SearchDataGridView[ColIndex, RowIndex], SearchString, replaceString, bMatchCase, bMatchCell, iSearchMethod))
+                if ((!bStopOnFind || SearchDataGridView[ColIndex, RowIndex].Visible) && FindAndReplaceString(bReplace, SearchDataGridView[ColIndex, RowIndex], SearchString, replaceString, bMatchCase, bMatchCell, iSearchMethod))
                 {
                     FoundCell = SearchDataGridView[ColIndex, RowIndex];
                 }
