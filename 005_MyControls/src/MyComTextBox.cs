@@ -209,6 +209,19 @@ namespace MyControls
 				});
             // Doubling single quotes keeps typed text inside the RowFilter string literal.
             arg_text = arg_text.Replace("'", "''");
+            string escaped = "";
+            foreach (char c in arg_text)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                {
+                    escaped += "[" + c + "]";
+                }
+                else
+                {
+                    escaped += c;
+                }
+            }
+            arg_text = escaped;
             string[] array2 = array;
             for (int i = 0; i < array2.Length; i++)
             {
