@@ -351,8 +351,8 @@ namespace MyControls
         DataRow nRow = dt.NewRow();
         dt.Rows.Add(nRow);
 
-        // Assumes the new table row appears as the last grid row.
-        DataGridViewRow dgvr = this.Rows[this.Rows.Count - 1];
+        // Uses the grid row bound to the new table row, wherever sorting places it.
+        DataGridViewRow dgvr = FindBoundRow(nRow);
         dgvr.ReadOnly = true;
         dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
 
@@ -385,7 +385,7 @@ namespace MyControls
         DataRow nRow = dt.NewRow();
         dt.Rows.Add(nRow);
 
-        DataGridViewRow dgvr = this.Rows[this.Rows.Count - 1];
+        DataGridViewRow dgvr = FindBoundRow(nRow);
         dgvr.ReadOnly = true;
         dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
 
@@ -405,6 +405,19 @@ namespace MyControls
       }
     }
     #endregion
+
+    private DataGridViewRow FindBoundRow(DataRow row)
+    {
+      foreach (DataGridViewRow r in this.Rows)
+      {
+        DataRowView drv = r.DataBoundItem as DataRowView;
+        if (drv != null && drv.Row == row)
+        {
+          return r;
+        }
+      }
+      return this.Rows[this.Rows.Count - 1];
+    }
 
     protected override void Dispose(bool disposing)
     {
