@@ -67,6 +67,7 @@ namespace MyControls
                     // gets a rectangle from (0,0) to (161,20).
                     dc.DrawRectangle(p, 0, 0, this.Width - 1, this.Height - 1);
                     p.Dispose();
+                    dc.Dispose();
                 }
                 m.Result = IntPtr.Zero;
                 ReleaseDC(m.HWnd, hDC);
