@@ -20,12 +20,12 @@ namespace BaseClient
             string reValue = "1";
             string userid = "0";
             string username = "";
-            StringBuilder strSql = new StringBuilder("select userid,username from tb_flowStep where Billtype ='{0}' and orgid='{1}' group by userid,username order by userid");
+            StringBuilder strSql = new StringBuilder("select userid,username from tb_flowStep where AgentID={0} and Billtype ='{1}' and orgid={2} group by userid,username order by userid");
             DataTable dtAgent = BaseOp.GetDt(string.Format(strSql.ToString(), BaseOp.Userid, SqlText(arg_Billtype), BaseOp.Orgid));
             if (dtAgent.Rows.Count > 0)
             {
-                userid = dtAgent.Rows[0]["AgentID"].ToString();
-                username = dtAgent.Rows[0]["Agenter"].ToString();
+                userid = dtAgent.Rows[0]["userid"].ToString();
+                username = dtAgent.Rows[0]["username"].ToString();
             }
             else
             {
@@ -89,7 +89,7 @@ namespace BaseClient
             string aScriptID = "0";
             string userID = "0";
             string userName = "";
-            string sql = "select top 1 ID,username from tb_ApprovalFlow where isaudit=1 and ID='{0}' and billtype <>'{1}' order by id desc";
+            string sql = "select top 1 ID,username,AuditID from tb_ApprovalFlow where isaudit=1 and ID='{0}' and billtype <>'{1}' order by id desc";
             sql = string.Format(sql, SqlText(arg_TableID), SqlText(arg_Billtype));
             DataTable dtAgent = BaseOp.GetDt(sql);
             if (dtAgent.Rows.Count > 0)
