@@ -14,7 +14,7 @@ namespace BaseClient
             Service = new CommonWebSerice.CommonWebService();
             if (BaseOp.UrlPath == "")
             {
-                Service.Url ="localhost/CommonWebService.asmx";
+                Service.Url ="http://localhost/CommonWebService.asmx";
             }
             else { Service.Url = BaseOp.UrlPath + "/CommonWebService.asmx"; }
 

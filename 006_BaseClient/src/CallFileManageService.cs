@@ -9,10 +9,10 @@ namespace BaseClient
         {
             
             Service = new FileManageWebSerice.FileManageWebService();
-            // An empty UrlPath leaves a relative service address; otherwise the base path is
+            // An empty UrlPath uses the local service address; otherwise the base path is
             // prefixed to the same .asmx path.
             if (BaseOp.UrlPath == "")
-                Service.Url = "/FileManageWebSerice/FileManageWebService.asmx";  
+                Service.Url = "http://localhost/FileManageWebSerice/FileManageWebService.asmx";  
             else
                 Service.Url = BaseOp.UrlPath + "/FileManageWebSerice/FileManageWebService.asmx";
            

@@ -10,7 +10,7 @@ namespace BaseClient
             Service = new ReportWebService.ReportWebService();
             if (BaseOp.UrlPath == "")
             {
-                Service.Url = "localhost/ReportWebService.asmx";
+                Service.Url = "http://localhost/ReportWebService.asmx";
             }
             else { Service.Url = BaseOp.UrlPath + "/ReportWebService.asmx"; }
 
