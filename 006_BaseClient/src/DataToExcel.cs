@@ -85,14 +85,13 @@ namespace BaseClient
                             {
                                 // DBNull becomes an empty cell. Dates use a fixed 24-hour pattern
                                 // so the text does not depend on the machine culture.
-                                ls_ret = arg_main[j, i].Value == System.DBNull.Value ? "" : Convert.ToDateTime(arg_main[j, i].Value).ToString("yyyy-MM-dd HH:mm:ss");
+                                ls_ret = arg_main[j, i].Value == null || arg_main[j, i].Value == System.DBNull.Value ? "" : Convert.ToDateTime(arg_main[j, i].Value).ToString("yyyy-MM-dd HH:mm:ss");
                             }
                             else
                             {
-                                // A null Value that is not DBNull (for example the grid's new-row
-                                // placeholder) throws here. The catch block then turns the whole
-                                // export into -1.
-                                ls_ret = arg_main[j, i].Value == System.DBNull.Value ? "" : arg_main[j, i].Value.ToString();
+                                // A null Value (for example the grid's new-row placeholder) is
+                                // written as an empty cell, the same as DBNull.
+                                ls_ret = arg_main[j, i].Value == null || arg_main[j, i].Value == System.DBNull.Value ? "" : arg_main[j, i].Value.ToString();
                             }
 
                             // Row i + 2 keeps row 1 for headers.
@@ -131,11 +130,11 @@ namespace BaseClient
                         {
                             if (arg_detail[j, i].ValueType == typeof(DateTime))
                             {
-                                ls_ret = arg_detail[j, i].Value == System.DBNull.Value ? "" : Convert.ToDateTime(arg_detail[j, i].Value).ToString("yyyy-MM-dd HH:mm:ss");
+                                ls_ret = arg_detail[j, i].Value == null || arg_detail[j, i].Value == System.DBNull.Value ? "" : Convert.ToDateTime(arg_detail[j, i].Value).ToString("yyyy-MM-dd HH:mm:ss");
                             }
                             else
                             {
-                                ls_ret = arg_detail[j, i].Value == System.DBNull.Value ? "" : arg_detail[j, i].Value.ToString();
+                                ls_ret = arg_detail[j, i].Value == null || arg_detail[j, i].Value == System.DBNull.Value ? "" : arg_detail[j, i].Value.ToString();
                             }
 
                             SetDataToExcel(sheet1, i + 2, j + 1, ls_ret);
@@ -165,6 +164,7 @@ namespace BaseClient
                 // Close, Quit and then KillApplication.Kill run in this order so the workbook is
                 // released first and the Excel process does not outlive the export, even after an
                 // exception.
+                excel.DisplayAlerts = false;
                 excel.Application.Workbooks.Close();
                 excel.Quit();
                 KillApplication.Kill(excel);
@@ -704,9 +704,10 @@ namespace BaseClient
                     {
                         ls_propter0 = arg_detail.Rows[i]["licentcode"] == System.DBNull.Value ? "" : arg_detail.Rows[i]["licentcode"].ToString();
                         ls_propter1 = arg_detail.Rows[i]["licentcode1"] == System.DBNull.Value ? "" : arg_detail.Rows[i]["licentcode1"].ToString();
-                        // When no damage row matches, ls_propter2 and ls_propter3 keep the values
-                        // from the last row that did match. Before any match they are empty
-                        // strings.
+                        // When no damage row matches, ls_propter2 and ls_propter3 stay empty
+                        // strings for that row.
+                        ls_propter2 = "";
+                        ls_propter3 = "";
                         ldt_detail = GetInstoreInfo(ls_propter0, ls_propter1);
                         if (ldt_detail.Rows.Count > 0)
                         {
@@ -871,6 +872,7 @@ namespace BaseClient
                 MyProgress.Position(int_total);
                 Application.DoEvents();
 
+                excel.DisplayAlerts = false;
                 excel.Application.Workbooks.Close();
                 excel.Quit();
                 KillApplication.Kill(excel);
@@ -1505,6 +1507,7 @@ namespace BaseClient
                 MyProgress.Position(int_total);
                 Application.DoEvents();
 
+                excel.DisplayAlerts = false;
                 excel.Application.Workbooks.Close();
                 excel.Quit();
                 KillApplication.Kill(excel);
@@ -1993,8 +1996,8 @@ namespace BaseClient
                 string ls_propter3 = "";
                 DataTable ldt_detail = null;
                 int li_out_qty = 0;
-                // Same damage lookup as in JobImportToExcel. Values carry over to later rows that
-                // have no match, and a zero quantity prints as 1.
+                // Same damage lookup as in JobImportToExcel. Rows that have no match get empty
+                // values, and a zero quantity prints as 1.
                 for (int i = 0; i < arg_detail.Rows.Count; i++)
                 {
                     if (arg_jobtype == "W")
@@ -2003,6 +2006,8 @@ namespace BaseClient
                         ls_propter1 = arg_detail.Rows[i]["licentcode1"] == System.DBNull.Value ? "" : arg_detail.Rows[i]["licentcode1"].ToString();
                         // The licentcode and licentcode1 columns must exist when the job type is
                         // W, or the row lookup throws and the export returns -1.
+                        ls_propter2 = "";
+                        ls_propter3 = "";
                         ldt_detail = GetInstoreInfo(ls_propter0, ls_propter1);
                         if (ldt_detail.Rows.Count > 0)
                         {
@@ -2157,6 +2162,7 @@ namespace BaseClient
                 MyProgress.Position(int_total);
                 Application.DoEvents();
 
+                excel.DisplayAlerts = false;
                 excel.Application.Workbooks.Close();
                 excel.Quit();
                 KillApplication.Kill(excel);
@@ -2235,11 +2241,11 @@ namespace BaseClient
                         {
                             if (arg_Dgv[j, i].ValueType == typeof(DateTime))
                             {
-                                ls_ret = arg_Dgv[j, i].Value == System.DBNull.Value ? "" : Convert.ToDateTime(arg_Dgv[j, i].Value).ToString("yyyy-MM-dd HH:mm:ss");
+                                ls_ret = arg_Dgv[j, i].Value == null || arg_Dgv[j, i].Value == System.DBNull.Value ? "" : Convert.ToDateTime(arg_Dgv[j, i].Value).ToString("yyyy-MM-dd HH:mm:ss");
                             }
                             else
                             {
-                                ls_ret = arg_Dgv[j, i].Value == System.DBNull.Value ? "" : arg_Dgv[j, i].Value.ToString();
+                                ls_ret = arg_Dgv[j, i].Value == null || arg_Dgv[j, i].Value == System.DBNull.Value ? "" : arg_Dgv[j, i].Value.ToString();
                             }
 
                             SetDataToExcel(sheet, i + 2, j + 1, ls_ret);
@@ -2260,6 +2266,7 @@ namespace BaseClient
                 MyProgress.Position(int_total);
                 Application.DoEvents();
 
+                excel.DisplayAlerts = false;
                 excel.Application.Workbooks.Close();
                 excel.Quit();
                 KillApplication.Kill(excel);
@@ -2321,6 +2328,7 @@ namespace BaseClient
                 MyProgress.Position(int_total);
                 Application.DoEvents();
 
+                excel.DisplayAlerts = false;
                 excel.Application.Workbooks.Close();
                 excel.Quit();
                 KillApplication.Kill(excel);
