@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using System.Data;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using FastReport;
 
@@ -49,6 +50,8 @@ namespace BaseClient
             try
             {
                 decimal ll_totqty = 0, ll_qty = 0;
+                // Quantity already drawn from each lot by earlier lines of this sheet.
+                Dictionary<string, decimal> l_usedqty = new Dictionary<string, decimal>();
                 // Row 0 is the header, so data starts at row 1. The loop ends at the first row
                 // whose quantity cell (column 6) is empty or not numeric. The bound of MaxDataRow
                 // + 6 only matches the progress bar, which starts at 6.
@@ -151,15 +154,31 @@ namespace BaseClient
                             break;
                         }
                         ll_qty = decimal.Parse(l_rowfrom[MyField.F86eQty].ToString());
+                        string l_binskey = l_rowfrom["BinsId"].ToString();
+                        decimal l_used;
+                        l_usedqty.TryGetValue(l_binskey, out l_used);
+                        ll_qty -= l_used;
+                        if (l_used > 0 && ll_qty <= 0)
+                        {
+                            continue;
+                        }
                         // A lot that the remaining quantity fully covers is taken whole, with its
                         // own quantity and amounts.
                         if (ll_totqty >= ll_qty)
                         {
                             ll_totqty -= ll_qty;
+                            l_usedqty[l_binskey] = l_used + ll_qty;
                             // If the lots run out before the requested quantity is met, the rest
                             // of the line is not recorded anywhere.
                             System.Data.DataRow l_rowto = AddRow(id, arg_Myset.Tables[1]);
-                            SetItem(l_rowfrom, l_rowto);
+                            if (l_used > 0)
+                            {
+                                SetItem(l_rowfrom, l_rowto, ll_qty);
+                            }
+                            else
+                            {
+                                SetItem(l_rowfrom, l_rowto);
+                            }
                         }
                         else
                         {
@@ -167,6 +186,7 @@ namespace BaseClient
                             // are scaled to the remainder by the three-argument SetItem.
                             System.Data.DataRow l_rowto = AddRow(id, arg_Myset.Tables[1]);
                             SetItem(l_rowfrom, l_rowto, ll_totqty);
+                            l_usedqty[l_binskey] = l_used + ll_totqty;
                             //下一次就不用循环了，
                             ll_totqty = 0;
                             break;
@@ -700,7 +720,7 @@ namespace BaseClient
             System.Text.StringBuilder ls_sqlmain = new System.Text.StringBuilder();
             // Header and detail statements are sent in one ExcSql call.
             ls_sqlmain.Append(BaseOp.SaveSql(arg_Store, MyData.StoreIn, MyField.F44aTableid));
-            string ls_sqldetail = BaseOp.SaveSql(arg_Storedetail, MyData.StoreOutDetail, MyField.F47aTableid);
+            string ls_sqldetail = BaseOp.SaveSql(arg_Storedetail, MyData.StoreInDetail, MyField.F47aInDetailId);
             ls_sqlmain.Append(ls_sqldetail);
             if (ls_sqlmain.Length > 0)
             {
@@ -1573,6 +1593,7 @@ namespace BaseClient
                         dr = BaseOp.AddRow(Todt, MyData.Allotnote, MyField.F56cTableid);
 
                         dr[MyField.F06ParentId] = ParentID;
+                        dr[MyField.F19Break_Id] = ls_breakid;
                         dr[MyField.F75cSaleTax] = 0;
                         dr[MyField.F56cCode] = "";
                         dr[MyField.F23aCalQty] = 0;
@@ -1582,8 +1603,8 @@ namespace BaseClient
                     {
                         colname = dc.ColumnName;//EXCEL
                         coltext = GetColName(dtcolmap, colname);
-                        // The break id column is only used as the key and is never copied into the
-                        // row.
+                        // The break id column is only used as the key and is not copied by this
+                        // loop.
                         if (colname != MyField.F19Break_Id)
                         {
                             dr[coltext] = dt.Rows[r][colname];
