@@ -230,9 +230,9 @@ namespace BaseClient
                             System.IO.Directory.CreateDirectory(strFileName);
                             continue;
                         }
-                        // A file entry under a subfolder relies on that subfolder already existing
-                        // from an earlier folder entry. Otherwise Create throws and the whole
-                        // unpack returns 0.
+                        // A file entry under a subfolder has that subfolder created first when no
+                        // earlier folder entry made it.
+                        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(strFileName));
                         objFileStream = System.IO.File.Create(strFileName);
                         int objCount = 2048;
                         byte[] objBuffer = new byte[2048];
