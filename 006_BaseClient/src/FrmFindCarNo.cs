@@ -111,6 +111,7 @@ namespace BaseClient
             // RunWorkerCompleted runs on the UI thread, so the grid is bound here rather than in
             // DoWork.
             this.MainList.DataSource = this.Mytable;
+            OldRow = -1;
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();

@@ -180,6 +180,7 @@ namespace BaseClient
             RunWorkerCompletedEventArgs e)
         {
             MainList.DataSource = Mytable;
+            OldRow = -1;
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();

@@ -165,6 +165,7 @@ namespace BaseClient
         {
             // Rebinding replaces the previous result, so ticks from an earlier search are lost.
             MainList.DataSource = Mytable;
+            OldRow = -1;
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
