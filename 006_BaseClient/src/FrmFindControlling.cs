@@ -384,6 +384,7 @@ namespace BaseClient
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             this.MainList.DataSource = this.Mytable;
+            this.OldRow = -1;
             if (this.FrmMessage != null) { this.FrmMessage.Close(); }
             MainList.Focus();            
         }
