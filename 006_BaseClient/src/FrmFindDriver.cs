@@ -108,6 +108,13 @@ namespace BaseClient
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // This runs on the UI thread, so binding the grid here does not cross threads.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
                 FrmMessage.Close();
@@ -133,7 +140,7 @@ namespace BaseClient
             string colname = MainList.Columns[e.ColumnIndex].Name.ToLower();
             if (colname == "selec" && if_MulSelect == "0")
             {
-                if (OldRow >= 0)
+                if (OldRow >= 0 && OldRow < MainList.Rows.Count)
                     MainList["selec", OldRow].Value = "0";
                 OldRow = e.RowIndex;
             }
