@@ -126,7 +126,7 @@ namespace BaseClient
         }
         private void MyWork_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            StringBuilder ls_sql = new StringBuilder("select top 150 Csno,SJM,ifcs,ifpv,CSNAME,FULLNAME,Link,cssubtypes,Tel,Mobile,GX_Code from CS ");
+            StringBuilder ls_sql = new StringBuilder("select top 150 0 as selec,Csno,SJM,ifcs,ifpv,CSNAME,FULLNAME,Link,cssubtypes,Tel,Mobile,GX_Code from CS ");
             ls_sql.Append(BaseOp.Orgid);
             ls_sql.Append(e.Argument);
             ls_sql.Append(" order by csno");
@@ -136,6 +136,7 @@ namespace BaseClient
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             this.MainList.DataSource = this.Mytable;
+            this.OldRow = -1;
             if (this.FrmMessage != null) { this.FrmMessage.Close(); }
 
             MainList.Focus();
