@@ -49,6 +49,15 @@ namespace BaseClient
         // 处理完成
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             // Binding happens before the pre-ticking so the ticks show in the grid.
             this.MainList.DataSource = Mytable;
