@@ -70,6 +70,17 @@ namespace BaseClient
         private FrmMessage FrmMessage = null;
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Mytable = null;
+                MainList.DataSource = null;
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (this.FrmMessage != null)
             {
