@@ -97,6 +97,10 @@ namespace BaseClient
             {
                 s.Append(" and isUse = '" + SqlText(isUse) + "'");
             }
+            if (isCs.Length > 0)
+            {
+                s.Append(" and isCs = '" + SqlText(isCs) + "'");
+            }
             BeginWork(s.ToString());
         }
 
