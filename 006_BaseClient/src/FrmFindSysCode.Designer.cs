@@ -61,10 +61,10 @@ namespace BaseClient
 			{
 				return;
 			}
-			DataRow[] DrArr = Mytable.Select("selec=1");
+			DataRow[] DrArr = Mytable.Select("selec='Y'");
 			if(DrArr.Length==0)
 			{
-				MainList.Rows[k].Cells["selec"].Value=1;
+				MainList.Rows[k].Cells["selec"].Value="Y";
 			}
 			Btn_Ok_Click(sender,e);
 		}
@@ -77,7 +77,7 @@ namespace BaseClient
 			}
 			
 			this.BindingContext[Mytable].EndCurrentEdit();
-			SelectRow = Mytable.Select("selec=1");
+			SelectRow = Mytable.Select("selec='Y'");
 			if(SelectRow.Length==0)
 			{
 				BaseOp.Msg("请先选择相应行！");
@@ -98,11 +98,11 @@ namespace BaseClient
 			String ls_where="";
 			if(txtsjm.Text!="")
 			{
-				ls_where=ls_where+" and name_code like ''%"+txtsjm.Text.Replace("'","''")+"%''";
+				ls_where=ls_where+" and name_code like '%"+txtsjm.Text.Replace("'","''")+"%'";
 			}
 			if(Txt_Tradename.Text!="")
 			{
-				ls_where=ls_where+" and code_name like ''%"+Txt_Tradename.Text.Replace("'","''")+"%''";
+				ls_where=ls_where+" and sys_cname like '%"+Txt_Tradename.Text.Replace("'","''")+"%'";
 			}
 			BeginWork(ls_where);
 		}
@@ -128,6 +128,7 @@ namespace BaseClient
 		void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
 			MainList.DataSource = Mytable;
+			OldRow=-1;
 			if(this.FrmMessage!=null)
 			{
 				this.FrmMessage.Close();
@@ -173,7 +174,7 @@ namespace BaseClient
 			if(Mytable==null){return;}
 			foreach(DataRow Dr in Mytable.Rows)
 			{
-				Dr["selec"]=arg_select;
+				Dr["selec"]=(arg_select==1?"Y":"N");
 			}
 		}
 		/// <summary>
@@ -402,6 +403,8 @@ namespace BaseClient
 			this.MainList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.MainList.Size = new System.Drawing.Size(630, 549);
 			this.MainList.TabIndex = 24;
+			this.MainList.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.MainList_CellContentClick);
+			this.MainList.DoubleClick += new System.EventHandler(this.MainList_DoubleClick);
 			//
 			// tabItem2
 			//
