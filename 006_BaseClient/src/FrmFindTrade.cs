@@ -71,7 +71,7 @@ namespace BaseClient
             }
             if (txtsjm.Text != "")
             {
-                Arg_where = Arg_where + " and c.handno   = '" + txtsjm.Text.Replace("'", "''") + "%'";
+                Arg_where = Arg_where + " and a.handno   like '" + txtsjm.Text.Replace("'", "''") + "%'";
             }
             if (Txt_Tradename.Text != "")
             {
@@ -79,7 +79,7 @@ namespace BaseClient
             }
             if(Txt_handno.Text != "")
             { 
-                Arg_where = Arg_where + " and a.CIQ   = '" + Txt_handno.Text.Replace("'", "''") + "%'";
+                Arg_where = Arg_where + " and a.CIQ   like '" + Txt_handno.Text.Replace("'", "''") + "%'";
             }
             BeginWork(Arg_where);
         }
@@ -105,7 +105,14 @@ namespace BaseClient
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
+            OldRow = -1;
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
