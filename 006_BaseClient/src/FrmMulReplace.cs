@@ -92,6 +92,10 @@ namespace BaseClient
 			Value = this.ColValue.Text;
 			for (int i = 0; i < this.MyView.Rows.Count ; i++)
 			{
+				if (this.MyView[ColName, i].Value == null)
+				{
+					continue;
+				}
 				string value1 = this.MyView[ColName, i].Value.ToString();
 				this.MyView[ColName, i].Value = value1.Replace(this.ColValue.Text, this.RepaceValue.Text);
 				if (tablename !="")
