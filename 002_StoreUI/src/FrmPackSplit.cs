@@ -37,15 +37,15 @@ namespace StoreUI
             string strwhere = "select * from storedetail where storedetailid={0} and isdel='0' ";
             strwhere = string.Format(strwhere, trackid);
             Mytable = BaseClient.BaseOp.GetDt(strwhere);
-            // Throws if no live detail row matches the track id.
-            Myrow = Mytable.Rows[0];
+            // Null if no live detail row matches the track id.
+            Myrow = Mytable.Rows.Count > 0 ? Mytable.Rows[0] : null;
 
             strwhere = "select inqty,placeno,vol,netweight from V_storageShow where trackID={0} and useqty > 0 ";
             strwhere = string.Format(strwhere, trackid);
             DataTable dt = BaseClient.BaseOp.GetDt(strwhere);
             // No row with usable quantity means everything has shipped; the "old" fields stay
             // blank, which the OK button then refuses.
-            if (dt.Rows.Count > 0)
+            if (dt.Rows.Count > 0 && Myrow != null)
             {
                 _storeid = Myrow["storeid"].ToString();
                 _oldinqty = dt.Rows[0]["inqty"] == DBNull.Value ? 0 : Convert.ToInt32(dt.Rows[0]["inqty"]);

@@ -74,7 +74,7 @@ namespace BaseClient
 
 			//主表数据
 			Mytable = BaseOp.GetDt(sql);
-			OldRow = Mytable.Rows[0];
+			OldRow = Mytable.Rows.Count > 0 ? Mytable.Rows[0] : null;
 
             sql = "select trackid,inqty,vol,netweight,idx from trackstore where trackid={0}";
 			sql = string.Format(sql, trackidValue);
@@ -416,11 +416,6 @@ namespace BaseClient
         }
         private void Btn_OK_Click(object sender, EventArgs e)
         {
-			//单位数量
-            unitinqty = OldRow["stilleinqty"] == DBNull.Value ? 0 : Convert.ToDecimal(OldRow["stilleinqty"]);
-            unitvol = OldRow["stillevol"] == DBNull.Value ? 0 : Convert.ToDecimal(OldRow["stillevol"]);
-            unitnetweight = OldRow["stilleweight"] == DBNull.Value ? 0 : Convert.ToDecimal(OldRow["stilleweight"]);
-
 			// This box is empty only when the constructor found no record, because "###0" always
 			// writes at least "0".
 			if (Oldinqty.Text == "")
@@ -428,6 +423,11 @@ namespace BaseClient
                 BaseOp.Msg("原始数量不能为空!");
                 return;
 			}
+
+			//单位数量
+            unitinqty = OldRow["stilleinqty"] == DBNull.Value ? 0 : Convert.ToDecimal(OldRow["stilleinqty"]);
+            unitvol = OldRow["stillevol"] == DBNull.Value ? 0 : Convert.ToDecimal(OldRow["stillevol"]);
+            unitnetweight = OldRow["stilleweight"] == DBNull.Value ? 0 : Convert.ToDecimal(OldRow["stilleweight"]);
 
             if (lotno.Text == "")
             {
@@ -456,7 +456,7 @@ namespace BaseClient
 			if (vol.Text != "")
 			{
 				_vol = decimal.Parse(vol.Text);
-				if (_vol > _oldvol)
+				if (_vol > (_oldqty > 1 ? unitvol : _oldvol))
                 {
                     BaseOp.Msg("体积不能大于原始记录体积!");
                     return;
@@ -466,7 +466,7 @@ namespace BaseClient
             if (netweight.Text != "")
             {
                 _netweight = decimal.Parse(netweight.Text);
-                if (_netweight > _oldnetweight)
+                if (_netweight > (_oldqty > 1 ? unitnetweight : _oldnetweight))
                 {
                     BaseOp.Msg("重量不能大于原始记录重量!");
                     return;
@@ -564,9 +564,9 @@ namespace BaseClient
                 OldRow["vol"] = _stillvol;
                 OldRow["netweight"] = _stillnetweight;
                 // When idx is 1, the per-unit values equal the remainders.
-                OldRow["stilleinqty"] = _stillinqty / _oldqty;
-                OldRow["stillevol"] = _stillvol / _oldqty;
-                OldRow["stilleweight"] = _stillnetweight / _oldqty;
+                OldRow["stilleinqty"] = _stillinqty;
+                OldRow["stillevol"] = _stillvol;
+                OldRow["stilleweight"] = _stillnetweight;
             }
 
 			// This commits any pending bound edit so it is included in the save.
@@ -598,7 +598,7 @@ namespace BaseClient
         }
 		private void inqty_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Enter && inqty.Text != "")
+			if (e.KeyCode == Keys.Enter && inqty.Text != "" && _oldinqty != 0)
 			{
 				// The volume is prorated from the original record: old volume over old quantity,
 				// times the entered quantity. For example, 12 / 4 * 3 = 9. The "####.#####" format
