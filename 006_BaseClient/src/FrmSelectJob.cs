@@ -74,13 +74,13 @@ namespace BaseClient
             StringBuilder ProStr = new StringBuilder("select r.Csname,r.carriageno,r.contractno,r.bargaintype,r.quantity,r.currency,r.Sumcost,r.exchange,r.carryfee,r.protectfee,r.sundryfee,r.handtype from qm_jdtz r where 1=1");
             ProStr.Append("   and r.orgid='");
             ProStr.Append(BaseOp.Orgid);
-            ProStr.Append("'   and r.pdno='");
+            ProStr.Append("'   and (r.pdno='");
             ProStr.Append(pdno);
-            ProStr.Append("'   and r.qmno='");
+            ProStr.Append("'   or r.qmno='");
             ProStr.Append(pdno);
-            ProStr.Append("'   and r.jobno='");
+            ProStr.Append("'   or r.jobno='");
             ProStr.Append(pdno);
-            ProStr.Append("'   and r.latestcarryqty is not null");
+            ProStr.Append("')   and r.latestcarryqty is not null");
             ProStr.Append("   order by r.carriageno");
 
             Mytable = BaseOp.GetDt(ProStr.ToString());
