@@ -173,6 +173,12 @@ namespace BaseClient {
 
         //工作结束
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+            if (e.Error != null) {
+                if (this.FrmMessage != null)
+                    FrmMessage.Close();
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             MainList.DataSource =  Mytable;
             if (this.FrmMessage != null)
                 FrmMessage.Close();
