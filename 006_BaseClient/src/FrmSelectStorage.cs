@@ -288,19 +288,19 @@ namespace BaseClient
 
             if (indate_bg.Text.Length > 0)
             {
-                str_Where.Append(" and pit_stor_detail.indate >= " + indate_bg.Text + " ");
+                str_Where.Append(" and pit_stor_detail.indate >= '" + EscapeSql(indate_bg.Text) + "' ");
             }
             if (indate_ed.Text.Length > 0)
             {
-                str_Where.Append(" and pit_stor_detail.indate <= " + indate_ed.Text + " ");
+                str_Where.Append(" and pit_stor_detail.indate <= '" + EscapeSql(indate_ed.Text) + "' ");
             }
             if (productdate_bg.Text.Length > 0)
             {
-                str_Where.Append(" and pit_stor_detail.productdate >= " + productdate_bg.Text + " ");
+                str_Where.Append(" and pit_stor_detail.productdate >= '" + EscapeSql(productdate_bg.Text) + "' ");
             }
             if (productdate_ed.Text.Length > 0)
             {
-                str_Where.Append(" and pit_stor_detail.productdate <= " + productdate_ed.Text + " ");
+                str_Where.Append(" and pit_stor_detail.productdate <= '" + EscapeSql(productdate_ed.Text) + "' ");
             }
 
             if (whsname != "")
