@@ -94,7 +94,7 @@ namespace BaseClient
             }
             else
             {
-                Mytable.DefaultView.RowFilter = "txt_pdno like '%" + EscapeFilterValue(txt_pdno.Text, true) + "%' or " +
+                Mytable.DefaultView.RowFilter = "contractno like '%" + EscapeFilterValue(txt_pdno.Text, true) + "%' or " +
                 "Tradeno  like '%" + EscapeFilterValue(txt_pdno.Text, true) + "%' or " +
                 "tradename  like '%" + EscapeFilterValue(txt_pdno.Text, true) + "%' or " +
                 "namecode  like '%" + EscapeFilterValue(txt_pdno.Text, true) + "%'";
