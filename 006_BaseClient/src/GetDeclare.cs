@@ -145,8 +145,9 @@ namespace BaseClient
                 // so it is returned empty for local hits.
                 if (arg_dt.Rows.Count > 0)
                 {
-                    // This branch adds a row without clearing the table first, so rows from
-                    // earlier calls on the same instance remain in the result.
+                    // The table is a field shared by all calls, so it is cleared first; otherwise
+                    // rows from an earlier lookup would come back with this one.
+                    dtResult.Rows.Clear();
                     DataRow dr = dtResult.NewRow();
                     dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(28728)] = arg_dt.Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2940)];
                     dr[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(28748)] = arg_dt.Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(18638)];
