@@ -42,7 +42,7 @@ namespace BaseClient
             string cellValue = drN[ColumnName].ToString();
 
             int nextRow = iRow + 1;
-            if (nextRow < dgvItem.Rows.Count)
+            if (nextRow < dgvItem.Rows.Count && !dgvItem.Rows[nextRow].IsNewRow)
             {
                 DataRow drN1 = ((DataRowView)dgvItem.Rows[nextRow].DataBoundItem).Row;
                 string nextValue = drN1[ColumnName].ToString();
