@@ -106,8 +106,9 @@ namespace BaseClient
         {
             // The string is rewritten so that '*' separates the pieces matched below. The table
             // name is taken as the text between the first "{" and the first "[".
-            strJson = strJson.Replace("[{\"", "[{*\"")
-              .Replace("},{", "}*{")
+            strJson = strJson.Replace(",\"", "*\"")
+              .Replace("\":", "\"#")
+              .Replace("\"", "'")
               .ToString();
             Regex regex = new Regex(@"(?<={).*?(?=\[)", RegexOptions.IgnoreCase);
             string tbName = regex.Match(strJson).Value;
@@ -116,7 +117,7 @@ namespace BaseClient
             // Only the text between the first "[" and the first "]" is read, so a "]" inside any
             // value ends the data there.
             strJson = strJson.Substring(0, strJson.IndexOf("]"));
-            regex = new Regex(@"({\*.*?})");
+            regex = new Regex(@"(?<={)[^}]+(?=})");
             MatchCollection mc = regex.Matches(strJson);
             for (int i = 0; i < mc.Count; i++)
             {
