@@ -71,7 +71,7 @@ namespace BaseClient
                 {
                     return "";
                 }
-                byte[] rgbKey = UTF8Encoding.UTF8.GetBytes(decryptKey);
+                byte[] rgbKey = UTF8Encoding.UTF8.GetBytes(decryptKey.Substring(0, 8));
                 byte[] rgbIV = Keys;
                 byte[] inputByteArray = Convert.FromBase64String(decryptString);
                 DESCryptoServiceProvider DCSP = new DESCryptoServiceProvider();
@@ -628,10 +628,16 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void UpdateCurStatus(long arg_storeid)
         {
-            string l_strSql = @"update vw_storehouse_head set opstatus='{0}',optime='{1}',memo='{2}',opcar='{3}',username='{4}' where storeid={5}
-                    and objid=(select max(objid) from storehousebill where storeid={5}) 
-                    or (select count(objid) from storehousebill where storeid={5})<=0
-                    and objid=(select max(objid) from vw_storehouse_head where storeid={5})";
+            string l_strSql = @"update vw_storehouse_head set
+                    opstatus=(select opstatus from storehousebill where objid=(select max(objid) from storehousebill where storeid={0})),
+                    optime=(select optime from storehousebill where objid=(select max(objid) from storehousebill where storeid={0})),
+                    memo=(select memo from storehousebill where objid=(select max(objid) from storehousebill where storeid={0})),
+                    opcar=(select opcar from storehousebill where objid=(select max(objid) from storehousebill where storeid={0})),
+                    username=(select username from storehousebill where objid=(select max(objid) from storehousebill where storeid={0}))
+                    where storeid={0}
+                    and objid=(select max(objid) from storehousebill where storeid={0}) 
+                    or (select count(objid) from storehousebill where storeid={0})<=0
+                    and objid=(select max(objid) from vw_storehouse_head where storeid={0})";
             l_strSql = string.Format(l_strSql, arg_storeid);
 
             BaseOp.ExcSql(l_strSql);
