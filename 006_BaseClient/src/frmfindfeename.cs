@@ -74,33 +74,33 @@ namespace BaseClient
             {
                 // Single quotes are doubled so the typed text stays inside the SQL literal, e.g.
                 // O'Brien becomes O''Brien.
-                Arg_where += " upper(FeeNo)='" + txt_Sjm.Text.Replace("'", "''") + "' and ";
+                Arg_where += " and upper(FeeNo)='" + txt_Sjm.Text.Replace("'", "''") + "' ";
             }
 
             if (txt_FeeName.Text.Length > 0)
             {
-               Arg_where += " FeeName like '%" + txt_FeeName.Text.Replace("'", "''") + "%' and ";
+               Arg_where += " and FeeName like '%" + txt_FeeName.Text.Replace("'", "''") + "%' ";
             }
 
             if (Com_Datacome.Text.Length > 0)
             {
-                Arg_where += " Datacome like '%" + Com_Datacome.Text.Replace("'", "''") + "%' and ";
+                Arg_where += " and Datacome like '%" + Com_Datacome.Text.Replace("'", "''") + "%' ";
             }
             if (Feetype.Length > 0)
             {
 
                 if (Feetype== "Opd")
                 {
-                    Arg_where +=" Module='Opd' ";
+                    Arg_where +=" and Module='Opd' ";
                 }
                 else if (Feetype == "Med")
                 {
-                    Arg_where += " Module='Med' ";
+                    Arg_where += " and Module='Med' ";
                 }
                 else
                 {
                     // Any category other than Opd or Med covers two modules, Dsi and Out.
-                    Arg_where += " Module='Dsi' or Module='Out'  ";
+                    Arg_where += " and (Module='Dsi' or Module='Out')  ";
                 }
                 
             }
@@ -135,7 +135,7 @@ namespace BaseClient
         {
 
             //获取要LIST的数据
-            Mytable = BaseOp.GetDt("Select ROW_NUMBER() OVER (order by Feetype,Datacome asc) as No ,0 as selec, " +
+            Mytable = BaseOp.GetDt("Select ROW_NUMBER() OVER (order by Feetype,Datacome asc) as No ,0 as number, " +
             " FeeName, Datacome,Feetype as old from Dict.dbo.FeeType where OrgId=" + BaseOp.Orgid.ToString() + e.Argument.ToString());
             
         }
@@ -146,6 +146,7 @@ namespace BaseClient
 
             //主列表绑定数据   
             MainList.DataSource = Mytable;
+            OldRow = -1;
             // The message form may be null if no query has been started through BeginWork.
             if(FrmMessage!=null )
                 FrmMessage.Close();
