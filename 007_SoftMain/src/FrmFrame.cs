@@ -152,6 +152,7 @@ namespace SoftMain
             // keeps the designer layout.
             if (this.ShowOutLook == "" | this.ShowOutLook == "False")
             {
+                this.ShowOutLook = "False";
                 SetOutLook();
             }
             // Long-running code elsewhere drives the status-bar progress bar through these two
