@@ -79,6 +79,13 @@ namespace SoftMain
             // message window are done here.
             this.dgvlist.DataSource = Mytable;
             if (frmmessage != null) frmmessage.Close();
+            if (e.Error != null)
+            {
+                // Without a loaded table, adding rows and searching cannot work.
+                Btn_New.Enabled = false;
+                TxtSearch.Enabled = false;
+                BaseOp.Msg("加载失败！");
+            }
         }
 
         /// <summary>
