@@ -359,11 +359,11 @@ namespace SoftMain
                 UserName = textBoxUserName.Text;
                 if (dt.Rows[0]["issl"].ToString() == "1")
                 {
-                    Lb_ssl = false;
+                    Lb_ssl = true;
                 }
                 else
                 {
-                    Lb_ssl = true;
+                    Lb_ssl = false;
                 }
                 
             }
@@ -389,16 +389,20 @@ namespace SoftMain
                 UserName = textBoxUserName.Text;
                 if (dt.Rows[0]["issl"].ToString() == "1")
                 {
-                    Lb_ssl = false;
+                    Lb_ssl = true;
                 }
                 else
                 {
-                    Lb_ssl = true;
+                    Lb_ssl = false;
                 }
             }
         }
         private void buttonSend_Click(object sender, EventArgs e)
         {
+            if (SendMailWork.IsBusy)
+            {
+                return;
+            }
             // The sender is the UserName loaded by the constructor, not the live text of
             // textBoxUserName, so edits to that box are never read. When no settings row exists,
             // UserName stays empty and every send stops here.
@@ -427,7 +431,16 @@ namespace SoftMain
                 return;
             }
             from = new MailAddress(UserName);
-            to = new MailAddress(textBoxReceive.Text);
+            try
+            {
+                to = new MailAddress(textBoxReceive.Text);
+            }
+            catch (FormatException)
+            {
+                BaseOp.Msg("请输入接收邮件地址！");
+                this.ActiveControl = textBoxReceive;
+                return;
+            }
             password = Password;
             ssl = Lb_ssl;
             message = new MailMessage(from, to);
