@@ -64,7 +64,7 @@ namespace SoftMain
             catch (Exception)
             {
                 //SQL2005的Compatability Level为80时，压缩的语句行不通；
-                strSql = "Backup DataBase ZenvaRa To DISK='{0}\\ZenvaRa.Bak' WITH NAME=N'备份集',DESCRIPTION=N'备份',INIT,NOFORMAT,SKIP,NOREWIND,NOUNLOAD,NOCOMPRESSION,NO_LOG,STATS=1";
+                strSql = "Backup DataBase ZenvaRa To DISK='{0}\\ZenvaRa.Bak' WITH NAME=N'备份集',DESCRIPTION=N'备份',INIT,NOFORMAT,SKIP,NOREWIND,NOUNLOAD,NO_LOG,STATS=1";
                 strSql = string.Format(strSql, strData);
                 BaseOp.ExcStr(strSql);
             }
