@@ -42,6 +42,15 @@ namespace SettingUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = MyTable;
             // Sort is set on the view after binding so the grid shows rows in rptsort order; the
             // move buttons rewrite this column.

@@ -81,6 +81,15 @@ namespace SettingUI
 
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = MyTable;
             // The view is ordered by rptsort, the same column the move buttons rewrite.
             MyTable.DefaultView.Sort = "rptsort";

@@ -46,10 +46,17 @@ namespace SettingUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
+            if (e.Error == null)
+            {
+                MainList.DataSource = Mytable;
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
             }
         }
 

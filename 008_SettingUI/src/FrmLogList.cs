@@ -408,9 +408,12 @@ namespace SettingUI
 
         private  void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = MyTable;
+            if (e.Error == null)
+                MainList.DataSource = MyTable;
             if (FrmMessage != null)
                 FrmMessage.Close();
+            if (e.Error != null)
+                BaseOp.Msg(e.Error.Message);
         }
 
         private  void FrmLogList_Load(object sender, EventArgs e)

@@ -62,9 +62,14 @@ namespace SettingUI {
         }
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
-            MainList.DataSource = Mytable;
+            if (e.Error == null) {
+                MainList.DataSource = Mytable;
+            }
             if (FrmMessage != null) {
                 FrmMessage.Close();
+            }
+            if (e.Error != null) {
+                BaseOp.Msg(e.Error.Message);
             }
         }
 

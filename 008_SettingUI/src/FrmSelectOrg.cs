@@ -89,10 +89,17 @@ namespace SettingUI
         {
             // Runs on the UI thread, so binding the fetched table happens here rather than in
             // DoWork.
-            MainList.DataSource = Mytable;
+            if (e.Error == null)
+            {
+                MainList.DataSource = Mytable;
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseClient.BaseOp.Msg(e.Error.Message);
             }
         }
        

@@ -60,6 +60,10 @@ namespace SettingUI {
             this.loading.Visible = false;
             this.loading.Active = false;
             this.ShowText.Visible = false;
+            if (e.Error != null){
+                MessageBox.Show(e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // Bound here rather than in DoWork, which runs off the UI thread and must not touch
             // controls.
             this.Fee_M_List.DataSource = this.MyTable;
