@@ -46,6 +46,7 @@ namespace SettingUI
         private BindingManagerBase MyBinding;
         private Boolean isCopy;
         private DataTable TableList;
+        private Boolean isSaved;
         protected override void Dispose( bool disposing )
 		{
             if( disposing && components != null )
@@ -527,6 +528,7 @@ namespace SettingUI
             {
                 BaseOp.ShareData(TableList, MySet.Tables[0].Rows[0], "ID");
             }
+            isSaved = true;
         }
         private void IniDDW()
         {
@@ -546,7 +548,12 @@ namespace SettingUI
             MyBinding.EndCurrentEdit();
             if (MySet.HasChanges() && BaseOp.Msg("信息已修改，是否保存?", 2) == DialogResult.Yes)
             {
+                isSaved = false;
                 Btn_Save_Click(sender, e); 
+                if (!isSaved)
+                {
+                    e.Cancel = true;
+                }
             }
         }
 	}

@@ -373,7 +373,12 @@ namespace SettingUI
             {
                 DialogResult ss = BaseOp.Msg("内容已经改变,是否保存? ", MessageBoxButtons.YesNoCancel);
                 if (ss == DialogResult.Yes)
+                {
                     Btn_Save_Click(sender, e);
+                    // A failed check or save leaves changes behind; the form stays open.
+                    if (Myset.HasChanges())
+                        e.Cancel = true;
+                }
 
                 // Cancel keeps the form open; answering No closes it and discards the changes.
                 if (ss == DialogResult.Cancel)
