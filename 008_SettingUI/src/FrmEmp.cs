@@ -18,6 +18,7 @@ namespace SettingUI
         private DataSet MySet;
         private BindingManagerBase MyBinding;
         private DataTable TableList;//复制列表
+        private bool LastSaveOk;
 
         /// <summary>
         /// arg_table is the caller's list, which gets the saved row after each successful save. It
@@ -157,6 +158,7 @@ namespace SettingUI
         //保存
         private void Btn_Save_Click(object sender, EventArgs e)
         {
+            LastSaveOk = false;
             #region 空白
             // Trimmed text is checked, so whitespace alone counts as empty. These checks come
             // before the duplicate lookup, so a blank number never reaches the database.
@@ -189,6 +191,7 @@ namespace SettingUI
             }
             else
             {
+                LastSaveOk = true;
                 if (TableList!= null)
                 {
                     BaseOp.ShareData(TableList,MySet.Tables[0].Rows[0],"id"); 
@@ -207,6 +210,7 @@ namespace SettingUI
             {
                 // Goes through the same required-field and duplicate checks as the Save button.
                 Btn_Save_Click(sender, e);//关闭事件调用！，弹出保存窗体
+                if (!LastSaveOk) e.Cancel = true;
             }
         }
 
