@@ -58,14 +58,14 @@ namespace SettingUI
             }
 
 
-            // Only rows marked with xh "2" and no stype need their exchange type, table name and
+            // Only rows marked with xh "1" and no stype need their exchange type, table name and
             // SQL filled in; other rows are saved as they are.
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
                 string getstring = (MainList["xh", i].Value == DBNull.Value ? "" : MainList["xh", i].Value.ToString());
                 string getType = (MainList["stype", i].Value == DBNull.Value ? "" : MainList["stype", i].Value.ToString().Trim());
 
-                if (getstring == "2" && getType == "")
+                if (getstring == "1" && getType == "")
                 {
                     string _sname = (MainList["sname", i].Value == DBNull.Value ? "" : MainList["sname", i].Value.ToString());
 
@@ -170,6 +170,7 @@ namespace SettingUI
             DateTime dt = BaseOp.GetServerDateTime();
             // SetAdded must run before the key is replaced so the row is written as a new record,
             // not as an update of the old xh.
+            MySet.Tables[0].Rows[0].AcceptChanges();
             MySet.Tables[0].Rows[0].SetAdded();
             MySet.Tables[0].Rows[0]["fname"] = "";
             MySet.Tables[0].Rows[0]["xh"] = xh;
@@ -182,6 +183,7 @@ namespace SettingUI
             foreach (DataRow row in MySet.Tables[1].Rows)
             {
                 long newXh = BaseOp.GetTableId("inex1setkey");
+                row.AcceptChanges();
                 row.SetAdded();
                 row["setxh"] = newXh;
                 row["xh"] = xh;

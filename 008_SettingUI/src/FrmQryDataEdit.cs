@@ -313,8 +313,9 @@ namespace SettingUI
             long hotel = BaseOp.GetTableId("blinkid");
             DateTime Now = BaseOp.GetServerDateTime();
             // SetAdded marks the loaded row as new so the next save inserts a copy instead of
-            // updating the original operator; rows already in Added state make SetAdded throw, so
-            // this expects freshly saved rows.
+            // updating the original operator; AcceptChanges first makes every row Unchanged, as
+            // SetAdded needs, and drops deleted rows from the copy.
+            Myset.AcceptChanges();
             Myset.Tables[0].Rows[0].SetAdded();
             Myset.Tables[0].Rows[0]["userid"] = 0;
             Myset.Tables[0].Rows[0]["userno"] = "";
@@ -327,8 +328,7 @@ namespace SettingUI
             DataBinds();
 
             // Every detail row is re-keyed and marked Added, so saving writes a full duplicate of
-            // all four tables under the new hotel id. Deleted rows are not skipped here, so this
-            // relies on a save having just run.
+            // all four tables under the new hotel id.
             foreach (DataRow r in Myset.Tables[1].Rows)
             {
                 long dtlid = BaseOp.GetTableId("childid");
