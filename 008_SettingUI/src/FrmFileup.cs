@@ -132,7 +132,7 @@ namespace SettingUI
 
                 }
 
-                ifzip = true;
+                ifzip = Dcswap > 0;
 
             }
 
@@ -154,6 +154,7 @@ namespace SettingUI
             this.myloading.Active = false;
             this.lbl_show.Visible = false;
             this.myloading.Visible = false;
+            this.btn_send.Enabled = true;
 
             // The form closes only on success. On failure it stays open.
             if (ifzip)
