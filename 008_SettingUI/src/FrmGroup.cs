@@ -101,7 +101,7 @@ namespace SettingUI
             {
                 if (BaseOp.Msg("数据已发生改变，您要保存数据吗？", 2) == DialogResult.Yes)
                 {
-                    Logic.SaveData(MySet);
+                    if (Logic.SaveData(MySet) != 1) return;
                 }
             }
             this.Close();
