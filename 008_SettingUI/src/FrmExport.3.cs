@@ -211,14 +211,17 @@ namespace SettingUI
         private void FrmExport_FormClosing(object sender, FormClosingEventArgs e)
         {
             MyBinding.EndCurrentEdit();
-            // Yes saves and then lets the form close even if validation or saving stopped early;
-            // only Cancel keeps the form open.
+            // Yes saves, and a failed check or save keeps the form open; Cancel keeps it open too.
             if (MySet.HasChanges())
             {
                 DialogResult dresult = BaseOp.Msg("数据已经被更新但是没有被保存， 您是否希望保存所做的全部修改？", MessageBoxButtons.YesNoCancel);
                 if (dresult == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (MySet.HasChanges())
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dresult == DialogResult.Cancel)
                 {

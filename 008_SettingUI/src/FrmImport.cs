@@ -1277,6 +1277,7 @@ namespace SettingUI {
             // SetAdded turns the loaded row into an insert, so the next Save writes a new template
             // instead of updating the old one. The new ImportID comes from the server, and the
             // name is cleared so the user must enter a new one.
+            MySet.AcceptChanges();
             MySet.Tables[0].Rows[0].SetAdded();
             MySet.Tables[0].Rows[0]["sname"] = "";
             MySet.Tables[0].Rows[0]["ImportID"] = MainId;
@@ -1304,7 +1305,7 @@ namespace SettingUI {
 
         /// <summary>
         /// Ends any pending edit first so HasChanges sees values still held in the controls. Yes
-        /// saves, but a failed check in Save still lets the form close. Cancel keeps the form open.
+        /// saves, and a failed check in Save keeps the form open. Cancel keeps the form open.
         /// </summary>
         private void FrmImport_FormClosing(object sender, FormClosingEventArgs e) {
             this.MyBinding.EndCurrentEdit();
@@ -1312,6 +1313,9 @@ namespace SettingUI {
                 DialogResult dr = BaseOp.Msg("当前有数据发生改变，要立即保存数据吗？", 3);
                 if (dr == DialogResult.Yes) {
                     Btn_Save_Click(sender, e);
+                    if (MySet.HasChanges()) {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel) {
                     e.Cancel = true;
