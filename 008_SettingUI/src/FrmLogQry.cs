@@ -54,7 +54,7 @@ namespace SettingUI
 			// condition.
 			if(bgoparatetime.Text.Length>0 && edoparatetime.Text.Length>0)
 			{
-				StrWhere +="and oparatetime between '"+EscapeSql(bgoparatetime.Text)+"' and '"+EscapeSql(edoparatetime.Text)+"'";
+				StrWhere +="and oparatetime >= '"+EscapeSql(bgoparatetime.Text)+"' and oparatetime < '"+EscapeSql(DateTime.Parse(edoparatetime.Text).AddDays(1).ToString("yyyy-MM-dd"))+"'";
 			}	
 
 			// OK tells the caller to read StrWhere.
