@@ -49,6 +49,15 @@ namespace SettingUI
         {
             // Runs after DoWork finishes, so the grid is bound only once the list has been fully
             // loaded; the wait window is then closed.
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainGrid.DataSource = this.Mytable;
             if (this.FrmMessage != null)
             {
@@ -289,14 +298,18 @@ namespace SettingUI
 
         private void FrmMerge_FormClosing(System.Object sender, FormClosingEventArgs e)
         {
-            if (this.Mytable.DataSet.HasChanges())
+            if (this.Mytable != null && this.Mytable.DataSet.HasChanges())
             {
                 // Yes saves and then closes, No closes without saving, and Cancel keeps the form
                 // open.
                 DialogResult dr = BaseOp.Msg("数据已改变，是否需要保存?", 3);
                 if (dr == DialogResult.Yes)
                 {
-                    this.Btn_Save_Click(sender, e);
+                    this.TextFocus.Focus();
+                    if (this.Logic.SaveData(this.Mytable) <= 0)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {
