@@ -415,7 +415,15 @@ namespace SettingUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainGrid.DataSource = Mytable;
+            if (e.Error != null)
+            {
+                Btn_Modify.Enable(false);
+                BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                MainGrid.DataSource = Mytable;
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
@@ -612,12 +620,16 @@ namespace SettingUI
 
         private void FrmMustInput_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (Mytable.DataSet.HasChanges()) //数据集被更动过
+            if (Mytable != null && Mytable.DataSet.HasChanges()) //数据集被更动过
             {
                 DialogResult t = BaseOp.Msg("更动过的数据还没有保存，是否保存？", 3);
                 if (t == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (!MainGrid.ReadOnly)
+                    {
+                        e.Cancel = true; //保存失败，取消关闭窗体
+                    }
                 }
                 if (t == DialogResult.Cancel)
                 {
