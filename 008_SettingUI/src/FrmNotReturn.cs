@@ -62,6 +62,11 @@ namespace SettingUI
             loading.Visible = false;
             loading.Active = false;
             ShowText.Visible = false;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             Fee_M_List.DataSource = MyTable;
         }
 
