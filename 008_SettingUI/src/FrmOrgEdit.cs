@@ -23,6 +23,7 @@ namespace SettingUI
         private BindingManagerBase MyBinding;
         private bool Ib_Insert = false;  //标记该行是否是新插入
         private bool pdnoChanged = false;  //设置该标记是为了判断编号有没有被手工改变,从而节省判断编号是否重复是否需要执行
+        private bool saveSucceeded = false;  //最近一次保存是否成功
         private System.ComponentModel.IContainer components;
         protected MyControls.MyComBox currency;
         protected MyControls.MyTextBox tel_two;
@@ -168,6 +169,7 @@ namespace SettingUI
         private void Btn_Save_Click(object sender, System.EventArgs e)
         {
             string newno = "";
+            saveSucceeded = false;
 
             if (this.orgno.Text.Trim() == "")
             {
@@ -242,6 +244,7 @@ namespace SettingUI
                 return;
             }
             pdnoChanged = false;
+            saveSucceeded = true;
 
             // Cast fails with an exception when the owner is another form type.
             FrmOrgSetList Frm = (FrmOrgSetList)this.Owner;
@@ -302,8 +305,12 @@ namespace SettingUI
             {
                 if (BaseOp.Msg("是否需要保存已修改的数据", 2) == DialogResult.Yes)
                 {
-                    // Closing is not cancelled here, whatever the save does.
+                    // Closing is cancelled when the save stops or fails.
                     Btn_Save_Click(sender, e);
+                    if (!saveSucceeded)
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
         }
