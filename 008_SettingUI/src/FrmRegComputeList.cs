@@ -135,7 +135,7 @@ namespace SettingUI {
         private void TxtSearch_KeyDown(object sender, KeyEventArgs e) {
             if ((e.KeyCode == Keys.Return) && (TxtSearch.Text.Trim() != "")) {
                 string Keyword = TxtSearch.Text.Replace("'", "''");
-                string StrWhere = StringTable.D75ygOBQH(49042) + Keyword + "%' or username like '%" + Keyword + "'";
+                string StrWhere = StringTable.D75ygOBQH(49042) + Keyword + "%' or username like '%" + Keyword + "%'";
                 BeginWork(StrWhere);
             }
         }

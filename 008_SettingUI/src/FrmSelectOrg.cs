@@ -47,19 +47,17 @@ namespace SettingUI
             }
             if (txt_email.Text.Length > 0)
             {
-              // The pattern only has a leading '%', so this is an "ends with" match: "abc" finds
-              // "x@abc" but not "abc@x".
-              strwhere=strwhere+" and email like '%"+txt_email.Text.Replace("'", "''")+"'";
+              strwhere=strwhere+" and email like '%"+txt_email.Text.Replace("'", "''")+"%'";
 
             }
             if (txt_OrgName.Text.Length > 0)
             {
-              strwhere=strwhere+" and orgname like '%"+txt_OrgName.Text.Replace("'", "''")+"'";
+              strwhere=strwhere+" and orgname like '%"+txt_OrgName.Text.Replace("'", "''")+"%'";
 
             }
             if (txt_tel_two.Text.Length > 0)
             {
-              strwhere=strwhere+" and tel_two like '%"+txt_tel_two.Text.Replace("'", "''")+"'";
+              strwhere=strwhere+" and tel_two like '%"+txt_tel_two.Text.Replace("'", "''")+"%'";
             }
 
             BeginWork(strwhere);
