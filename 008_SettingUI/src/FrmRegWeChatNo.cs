@@ -466,7 +466,7 @@ namespace SettingUI
             Mytable = BaseOp.GetDt(Protocol.SELECT + 
                 Protocol.FLD_OECS_NO + "," +
                 Protocol.FLD_OECS_COMPANY + "," +
-                Protocol.FLD_OECS_SELF + " as IsValid," +
+                "IsValid," +
                 Protocol.FLD_OECS_NAME + "," +
                 Protocol.FLD_OECS_TEL + "," +
                 Protocol.FLD_OECS_KIND + "," +
@@ -513,7 +513,7 @@ namespace SettingUI
             Mytable =
                 BaseOp.GetDt(Protocol.SELECT + Protocol.FLD_OECS_NO + "," +
                                                Protocol.FLD_OECS_COMPANY + "," +
-                                               Protocol.FLD_OECS_SELF + " as IsValid," +
+                                               "IsValid," +
                                                Protocol.FLD_OECS_NAME + "," +
                                                Protocol.FLD_OECS_TEL + "," +
                                                Protocol.FLD_OECS_KIND + "," +
@@ -615,9 +615,9 @@ namespace SettingUI
         {
             // Single quotes are doubled so the number stays one SQL literal, and a null number is
             // searched as an empty string.
-            string SaleFullName = BaseOp.GetValue(Protocol.SELECT + Protocol.FLD_OECS_FULLNAME + " from " + Protocol.TBL_OA_EMP_CS + " where CsNo= '" + (arg_WeChatNo ?? "").Replace("'", "''") + "'");
-            // The number counts as free only when the lookup yields "0". Any other result,
-            // including an empty full name, is treated as already registered.
+            string SaleFullName = BaseOp.GetValue(Protocol.SELECT + "count(*) from " + Protocol.TBL_OA_EMP_CS + " where CsNo= '" + (arg_WeChatNo ?? "").Replace("'", "''") + "'");
+            // The number counts as free only when the row count is "0". Any other result is
+            // treated as already registered.
             if (SaleFullName == "0")
                 return false;
             else
