@@ -80,11 +80,14 @@ namespace SettingUI
         {
             // RunWorkerCompleted is raised on the UI thread, which makes it the place to touch
             // MainList and close the wait message.
-            MainList.DataSource = Mytable;
+            if (e.Error == null)
+                MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+                BaseOp.Msg(e.Error.Message);
         }
 
         private void FrmRegWeChatNoList_Load(object sender, EventArgs e)
