@@ -156,7 +156,7 @@ namespace SettingUI
             // the last typed value can be missing from the row SaveRow writes.
             MyBinding.EndCurrentEdit();
             // OpenSaved runs only when SaveRow returns a value above zero.
-            if (BaseOp.SaveRow(Orgtable, "select * from Org where Orgid=", "id") > 0)
+            if (BaseOp.SaveRow(Orgtable, "Org", "Orgid") > 0)
             {
                 BaseOp.OpenSaved();
             }
@@ -168,7 +168,7 @@ namespace SettingUI
             RCustompath.Text = BaseOp.ReadIniData("报文存储路径", "回执报文保存目录", "");
             CCustompath.Text = BaseOp.ReadIniData("报文存储路径", "删单报文保存目录", "");
             SCustompath.Text = BaseOp.ReadIniData("报文存储路径", "备案报文保存目录", "");
-            Orgtable = BaseOp.GetDt("select CopCode,CopName,EnterpriseCode,RegistrationCode,InterfaceID,ICCode,Certificate,OperName from Org where Orgid=" + BaseOp.Orgid);
+            Orgtable = BaseOp.GetDt("select Orgid,CopCode,CopName,EnterpriseCode,RegistrationCode,InterfaceID,ICCode,Certificate,OperName from Org where Orgid=" + BaseOp.Orgid);
             // Clearing first keeps a second run of this handler from adding another Text binding
             // to the same box, which Windows Forms rejects with an exception.
             CopCode.DataBindings.Clear();
