@@ -122,7 +122,7 @@ namespace SettingUI
             if (curcol == "selec" && if_MulSelect=="0")
             {
        
-                if (OldRow >=0)
+                if (OldRow >=0 && OldRow < MainList.Rows.Count)
                 {
  
                     MainList["selec", OldRow].Value = "0";
