@@ -611,6 +611,15 @@ namespace SettingUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             this.Mytable.DefaultView.RowFilter = ResourceHost.StringTable.GetString(12642);
             this.TVwList.SelectedNode = this.TVwList.Nodes[0].Nodes[0];
