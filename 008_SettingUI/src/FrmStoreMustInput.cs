@@ -48,6 +48,16 @@ namespace SettingUI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // This runs on the UI thread, where the grid may be touched.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                Btn_Modify.Enable(false);
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             MainGrid.DataSource = Mytable;
             
             if (FrmMessage != null)
@@ -258,12 +268,17 @@ namespace SettingUI
         private void FrmStoreMustInput_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Yes saves and then closes, No closes without saving, Cancel keeps the form open.
-            if (Mytable.DataSet.HasChanges())
+            if (Mytable != null && Mytable.DataSet.HasChanges())
             {
                 DialogResult result = BaseOp.Msg(AttributeName.Tip32,(int)MyOp.QuestionCancel);
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    // A failed save leaves the grid in edit mode; keep the form open.
+                    if (!MainGrid.ReadOnly)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
