@@ -377,7 +377,7 @@ namespace SettingUI
 
         private void MainList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter)
+            if (e.KeyCode == Keys.Enter && this.MyTable != null)
             {
                 // Quotes are doubled because DataView.RowFilter uses its own expression syntax,
                 // where a bare quote would end the literal.
@@ -398,7 +398,14 @@ namespace SettingUI
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The message form opened in BeginWork is closed here, after the new table is bound.
-            this.MainList.DataSource = this.MyTable;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            else
+            {
+                this.MainList.DataSource = this.MyTable;
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();

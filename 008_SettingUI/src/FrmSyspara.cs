@@ -584,7 +584,7 @@ namespace SettingUI
         private void MainList_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Enter on a blank search box keeps the current filter.
-            if (e.KeyCode == Keys.Enter && TxtSearch.Text.Trim() != "")
+            if (e.KeyCode == Keys.Enter && TxtSearch.Text.Trim() != "" && Myset != null)
             {
                 // Doubling single quotes keeps a name that contains an apostrophe from breaking
                 // the filter expression. The match is a substring match.
