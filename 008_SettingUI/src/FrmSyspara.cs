@@ -455,7 +455,10 @@ namespace SettingUI
         {
             // RunWorkerCompleted runs on the UI thread, so the grid is bound here rather than in
             // DoWork.
-            MainList.DataSource = Myset.Tables[0];
+            if (e.Error == null)
+                MainList.DataSource = Myset.Tables[0];
+            else
+                MessageBox.Show(e.Error.Message);
             if (FrmMessage != null)
                 FrmMessage.Close();
         }
