@@ -311,6 +311,7 @@ namespace SettingUI
                 if (result == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    e.Cancel = this.DataChange;
                 }
                 // Cancel keeps the form open. No closes it without saving.
                 if (result == DialogResult.Cancel)
