@@ -62,8 +62,10 @@ namespace Setting.UI
                 if (value > 0)
                 {
                     FileInfo fileinfo = new FileInfo(strPath);
-                    FileStream fs = fileinfo.OpenRead();
-                    txtLog.Text = Gettext(strPath);
+                    using (FileStream fs = fileinfo.OpenRead())
+                    {
+                        txtLog.Text = Gettext(strPath);
+                    }
                 }
                 else
                 {
