@@ -124,9 +124,9 @@ namespace EldeRen
             {
                 var mVisible = MainList["Visible", i].Value.ToString();
                 var mName = MainList["Name", i].Value.ToString();
-                // Only cells whose value reads "False", the check box's FalseValue, count as
-                // hidden.
-                if (mVisible == "False")
+                // Only cells whose value reads "False", the check box's FalseValue, or the
+                // loaded integer 0 count as hidden.
+                if (mVisible == "False" || mVisible == "0")
                 {
                     // Produces a trailing comma: unticking A and B gives "A,B,".
                     NotVisibleList = NotVisibleList + mName + ",";
