@@ -169,19 +169,17 @@ namespace EldeRen
 
                 }
                 
-                // Header cells count only visible text box columns, but data cells below take
-                // every visible column, so a visible column of another type shifts data one place
-                // right of its header from that point on.
+                // Header cells and data cells below both count only visible text box columns, so
+                // each data cell stays under its header.
                 for (int i = 0; i < dgv.Rows.Count; i++)
                 {
                     int _showRow1 = 1;
                     for (int k = 0; k < dgv.Columns.Count; k++)
                     {
-                        if (dgv.Columns[k].Visible == true)
+                        if (dgv.Columns[k].Visible == true && dgv.Columns[k] is DataGridViewTextBoxColumn)
                         {
-                            // Value.ToString() is called directly, so a null cell value throws and
-                            // the catch turns the whole export into an empty path.
-                            Microsoft.Office.Interop.Excel.Range r2 = DatatoExcel(ws, i + 11, _showRow1, dgv[k, i].Value.ToString());
+                            // A null cell value is written as an empty string.
+                            Microsoft.Office.Interop.Excel.Range r2 = DatatoExcel(ws, i + 11, _showRow1, Convert.ToString(dgv[k, i].Value));
                             _showRow1++;
                             string _type_name;
                             _type_name = dgv.Columns[k].ValueType.Name.ToLower();
