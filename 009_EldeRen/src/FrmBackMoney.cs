@@ -21,6 +21,7 @@ namespace EldeRen
         private DataSet MySet;
         private DataTable TableList;
         private DataRow MainRow;
+        private decimal _StillAmt;
         public ApproveRow SysnRow;
         private OparateBackMoney Logic = new OparateBackMoney();
         private CallFileManageService Op = new CallFileManageService();
@@ -38,6 +39,7 @@ namespace EldeRen
             // InsertRow must run first, because SetItem writes into the new row that it creates.
             InsertRow();
             MainRow = arg_MainRow;
+            _StillAmt = arg_stillamt;
             SetItem(arg_Parentid, arg_stillamt);
         }
 
@@ -217,8 +219,11 @@ namespace EldeRen
             {
                 DialogResult arg_dialogClose = BaseOp.Msg("数据已经发生变化，是否保存？", 3);
                 if (arg_dialogClose == DialogResult.Yes)
+                {
                     Btn_Save_Click(sender, e);
-                // Only Cancel keeps the form open; Yes and No both let it close.
+                    if (BoolDataChanged) e.Cancel = true;
+                }
+                // Cancel, or Yes with an unsuccessful save, keeps the form open; No lets it close.
                 if (arg_dialogClose == DialogResult.Cancel)
                     e.Cancel = true;
             }
@@ -291,15 +296,15 @@ namespace EldeRen
 
             // Only set by the receivable constructor. Example: receivable 1000, agencycost 50,
             // refund 950 gives stillamt 0, and the receivable is flagged refunded. totalrmbvalue
-            // is replaced by this refund, not added to it.
+            // holds all refunds so far, including this one.
             if (MainRow != null)
             {
                 decimal totalvalue = decimal.Parse(MySet.Tables[0].Rows[0]["account"].ToString());
                 decimal rmbamt = decimal.Parse(MainRow["account"].ToString());
                 decimal agencycost = decimal.Parse(MainRow["agencycost"].ToString());
-                decimal stillamt = rmbamt - agencycost - totalvalue;
+                decimal stillamt = _StillAmt - totalvalue;
 
-                MainRow["totalrmbvalue"] = totalvalue;
+                MainRow["totalrmbvalue"] = (MainRow["totalrmbvalue"] == DBNull.Value ? 0 : Convert.ToDecimal(MainRow["totalrmbvalue"])) + totalvalue;
                 MainRow["stillamt"] = stillamt;
 
                 if(stillamt == 0)
@@ -364,7 +369,7 @@ namespace EldeRen
             MySet.Tables[0].Rows[0]["accountno"] = row["accountno"].ToString();
             MySet.Tables[0].Rows[0]["bankuser"] = row["userno"].ToString();
             MySet.Tables[0].Rows[0]["currency"] = row["currency"].ToString();
-            double _exchange = BaseOp.Exchangerate(currency.Text);
+            double _exchange = BaseOp.Exchangerate(row["currency"].ToString());
             MySet.Tables[0].Rows[0]["exchange"] = _exchange.ToString();
             MySet.Tables[0].Rows[0].EndEdit();
         }
