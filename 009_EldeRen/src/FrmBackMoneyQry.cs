@@ -85,7 +85,7 @@ namespace EldeRen
             }
             if (cslinker.Text != "")
             {
-                sb.Append(" and d.cslinker like '%" + SqlText(cslinker.Text) + "'  ");
+                sb.Append(" and d.cslinker like '%" + SqlText(cslinker.Text) + "%'  ");
             }
             if (accountno.Text != "")
             {

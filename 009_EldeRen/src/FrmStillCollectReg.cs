@@ -56,11 +56,11 @@ namespace EldeRen
             }
             if (this.Txt_cslinker.Text != "")
             {
-                Arg_where.Append(" and  d.cslinkuser like '%" + this.Txt_cslinker.Text.Replace("'", "''") + "' ");
+                Arg_where.Append(" and  d.cslinkuser like '%" + this.Txt_cslinker.Text.Replace("'", "''") + "%' ");
             }
             if (this.Txt_csname.Text != "")
             {
-                Arg_where.Append(" and  d.csname like '%" + this.Txt_csname.Text.Replace("'", "''") + "' ");
+                Arg_where.Append(" and  d.csname like '%" + this.Txt_csname.Text.Replace("'", "''") + "%' ");
             }
             BeginWork(Arg_where.ToString());
         }
