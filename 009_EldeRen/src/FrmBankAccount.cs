@@ -145,6 +145,7 @@ namespace EldeRen
             }
             this.SetAllEnabled(true);
             BaseOp.OpenSaved();
+            this.DataChanged = false;
 
         }
 
@@ -243,9 +244,18 @@ namespace EldeRen
             if (this.DataChanged && this.Btn_Save.Enabled)
             {
 
-                if (BaseOp.Msg("是否保存", 3) == DialogResult.Yes)
+                DialogResult answer = BaseOp.Msg("是否保存", 3);
+                if (answer == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (this.DataChanged)
+                    {
+                        e.Cancel = true;
+                    }
+                }
+                else if (answer == DialogResult.Cancel)
+                {
+                    e.Cancel = true;
                 }
 
             }
@@ -265,20 +275,25 @@ namespace EldeRen
             if (ColName == "in_isdef")
             {
 
-                // OldRow starts at 0, the default for int, so the first click clears row 0. Only
-                // one row keeps in_isdef set to "1".
-                if (OldRow >= 0)
+                // Every other row is cleared, so only one row keeps in_isdef set to "1".
+                for (int i = 0; i < this.MainList.Rows.Count; i++)
                 {
-                    this.MainList["in_isdef", OldRow].Value = "0";
+                    if (i != e.RowIndex && !this.MainList.Rows[i].IsNewRow)
+                    {
+                        this.MainList["in_isdef", i].Value = "0";
+                    }
                 }
                 OldRow = e.RowIndex;
             }
             if (ColName == "out_isdef")
             {
                 // The same one-default rule applies to out_isdef, tracked through OldRow2.
-                if (OldRow2 >= 0)
+                for (int i = 0; i < this.MainList.Rows.Count; i++)
                 {
-                    this.MainList["out_isdef", OldRow2].Value = "0";
+                    if (i != e.RowIndex && !this.MainList.Rows[i].IsNewRow)
+                    {
+                        this.MainList["out_isdef", i].Value = "0";
+                    }
                 }
                 OldRow2 = e.RowIndex;
             }
