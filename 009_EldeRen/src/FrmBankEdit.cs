@@ -244,11 +244,11 @@ namespace EldeRen
             // 凭证表
             sb.Append("update aom set aom.accountno='{0}'  from acc_m_caseh  aom inner join ");
             sb.Append(
-                " (select  abo.voucherid  from acc_b_caseb abo inner join acc_a_subject  aas on abo.accountid=aas.accountid where  aas.accountid='{1}' and abo.orgid='{2}')a on aom.accountid=a.accountid ");
+                " (select  abo.voucherid  from acc_b_caseb abo inner join acc_a_subject  aas on abo.accountid=aas.accountid where  aas.accountid='{1}' and abo.orgid='{2}')a on aom.voucherid=a.voucherid ");
             // 附表
             sb.Append("update att set att.accountno='{0}' from acc_a_subnotes att inner join ");
             sb.Append(
-                " (select  abo.notesno  from  acc_a_subnotesb abo inner join acc_a_subject  aas on abo.accountid=aas.accountid where  aas.accountid='{1}' and abo.orgid='{2}')a on att.noteno=a.noteno ");
+                " (select  abo.notesno  from  acc_a_subnotesb abo inner join acc_a_subject  aas on abo.accountid=aas.accountid where  aas.accountid='{1}' and abo.orgid='{2}')a on att.noteno=a.notesno ");
             //日记账
             sb.Append("update abo set abo.accountno='{0}' from  acc_book_detail  abo inner join ");
             sb.Append(
@@ -270,9 +270,14 @@ namespace EldeRen
             if (isDataChanged)
             {
                 DialogResult dg = BaseOp.Msg("数据已修改，确定要保存吗？", 3);
-                // Yes tries to save, Cancel keeps the form open, and No closes it without saving.
+                // Yes tries to save, Cancel or an unsuccessful save keeps the form open, and No
+                // closes it without saving.
                 if (dg == DialogResult.Yes)
+                {
                     Btn_Save_Click(null, null);
+                    if (isDataChanged)
+                        e.Cancel = true;
+                }
                 if (dg == DialogResult.Cancel)
                     e.Cancel = true;
             }
@@ -562,6 +567,7 @@ namespace EldeRen
             Name = "FrmBankEdit";
             Text = "银行账户维护";
             Load += FrmBankEdit_Load;
+            FormClosing += FrmBankEdit_FormClosing;
             PanrentPanel.ResumeLayout(false);
             PanrentPanel.PerformLayout();
             ResumeLayout(false);
