@@ -108,6 +108,13 @@ order by showamt desc
         //异步执行完成
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             GridList.DataSource = Mytable;
             // Taken before ShowSum so it equals the number of data rows, which is also the index
             // of the total row.
