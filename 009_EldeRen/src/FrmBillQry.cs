@@ -42,11 +42,11 @@ namespace EldeRen
             // keeping date order.
             if (accdate_bg.Text != "")
             {
-                strbulid.Append(" and dbo.fun_FormatDatetimetoVARCHAR10(a.accdate)>= '" + accdate_bg.Text + "'");
+                strbulid.Append(" and dbo.fun_FormatDatetimetoVARCHAR10(a.accdate)>= '" + SqlText(accdate_bg.Text) + "'");
             }
             if (accdate_ed.Text != "")
             {
-                strbulid.Append(" and dbo.fun_FormatDatetimetoVARCHAR10(a.accdate)<= '" + accdate_ed.Text + "'");
+                strbulid.Append(" and dbo.fun_FormatDatetimetoVARCHAR10(a.accdate)<= '" + SqlText(accdate_ed.Text) + "'");
             }
             if (accbillno.Text != "")
             {
