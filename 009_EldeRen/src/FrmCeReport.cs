@@ -133,6 +133,15 @@ namespace EldeRen
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             GridList.DataSource = Mytable;
             GridList.ShowSum("thispay,srmbamt");
             if (FrmMessage != null)
