@@ -280,7 +280,12 @@ namespace EldeRen
                 this.MySet.Tables[0].Rows[0]["cscur"] = mycur;
                 // The receipt currency follows the customer's, and the rate is looked up for it.
                 this.MySet.Tables[0].Rows[0]["currency"] = mycur;
-                this.MySet.Tables[0].Rows[0]["exchange"] = BaseClient.BaseOp.Exchangerate(mycur);
+                double myrate = BaseClient.BaseOp.Exchangerate(mycur);
+                this.MySet.Tables[0].Rows[0]["exchange"] = myrate;
+                if (this.MySet.Tables[0].Rows[0]["account"] != DBNull.Value)
+                {
+                    this.MySet.Tables[0].Rows[0]["rmbamt"] = Convert.ToDecimal(this.MySet.Tables[0].Rows[0]["account"]) * Convert.ToDecimal(myrate);
+                }
             }
             else
             {
@@ -304,6 +309,10 @@ namespace EldeRen
                 if (Msg == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (this.BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (Msg == DialogResult.Cancel)
                 {
