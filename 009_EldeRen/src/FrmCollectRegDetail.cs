@@ -77,6 +77,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             // Total is recomputed over the newly bound rows each time a query completes.
             MainList.ShowSum("rmbamt");
