@@ -101,13 +101,13 @@ namespace EldeRen
             }
             if (csname.Text != "")
             {
-                // The pattern has a wildcard only in front, so it matches names that end with the
-                // entered text. The column is upper-cased but the entered text is not.
-                strb.Append(" and upper(a.csname) like '%" + SqlValue(csname.Text) + "'");
+                // The pattern has a wildcard on both sides, so it matches names that contain the
+                // entered text. Both the column and the entered text are upper-cased.
+                strb.Append(" and upper(a.csname) like '%" + SqlValue(csname.Text.ToUpper()) + "%'");
             }
             if (Skbillno.Text != "")
             {
-                strb.Append(" and a.Skbillno= ^" + SqlValue(Skbillno.Text) + "^");
+                strb.Append(" and a.Skbillno= '" + SqlValue(Skbillno.Text) + "'");
             }
             if (Fkbillno.Text != "")
             {
