@@ -76,6 +76,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The total is taken from the hidden stillamt column after binding, so that column
             // must stay in the grid even while not visible.
             GridList.DataSource = Mytable;
