@@ -639,7 +639,7 @@ namespace EldeRen
                     //选中一个ID后，自动设置前打√
                     MainList["selec", MainList.CurrentRow.Index].Value = 1;
                 }
-                string SelectMenu = MainList.Columns[e.ColumnIndex].Name;
+                string SelectMenu = e.ColumnIndex >= 0 ? MainList.Columns[e.ColumnIndex].Name : "";
                 if (SelectMenu == "combineamt")
                 {
                     FrmGatheringList frm = new FrmGatheringList(SbId);
