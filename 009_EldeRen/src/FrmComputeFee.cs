@@ -186,9 +186,12 @@ namespace EldeRen
                 DialogResult Lv_Result = BaseOp.Msg("修改尚未保存，是否保存修改", 3);
                 if (Lv_Result == DialogResult.Yes)
                 {
-                    // If the save fails validation, the form still closes after Yes; only Cancel
-                    // keeps it open.
+                    // If the save does not succeed, the form stays open so the edits are kept.
                     Btn_Save_Click(sender, e);  //调用对象更新函数
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (Lv_Result == DialogResult.Cancel)
                 {
@@ -298,9 +301,8 @@ namespace EldeRen
             try
             {
                 Double ldb_exchange = BaseOp.Exchangerate(currency.Text);
-                // The "###,###.##" format drops leading zeros, so a rate of 0.5 shows as ".5" and
-                // a rate of 0 shows as an empty string.
-                exchange.Text = ldb_exchange.ToString("###,###.##");
+                // The rate is written with its full precision.
+                exchange.Text = ldb_exchange.ToString();
             }
             catch (Exception)
             {
