@@ -55,6 +55,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("debitamt,creditamt");
             if (FrmMessage != null)
@@ -313,6 +322,15 @@ namespace EldeRen
 
         private void ReportWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             if (fileName == "CredenceUnionPrint.grf")
             {
                 string[] m_Params = new string[2];
@@ -477,6 +495,10 @@ namespace EldeRen
 
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0)
+            {
+                return;
+            }
             string ColumnName = MainList.Columns[e.ColumnIndex].Name;
             if (ColumnName == "pre_billno")
             {
