@@ -375,6 +375,7 @@ namespace EldeRen
             this.Name = "FrmCurSet";
             this.Text = "Currency settings";
             this.Load += new System.EventHandler(this.FrmWarehouse_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmWarehouse_FormClosing);
             this.Controls.SetChildIndex(this.groupBox1, 0);
             this.Controls.SetChildIndex(this.lbl_Title, 0);
             this.Controls.SetChildIndex(this.PicTitle, 0);
@@ -418,6 +419,11 @@ namespace EldeRen
                 if (BaseClient.BaseOp.Msg(BaseClient.SysString.SaveConfirm, 2) == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    // An unsuccessful save keeps the form open with its edits.
+                    if (MySet.HasChanges())
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
         }
@@ -453,6 +459,7 @@ namespace EldeRen
             // Moving focus out of the grid commits any open cell edit to Mytable, so SaveRow sees
             // the latest typed value.
             TxtSearch.Focus();
+            this.BindingContext[Mytable].EndCurrentEdit();
             int value = BaseClient.BaseOp.SaveRow(Mytable, BaseClient.TableNames.CurrencyTableName, CyrivexLogic.CurOperator.GetCurcode);
             // Only a positive result counts as saved. On any other result the grid stays editable
             // and the shared CurrencyTable is not replaced.
