@@ -1565,6 +1565,10 @@ namespace EldeRen
                 if (Result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (Result == DialogResult.Cancel)
                 {
