@@ -83,6 +83,13 @@ namespace EldeRen
         //线程正常退出或抛出异常后会执行此事件
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {          
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("amt,alpay,stillamt", 1);
             
