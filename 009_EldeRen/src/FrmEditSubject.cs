@@ -118,6 +118,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Tables 0, 1 and 2 hold the first, second and third levels. This handler runs on the
             // UI thread, so the tree is built here and not in DoWork.
             Onetable = MySet.Tables[0];
@@ -265,7 +274,7 @@ namespace EldeRen
         //增加科目
         private void Btn_Padd_Click(object sender, EventArgs e)
         {
-            if (TreeList.Nodes.Count == 0)
+            if (TreeList.Nodes.Count == 0 || TreeList.SelectedNode == null)
             {
                 intLevel = 0;
             }
@@ -273,7 +282,7 @@ namespace EldeRen
             {
                 // With a second- or third-level node selected, the sibling goes under that node's
                 // parent. Case 0 adds to the tree root, so a top-level selection does not need
-                // CurrentNode. An empty tree always adds at the top level.
+                // CurrentNode. An empty tree or no selection always adds at the top level.
                 intLevel = TreeList.SelectedNode.Level;
                 if (intLevel > 0)
                 {
@@ -489,8 +498,8 @@ namespace EldeRen
 
                     id3 = BaseOp.GetTableId("Subject");
                     drSelect = Threetable.NewRow();
-                    //类别科目代码
-                    drSelect["fatherid"] = id1;
+                    //一级科目代码
+                    drSelect["fatherid"] = id2;
                     //一级科目代码
                     drSelect["subjectlevel"] = id2;
                     //主键
@@ -549,9 +558,9 @@ namespace EldeRen
             if (n_level == 0)
             {
                 DataRow[] drcode = Onetable.Select("subjectcode ='" + arg_sujectcode + "' or subjectname = '" + arg_subjectname + "'");
-                // The row being edited matches its own code and name, so one hit is allowed and
-                // only a second one is refused.
-                if (drcode.Length > 1)
+                // The row being edited matches its own code and name, so one hit is allowed when
+                // it is that row; a second one, or another row's, is refused.
+                if (drcode.Length > 1 || (drcode.Length == 1 && drcode[0]["subjectid"].ToString() != CurrentNode.Name))
                 {
                     BaseOp.Msg("科目代码: " + arg_sujectcode + "或科目名称: " + arg_subjectname + "在相同级别中已存在!");
                     return false;
@@ -562,7 +571,7 @@ namespace EldeRen
             if (n_level == 1)
             {
                 rowSelect = Twotable.Select("subjectcode ='" + arg_sujectcode + "' And del = 0");
-                if (rowSelect.Length > 1)
+                if (rowSelect.Length > 1 || (rowSelect.Length == 1 && rowSelect[0]["subjectid"].ToString() != CurrentNode.Name))
                 {
                     BaseOp.Msg("科目代码: " + arg_sujectcode + "或科目名称: " + arg_subjectname + "在相同级别中已存在!");
                     return false;
@@ -574,7 +583,7 @@ namespace EldeRen
             if (n_level == 2)
             {
                 rowSelect = Threetable.Select("subjectcode ='" + arg_sujectcode + "' And del = 0");
-                if (rowSelect.Length > 1)
+                if (rowSelect.Length > 1 || (rowSelect.Length == 1 && rowSelect[0]["subjectid"].ToString() != CurrentNode.Name))
                 {
                     BaseOp.Msg("科目代码: " + arg_sujectcode + "或科目名称: " + arg_subjectname + "在相同级别中已存在!");
                     return false;
