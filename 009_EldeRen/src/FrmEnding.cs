@@ -32,6 +32,8 @@ namespace EldeRen
 
         private void Btn_OK_Click(object sender, EventArgs e)
         {
+            if (MyWork.IsBusy)
+                return;
             // Copied into fields because DoWork builds its SQL from these fields rather than from
             // the combo boxes.
             strYear =Txt_BgYear.SelectedItem.ToString ();
@@ -103,6 +105,11 @@ namespace EldeRen
             loading.Active = false;
             ShowText.Visible = false;
 
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             int codeid = 0;
             int orgid = 0;
