@@ -475,6 +475,10 @@ namespace EldeRen
                 if (dr == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {
@@ -584,7 +588,7 @@ namespace EldeRen
             DataRow[] dlist = BaseOp.SelectUseCs("0", Itemtype);
             if (dlist != null)
             {
-                MySet.Tables[0].Rows[0]["Accbill_MID"] = dlist[0]["Accbill_MID"];
+                MySet.Tables[0].Rows[0]["Accbill_MID"] = Accbill_MID;
                 MySet.Tables[0].Rows[0]["currency"] = dlist[0]["currency"];
                 string currency = dlist[0]["currency"].ToString();
                 MySet.Tables[0].Rows[0]["currency"] = currency;
