@@ -75,6 +75,15 @@ namespace EldeRen
         #region MyWork_RunWorkerCompleted
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("accamt", 1);
             if (FrmMessage != null)
@@ -447,6 +456,11 @@ namespace EldeRen
             if (FrmMessage != null)
             {
                 FrmMessage.Close(); 
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             // The template file name is the portpath from the menu item with ".Fr3" appended.
             BaseOp.PrintReport(PrintSet, strReportname + ".Fr3", "", "");

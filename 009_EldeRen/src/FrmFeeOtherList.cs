@@ -773,6 +773,15 @@ namespace EldeRen
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             MainList.DataSource = Mytable;
 
@@ -1158,6 +1167,11 @@ namespace EldeRen
             if (FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
             }
 
             string _reportname = "_Xiao";
