@@ -130,8 +130,8 @@ namespace EldeRen
  
             if (dept.Text != "")
             {
-                // The department name shown in the box is compared against dept_id.
-                sb.Append(" and dept_id='" + dept.Text.Replace("'", "''") + "'");
+                // The department name shown in the box is compared against the dept column.
+                sb.Append(" and dept='" + dept.Text.Replace("'", "''") + "'");
             }
             StrWhere = sb.ToString();
   
