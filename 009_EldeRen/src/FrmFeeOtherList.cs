@@ -1450,7 +1450,7 @@ namespace EldeRen
 
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (MainList.Rows.Count > 0)
+            if (MainList.Rows.Count > 0 && e.ColumnIndex >= 0)
             {
                 string autoid = MainList["Feeid", MainList.CurrentRow.Index].Value.ToString();
                 string scol = MainList.Columns[e.ColumnIndex].Name;
