@@ -293,6 +293,7 @@ namespace EldeRen
                 if (result == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    e.Cancel = isChanged;
                 }
                 if (result == DialogResult.Cancel)
                 {
