@@ -62,6 +62,16 @@ namespace EldeRen
         //查询线程结束时触发------------绑定数据
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
+
             this.MainList.DataSource = Mytable;
 
             if (FrmMessage != null)
