@@ -52,6 +52,8 @@ namespace EldeRen
         /// </summary>
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
+            if (this.AssetsNo.Text != "")
+            { StrWhere = StrWhere + " AND AssetsNo like '%" + this.AssetsNo.Text.Replace("'", "''") + "%'"; }
             //--输入时间
             if (this.AssetsDate_bg.Text != "")
             { StrWhere = StrWhere + " AND date>='" + this.AssetsDate_bg.Text.Replace("'", "''") + "'"; }
