@@ -90,6 +90,15 @@ namespace EldeRen
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The grid is bound to a copy, so ShowSum's appended total row and the balance written
             // into it never reach Mytable, which printing reads.
             DataTable dtCloned = Mytable.Copy();
