@@ -72,8 +72,8 @@ namespace EldeRen
             }
             if (this.csname.Text != "")
             {
-                builder.Append("and c.csname like '%" + this.csname.Text.Replace("'", "''") + "'");
-                builder2.Append("and c.csname like '%" + this.csname.Text.Replace("'", "''") + "'");
+                builder.Append("and c.csname like '%" + this.csname.Text.Replace("'", "''") + "%'");
+                builder2.Append("and c.csname like '%" + this.csname.Text.Replace("'", "''") + "%'");
             }
             // The contact filter applies to Swhere alone.
             if (this.cslinker.Text != "")
