@@ -841,7 +841,7 @@ namespace EldeRen
             _FundFeeID = Int64.Parse(MySet.Tables[0].Rows[0]["FundFeeID"].ToString());
             MySet.Tables[0].ColumnChanged += new System.Data.DataColumnChangeEventHandler(Frm_ColumnChanged);
             string arg_status = MySet.Tables[0].Rows[0]["status"].ToString();
-            if (arg_status == "approved") // 审核
+            if (arg_status == "1" || arg_status == "已审核") // 审核
             {
                 foreach (System.Windows.Forms.Control arg_c in GroupMain.Controls)
                 {
@@ -866,7 +866,7 @@ namespace EldeRen
             if (BoolDataChanged && Btn_Save.Enabled)
             {
                 System.Windows.Forms.DialogResult arg_r = BaseOp.Msg("单据数据发生变化,是否需要保存?", 3);
-                if (arg_r == System.Windows.Forms.DialogResult.Yes) this.Btn_Save_Click(sender, e);
+                if (arg_r == System.Windows.Forms.DialogResult.Yes) { this.Btn_Save_Click(sender, e); e.Cancel = BoolDataChanged; }
                 if (arg_r == System.Windows.Forms.DialogResult.Cancel) e.Cancel = true;
             }
         }
