@@ -759,6 +759,15 @@ namespace EldeRen
         /// <param name="e">MyWork_DoWork</param>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Binding replaces the previous result each time a query finishes. ShowSum then
             // recalculates the totals row for the new data.
             MainList.DataSource = Mytable;
@@ -1192,6 +1201,11 @@ namespace EldeRen
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
 
             // Printing happens on the UI thread after the data set has been fetched in the
