@@ -62,6 +62,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             this.MainList.ShowSum("RMBAmt_cw,SelectAmt,StillAmt_cw", 1);
             if (FrmMessage != null)
@@ -395,6 +404,11 @@ namespace EldeRen
              if (FrmMessage != null)
              {
                  FrmMessage.Close();
+             }
+             if (e.Error != null)
+             {
+                 BaseOp.Msg(e.Error.Message);
+                 return;
              }
              BaseOp.PrintReport(PrintSet, strReportname + ".frx", "", "");
          }
