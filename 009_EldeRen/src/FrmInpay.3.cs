@@ -72,9 +72,9 @@ namespace EldeRen
             MySet.Tables[0].Rows[0]["bankcode"] = RowSelect["banktype"].ToString();
             MySet.Tables[0].Rows[0]["currency"] = RowSelect["currency"].ToString();
             MySet.Tables[0].Rows[0]["bankdigit"] = RowSelect["accno"].ToString();
-            // The rate is looked up from the currency box text, not from the currency value just
-            // written to the row. The two only agree once the binding has refreshed the box.
-            double rate = BaseOp.Exchangerate(currency.Text);
+            // The rate is looked up from the currency value of the selected bank, which is the
+            // value just written to the row.
+            double rate = BaseOp.Exchangerate(RowSelect["currency"].ToString());
             MySet.Tables[0].Rows[0]["exchangerate"] = rate.ToString(BaseOp.Decimallenth_rate);
             MyBinding.EndCurrentEdit();
         }
@@ -233,6 +233,7 @@ namespace EldeRen
                 }
             }
             else {
+                MySet.Tables[0].Rows[0]["bstt"] = "简单";
                 DataRow[] rows = AppTableList.Select("pid=" + ids + "");
                 if (rows.Length > 0)
                 {
