@@ -199,6 +199,7 @@ namespace EldeRen
 
                     if (SubsStill(dr))
                     {
+                        this.MySet.Tables[1].ColumnChanged += new System.Data.DataColumnChangeEventHandler(this.Frm_DetailColumnChanged);
                         return;
                     }
 
