@@ -62,6 +62,15 @@ namespace EldeRen
         }
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("thispay", 1);
             if (FrmMessage != null)
@@ -169,7 +178,7 @@ namespace EldeRen
         private void Rabtn_Three_Click(object sender, EventArgs e)
         {
             this.ActiveControl = MainList;
-            string strWhere = " isdel=0 and invoicedate>=" + BaseOp.GetServerDateTime().AddDays(-3).ToString(PubConstant.LongDateFormat) + " ";
+            string strWhere = " isdel=0 and invoicedate>='" + BaseOp.GetServerDateTime().AddDays(-3).ToString(PubConstant.LongDateFormat) + "' ";
             BeginWork(strWhere);
         }
         /// <summary>
@@ -178,7 +187,7 @@ namespace EldeRen
         private void Rabtn_Month_Click(object sender, EventArgs e)
         {
             this.ActiveControl = MainList;
-            string strWhere = " isdel=0 and invoicedate>=" + BaseOp.GetServerDateTime().AddMonths(-1).ToString(PubConstant.LongDateFormat) + " ";
+            string strWhere = " isdel=0 and invoicedate>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString(PubConstant.LongDateFormat) + "' ";
             BeginWork(strWhere);
         }
         /// <summary>
@@ -405,9 +414,9 @@ namespace EldeRen
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                BaseOp.Msg(ex.Message);
             }
         }
         /// <summary>
@@ -466,6 +475,11 @@ namespace EldeRen
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             BaseOp.PrintReport(PrintSet, strReportname + ".frx", "", "");
 
