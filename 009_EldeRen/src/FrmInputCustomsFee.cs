@@ -248,7 +248,7 @@ namespace EldeRen
 
                 DataRow r = BaseOp.AddRow(PayList, MySet.Tables[2], "customstruckid", "", false);
                 r["customstruckid"] = customstruckid;
-                r["storeid"] = csid;
+                r["storeid"] = storeid;
                 r["orgid"] = BaseOp.Orgid;
                 r["Fcreater"] = BaseOp.Userid;
                 r["creater"] = BaseOp.Username;
@@ -435,8 +435,9 @@ namespace EldeRen
                 {
                     double qty = (RevList["Rqty", e.RowIndex].Value == System.DBNull.Value) ? 0 : Convert.ToDouble(RevList["Rqty", e.RowIndex].Value);
                     double prc = (RevList["Rprc", e.RowIndex].Value == System.DBNull.Value) ? 0 : Convert.ToDouble(RevList["Rprc", e.RowIndex].Value);
-                    RevList["Ramt", e.RowIndex].Value = qty * prc;
-                    RevList["Rbsamt", e.RowIndex].Value = qty * prc;
+                    double amt = (columnName != "Ramt") ? qty * prc : ((RevList["Ramt", e.RowIndex].Value == System.DBNull.Value) ? 0 : Convert.ToDouble(RevList["Ramt", e.RowIndex].Value));
+                    if (columnName != "Ramt") RevList["Ramt", e.RowIndex].Value = amt;
+                    RevList["Rbsamt", e.RowIndex].Value = amt;
                     RevList["SDataCome", e.RowIndex].Value = "手工";
                     ShowSum();
                 }
@@ -458,8 +459,9 @@ namespace EldeRen
                 {
                     double qty = (PayList["Pqty", e.RowIndex].Value == System.DBNull.Value) ? 0 : Convert.ToDouble(PayList["Pqty", e.RowIndex].Value);
                     double prc = (PayList["Pprc", e.RowIndex].Value == System.DBNull.Value) ? 0 : Convert.ToDouble(PayList["Pprc", e.RowIndex].Value);
-                    PayList["Pamt", e.RowIndex].Value = qty * prc;
-                    PayList["Pbsamt", e.RowIndex].Value = qty * prc;
+                    double amt = (columnName != "Pamt") ? qty * prc : ((PayList["Pamt", e.RowIndex].Value == System.DBNull.Value) ? 0 : Convert.ToDouble(PayList["Pamt", e.RowIndex].Value));
+                    if (columnName != "Pamt") PayList["Pamt", e.RowIndex].Value = amt;
+                    PayList["Pbsamt", e.RowIndex].Value = amt;
                     PayList["PDataCome", e.RowIndex].Value = "手工";
                     ShowSum();
                 }
