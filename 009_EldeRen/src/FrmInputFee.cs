@@ -827,13 +827,16 @@ namespace EldeRen
                 MySet.Tables[0].Rows[0]["csid"] = _csid;
                 MySet.Tables[0].Rows[0]["csname"] = arg_row["csname"];
                 MySet.Tables[0].Rows[0]["csno"] = arg_row["csno"];
-                // For AP the header currency is taken from the source row's csno, and the rate is
-                // looked up from that same value.
-                MySet.Tables[0].Rows[0]["currency"] = _csno;
-                MySet.Tables[0].Rows[0]["exchange"] = BaseClient.BaseOp.Exchangerate(_csno);
+                // For AP the header currency is taken from the source row's customer (csid), and
+                // the rate is looked up from that currency.
+                DataRow _csrow = BaseClient.SelectCs.GetCsInfo(_csid.ToString());
+                if (_csrow != null)
+                {
+                    String _currency = _csrow["currency"].ToString();
+                    MySet.Tables[0].Rows[0]["currency"] = _currency;
+                    MySet.Tables[0].Rows[0]["exchange"] = BaseClient.BaseOp.Exchangerate(_currency);
+                }
             }
-            // The fee date is filled from the source row's declarenum column.
-            MySet.Tables[0].Rows[0]["feedate"] = arg_row["declarenum"];
         }
         //Fee_MID,表示要修改,传入一个要新増的datarow
         public FrmInputFee(long arg_fee_mid, DataRow arg_row, string arg_feetype, string arg_fromtype)
@@ -1279,7 +1282,7 @@ namespace EldeRen
             if (MyBinding != null)
             {
                 MyBinding.EndCurrentEdit();
-                // Yes runs the normal save and lets the form close even if that save fails. Cancel
+                // Yes runs the normal save and keeps the form open if that save fails. Cancel
                 // keeps the form open.
                 if (isDataChanged && Btn_Save.Enabled)
                 {
@@ -1287,6 +1290,8 @@ namespace EldeRen
                     if (_result == DialogResult.Yes)
                     {
                         Btn_Save_Click(sender, e);
+                        if (isDataChanged)
+                            e.Cancel = true;
                     }
                     if (_result == DialogResult.Cancel)
                     {
@@ -1320,6 +1325,7 @@ namespace EldeRen
                 if (_canif > 0)
                 {
                     BaseClient.BaseOp.Msg(_msg);
+                    MyBinding.CancelCurrentEdit();
                     // This early return still has to re-attach the handler, otherwise column
                     // changes after a refused customer change go unnoticed.
                     MySet.Tables[0].ColumnChanged += new System.Data.DataColumnChangeEventHandler(Frm_ColumnChanged);
