@@ -64,13 +64,13 @@ namespace EldeRen
             string sql="";
               if (Feetype == "导入")
               {
-                  sql +=@"select t.csno as dm,t.csname as mc 
+                  sql +=@"select t.csno as dm,t.csname as mc,t.csid as csid 
                           from T_Customer_Fwdrem t
                           where t.orgid = '{0}' order by csno" ;
               }
               else
               {
-                  sql +=@"select t.csno as dm,t.csname as mc 
+                  sql +=@"select t.csno as dm,t.csname as mc,t.csid as csid 
                             from T_Customer t 
                             where t.orgid = '{0}' order by csno";
               }
@@ -196,9 +196,9 @@ namespace EldeRen
             {
                 System.Data.DataRowView Row = e.Row;
                 int CurrentRow = this.MainList.CurrentRow.Index;
-                this.MainList["csname", CurrentRow].Value = Row["csname"];
+                this.MainList["csname", CurrentRow].Value = Row["mc"];
                 this.MainList["csid", CurrentRow].Value = Row["csid"];
-                this.MainList["csno", CurrentRow].Value = Row["csno"];
+                this.MainList["csno", CurrentRow].Value = Row["dm"];
             }
         }
 
