@@ -220,7 +220,7 @@ namespace EldeRen
                 // Gross from net and rate in percent, e.g. net 100 at tax 13 gives 100 * 1.13 =
                 // 113.
                 amt = qty * (price / 100 + 1);
-                row["amt"] = amt.ToString("C");
+                row["amt"] = amt;
                 SumInvAmt();
             }
             if (arg_ColumnName == "tax")
@@ -230,7 +230,7 @@ namespace EldeRen
                 decimal price = row["tax"] == System.DBNull.Value ? 0 : Convert.ToDecimal(row["tax"]);
                 decimal amt = 0;
                 amt = qty * (price / 100 + 1);
-                row["amt"] = amt.ToString("C");
+                row["amt"] = amt;
                 SumInvAmt();
             }
 
@@ -242,7 +242,7 @@ namespace EldeRen
                 decimal amt = row["amt"] == System.DBNull.Value ? 0 : Convert.ToDecimal(row["amt"]);
                 // Net back from gross, e.g. amt 113 at tax 13 gives 113 / 1.13 = 100.
                 price = amt / (tax / 100 + 1);
-                row["notaxamt"] = price.ToString("C");
+                row["notaxamt"] = price;
                 SumInvAmt();
             }
 
@@ -485,9 +485,13 @@ namespace EldeRen
                 DialogResult result = BaseOp.Msg("数据没有保存要保存吗？", 3);
                 if (result == DialogResult.Yes)
                 {
-                    // Choosing Yes lets the form close whether or not the save passes its checks;
-                    // only Cancel keeps it open.
+                    // Choosing Yes closes the form only when the save succeeds; Cancel keeps it
+                    // open.
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
@@ -511,12 +515,12 @@ namespace EldeRen
                 if (pricefc > 0)
                 {
                     price = Vsumaltot_fc / pricefc;
-                    GridList.Rows[i].Cells["prc"].Value = price.ToString("C");
+                    GridList.Rows[i].Cells["prc"].Value = price;
                 }
                 Vsumaltot += Vsumaltot_fc;
             }
             // The header total is the sum of all line amounts, with a null amt counted as 0.
-            this.MySet.Tables[0].Rows[0]["invamt"] = Vsumaltot.ToString("C");
+            this.MySet.Tables[0].Rows[0]["invamt"] = Vsumaltot;
         }
 
 
