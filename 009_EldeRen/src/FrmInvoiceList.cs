@@ -56,6 +56,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("本位币金额", 1);
             if (FrmMessage != null)
@@ -197,6 +206,11 @@ namespace EldeRen
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             BaseOp.PrintReport(PrintSet, strReportname + ".frx", "", "");
         }
 
@@ -225,8 +239,10 @@ namespace EldeRen
                     }
                 }
             }
-            catch (Exception)
-            { }  
+            catch (Exception ex)
+            {
+                BaseOp.Msg(ex.Message);
+            }  
         }
 
 
@@ -285,8 +301,11 @@ namespace EldeRen
 
                 }
             }
-            catch (Exception)
-            { }  
+            catch (Exception ex)
+            {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(ex.Message);
+            }  
          }
         #endregion
 
