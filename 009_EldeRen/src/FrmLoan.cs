@@ -157,7 +157,6 @@ namespace EldeRen
                 MySet.Tables[0].Rows[0]["cslinker"] = arg_row["cslinker"];                //联系人
 
                 string currency = arg_row["currency"].ToString();                    //币种
-                MySet.Tables[0].Rows[0]["bank"] = currency;
                 MySet.Tables[0].Rows[0]["currency"] = currency;                      //币种
 
                 MySet.Tables[0].Rows[0]["exchange"] = BaseClient.BaseOp.Exchangerate(currency);    //汇率
@@ -183,7 +182,11 @@ namespace EldeRen
             {
                 DialogResult result = BaseClient.BaseOp.Msg("数据发生更改,是否保存?", MessageBoxButtons.YesNoCancel);      //提示是否保存
                 if (result == DialogResult.Yes)
+                {
                     Btn_Save_Click(sender, e);
+                    if (this.BoolDataChanged)
+                        e.Cancel = true;
+                }
 
                 if (result == DialogResult.Cancel)
                     e.Cancel = true;
