@@ -676,7 +676,7 @@ namespace EldeRen
                     string isapprove = Logic.isApprove(billid);
                     if (isapprove == "0")
                     {
-                        BaseOp.Msg("已审核单据不能转预收!");
+                        BaseOp.Msg("未审核单据不能转预收!");
                         return;
                     }
 

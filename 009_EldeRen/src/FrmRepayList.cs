@@ -768,7 +768,7 @@ namespace EldeRen
 
                     if (Checker == "0")
                     {
-                        BaseClient.BaseOp.Msg("对不起此收款单已审核，不能转账");
+                        BaseClient.BaseOp.Msg("对不起此收款单未审核，不能转账");
                         return;
                     }
 
