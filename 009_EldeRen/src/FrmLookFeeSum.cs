@@ -76,10 +76,10 @@ namespace EldeRen
                 {
                     continue;
                 }
-                // Only columns whose value type name is Double or Integer are summed. Int32,
-                // Decimal and other numeric types do not match this test, so those columns get no
+                // Only columns whose value type name is Double, Int32 or Decimal are summed. Other
+                // numeric types do not match this test, so those columns get no
                 // total.
-                if (ColType.ToLower() == "double" || ColType.ToLower() == "integer")
+                if (ColType.ToLower() == "double" || ColType.ToLower() == "int32" || ColType.ToLower() == "decimal")
                 {
                     Cols = Cols + ColName + ";";
                 }
@@ -122,8 +122,9 @@ namespace EldeRen
                 row.ReadOnly = true;
                 row.DefaultCellStyle.BackColor = System.Drawing.Color.WhiteSmoke;
                 // Cells[1] is the label cell for the totals row. This needs at least two columns,
-                // and the label lands in whatever column is second.
-                row.Cells[1].Value = "合计:";
+                // and the label is written only when the second column holds text.
+                if (MainList.Columns[1].ValueType == typeof(string))
+                    row.Cells[1].Value = "合计:";
                 //开始赋值
                 string[] Cols = arg_colname.Split(';');
                 foreach (var col in Cols)
