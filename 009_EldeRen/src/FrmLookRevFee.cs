@@ -66,6 +66,15 @@ namespace EldeRen
         {
             // The grid is bound here, after the worker finishes, because DoWork cannot safely set
             // DataSource; ShowSum must follow the binding so it totals the loaded alRev rows.
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             FeeList.DataSource = Mytable;
             FeeList.ShowSum("alRev");
             if (FrmMessage != null)
