@@ -264,8 +264,8 @@ namespace EldeRen
 
         private void RevList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            // e.Value is null for a cell with no value, and ToString then throws.
-            if (RevList.Columns[e.ColumnIndex].Name == "cislogfree" && e.Value.ToString() == "--")
+            // e.Value is null for a cell with no value; Convert.ToString treats it as empty.
+            if (RevList.Columns[e.ColumnIndex].Name == "cislogfree" && Convert.ToString(e.Value) == "--")
             {
                 e.CellStyle.ForeColor = Color.Red;
                 e.CellStyle.SelectionForeColor = Color.Red;
@@ -274,13 +274,13 @@ namespace EldeRen
 
         private void PayList_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (PayList.Columns[e.ColumnIndex].Name == "crusuallyflag" && e.Value.ToString() == "--")
+            if (PayList.Columns[e.ColumnIndex].Name == "crusuallyflag" && Convert.ToString(e.Value) == "--")
             {
                 e.CellStyle.ForeColor = Color.Red;
                 e.CellStyle.SelectionForeColor = Color.Red;
             }
             // Reads cflog on the same row; fee names whose flag is "是" are shown in blue.
-            if (PayList.Columns[e.ColumnIndex].Name == "feename" && PayList["cflog", e.RowIndex].Value.ToString() == "是")
+            if (PayList.Columns[e.ColumnIndex].Name == "feename" && Convert.ToString(PayList["cflog", e.RowIndex].Value) == "是")
             {
                 e.CellStyle.ForeColor = Color.Blue;
                 e.CellStyle.SelectionForeColor = Color.Blue;
