@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using CyrivexLogic;
 using BaseClient;
@@ -77,8 +78,15 @@ namespace EldeRen
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
-            MainList.ShowSum("选择",1);
+            if (e.Error == null)
+            {
+                MainList.DataSource = Mytable;
+                MainList.ShowSum("选择",1);
+            }
+            else
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
                                   
             if (FrmMessage != null)
             {
@@ -99,7 +107,7 @@ namespace EldeRen
         /// </summary>
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string wheres = "and a.InDate>='" + BaseOp.GetServerDateTime().AddDays(-3).ToString("D")+ "'";
+            string wheres = "and a.InDate>='" + BaseOp.GetServerDateTime().AddDays(-3).ToString("yyyyMMdd", CultureInfo.InvariantCulture)+ "'";
             BeginWork(wheres);
         }
         /// <summary>
@@ -107,7 +115,7 @@ namespace EldeRen
         /// </summary>
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string wheres = "and a.InDate>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("D") + "'";
+            string wheres = "and a.InDate>='" + BaseOp.GetServerDateTime().AddMonths(-1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
             BeginWork(wheres);
         }
        /// <summary>
