@@ -274,10 +274,11 @@ namespace EldeRen
                     {
                         id = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
                         string str = this.MainList["bty", this.MainList.CurrentRow.Index].Value.ToString();
-                        // This check only shows a message; the revoke steps below still run.
+                        // When a voucher already exists, a message is shown and the revoke stops.
                         if (this.Logic.isPay(str, id) == "0")
                         {
                             BaseOp.Msg("凭证已生成，请先删除凭证，再弃审!");
+                            return;
                         }
                         // A BillApprove result of "0" means the document is treated as not
                         // revocable.
@@ -295,7 +296,7 @@ namespace EldeRen
                                 if (this.Logic.UpdateBillAud(str, id, firstname) > 0)
                                 {
                                     this.MainList["Result", this.MainList.CurrentRow.Index].Value = "4";
-                                    this.MainList["Result", this.MainList.CurrentRow.Index].Value = "2";
+                                    this.MainList["Result", this.MainList.CurrentRow.Index].Value = "4";
                                     if (str == "2")
                                     {
                                         // Only type "2" has its voucher deleted on revoke.
