@@ -272,7 +272,7 @@ namespace EldeRen
         private void Btn_FindCs_Click(object sender, EventArgs e)
         {
 
-            DataRow[] row = BaseOp.SelectCs("", "cstype");
+            DataRow[] row = BaseOp.SelectCs("", cstype);
             if (row != null)
             {
                 // The field receives the cscode column.
