@@ -48,8 +48,15 @@ namespace EldeRen
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = Mytable;
-            MainList.ShowSum("accamt");
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = Mytable;
+                MainList.ShowSum("accamt");
+            }
             if (FrmMessage != null)//关闭提示窗体
             {
                 FrmMessage.Close();
@@ -217,6 +224,7 @@ namespace EldeRen
                     if (strResult == StringTable.Get(34036))
                     {
                         BaseOp.Msg(StringTable.Get(40836));
+                        return;
                     }
                     string Strid = Logic.BillApprove(strMyOp, MyMID);
                     if (Strid != StringTable.Get(10736))
@@ -248,8 +256,9 @@ namespace EldeRen
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
         }
     }
