@@ -49,6 +49,15 @@ namespace EldeRen
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("accamt", 1);
 
@@ -118,8 +127,9 @@ namespace EldeRen
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
 
 
@@ -327,8 +337,9 @@ namespace EldeRen
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                BaseOp.Msg(ex.Message);
             }
 
 
@@ -388,6 +399,11 @@ namespace EldeRen
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             BaseOp.PrintReport(PrintSet, strReportname + ".frx", "", "");
         }
