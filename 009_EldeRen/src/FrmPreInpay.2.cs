@@ -265,11 +265,8 @@ namespace EldeRen
                     this.ActiveControl = saccdate;
                     return;
                 }
-                //应税
-                MySet.Tables[0].Rows[0]["ifyssrate"] = "是";
-                MySet.Tables[0].Rows[0]["Paywaytype"] = "已提现";
-                // Any line with a zero base amount blocks the save. By this point the header flags
-                // above have already been set on the row in memory.
+                // Any line with a zero base amount blocks the save. The header flags below are set
+                // only after every line passes.
                 for (int i = 0; i < PayGridList.Rows.Count; i++)
                 {
                     double singlevalue = PayGridList["basecountamount", i].Value == DBNull.Value ? 0 : Convert.ToDouble(PayGridList["basecountamount", i].Value);
@@ -279,6 +276,9 @@ namespace EldeRen
                         return;
                     }
                 }
+                //应税
+                MySet.Tables[0].Rows[0]["ifyssrate"] = "是";
+                MySet.Tables[0].Rows[0]["Paywaytype"] = "已提现";
             }
             //收入
             MySet.Tables[2].Rows[0]["Reccommissiondate"] = accdate.Text;
@@ -442,14 +442,19 @@ namespace EldeRen
         private void FrmPreInpay_FormClosing(object sender, FormClosingEventArgs e)
         {
             MyBinding.EndCurrentEdit();
-            // If the user answers Yes and the save fails validation, the form still closes. Only
-            // Cancel keeps it open.
+            // If the user answers Yes and the save does not complete, the form stays open. Cancel
+            // also keeps it open.
             if (isDataChanged && Btn_Save.Enabled)
             {
                 DialogResult dr = BaseClient.BaseOp.Msg("数据已改变，是否需要保存？", 3);
                 if (dr == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
                 }
                 if (dr == DialogResult.Cancel)
                 {
