@@ -376,9 +376,9 @@ namespace EldeRen
             {
                 return;
             }
-            // The bank text must have at least four characters here, or Substring throws. Only the
-            // first four take part in the lookup.
-            bank = bank.Substring(0, 4);
+            // Only the first four characters take part in the lookup; a shorter bank text is used
+            // whole.
+            bank = bank.Substring(0, Math.Min(4, bank.Length));
             string order = Row[X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12572)].ToString();
 
             string strSql = X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(43448);
