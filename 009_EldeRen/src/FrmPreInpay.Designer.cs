@@ -212,7 +212,7 @@ namespace EldeRen
             if (arg_dataset.Tables[1].Rows.Count > 0)
             {
                 accbill_MID = long.Parse(MySet.Tables[0].Rows[0][Fi_accbill.accbill_MID].ToString());
-                Logic.AddJob(MySet.Tables[1], accbill_MID, arg_dataset.Tables[1].Select(Fi_accbill.accbillno + "=" + accbillno));
+                Logic.AddJob(MySet.Tables[1], accbill_MID, arg_dataset.Tables[1].Select(Fi_accbill.accbillno + "='" + MySet.Tables[0].Rows[0][Fi_accbill.accbillno].ToString().Replace("'", "''") + "'"));
                 SumAmt();  
             }
             Parnettable = arg_table;
