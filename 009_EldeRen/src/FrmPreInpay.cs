@@ -183,20 +183,27 @@ namespace EldeRen
                 // table must already hold a row.
                 MySet.Tables[1].Rows[0]["borromount"] = selectamt.Text;
             }
-            if (colName == "Wcurrency")
+            // A new notice has no line yet; its lines' values then wait for the first line.
+            bool hasLine = MySet.Tables[1].Rows.Count > 0;
+            if (colName == "wcurrency")
             {
-                MySet.Tables[1].Rows[0]["currencyname"] = Wcurrency.Text;
-                MySet.Tables[1].Rows[0]["Currency"] = Wcurrency.Text;
+                if (hasLine)
+                {
+                    MySet.Tables[1].Rows[0]["currencyname"] = Wcurrency.Text;
+                    MySet.Tables[1].Rows[0]["Currency"] = Wcurrency.Text;
+                }
                 MySet.Tables[2].Rows[0]["currencyname"] = Wcurrency.Text;
             }
-            if (colName == "ContractnoList")
+            if (colName == "contractnolist")
             {
-                MySet.Tables[1].Rows[0]["ConSeq"] = ContractnoList.Text;
+                if (hasLine)
+                    MySet.Tables[1].Rows[0]["ConSeq"] = ContractnoList.Text;
                 MySet.Tables[2].Rows[0]["conseq"] = ContractnoList.Text;
             }
-            if (colName == "invoicenoList")
+            if (colName == "invoicenolist")
             {
-                MySet.Tables[1].Rows[0]["nvoiceNo"] = InvoicenoList.Text;
+                if (hasLine)
+                    MySet.Tables[1].Rows[0]["nvoiceNo"] = InvoicenoList.Text;
                 MySet.Tables[2].Rows[0]["nvoiceNo"] = InvoicenoList.Text;
             }
 
