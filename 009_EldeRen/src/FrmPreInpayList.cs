@@ -1018,7 +1018,7 @@ namespace EldeRen
             CreateReportPrint();
             if (isAudit == true)
             {
-                string where = "  (auditid='" + BaseOp.Userid.ToString() +
+                string where = " and (auditid='" + BaseOp.Userid.ToString() +
                                "' or isnull(auditid,'')='')";
                 this.BeginWork(where);
             }
