@@ -112,6 +112,10 @@ namespace EldeRen
             IniDDW();
 
             MySet = Logic.InsertRow();
+
+            //绑定数据
+            DataBinds();
+
             Btn_New.Enabled = false;
             Btn_SaveAs.Enable(false);
         }
@@ -280,6 +284,10 @@ namespace EldeRen
                 if (blag == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (blag == DialogResult.Cancel)
                 {
