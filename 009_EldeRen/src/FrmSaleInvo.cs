@@ -468,7 +468,7 @@ namespace EldeRen
                     //价税合计 
                     Decimal amt_val = dtRow["invoice_sum"] == DBNull.Value ? 0 : Convert.ToDecimal(dtRow["invoice_sum"]);
                     //数量=价税合计/含税单价
-                    Decimal qty_val = amt_val / prcprice_val;
+                    Decimal qty_val = prcprice_val == 0 ? (dtRow["qty"] == DBNull.Value ? 0 : Convert.ToDecimal(dtRow["qty"])) : amt_val / prcprice_val;
                     //不含税金额
                     Decimal notax_val = qty_val * price_val;
 
@@ -677,6 +677,7 @@ namespace EldeRen
                     DataRow[] rows = f.SelectRow;//当前窗体选择的行集合
                     Inv_MID = Int64.Parse(MySet.Tables[0].Rows[0]["invoice_billbomid"].ToString());
 
+                    MySet.Tables[1].ColumnChanged -= MxColumnChanged;
                     foreach (DataRow dtRow in rows)
                     {
                         string inv_storageid = dtRow["diary_mid"].ToString();//存货ID值
@@ -710,6 +711,8 @@ namespace EldeRen
                             SumInvAmt();
                         }
                     }
+                    BoolDataChanged = true;
+                    MySet.Tables[1].ColumnChanged += MxColumnChanged;
                 }
             }
             GridList.Focus();
@@ -751,7 +754,11 @@ namespace EldeRen
             {
                 DialogResult dr = BaseOp.Msg("保存改动过的数据吗?", 3); //  存储是否真的进行过改动
                 if (dr == DialogResult.Yes)
+                {
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                        e.Cancel = true;
+                }
                 if (dr == DialogResult.Cancel)
                     e.Cancel = true;
             }
