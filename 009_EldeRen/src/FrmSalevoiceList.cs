@@ -163,7 +163,8 @@ namespace EldeRen {
 						MainList.Focus();
 						MainList.Rows[MainList.CurrentRow.Index].Selected = true;
 					}
-					catch (Exception) {
+					catch (Exception ex) {
+						BaseClient.BaseOp.Msg(ex.Message);
 					}
 				}
 				else {
@@ -300,6 +301,10 @@ namespace EldeRen {
 			if ((FrmMessage != null)) {
 				FrmMessage.Close();
 			}
+			if (e.Error != null) {
+				BaseClient.BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			BaseClient.BaseOp.Print(PrintSet, strReportname+".frx");
 
 		}
@@ -327,7 +332,8 @@ namespace EldeRen {
 					BaseClient.BaseOp.InsertLog("到账" + this.Text+" "+voiceno);
 				}
 			}
-			catch (Exception) {
+			catch (Exception ex) {
+				BaseClient.BaseOp.Msg(ex.Message);
 			}
 		}
 		/// <summary>
@@ -347,7 +353,8 @@ namespace EldeRen {
 					BaseClient.BaseOp.InsertLog("反到账" + this.Text+" " + voiceno);
 				}
 			}
-			catch (Exception) {
+			catch (Exception ex) {
+				BaseClient.BaseOp.Msg(ex.Message);
 			}
 		}
 		//按过滤条件查询
