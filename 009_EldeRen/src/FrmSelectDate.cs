@@ -808,6 +808,11 @@ namespace EldeRen
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseClient.BaseOp.Msg("查询失败：" + e.Error.Message);
+                return;
+            }
             MainList.Focus();
         }
 
