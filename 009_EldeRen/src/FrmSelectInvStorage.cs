@@ -77,6 +77,13 @@ namespace EldeRen
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                    this.FrmMessage.Close();
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.GridList.DataSource = Mytable;
             if (this.FrmMessage != null)
                 this.FrmMessage.Close();
