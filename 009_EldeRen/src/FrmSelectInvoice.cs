@@ -152,6 +152,7 @@ namespace EldeRen
         #region Begin Query Sql
         private void MyWork_DoWork(object sender, DoWorkEventArgs e)
         {
+            Mytable = null;
             if(isExp=="0")
             {
                 Mytable = Logic.SelectStillInvoice(csid, billtype, e.Argument.ToString());
@@ -171,6 +172,16 @@ namespace EldeRen
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // Only a failed query leaves no table; a RowFilter the table refuses leaves it whole.
+            if (e.Error != null && Mytable == null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             AddComputeCloumn();
             GridList.DataSource = Mytable;
             if (SelectTable == null)
@@ -219,6 +230,10 @@ namespace EldeRen
         #region Begin select
         private void GridList_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             var var_ColumnName = GridList.Columns[e.ColumnIndex].Name;
             GridList.EndEdit();
             if (var_ColumnName == "selec")
@@ -435,6 +450,10 @@ namespace EldeRen
             string var_cur = arg_row["selec"].ToString();
             if (var_cur == "1")
             {
+                foreach (DataRow oldrow in SelectTable.Select("isys_id = " + var_isysid))
+                {
+                    SelectTable.Rows.Remove(oldrow);
+                }
                 DataRow newrow = SelectTable.NewRow();
                 SelectTable.Rows.Add(newrow);
                 foreach (DataColumn tempColumn in SelectTable.Columns)
