@@ -107,6 +107,10 @@ namespace EldeRen
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                MessageBox.Show(this, e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             GridList.Focus();
         }
 
