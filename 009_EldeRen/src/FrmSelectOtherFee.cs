@@ -79,7 +79,14 @@ namespace EldeRen
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            MainList.DataSource = SelectTable;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            else
+            {
+                MainList.DataSource = SelectTable;
+            }
             if (frmShow != null)
             {
                 frmShow.Close();
@@ -88,6 +95,11 @@ namespace EldeRen
 
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
+            if (SelectTable == null)
+            {
+                BaseOp.Msg(BaseClient.MsgShow.gouxuan);
+                return;
+            }
             SelectRow = SelectTable.Select("btn_select<>0");
             if (this.SelectRow.Length==0)
             {
