@@ -63,6 +63,15 @@ namespace EldeRen
         private void MyWork_RunWorkerCompleted(object sender,
             System.ComponentModel.RunWorkerCompletedEventArgs e)
         { 
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             GridList.DataSource = Mytable;
             if (FrmMessage != null)
             {
