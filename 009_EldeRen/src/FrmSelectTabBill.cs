@@ -78,6 +78,11 @@ namespace EldeRen
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             GridList.Focus();
         }
         private void Btn_Close_Click(object sender, EventArgs e)
