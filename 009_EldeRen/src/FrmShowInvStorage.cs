@@ -71,6 +71,13 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             PageControl.RecordCount = RecordCount;
             MainList.ShowSum("qty,storageqty,noqty,useqty,sumtaxamt,Yqty,Yamt,Wqty,Wamt"); //显示合计
@@ -251,8 +258,9 @@ namespace EldeRen
                     BaseClient.BaseOp.InsertLog("入库采购发票:" + this.Text + "${CS_approve}" + beizhu);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                BaseClient.BaseOp.Msg(ex.Message);
             }
         }
 
