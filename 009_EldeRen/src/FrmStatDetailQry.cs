@@ -79,11 +79,11 @@ namespace EldeRen
                 // Style 121 turns the column into yyyy-mm-dd, so the string comparison follows
                 // date order and ignores time of day. This only holds while the picker text uses
                 // that same form.
-                sb.Append(" and convert(varchar(10),saccdate,121) >= '" + SqlText(indate_bg.Text) + "'   ");
+                sb.Append(" and convert(varchar(10),inDate,121) >= '" + SqlText(indate_bg.Text) + "'   ");
             } 
              if (indate_ed.Text.Length > 0)
              {
-                 sb.Append(" and  convert(varchar(10),inDate_ed,121)<='" + SqlText(indate_ed.Text) + "'   ");
+                 sb.Append(" and  convert(varchar(10),inDate,121)<='" + SqlText(indate_ed.Text) + "'   ");
              }
 
             if (carriageno.Text.Length > 0)
@@ -234,8 +234,8 @@ namespace EldeRen
             System.Data.DataRow[] drs = BaseOp.SelectCs("安");
             if (drs != null)
             {
-                // This fills csname with the id column, not nm.
-                csname.Text = drs[0]["id"].ToString();
+                // This fills csname with the nm column.
+                csname.Text = drs[0]["nm"].ToString();
             }
         }
 
@@ -244,7 +244,7 @@ namespace EldeRen
             System.Data.DataRow[] drs = BaseOp.SelectCs("安");
             if (drs != null)
             {
-                cname.Text = drs[0]["id"].ToString();
+                cname.Text = drs[0]["nm"].ToString();
             }
         }
         #endregion
