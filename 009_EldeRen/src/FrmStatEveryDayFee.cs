@@ -466,6 +466,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             this.Lbl_Show.Text = "计费时间段:" + this.DateList;
             string arg_colname = "";
             this.MainList.AutoGenerateColumns = true;
