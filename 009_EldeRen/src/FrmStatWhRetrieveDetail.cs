@@ -669,6 +669,12 @@ namespace EldeRen
         }
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) FrmMessage.Close();
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // ShowSum runs after DataSource is set, so totals are built from the rows just bound.
             this.MainList.DataSource = Mytable;
             this.MainList.ShowSum("remark");
