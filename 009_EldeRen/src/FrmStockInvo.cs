@@ -333,9 +333,8 @@ namespace EldeRen
 
             if (strCol == "qty")
             {
-                // The row comes from the grid's current row, not from e.Row, so the edited row is
-                // assumed to be the one with focus.
-                DataRow arg_Row= ((DataRowView)GridList.Rows[GridList.CurrentRow.Index].DataBoundItem).Row;
+                // The row comes from e.Row, so the row whose column changed is the one updated.
+                DataRow arg_Row= e.Row;
                 Decimal qty = arg_Row["qty"] == System.DBNull.Value ? 0 : System.Convert.ToDecimal(arg_Row["qty"]);
                 Decimal tax = arg_Row["tax"] == System.DBNull.Value ? 0 : System.Convert.ToDecimal(arg_Row["tax"]);
                 Decimal taxamt = 0;
@@ -350,7 +349,7 @@ namespace EldeRen
             }
             if (strCol == "tax")
             {
-                DataRow arg_Row = ((DataRowView)GridList.Rows[GridList.CurrentRow.Index].DataBoundItem).Row;
+                DataRow arg_Row = e.Row;
                 Decimal amt = arg_Row["amt"] == System.DBNull.Value ? 0 : System.Convert.ToDecimal(arg_Row["amt"]);
                 Decimal tax = arg_Row["tax"] == System.DBNull.Value ? 0 : System.Convert.ToDecimal(arg_Row["tax"]);
                 Decimal taxamt = 0;
@@ -362,7 +361,7 @@ namespace EldeRen
             }
             if (strCol == "amt")
             {
-                DataRow arg_Row = ((DataRowView)GridList.Rows[GridList.CurrentRow.Index].DataBoundItem).Row;
+                DataRow arg_Row = e.Row;
                 Decimal amt = arg_Row["amt"] == System.DBNull.Value ? 0 : System.Convert.ToDecimal(arg_Row["amt"]);
                 Decimal tax = arg_Row["tax"] == System.DBNull.Value ? 0 : System.Convert.ToDecimal(arg_Row["tax"]);
                 Decimal qty = arg_Row["qty"] == System.DBNull.Value ? 0 : System.Convert.ToDecimal(arg_Row["qty"]);
@@ -476,9 +475,8 @@ namespace EldeRen
                 // header total uses the current amt and taxamt.
                 ComputPrc(Current_Row);
 
-                // invamt is summed from line quantities here, while SumInvAmt sums line taxamt
-                // into the same field. Whichever runs last decides the value.
-                decInvAmt = decInvAmt + curQty;
+                // invamt is summed from line taxamt here, as SumInvAmt does into the same field.
+                decInvAmt = decInvAmt + taxamts;
 
                decimal sumtaxamt=  Current_Row["sumtaxamt"] == System.DBNull.Value ? 0 : decimal.Parse(Current_Row["sumtaxamt"].ToString());
                taxamt = taxamt + sumtaxamt;
@@ -659,9 +657,13 @@ namespace EldeRen
                 DialogResult r = BaseOp.Msg("数据已改变,是否将这些改变保存到您的档案中?", 3);
                 if (r == DialogResult.Yes)
                 {
-                    // When the user picks Yes, the form closes even if validation inside
+                    // When the user picks Yes, the form stays open if validation inside
                     // Btn_Save_Click returns early without saving.
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (r == DialogResult.Cancel)
                 {
