@@ -450,8 +450,9 @@ namespace EldeRen
 					BaseOp.InsertLog(StringTable.Get(10098) + Text + StringTable.Get(11820) + str);
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				BaseOp.Msg(ex.Message);
 			}
 		}
 
