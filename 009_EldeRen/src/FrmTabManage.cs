@@ -102,6 +102,7 @@ namespace EldeRen
             // changes the expression. Substring(0, 6) throws when feedate's text is shorter than
             // six characters.
             MySet.Tables[0].DefaultView.RowFilter = "csid='" + MainRow["csid"].ToString() + "' and csname='" + MainRow["csname"].ToString() + "' and convert(feedate,'system.string') like '" + MainRow["feedate"].ToString().Substring(0, 6) + "%'";
+            Sum();
         }
 
         private void FrmTabManage_Load(object sender, EventArgs e)
@@ -363,8 +364,8 @@ namespace EldeRen
             for (int i = 0; i < Fee_M_List.Rows.Count; i++)
             {
                 // Adds up the base-currency amount (bssumamt) rather than sumamt, so bills in
-                // different currencies total in one currency. DBNull counts as 0. Every row in the
-                // grid is counted, including rows hidden by a filter.
+                // different currencies total in one currency. DBNull counts as 0. Only the rows the
+                // grid shows are counted, so rows hidden by a filter are left out.
                 sumamt = Fee_M_List["bssumamt", i].Value == DBNull.Value ?0 : Convert.ToDouble(Fee_M_List["bssumamt", i].Value);
                 rate += sumamt;
             }
