@@ -85,8 +85,13 @@ namespace EldeRen
             loading.Visible = false;
             loading.Active = false;
             ShowText.Visible = false;
-            // If DoWork threw, e.Error is set and Mytable stays as it was (null on first load), so
-            // the grid binds nothing and no error is shown.
+            // If DoWork threw, e.Error is set and Mytable stays as it was, so the error is shown
+            // and the grid is not rebound.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             GridList.DataSource = this.Mytable;
         }
         #endregion
