@@ -395,6 +395,7 @@ namespace EldeRen
             this.Name = "FrmVoucher";
             this.Text = "凭证";
             this.Load += new System.EventHandler(this.FrmCs_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_FormClosing);
             this.Controls.SetChildIndex(this.PanrentPanel, 0);
             this.Controls.SetChildIndex(this.myLabel4, 0);
             this.Controls.SetChildIndex(this.Voucherno, 0);
@@ -485,6 +486,10 @@ namespace EldeRen
         private void FrmCs_Load(object sender, EventArgs e)
         {
             IniDDW();
+            if (bearing.Text != "")
+            {
+                bearing_SelectedIndexChanged(bearing, EventArgs.Empty);
+            }
             this.ActiveControl = bankName;
             // Subscribed in Load, after the constructor has filled and bound the row, so loading a
             // voucher does not mark the form as changed.
@@ -502,12 +507,16 @@ namespace EldeRen
             MyBinding.EndCurrentEdit();
             if (BoolDataChanged)
             {
-                // Yes saves before closing, Cancel keeps the form open, and any other answer
-                // closes without saving.
+                // Yes saves before closing (the form stays open if the save does not happen),
+                // Cancel keeps the form open, and any other answer closes without saving.
                 DialogResult _DialogResult = BaseOp.Msg("数据已修改,是否保存？", 3);
                 if (_DialogResult == DialogResult.Yes)
                 {
                     Btn_Save_Click(sender, e);
+                    if (BoolDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (_DialogResult == DialogResult.Cancel)
                 {
