@@ -425,6 +425,60 @@ namespace Tests.Master
             global::BaseClient.BaseOp.whs = whs;
         }
 
+        // 仓库 › 保存, an edit, 另存 and 保存 under a new name: the copy is a second warehouse (SetAdded threw on the edited
+        // row), and both keep 联系电话 and 联系邮箱 apart (the email box wrote whsphone)
+        [Test]
+        public void WarehouseSavedAsACopyAfterAnEditKeepsPhoneAndEmailApart()
+        {
+            MasterForms.Start();
+            DataTable whs = global::BaseClient.BaseOp.whs;
+            string name = Unique();
+            Form list = MasterForms.Open("FrmWhsList");
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmWhs", edit =>
+            {
+                foreach (string[] f in new[] { new[] { "Whsno", name }, new[] { "whsname", name + "a" }, new[] { "whsmobile", "13800001111" }, new[] { "whsemail", "whs@example.cn" } })
+                {
+                    MasterForms.Control<Control>(edit, f[0]).Text = f[1];
+                }
+                MasterForms.Click(edit, "Btn_Save_Click");
+                MasterForms.Control<Control>(edit, "whsaddress").Text = "上海";
+                MasterForms.Click(edit, "Btn_SaveAs_Click");
+                MasterForms.Control<Control>(edit, "whsname").Text = name + "b";
+                MasterForms.Click(edit, "Btn_Save_Click");
+            });
+            Assert.That(global::BaseClient.BaseOp.GetDt("select whsname || '/' || whsphone || '/' || whsemail from whs where whsno = '" + name + "' order by whsname")
+                .Rows.Cast<DataRow>().Select(r => r[0].ToString()), Is.EqualTo(new[] { name + "a/13800001111/whs@example.cn", name + "b/13800001111/whs@example.cn" }));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(MasterForms.Messages, Is.Empty);
+            list.Dispose();
+            global::BaseClient.BaseOp.whs = whs;
+        }
+
+        // 仓库 › 保存, 新增, a name typed and 关闭 › 是: the save stops at the missing 仓库编号 and the form stays open (the new
+        // row's edits went unnoticed, and a stopped save closed the form all the same)
+        [Test]
+        public void WarehouseFormStaysOpenWhenTheSaveOfANewOneOnClosingStops()
+        {
+            MasterForms.Start();
+            DataTable whs = global::BaseClient.BaseOp.whs;
+            string name = Unique();
+            Form list = MasterForms.Open("FrmWhsList");
+            MasterForms.Edit(list, "Btn_Add_Click", "FrmWhs", edit =>
+            {
+                MasterForms.Control<Control>(edit, "Whsno").Text = name;
+                MasterForms.Control<Control>(edit, "whsname").Text = name;
+                MasterForms.Click(edit, "Btn_Save_Click");
+                MasterForms.Click(edit, "Btn_New_Click");
+                MasterForms.Control<Control>(edit, "whsname").Text = name + "n";
+                edit.Close();
+                MasterForms.Pump(edit);
+                Assert.That(MasterForms.Messages, Is.EqualTo(new[] { "数据已经改变, 是否需要保存？", "请输入仓库编号" }));
+                Assert.That(edit.IsDisposed || !edit.Visible, Is.False, "the form with the unsaved warehouse is still open");
+            });
+            list.Dispose();
+            global::BaseClient.BaseOp.whs = whs;
+        }
+
         /// <summary>
         /// 客户资料 › 新增 › 增加联系人, its 默认 box clicked (the grid's CellContentClick): the customer saves with
         /// that contact as its default.
