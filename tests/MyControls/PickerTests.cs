@@ -64,6 +64,31 @@ namespace Tests.MyControls
             }
         }
 
+        // MyComTextBox (FrmSelectInvoice's 费用名称) filters as it is typed into: a bracket is matched as typed (it made an
+        // invalid pattern, and the RowFilter threw)
+        [Test]
+        public void ComTextBoxTakesABracketTyped()
+        {
+            MyComTextBox box = new MyComTextBox { DisplayField = "code,name", SetColName = "name", SetFilterCol = "code,name,sjm", Top = 80 };
+            box.Dt = combo.Dt.Copy();
+            form.Controls.Add(box);
+            var errors = new System.Collections.Generic.List<Exception>();
+            System.Threading.ThreadExceptionEventHandler caught = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += caught;
+            try
+            {
+                box.Focus();
+                Press("bracketleft");
+            }
+            finally
+            {
+                Application.ThreadException -= caught;
+            }
+            Assert.That(errors, Is.Empty);
+            Assert.AreEqual("[", box.Text);
+            Assert.AreEqual(0, box.Dt.DefaultView.Count);
+        }
+
         [TestCase(false, "", Description = "IsExists false: text matching no row is cleared on leaving")]
         [TestCase(true, "zz", Description = "IsExists true: any text stays")]
         public void LeavingWithUnknownText(bool isExists, string expected)
@@ -95,6 +120,35 @@ namespace Tests.MyControls
                 Assert.AreEqual("name", dialog.MainList["FieldName", 0].Value);
                 Assert.AreEqual("Name", dialog.MainList["字段名称", 0].Value);
             }
+        }
+
+        // 筛选 on a text column whose name holds "and" (brand) of a grid bound to a table: the condition filters its rows
+        // (the link words were padded inside names, and a string column's condition was left out)
+        [Test]
+        public void FilterDialogFiltersOnATextColumn()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("brand", typeof(string));
+            table.Rows.Add("A");
+            table.Rows.Add("B");
+            MyDataGridView grid = new MyDataGridView { Name = "BrandList", AutoGenerateColumns = false };
+            // the column's type as .NET's binding (and the base forms' on Mono) gives it
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "brand", HeaderText = "Brand", DataPropertyName = "brand", ValueType = typeof(string) });
+            grid.DataSource = table;
+            form.Controls.Add(grid);
+            System.IO.File.Delete(Application.StartupPath + "\\Filter\\_FrmPickerBrandList.xml");
+            using (FrmSetFilter dialog = new FrmSetFilter(grid, true))
+            {
+                dialog.Show(form);
+                Activate(dialog);
+                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                Pump(300);
+                Press("b r Return");
+                dialog.MainList["比较值", 0].Value = "A";
+                ((Button)typeof(FrmSetFilter).GetField("Btn_Ok", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            }
+            Assert.AreEqual("brand='A'", table.DefaultView.RowFilter);
+            Assert.AreEqual(1, table.DefaultView.Count);
         }
 
         /// <summary>Presses and releases each key (X keysym names, space-separated) in turn.</summary>
