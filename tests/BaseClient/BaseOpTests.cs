@@ -83,6 +83,31 @@ namespace Tests.BaseClient
             }
         }
 
+        /// <summary>
+        /// 记住密码: FrmLogin keeps the password encrypted in File.ini and shows it decrypted on its next Load.
+        /// </summary>
+        [Test]
+        public void LoginShowsTheRememberedPassword()
+        {
+            string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "File.ini");
+            byte[] kept = System.IO.File.ReadAllBytes(ini);
+            try
+            {
+                BaseOp.WriteIniData("setup", "userpwd", PublicClass.Encrypt("admin", "YOUR_ENCRYPTION_KEY"));
+                BaseOp.WriteIniData("setup", "remeberuserno", "true");
+                using (SoftMain.FrmLogin login = new SoftMain.FrmLogin())
+                {
+                    login.Show();
+                    Assert.That(Tests.Main.MainTests.Field<TextBox>(login, "Txt_Pwd").Text, Is.EqualTo("admin"));
+                    login.Hide();
+                }
+            }
+            finally
+            {
+                System.IO.File.WriteAllBytes(ini, kept);
+            }
+        }
+
         [Test]
         public void ExcelExportReadBack()
         {
