@@ -1,0 +1,57 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using BaseClient;
+using NUnit.Framework;
+using Tests.Master;
+
+namespace Tests.BaseClient
+{
+    /// <summary>
+    /// The customer picker (FrmFindcs, as BaseOp.SelectCs opens it) in single select: a tick after a second, narrower
+    /// query clears the row ticked before, which the first query's rows no longer hold.
+    /// </summary>
+    [TestFixture]
+    public class PickerTests
+    {
+        private static void Tick(Form picker, DataGridView grid, int row)
+        {
+            grid["selec", row].Value = 1;
+            MethodInfo click = picker.GetType().GetMethod("MainList_CellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            click.Invoke(picker, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["selec"].Index, row) });
+        }
+
+        [Test]
+        public void CustomerTickedAfterANarrowerQueryIsPicked()
+        {
+            MasterForms.Start();
+            long id = DateTime.Now.Ticks % 1000000000;
+            string name = "FC" + id;
+            string[] names = { "id", "id2", "name" }, values = { id.ToString(), (id + 1).ToString(), name };
+            BaseOp.ExcSqlP("insert into cs (csid, orgid, cscode, csname, ifcs, isdel) values (@id, 1, @name, @name, 1, 0), (@id2, 1, @name || 'B', @name || 'B', 1, 0)",
+                names, values);
+            try
+            {
+                using (FrmFindcs picker = new FrmFindcs("0"))
+                {
+                    picker.Show();
+                    MasterForms.Click(picker, "Btn_Qry_Click");
+                    DataGridView grid = MasterForms.Control<DataGridView>(picker, "MainList");
+                    Tick(picker, grid, grid.Rows.Count - 1);
+                    MasterForms.Control<TextBox>(picker, "txt_csname").Text = name;
+                    MasterForms.Click(picker, "Btn_Qry_Click");
+                    Assert.That(grid.Rows.Count, Is.EqualTo(1));
+                    Tick(picker, grid, 0);
+                    MasterForms.Click(picker, "Btn_Ok_Click");
+                    Assert.That(picker.SelectRow, Has.Length.EqualTo(1));
+                    Assert.That(picker.SelectRow[0]["csname"], Is.EqualTo(name));
+                }
+            }
+            finally
+            {
+                BaseOp.ExcSqlP("delete from cs where csid in (@id, @id2)", names, values);
+            }
+        }
+    }
+}
