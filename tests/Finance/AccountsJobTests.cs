@@ -500,7 +500,7 @@ namespace Tests.Finance
             Assert.That(found.Rows.Cast<DataRow>().Select(r => r["isys_id"].ToString()), Is.EqualTo(new[] { line["fee_did"].ToString() }));
         }
         /// <summary>基础资料 › 客户: a customer entered through FrmCsList and FrmCs (as Tests.Master.JobTests does).</summary>
-        internal static string Customer()
+        internal static string Customer(string currency = "RMB")
         {
             string name = "K" + DateTime.Now.Ticks % 100000000;
             Master.MasterForms.Start();
@@ -508,7 +508,7 @@ namespace Tests.Finance
             Master.MasterForms.Edit(list, "Btn_Add_Click", "FrmCs", edit =>
             {
                 foreach (string[] v in new[] { new[] { "cstyper", "有限公司" }, new[] { "csname", name }, new[] { "fullname", name + "有限公司" },
-                    new[] { "Datetype", "A" }, new[] { "currency", "RMB" }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
+                    new[] { "Datetype", "A" }, new[] { "currency", currency }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
                     Master.MasterForms.Control<Control>(edit, v[0]).Text = v[1];
                 Master.MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
                 Master.MasterForms.Click(edit, "Btn_Save_Click");
@@ -575,6 +575,42 @@ namespace Tests.Finance
             {
                 list.Close();
             }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 物流收款特殊业务 › 新增: the amount typed before a customer of another currency is converted at that currency's rate
+        // (USD 7.1); closed with 是 to saving while 收款类型 is empty, the receipt stays open with its edits
+        [Test]
+        public void ReceiptAmountTypedBeforeACustomerOfAnotherCurrency()
+        {
+            string cs = Customer("USD");
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            Form reg = null;
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                reg = Shown("FrmCollectReg");
+                foreach (string[] v in new[] { new[] { "account", "100" }, new[] { "csname", cs } })
+                {
+                    Control box = Get<Control>(reg, v[0]);
+                    box.Focus();
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                DataRow row = ((DataSet)FinanceForms.Field(reg, "MySet")).Tables[0].Rows[0];
+                Assert.That(row["currency"] + " " + Convert.ToDecimal(row["rmbamt"]).ToString("0.00"), Is.EqualTo("USD 710.00"));
+                reg.Close();
+                Assert.That(reg.IsDisposed || !reg.Visible, Is.False, "kept open");
+                Assert.That(Convert.ToDecimal(row["account"]), Is.EqualTo(100m), "its amount kept");
+            }
+            finally
+            {
+                if (reg != null) reg.Dispose();
+                list.Close();
+            }
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "数据已改变，是否要保存？", "请选择收款类型" }));
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
