@@ -422,6 +422,49 @@ namespace Tests.Finance
             Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
         }
 
+        // 物流收款特殊业务 › 退款 twice on an audited receipt of 100: 30, then the 70 left, after which the list's row shows it used up
+        // and refunded (the second refund was taken from the whole receipt, not from what the first left)
+        [Test]
+        public void ReceiptRefundedInTwoParts()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long regid = TypedReceipt(cs, "浦发银行", "100");
+            Assert.That(new OparateCollectReg().Approve(regid, "是"), Is.EqualTo(1));
+            string no = AccountsJobTests.Value("select accountno from collectreg where collectregid = @p0", regid);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            DataRow row = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("CollectRegID=" + regid)[0];
+            try
+            {
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                foreach (string amt in new[] { "30", null })
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["selec"];
+                    FinanceForms.Click(list, "Btn_TurnMoney_Click");
+                    Form back = AccountsJobTests.Shown("FrmBackMoney");
+                    if (amt != null)
+                    {
+                        Control box = AccountsJobTests.Get<Control>(back, "account");
+                        box.Focus();
+                        box.Text = amt;
+                        AccountsJobTests.Leave(box);
+                    }
+                    AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(back, "bank"), "浦发银行 " + no);
+                    AccountsJobTests.Modal(back, "Btn_Save_Click", null, f => { });
+                    back.Close();
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(Convert.ToDecimal(row["stillamt"]).ToString("0") + " " + row["BackFlag"], Is.EqualTo("0 已退款"), "the list's row");
+            Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 收款登记明细 (FrmCollectRegDetail) as its pages open it, on two receipts typed through 物流收款特殊业务, the first taken by a
         // settlement (物流收款业务 › 增加, 自动冲减) of the two fees of a bill: 冲帐明细 lists a receipt with the settlement's fee lines
         // (the unused one alone), 收款登记明细 the settlement's receipt, 车辆明细 (物流转账(入账)) the bill's; its 查询 finds by 单号 and 客户
