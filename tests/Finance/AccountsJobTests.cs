@@ -291,6 +291,45 @@ namespace Tests.Finance
             Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("工商银行"));
             Assert.That(Value("select currency from read_bankaccount where accountno = @p0", no), Is.EqualTo("RMB"));
         }
+        // 物流银行账户管理 › 新增, closed unsaved: asked, 是 saves the account (FrmBankEdit's closing question was never hooked up,
+        // so the typed account was lost)
+        [Test]
+        public void BankAccountClosedUnsavedIsSavedOnYes()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string no = "68" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmBankEdit");
+                Get<Control>(edit, "BankUeser").Text = "兴业银行";
+                Get<Control>(edit, "Kai_name").Text = "总公司";
+                Get<Control>(edit, "Accountno").Text = no;
+                Pick(Get<MyComBox>(edit, "Currency"), "RMB");
+                // 是 to saving, 否 to looking for a subject
+                Closer.Use((s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.StartsWith("FrmMsg")).ToList())
+                    {
+                        FinanceForms.Messages.Add(Texts(f));
+                        f.DialogResult = Texts(f).Contains("科目") ? DialogResult.No : DialogResult.Yes;
+                        f.Close();
+                    }
+                });
+                edit.Close();
+                Assert.That(edit.IsDisposed, Is.True, "closed");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "数据已修改，确定要保存吗？", "确认现金银行科目代码是否存在?" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("兴业银行"));
+        }
         // 物流银行账户管理 › 新增 on a subject taken from FrmBankEdit's picker: saved, and shown in the list at once with its
         // bank, currency and subject (the list's names follow those of the row the edit form hands it)
         [Test]
