@@ -204,6 +204,39 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        // 收款管理 (FrmInpayList)'s 三天内数据 and 一个月内数据, on two bills invoiced today and two months back: each shows
+        // today's bill alone
+        [Test]
+        public void InpayBillsListedByTheQuickItems()
+        {
+            FinanceForms.Start();
+            long[] ids = { BaseOp.GetTableId("Accbill"), BaseOp.GetTableId("Accbill") };
+            for (int i = 0; i < 2; i++)
+            {
+                Sql("insert into Accbill (accbill_MID, accbillno, billtype, orgid, isdel, invoicedate) values (@p0, @p1, '0', @p2, 0, @p3)",
+                    ids[i], "IP" + ids[i], BaseOp.Orgid, DateTime.Today.AddMonths(-2 * i).ToString("yyyy-MM-dd"));
+            }
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmInpayList", new object[0]);
+            List<string> seen = new List<string>();
+            try
+            {
+                foreach (string item in new[] { "Rabtn_Three_Click", "Rabtn_Month_Click" })
+                {
+                    FinanceForms.Click(list, item);
+                    DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                    seen.Add(string.Join(",", shown.Select("accbill_MID in (" + ids[0] + "," + ids[1] + ")").Select(r => r["accbillno"])));
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(seen, Is.EqualTo(new[] { "IP" + ids[0], "IP" + ids[0] }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 账户期限内数据库统计's search box: a payment slip is found by the name (text) and the contact's phone (digits) of the
         // party whose payable it pays (the slip's header names none), under one 合计 row
         [Test]
