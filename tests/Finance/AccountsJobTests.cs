@@ -1410,6 +1410,36 @@ namespace Tests.Finance
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + owes + "'")[0]["endamt"]), Is.EqualTo(130m), "a credit subject on its credit side");
         }
 
+        // 物流明细科目维护 › 增加下级 under a second-level subject: the new third-level subject is saved under that subject, so
+        // the tree opened again shows it there
+        [Test]
+        public void ThirdLevelSubjectStaysUnderItsParent()
+        {
+            FinanceForms.Start();
+            string[] sub = SubSubjects("6" + DateTime.Now.Ticks / 10000 % 10000000);
+            Form tree = FinanceForms.Open("FrmEditSubject", new object[0]);
+            try
+            {
+                Subject(tree, sub[1] + "01", "S" + sub[1] + "01", "借", sub[1]);
+            }
+            finally
+            {
+                tree.Close();
+            }
+            tree = FinanceForms.Open("FrmEditSubject", new object[0]);
+            try
+            {
+                TreeNode node = Nodes(Get<TreeView>(tree, "TreeList").Nodes).FirstOrDefault(n => n.Tag.ToString() == sub[1] + "01");
+                Assert.That(node == null ? null : node.Parent.Tag, Is.EqualTo(sub[1]));
+            }
+            finally
+            {
+                tree.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+        }
+
         /// <summary>A receivable bill of the customer (cs, his number csno) as FrmInputFee saves it: 仓储费 10 and 装卸费 20.</summary>
         private static void Fees(string cs, string csno)
         {
