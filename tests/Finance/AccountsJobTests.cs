@@ -486,6 +486,34 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select count(*) from fundfee where creditselfaccount = @p0 and outamt = 100 and amt = 100 and currency = 'RMB'", b), Is.EqualTo("1"));
         }
+        // 物流转账业务 › 增加 closed with only an amount typed: 保存 (Yes) refuses it for want of our account, and the transfer
+        // stays open with its amount; No closes it
+        [Test]
+        public void TransferWhoseSaveFailsStaysOpenOnClosing()
+        {
+            FinanceForms.Start();
+            Form list = FinanceForms.Open("FrmFundList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form fee = Shown("FrmFundFee");
+                Control box = Get<Control>(fee, "outamt");
+                box.Focus();
+                box.Text = "100";
+                Leave(box);
+                Modal(() => fee.Close(), "closing", null, f => { });
+                Assert.That(FinanceForms.Messages.Last(), Does.Contain("我方账户"));
+                Assert.That(fee.IsDisposed, Is.False, "the transfer stays open");
+                Assert.That(Convert.ToDecimal(((DataSet)FinanceForms.Field(fee, "MySet")).Tables[0].Rows[0]["outamt"]), Is.EqualTo(100m));
+                Modal(() => fee.Close(), "closing", null, f => { }, DialogResult.No);
+                Assert.That(fee.IsDisposed, Is.True);
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
         [Test]
         public void PaymentSaved()
         {
