@@ -514,6 +514,39 @@ namespace Tests.Finance
             }
             Assert.That(FinanceForms.Errors, Is.Empty);
         }
+        // 物流转账业务's 审核 of a typed transfer (the list opened again), then 修改: the approved transfer opens locked (保存 off)
+        [Test]
+        public void ApprovedTransferOpensLocked()
+        {
+            FinanceForms.Start();
+            string a = "68" + DateTime.Now.Ticks, b = "69" + DateTime.Now.Ticks;
+            BankAccount("招商银行", a);
+            BankAccount("中国银行", b);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            Form list = FinanceForms.Open("FrmFundList", new object[0]);
+            Transfer(list, "招商银行 " + a, "中国银行 " + b, "100", "转" + a);
+            list.Close();
+            list = FinanceForms.Open("FrmFundList", new object[0]);
+            try
+            {
+                string id = Value("select FundFeeID from fundfee where selfaccount = @p0", a);
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["FundFeeID"].Value.ToString() == id).Cells["Auditing"];
+                FinanceForms.Click(list, "Btn_Cash_Click");
+                FinanceForms.Click(list, "Btn_Modify_Click");
+                Form fee = Shown("FrmFundFee");
+                Assert.That(Get<Control>(fee, "Btn_Save").Enabled, Is.False);
+                fee.Close();
+                Assert.That(Value("select status from fundfee where FundFeeID = @p0", id), Is.EqualTo("已审核"));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+        }
         [Test]
         public void PaymentSaved()
         {
