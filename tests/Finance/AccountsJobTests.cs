@@ -845,6 +845,27 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select checkflag from collectreg where collectregid = @p0", dr["CollectRegID"]), Is.EqualTo("1"));
         }
+        // 还款 (FrmRepayList) › 新增 opens FrmRepay on a new row, and the form closes again (its closing ends the edit of the
+        // row's binding, which InsertRow took too)
+        [Test]
+        public void NewRepaymentCloses()
+        {
+            FinanceForms.Start();
+            Form list = FinanceForms.Open("FrmRepayList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmRepay");
+                edit.Close();
+                Assert.That(edit.IsDisposed, Is.True, "FrmRepay closed");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+        }
         // 物流其它科目余额调整 › 新增: the bill's rate is the chosen currency's (BaseOp.Exchangerate on GetCur's table)
         [Test]
         public void OtherFeeBillSaved()
