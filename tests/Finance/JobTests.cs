@@ -984,6 +984,40 @@ namespace Tests.Finance
             Assert.That(Enumerable.Range(8, 3).Select(r => Convert.ToString(cells[r, col].Value)), Is.EqualTo(amounts.Split(';')), "the lines' amounts and their total");
         }
 
+        // 物流转账(入账) › 已收费用数据 (FrmLookFeeSum, on the statement's fees by name) totals the amounts in its 合计 row
+        [Test]
+        public void BillStatementViewTotalsItsAmounts()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Receivable(csid, 80, "C" + csid);
+            Receivable(csid, 20, "C" + csid);
+            Form list = FinanceForms.Open("FrmBillInList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmBillEdit");
+                DataRow head = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[0].Rows[0];
+                head["csid"] = csid;
+                head["csname"] = "客户" + csid;
+                FinanceForms.Click(edit, "Btn_AddFee_Click");
+                FinanceForms.Click(edit, "Btn_Save_Click");
+                edit.Close();
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Bill_MID"].Value.ToString() == head["Bill_MID"].ToString()).Cells["csname"];
+                AccountsJobTests.Get<ToolStripMenuItem>(list, "Btn_LookBz").PerformClick();
+                Form sum = AccountsJobTests.Shown("FrmLookFeeSum");
+                DataTable shown = (DataTable)AccountsJobTests.Get<DataGridView>(sum, "MainList").DataSource;
+                Assert.That(shown.Rows[shown.Rows.Count - 1]["amt"], Is.EqualTo(100m), "the 合计 row's amount");
+                sum.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+
         /// <summary>A settlement of the bill type (1 a receipt, overley a strike-off) of arg_amt, saved as its editor saves it; its number.</summary>
         private static string Settlement(string billtype, decimal amt)
         {
