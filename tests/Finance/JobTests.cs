@@ -652,6 +652,46 @@ namespace Tests.Finance
             Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
         }
 
+        // 物流收款业务 › 增加 › 添加费用: FrmSelectInvoice's 全选 pressed twice, then one fee unticked: only the ticked fee goes into
+        // the bill (each 全选 kept another copy of every fee, and the untick dropped one of them)
+        [Test]
+        public void ReceivableUntickedAfterSelectAllTwiceStaysOut()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
+            DataRow[] fees = { Receivable(csid, 60, "A" + csid), Receivable(csid, 40, "B" + csid) };
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            string[] taken;
+            try
+            {
+                Form edit = Settlement(list, cs);
+                AccountsJobTests.Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", dialog =>
+                {
+                    AccountsJobTests.Get<Control>(dialog, "Txt_jsdw").Text = cs;
+                    FinanceForms.Click(dialog, "Btn_qry_Click");
+                    FinanceForms.Click(dialog, "Lbl_Selectall_Click");
+                    FinanceForms.Click(dialog, "Lbl_Selectall_Click");
+                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "GridList");
+                    Tests.MyControls.PickerTests.Activate(dialog);
+                    grid.Focus();
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["isys_id"].ToString() == fees[1]["fee_did"].ToString()).Cells["selec"];
+                    Tests.MyControls.PickerTests.Press("space");
+                    FinanceForms.Click(dialog, "Btn_Ok_Click");
+                });
+                taken = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[1].Select().Select(r => r["fee_did"].ToString()).ToArray();
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(taken, Is.EqualTo(new[] { fees[0]["fee_did"].ToString() }), "the ticked fee alone");
+        }
+
         // 物流冲账录入 › 录入: a strike-off of the customer's receivable against a receipt typed through 物流收款特殊业务, saved;
         // the list shows it, its 查询 and its search box find it
         [Test]
