@@ -1759,8 +1759,9 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
-        // 取款统计明细表 › 查询's date boxes show the current month on opening, and each alone, set to a day, filters by the 转出日期
-        // (saccdate) of the slip that settled the fee: that day finds it, the next (a from box) or the day before (a to box) doesn't
+        // 取款统计明细表 › 查询's date boxes show the current month on opening, and each alone, set to a day, filters: indate_bg/_ed by
+        // the fee's inDate (today), saccdate_bg/_ed by the 转出日期 (saccdate, yesterday) of the slip that settled the fee: that day
+        // finds it, the next (a from box) or the day before (a to box) doesn't
         [Test]
         public void RetrieveDetailQueryDatesEachAlone()
         {
@@ -1769,7 +1770,7 @@ namespace Tests.Finance
             string fee = Receivable(csid, 40, "")["fee_did"].ToString();
             OparateCyrivex logic = new OparateCyrivex();
             DataSet ds = logic.InsertRow("1", 0);
-            ds.Tables[0].Rows[0]["saccdate"] = DateTime.Today;
+            ds.Tables[0].Rows[0]["saccdate"] = DateTime.Today.AddDays(-1);
             logic.AddItem(ds.Tables[1], Convert.ToInt64(ds.Tables[0].Rows[0]["accbill_MID"]), logic.SelectStillInvoice(csid, "1", "").Select(), false);
             Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
             long mark = ServerLog.Mark();
@@ -1785,7 +1786,7 @@ namespace Tests.Finance
                 Assert.That(shown, Is.EqualTo(BaseOp.ThisMonthFirstDAyAndLastDay()));
                 foreach (string box in new[] { "indate_bg", "indate_ed", "saccdate_bg", "saccdate_ed" })
                     foreach (int day in new[] { 0, box.EndsWith("bg") ? 1 : -1 })
-                        Assert.That(QueryAlone(list, "FrmStatDetailQry", "Btn_Find_Click", "fee_did", q => AccountsJobTests.Get<Control>(q, box).Text = DateTime.Today.AddDays(day).ToString("yyyy-MM-dd"))
+                        Assert.That(QueryAlone(list, "FrmStatDetailQry", "Btn_Find_Click", "fee_did", q => AccountsJobTests.Get<Control>(q, box).Text = DateTime.Today.AddDays(day - (box.StartsWith("sacc") ? 1 : 0)).ToString("yyyy-MM-dd"))
                             .Contains(fee), Is.EqualTo(day == 0), box + " " + day);
             }
             finally
