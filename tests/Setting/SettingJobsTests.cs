@@ -69,6 +69,23 @@ namespace Tests.Setting
             Assert.That(logic.RetrieveList("where dept = '" + name + "'").Rows[0]["isUse"].ToString(), Is.EqualTo("停用"));
         }
 
+        // 部门 card closed with a name refused as duplicate, answered 是 to saving: the card stays open with its edits
+        [Test]
+        public void DepartmentRefusedOnClosingKeepsItsCardOpen()
+        {
+            string name = "部门关" + Stamp;
+            Assert.That(FormProbe.Open(() => new FrmDeptEdit(null), frm => { Text(frm, "dept", name); FormProbe.Click(frm, "Btn_Save_Click"); }), Is.Empty);
+            FrmDeptEdit edit = new FrmDeptEdit(null);
+            edit.Show();
+            Text(edit, "dept", name);
+            Closer.Use((s, e) => { foreach (Form f in Application.OpenForms.OfType<Form>().Where(x => x.Modal && x.GetType().Name.StartsWith("FrmMsg")).ToList()) f.DialogResult = DialogResult.Yes; });
+            edit.Close();
+            Closer.Stop();
+            bool open = !edit.IsDisposed;
+            edit.Dispose();
+            Assert.That(open, Is.True);
+        }
+
         [Test]
         public void EmployeeSavedInItsCardIsInTheListQuery()
         {
