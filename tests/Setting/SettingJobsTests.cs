@@ -236,6 +236,25 @@ namespace Tests.Setting
             Assert.That(back.Tables[0].Rows[0]["sname"] + "|" + back.Tables[1].Rows[0]["Excelcol"], Is.EqualTo("模板" + Stamp + "|3"));
         }
 
+        // 另存为 of a template just edited (FrmImport as its list opens it): the copy becomes a new template
+        [Test]
+        public void ImportTemplateEditedIsSavedAsANewOne()
+        {
+            OparateImport logic = new OparateImport();
+            DataSet ds = logic.AddRow();
+            ds.Tables[0].Rows[0]["sname"] = "模板" + Stamp + "A";
+            Assert.That(FormProbe.Run(() => Assert.That(logic.SaveData(ds), Is.GreaterThan(0))), Is.Empty);
+            long id = (long)ds.Tables[0].Rows[0]["ImportID"];
+            DataRow head = null;
+            Assert.That(FormProbe.Open(() => new FrmImport(id, null), frm =>
+            {
+                Text(frm, "memo", "改");
+                FormProbe.Click(frm, "Btn_SaveAs_Click");
+                head = FormProbe.Field<DataSet>(frm, "MySet").Tables[0].Rows[0];
+            }), Is.Empty);
+            Assert.That(head.RowState + "|" + ((long)head["ImportID"] != id), Is.EqualTo("Added|True"));
+        }
+
         [Test]
         public void RegisteredComputerIsMarkedValid()
         {
