@@ -38,8 +38,7 @@ namespace Tests.Setting
             yield return Case("FrmMessageList", () => new SettingUI.FrmMessageList());
             yield return Case("FrmModifyPassWord", () => new SettingUI.FrmModifyPassWord());
             // Opened by other forms, with the arguments those pass (FrmSetNoRuleSaveAs is left out: its
-            // list's ValueMember is a hidden string, so its Load stops at SelectedValue; FrmRegWeChatNo is
-            // left out: it stores the text "是" and binds Checked to the one column it reads twice)
+            // list's ValueMember is a hidden string, so its Load stops at SelectedValue)
             yield return Case("FrmDeptEdit", () => new SettingUI.FrmDeptEdit(null));
             yield return Case("FrmEmp", () => new SettingUI.FrmEmp(null));
             yield return Case("FrmEmpQry", () => new SettingUI.FrmEmpQry());

@@ -288,6 +288,22 @@ namespace Tests.Setting
             }
         }
 
+        // 微信号注册清单 › 新增 (FrmRegWeChatNo): a number not yet registered is saved, enabled (是) as the card starts
+        [Test]
+        public void NewWeChatNumberIsRegistered()
+        {
+            string no = "wx" + Stamp;
+            Assert.That(FormProbe.Open(() => new FrmRegWeChatNo(null), frm =>
+            {
+                Text(frm, "WeChatNo", no);
+                Text(frm, "UserName", "李四");
+                Text(frm, "Stype", "客户");
+                FormProbe.Click(frm, "Btn_OK_Click");
+            }), Is.Empty);
+            DataTable dt = BaseOp.GetDtP("select UserName, IsValid from OA_EMP_CS where CsNo=@p0", new[] { "p0" }, new[] { no });
+            Assert.That(dt.Rows.Cast<DataRow>().Select(r => r["UserName"] + "|" + r["IsValid"]), Is.EqualTo(new[] { "李四|是" }));
+        }
+
         [Test]
         public void MessageSentToMyselfIsInMyMessages()
         {
