@@ -51,6 +51,11 @@ namespace Tests.Setting
                 frm.GetType().GetMethod("TxtSearch_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(frm, new object[] { search, new KeyEventArgs(Keys.Enter) });
                 Assert.That(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GroupNmae"].Value), Is.EqualTo(new[] { "Administrators" }));
+                // a wildcard typed in the middle is taken as text
+                search.Text = "Ad*in";
+                frm.GetType().GetMethod("TxtSearch_KeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(frm, new object[] { search, new KeyEventArgs(Keys.Enter) });
+                Assert.That(grid.Rows.Count, Is.EqualTo(0));
             });
             Assert.That(problems, Is.Empty);
             // the row leaves the table through BaseOp.DeleteRow (Mono's Rows.RemoveAt is mended under issue 23)
