@@ -348,14 +348,19 @@ namespace EldeRen
         private void FrmInpay_FormClosing(object sender, FormClosingEventArgs e)
         {
             MyBinding.EndCurrentEdit();
-            // Only prompts when something changed and saving is still allowed; Yes saves, Cancel
-            // keeps the form open, No closes without saving.
+            // Only prompts when something changed and saving is still allowed; Yes saves (the form
+            // stays open if the save does not succeed), Cancel keeps the form open, No closes
+            // without saving.
             if (isDataChanged && Btn_Save.Enabled)
             {
                 DialogResult result = BaseOp.Msg("是否保存？", MessageBoxButtons.YesNoCancel);
                 if (result == DialogResult.Yes)
                 {
                     this.Btn_Save_Click(sender, e);
+                    if (isDataChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 if (result == DialogResult.Cancel)
                 {
