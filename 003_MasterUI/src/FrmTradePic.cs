@@ -99,9 +99,10 @@ namespace MasterUI
         {
             if (this.Sc && (BaseOp.Msg("图片还没保存，是否保存?", MessageBoxButtons.YesNo) == DialogResult.Yes))
             {
-                // Closing goes ahead whether or not this upload succeeds. The handler never reads
-                // its sender or args, so nulls are fine.
+                // An upload that does not succeed leaves Sc set and keeps the form open. The handler
+                // never reads its sender or args, so nulls are fine.
                 this.Btn_Add_Click(null, null);
+                e.Cancel = this.Sc;
             }
         }
 
