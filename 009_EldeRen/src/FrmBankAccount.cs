@@ -62,6 +62,15 @@ namespace EldeRen
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The grid is bound before the change handler is attached, so filling the grid does
             // not set DataChanged.
             this.MainList.DataSource = this.Mytable;

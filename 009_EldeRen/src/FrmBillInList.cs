@@ -79,6 +79,15 @@ namespace EldeRen
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The summary passes 1 as the label column, the same value that DataGridViewShowSum
             // uses for its label index; the bill date (accdate) is no sum (Sum of a date throws).
             this.MainList.DataSource = Mytable;

@@ -78,6 +78,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the whole grid contents, including any ticks in the selec column.
             MainList.DataSource = Mytable;
             // Totals are shown for the amount columns 回款金额, 费用金额, 冲帐金额 and 未冲金额 (ShowSum takes the
@@ -357,6 +366,15 @@ namespace EldeRen
         }
         private void MyPrintWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();

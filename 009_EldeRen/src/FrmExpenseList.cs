@@ -64,6 +64,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             MainList.DataSource = Mytable;
             MainList.ShowSum("accamt", 1);
@@ -427,6 +436,15 @@ namespace EldeRen
 
         private void MyPrintWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             if (FrmMessage != null)
             {
                 this.FrmMessage.Close();

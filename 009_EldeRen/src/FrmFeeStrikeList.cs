@@ -339,6 +339,15 @@ namespace EldeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyPrintWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
@@ -356,6 +365,15 @@ namespace EldeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             this.MainList.ShowSum("accamt", 1);
             if (this.FrmMessage != null)

@@ -818,6 +818,15 @@ namespace EldeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyPrintWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
@@ -835,6 +844,15 @@ namespace EldeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             this.MainList.ShowSum("amt");
             if (this.FrmMessage != null)

@@ -78,6 +78,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if ((FrmMessage) != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Completion runs on the UI thread, so the grid is bound here rather than in DoWork.
             this.MainList.DataSource = Mytable;
 

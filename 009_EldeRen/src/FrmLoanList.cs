@@ -75,6 +75,12 @@ namespace EldeRen
         //运行结束
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) { FrmMessage.Close(); }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;            
             MainList.ShowSum("StillAmt", 1);
      
@@ -401,6 +407,12 @@ namespace EldeRen
 
         private void MyPrintWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null) { FrmMessage.Close(); }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             if (FrmMessage != null) { FrmMessage.Close(); }
             BaseOp.PrintReport(PrintSet, strReportname + ".frx", "", "");
         }

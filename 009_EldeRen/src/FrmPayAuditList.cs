@@ -859,6 +859,15 @@ namespace EldeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Binds whatever Mytable holds when the worker finishes, then totals the accamt
             // column.
             this.MainList.DataSource = this.Mytable;

@@ -1046,6 +1046,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (null != FrmMessage)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             MainList.ShowSum("herIn.thispay", 1);
 
@@ -1441,6 +1450,15 @@ namespace EldeRen
 
         private void MyPrintWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (null != FrmMessage)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             if (null != FrmMessage)
             {
                 FrmMessage.Close();

@@ -107,6 +107,13 @@ namespace EldeRen {
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+			if (e.Error != null) {
+				if ((FrmMessage != null)) {
+					FrmMessage.Close();
+				}
+				BaseClient.BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			MainList.DataSource = Mytable;
 			PageControl.RecordCount = RecordCount;
 			MainList.ShowSum("金额");

@@ -577,6 +577,15 @@ namespace EldeRen
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.frmShow != null)
+                {
+                    this.frmShow.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // This handler runs on the thread that started the worker, so binding the grid here
             // keeps control access on the UI thread.
             MainList.DataSource = this.Mytable;

@@ -104,6 +104,15 @@ namespace EldeRen
 		#region private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				if(this.FrmMessage!=null)
+				{
+					this.FrmMessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			this.GridList.DataSource=this.Mytable;
 			if(this.FrmMessage!=null)
 			{

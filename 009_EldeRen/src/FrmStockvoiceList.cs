@@ -202,6 +202,15 @@ namespace EldeRen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				if (FrmMessage != null)
+				{
+					FrmMessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			MainList.DataSource = Mytable;
 			PageControl.RecordCount = RecordCount;
 			MainList.ShowSum(StringTable.Get(51998));
@@ -409,6 +418,15 @@ namespace EldeRen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MyPrintWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				if (FrmMessage != null)
+				{
+					FrmMessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			if (FrmMessage != null)
 			{
 				FrmMessage.Close();
