@@ -736,6 +736,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the grid contents and any ticks made on the previous table.
             this.MainList.DataSource = this.Mytable;
             if (this.FrmMessage != null)

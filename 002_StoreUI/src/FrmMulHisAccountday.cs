@@ -223,6 +223,12 @@ namespace StoreUI
         #region 自动结账后台线程
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MyProgress.Progressbar(0, false);
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             Lbl_Tip.Text = "";
             foreach(DataRow Row in Mytable.Rows)
             {

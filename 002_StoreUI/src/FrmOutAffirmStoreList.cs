@@ -91,6 +91,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("sumnetweight", 1);
             if (FrmMessage != null)
@@ -188,6 +197,11 @@ namespace StoreUI
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             string reportname = "";
             if (PrintType == "5000")

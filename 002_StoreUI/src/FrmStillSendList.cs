@@ -553,6 +553,11 @@ namespace StoreUI
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             String Rptname = "";
             if (PrintType == "Y")
             {
@@ -1201,6 +1206,15 @@ namespace StoreUI
         }
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("sumgrossweight", 1);
             if (FrmMessage != null)

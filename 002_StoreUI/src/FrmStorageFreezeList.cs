@@ -243,6 +243,11 @@ namespace StoreUI
             {
                 FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             BaseOp.PrintReport(PrintSet, "WhsStorageFreeze_Print.frx", "", "");
         }
         #endregion

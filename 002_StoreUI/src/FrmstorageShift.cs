@@ -54,6 +54,15 @@ namespace StoreUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (this.FrmMessage != null)
             {
