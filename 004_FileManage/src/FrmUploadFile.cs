@@ -111,6 +111,11 @@ namespace FileManage
             lbl_show.Visible = false;
             myloading.Visible = false;
             btn_send.Enabled = true;
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             // The replace question comes after the work has finished, so answering Yes does not
             // resend; it only falls through to the result message.
