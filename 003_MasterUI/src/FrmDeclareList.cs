@@ -44,6 +44,15 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable; //后台工作完成时把数据填充到表格
 
             if (FrmMessage != null)//消除提示信息窗体

@@ -46,6 +46,15 @@ namespace MasterUI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             SetAllEnabled(true);
             //判断是否打开了Load窗口，如果打开了就关闭。

@@ -49,6 +49,15 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // The completed handler runs on the thread that started the worker, so the grid is
             // bound here and not in DoWork.
             this.MainList.DataSource = this.Mytable;

@@ -50,6 +50,13 @@ namespace MasterUI
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                    FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Mytable;
             if (FrmMessage != null)
                 FrmMessage.Close();

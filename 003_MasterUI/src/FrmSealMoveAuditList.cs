@@ -45,6 +45,15 @@ namespace MasterUI
         //主工作线程完成事件
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) 
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {

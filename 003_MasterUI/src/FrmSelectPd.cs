@@ -544,6 +544,15 @@ namespace MasterUI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Binding a new table drops every tick from the previous query.
             MainList.DataSource = Mytable;
             if (FrmMessage != null)

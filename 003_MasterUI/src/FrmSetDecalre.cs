@@ -99,6 +99,15 @@ namespace MasterUI
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the grid's rows. SetAllEnabled must come after this, because
             // ReadOnly is set per cell on the new rows.
             this.MainList.DataSource = Mytable;

@@ -42,6 +42,15 @@ namespace MasterUI
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = Myset.Tables[0];
             // The row filter set here only holds briefly, because selecting the first child node
             // on the next line fires TVwList_AfterSelect, which replaces it with a filter on that

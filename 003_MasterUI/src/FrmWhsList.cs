@@ -72,6 +72,15 @@ namespace MasterUI
         }
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Runs back on the UI thread, where the grid may be touched.
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
