@@ -56,6 +56,14 @@ namespace BaseClient
         {
             // Runs on the UI thread, so binding here is allowed; an error thrown in DoWork leaves
             // Mytable unchanged and still hides the spinner.
+            if (e.Error != null)
+            {
+                myloading.Active = false;
+                lbl_show.Visible = false;
+                myloading.Visible = false;
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             GridList.DataSource = Mytable;
             myloading.Active = false;
             lbl_show.Visible = false;

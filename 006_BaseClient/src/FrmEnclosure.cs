@@ -495,6 +495,10 @@ namespace BaseClient
             this.myloading.Active = false;
             this.myloading.Visible = false;
             this.lbl_show.Visible = false;
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+            }
         }
 
         private void BackWorkRetrieve_DoWork(object sender, DoWorkEventArgs e)
@@ -504,6 +508,14 @@ namespace BaseClient
 
         private void BackWorkRetrieve_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.myloading.Active = false;
+                this.lbl_show.Visible = false;
+                this.myloading.Visible = false;
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Binding happens here, on the UI thread, after Retrieve has filled Mytable in the
             // background.
             this.GridList.DataSource = this.Mytable;
@@ -661,6 +673,11 @@ namespace BaseClient
             if (this.frmloading != null)
             {
                 this.frmloading.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
+                return;
             }
             // Success is judged from the last written file only, not from every selected file.
             if (this.result > 0)

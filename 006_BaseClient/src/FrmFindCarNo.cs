@@ -108,6 +108,15 @@ namespace BaseClient
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // RunWorkerCompleted runs on the UI thread, so the grid is bound here rather than in
             // DoWork.
             this.MainList.DataSource = this.Mytable;

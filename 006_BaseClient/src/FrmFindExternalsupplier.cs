@@ -135,6 +135,12 @@ namespace BaseClient
 
         private void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null) { this.FrmMessage.Close(); }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             this.MainList.DataSource = this.Mytable;
             this.OldRow = -1;
             if (this.FrmMessage != null) { this.FrmMessage.Close(); }

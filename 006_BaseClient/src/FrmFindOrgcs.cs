@@ -131,11 +131,20 @@ namespace BaseClient
         }
 
         /// <summary>
-        /// The grid is rebound even when the query threw, so a failed load can leave the previous
-        /// table or null showing.
+        /// When the query threw, the wait window closes and the error is shown; the grid keeps
+        /// the previous table.
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             if (FrmMessage != null)
             {

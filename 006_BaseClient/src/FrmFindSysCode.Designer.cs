@@ -127,6 +127,15 @@ namespace BaseClient
 		
 		void MyWork_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
+			if(e.Error!=null)
+			{
+				if(this.FrmMessage!=null)
+				{
+					this.FrmMessage.Close();
+				}
+				BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			MainList.DataSource = Mytable;
 			OldRow=-1;
 			if(this.FrmMessage!=null)

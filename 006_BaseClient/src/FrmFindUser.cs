@@ -179,6 +179,15 @@ namespace BaseClient
         private void MyWork_RunWorkerCompleted(object sender,
             RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             OldRow = -1;
             if (this.FrmMessage != null)

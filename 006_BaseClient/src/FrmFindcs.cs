@@ -163,6 +163,15 @@ namespace BaseClient
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the previous result, so ticks from an earlier search are lost.
             MainList.DataSource = Mytable;
             OldRow = -1;

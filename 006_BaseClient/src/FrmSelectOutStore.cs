@@ -340,6 +340,15 @@ namespace BaseClient
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (this.FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             // Rebinding replaces the whole grid source; SelectPdBinManage still points to the
             // table given to the constructor, if any.
             this.MainList.DataSource = Mytable;

@@ -405,6 +405,15 @@ namespace BaseClient
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             //实体化bind对象
             MainList.DataSource = Mytable;
             SelectPdBinManage = this.BindingContext[Mytable];

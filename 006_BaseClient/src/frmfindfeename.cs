@@ -144,6 +144,13 @@ namespace BaseClient
         {
 
 
+            if (e.Error != null)
+            {
+                if(FrmMessage!=null )
+                    FrmMessage.Close();
+                BaseOp.Msg(e.Error.Message);
+                return;
+            }
             //主列表绑定数据   
             MainList.DataSource = Mytable;
             OldRow = -1;
