@@ -62,9 +62,14 @@ namespace SettingUI {
         }
 
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
-            MainList.DataSource = Mytable;
+            if (e.Error == null) {
+                MainList.DataSource = Mytable;
+            }
             if (FrmMessage != null) {
                 FrmMessage.Close();
+            }
+            if (e.Error != null) {
+                BaseOp.Msg(e.Error.Message);
             }
         }
 
@@ -130,7 +135,7 @@ namespace SettingUI {
         private void TxtSearch_KeyDown(object sender, KeyEventArgs e) {
             if ((e.KeyCode == Keys.Return) && (TxtSearch.Text.Trim() != "")) {
                 string Keyword = TxtSearch.Text.Replace("'", "''");
-                string StrWhere = StringTable.D75ygOBQH(49042) + Keyword + "%' or username like '%" + Keyword + "'";
+                string StrWhere = StringTable.D75ygOBQH(49042) + Keyword + "%' or username like '%" + Keyword + "%'";
                 BeginWork(StrWhere);
             }
         }

@@ -47,19 +47,17 @@ namespace SettingUI
             }
             if (txt_email.Text.Length > 0)
             {
-              // The pattern only has a leading '%', so this is an "ends with" match: "abc" finds
-              // "x@abc" but not "abc@x".
-              strwhere=strwhere+" and email like '%"+txt_email.Text.Replace("'", "''")+"'";
+              strwhere=strwhere+" and email like '%"+txt_email.Text.Replace("'", "''")+"%'";
 
             }
             if (txt_OrgName.Text.Length > 0)
             {
-              strwhere=strwhere+" and orgname like '%"+txt_OrgName.Text.Replace("'", "''")+"'";
+              strwhere=strwhere+" and orgname like '%"+txt_OrgName.Text.Replace("'", "''")+"%'";
 
             }
             if (txt_tel_two.Text.Length > 0)
             {
-              strwhere=strwhere+" and tel_two like '%"+txt_tel_two.Text.Replace("'", "''")+"'";
+              strwhere=strwhere+" and tel_two like '%"+txt_tel_two.Text.Replace("'", "''")+"%'";
             }
 
             BeginWork(strwhere);
@@ -89,10 +87,17 @@ namespace SettingUI
         {
             // Runs on the UI thread, so binding the fetched table happens here rather than in
             // DoWork.
-            MainList.DataSource = Mytable;
+            if (e.Error == null)
+            {
+                MainList.DataSource = Mytable;
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseClient.BaseOp.Msg(e.Error.Message);
             }
         }
        
@@ -117,7 +122,7 @@ namespace SettingUI
             if (curcol == "selec" && if_MulSelect=="0")
             {
        
-                if (OldRow >=0)
+                if (OldRow >=0 && OldRow < MainList.Rows.Count)
                 {
  
                     MainList["selec", OldRow].Value = "0";

@@ -455,7 +455,10 @@ namespace SettingUI
         {
             // RunWorkerCompleted runs on the UI thread, so the grid is bound here rather than in
             // DoWork.
-            MainList.DataSource = Myset.Tables[0];
+            if (e.Error == null)
+                MainList.DataSource = Myset.Tables[0];
+            else
+                MessageBox.Show(e.Error.Message);
             if (FrmMessage != null)
                 FrmMessage.Close();
         }
@@ -584,12 +587,12 @@ namespace SettingUI
         private void MainList_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Enter on a blank search box keeps the current filter.
-            if (e.KeyCode == Keys.Enter && TxtSearch.Text.Trim() != "")
+            if (e.KeyCode == Keys.Enter && TxtSearch.Text.Trim() != "" && Myset != null)
             {
                 // Doubling single quotes keeps a name that contains an apostrophe from breaking
                 // the filter expression. The match is a substring match.
                 Myset.Tables[0].DefaultView.RowFilter = "Sysparaname LIKE '%"
-                    + TxtSearch.Text.Replace("'", "''") + "%'";
+                    + System.Text.RegularExpressions.Regex.Replace(TxtSearch.Text.Replace("'", "''"), @"[\*%\[\]]", "[$0]") + "%'";
                 TxtSearch.SelectAll();
             }
         }

@@ -773,6 +773,15 @@ namespace EldeRen
         /// <param name="e"></param>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    this.FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             MainList.DataSource = Mytable;
 
@@ -1159,6 +1168,11 @@ namespace EldeRen
             {
                 this.FrmMessage.Close();
             }
+            if (e.Error != null)
+            {
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
 
             string _reportname = "_Xiao";
             if (strfeetype == "销售费用")
@@ -1436,7 +1450,7 @@ namespace EldeRen
 
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (MainList.Rows.Count > 0)
+            if (MainList.Rows.Count > 0 && e.ColumnIndex >= 0)
             {
                 string autoid = MainList["Feeid", MainList.CurrentRow.Index].Value.ToString();
                 string scol = MainList.Columns[e.ColumnIndex].Name;

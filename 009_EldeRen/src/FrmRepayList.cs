@@ -80,6 +80,15 @@ namespace EldeRen
         /// </summary>
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             MainList.DataSource = Mytable;
             MainList.ShowSum("金额", 1);
             if (FrmMessage != null)
@@ -413,6 +422,15 @@ namespace EldeRen
         /// </summary>
         private void MyPrintWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                if (FrmMessage != null)
+                {
+                    FrmMessage.Close();
+                }
+                BaseClient.BaseOp.Msg(e.Error.Message);
+                return;
+            }
             if (FrmMessage != null)
             {
                 FrmMessage.Close();
@@ -768,7 +786,7 @@ namespace EldeRen
 
                     if (Checker == "0")
                     {
-                        BaseClient.BaseOp.Msg("对不起此收款单已审核，不能转账");
+                        BaseClient.BaseOp.Msg("对不起此收款单未审核，不能转账");
                         return;
                     }
 

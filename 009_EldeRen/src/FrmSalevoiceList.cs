@@ -107,6 +107,13 @@ namespace EldeRen {
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+			if (e.Error != null) {
+				if ((FrmMessage != null)) {
+					FrmMessage.Close();
+				}
+				BaseClient.BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			MainList.DataSource = Mytable;
 			PageControl.RecordCount = RecordCount;
 			MainList.ShowSum("金额");
@@ -163,7 +170,8 @@ namespace EldeRen {
 						MainList.Focus();
 						MainList.Rows[MainList.CurrentRow.Index].Selected = true;
 					}
-					catch (Exception) {
+					catch (Exception ex) {
+						BaseClient.BaseOp.Msg(ex.Message);
 					}
 				}
 				else {
@@ -300,6 +308,10 @@ namespace EldeRen {
 			if ((FrmMessage != null)) {
 				FrmMessage.Close();
 			}
+			if (e.Error != null) {
+				BaseClient.BaseOp.Msg(e.Error.Message);
+				return;
+			}
 			BaseClient.BaseOp.Print(PrintSet, strReportname+".frx");
 
 		}
@@ -327,7 +339,8 @@ namespace EldeRen {
 					BaseClient.BaseOp.InsertLog("到账" + this.Text+" "+voiceno);
 				}
 			}
-			catch (Exception) {
+			catch (Exception ex) {
+				BaseClient.BaseOp.Msg(ex.Message);
 			}
 		}
 		/// <summary>
@@ -347,7 +360,8 @@ namespace EldeRen {
 					BaseClient.BaseOp.InsertLog("反到账" + this.Text+" " + voiceno);
 				}
 			}
-			catch (Exception) {
+			catch (Exception ex) {
+				BaseClient.BaseOp.Msg(ex.Message);
 			}
 		}
 		//按过滤条件查询

@@ -291,6 +291,45 @@ namespace Tests.Finance
             Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("工商银行"));
             Assert.That(Value("select currency from read_bankaccount where accountno = @p0", no), Is.EqualTo("RMB"));
         }
+        // 物流银行账户管理 › 新增, closed unsaved: asked, 是 saves the account (FrmBankEdit's closing question was never hooked up,
+        // so the typed account was lost)
+        [Test]
+        public void BankAccountClosedUnsavedIsSavedOnYes()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            string no = "68" + DateTime.Now.Ticks;
+            Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmBankEdit");
+                Get<Control>(edit, "BankUeser").Text = "兴业银行";
+                Get<Control>(edit, "Kai_name").Text = "总公司";
+                Get<Control>(edit, "Accountno").Text = no;
+                Pick(Get<MyComBox>(edit, "Currency"), "RMB");
+                // 是 to saving, 否 to looking for a subject
+                Closer.Use((s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name.StartsWith("FrmMsg")).ToList())
+                    {
+                        FinanceForms.Messages.Add(Texts(f));
+                        f.DialogResult = Texts(f).Contains("科目") ? DialogResult.No : DialogResult.Yes;
+                        f.Close();
+                    }
+                });
+                edit.Close();
+                Assert.That(edit.IsDisposed, Is.True, "closed");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "数据已修改，确定要保存吗？", "确认现金银行科目代码是否存在?" }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(Value("select bankueser from read_bankaccount where accountno = @p0", no), Is.EqualTo("兴业银行"));
+        }
         // 物流银行账户管理 › 新增 on a subject taken from FrmBankEdit's picker: saved, and shown in the list at once with its
         // bank, currency and subject (the list's names follow those of the row the edit form hands it)
         [Test]
@@ -447,6 +486,67 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select count(*) from fundfee where creditselfaccount = @p0 and outamt = 100 and amt = 100 and currency = 'RMB'", b), Is.EqualTo("1"));
         }
+        // 物流转账业务 › 增加 closed with only an amount typed: 保存 (Yes) refuses it for want of our account, and the transfer
+        // stays open with its amount; No closes it
+        [Test]
+        public void TransferWhoseSaveFailsStaysOpenOnClosing()
+        {
+            FinanceForms.Start();
+            Form list = FinanceForms.Open("FrmFundList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form fee = Shown("FrmFundFee");
+                Control box = Get<Control>(fee, "outamt");
+                box.Focus();
+                box.Text = "100";
+                Leave(box);
+                Modal(() => fee.Close(), "closing", null, f => { });
+                Assert.That(FinanceForms.Messages.Last(), Does.Contain("我方账户"));
+                Assert.That(fee.IsDisposed, Is.False, "the transfer stays open");
+                Assert.That(Convert.ToDecimal(((DataSet)FinanceForms.Field(fee, "MySet")).Tables[0].Rows[0]["outamt"]), Is.EqualTo(100m));
+                Modal(() => fee.Close(), "closing", null, f => { }, DialogResult.No);
+                Assert.That(fee.IsDisposed, Is.True);
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+        // 物流转账业务's 审核 of a typed transfer (the list opened again), then 修改: the approved transfer opens locked (保存 off)
+        [Test]
+        public void ApprovedTransferOpensLocked()
+        {
+            FinanceForms.Start();
+            string a = "68" + DateTime.Now.Ticks, b = "69" + DateTime.Now.Ticks;
+            BankAccount("招商银行", a);
+            BankAccount("中国银行", b);
+            GetBaseData.GetAccount();
+            FinanceForms.Messages.Clear();
+            Form list = FinanceForms.Open("FrmFundList", new object[0]);
+            Transfer(list, "招商银行 " + a, "中国银行 " + b, "100", "转" + a);
+            list.Close();
+            list = FinanceForms.Open("FrmFundList", new object[0]);
+            try
+            {
+                string id = Value("select FundFeeID from fundfee where selfaccount = @p0", a);
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["FundFeeID"].Value.ToString() == id).Cells["Auditing"];
+                FinanceForms.Click(list, "Btn_Cash_Click");
+                FinanceForms.Click(list, "Btn_Modify_Click");
+                Form fee = Shown("FrmFundFee");
+                Assert.That(Get<Control>(fee, "Btn_Save").Enabled, Is.False);
+                fee.Close();
+                Assert.That(Value("select status from fundfee where FundFeeID = @p0", id), Is.EqualTo("已审核"));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
+        }
         [Test]
         public void PaymentSaved()
         {
@@ -500,7 +600,7 @@ namespace Tests.Finance
             Assert.That(found.Rows.Cast<DataRow>().Select(r => r["isys_id"].ToString()), Is.EqualTo(new[] { line["fee_did"].ToString() }));
         }
         /// <summary>基础资料 › 客户: a customer entered through FrmCsList and FrmCs (as Tests.Master.JobTests does).</summary>
-        internal static string Customer()
+        internal static string Customer(string currency = "RMB")
         {
             string name = "K" + DateTime.Now.Ticks % 100000000;
             Master.MasterForms.Start();
@@ -508,7 +608,7 @@ namespace Tests.Finance
             Master.MasterForms.Edit(list, "Btn_Add_Click", "FrmCs", edit =>
             {
                 foreach (string[] v in new[] { new[] { "cstyper", "有限公司" }, new[] { "csname", name }, new[] { "fullname", name + "有限公司" },
-                    new[] { "Datetype", "A" }, new[] { "currency", "RMB" }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
+                    new[] { "Datetype", "A" }, new[] { "currency", currency }, new[] { "WeightUnit", "KG" }, new[] { "CsCountDate", "30" } })
                     Master.MasterForms.Control<Control>(edit, v[0]).Text = v[1];
                 Master.MasterForms.Control<CheckBox>(edit, "ifcs").Checked = true;
                 Master.MasterForms.Click(edit, "Btn_Save_Click");
@@ -575,6 +675,42 @@ namespace Tests.Finance
             {
                 list.Close();
             }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 物流收款特殊业务 › 新增: the amount typed before a customer of another currency is converted at that currency's rate
+        // (USD 7.1); closed with 是 to saving while 收款类型 is empty, the receipt stays open with its edits
+        [Test]
+        public void ReceiptAmountTypedBeforeACustomerOfAnotherCurrency()
+        {
+            string cs = Customer("USD");
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            Form reg = null;
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                reg = Shown("FrmCollectReg");
+                foreach (string[] v in new[] { new[] { "account", "100" }, new[] { "csname", cs } })
+                {
+                    Control box = Get<Control>(reg, v[0]);
+                    box.Focus();
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                DataRow row = ((DataSet)FinanceForms.Field(reg, "MySet")).Tables[0].Rows[0];
+                Assert.That(row["currency"] + " " + Convert.ToDecimal(row["rmbamt"]).ToString("0.00"), Is.EqualTo("USD 710.00"));
+                reg.Close();
+                Assert.That(reg.IsDisposed || !reg.Visible, Is.False, "kept open");
+                Assert.That(Convert.ToDecimal(row["account"]), Is.EqualTo(100m), "its amount kept");
+            }
+            finally
+            {
+                if (reg != null) reg.Dispose();
+                list.Close();
+            }
+            Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "数据已改变，是否要保存？", "请选择收款类型" }));
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
@@ -708,6 +844,27 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             Assert.That(Value("select checkflag from collectreg where collectregid = @p0", dr["CollectRegID"]), Is.EqualTo("1"));
+        }
+        // 还款 (FrmRepayList) › 新增 opens FrmRepay on a new row, and the form closes again (its closing ends the edit of the
+        // row's binding, which InsertRow took too)
+        [Test]
+        public void NewRepaymentCloses()
+        {
+            FinanceForms.Start();
+            Form list = FinanceForms.Open("FrmRepayList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = Shown("FrmRepay");
+                edit.Close();
+                Assert.That(edit.IsDisposed, Is.True, "FrmRepay closed");
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
         }
         // 物流其它科目余额调整 › 新增: the bill's rate is the chosen currency's (BaseOp.Exchangerate on GetCur's table)
         [Test]
@@ -1333,6 +1490,36 @@ namespace Tests.Finance
             DataTable sheet = Tests.Report.ReportFormsTests.Report("FrmAssetsOwes", frm => { });
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + asset + "'")[0]["endamt"]), Is.EqualTo(130m));
             Assert.That(Convert.ToDecimal(sheet.Select("subjectcode='" + owes + "'")[0]["endamt"]), Is.EqualTo(130m), "a credit subject on its credit side");
+        }
+
+        // 物流明细科目维护 › 增加下级 under a second-level subject: the new third-level subject is saved under that subject, so
+        // the tree opened again shows it there
+        [Test]
+        public void ThirdLevelSubjectStaysUnderItsParent()
+        {
+            FinanceForms.Start();
+            string[] sub = SubSubjects("6" + DateTime.Now.Ticks / 10000 % 10000000);
+            Form tree = FinanceForms.Open("FrmEditSubject", new object[0]);
+            try
+            {
+                Subject(tree, sub[1] + "01", "S" + sub[1] + "01", "借", sub[1]);
+            }
+            finally
+            {
+                tree.Close();
+            }
+            tree = FinanceForms.Open("FrmEditSubject", new object[0]);
+            try
+            {
+                TreeNode node = Nodes(Get<TreeView>(tree, "TreeList").Nodes).FirstOrDefault(n => n.Tag.ToString() == sub[1] + "01");
+                Assert.That(node == null ? null : node.Parent.Tag, Is.EqualTo(sub[1]));
+            }
+            finally
+            {
+                tree.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(FinanceForms.Messages, Is.Empty);
         }
 
         /// <summary>A receivable bill of the customer (cs, his number csno) as FrmInputFee saves it: 仓储费 10 and 装卸费 20.</summary>

@@ -204,6 +204,39 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        // 收款管理 (FrmInpayList)'s 三天内数据 and 一个月内数据, on two bills invoiced today and two months back: each shows
+        // today's bill alone
+        [Test]
+        public void InpayBillsListedByTheQuickItems()
+        {
+            FinanceForms.Start();
+            long[] ids = { BaseOp.GetTableId("Accbill"), BaseOp.GetTableId("Accbill") };
+            for (int i = 0; i < 2; i++)
+            {
+                Sql("insert into Accbill (accbill_MID, accbillno, billtype, orgid, isdel, invoicedate) values (@p0, @p1, '0', @p2, 0, @p3)",
+                    ids[i], "IP" + ids[i], BaseOp.Orgid, DateTime.Today.AddMonths(-2 * i).ToString("yyyy-MM-dd"));
+            }
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmInpayList", new object[0]);
+            List<string> seen = new List<string>();
+            try
+            {
+                foreach (string item in new[] { "Rabtn_Three_Click", "Rabtn_Month_Click" })
+                {
+                    FinanceForms.Click(list, item);
+                    DataTable shown = (DataTable)FinanceForms.Field(list, "Mytable");
+                    seen.Add(string.Join(",", shown.Select("accbill_MID in (" + ids[0] + "," + ids[1] + ")").Select(r => r["accbillno"])));
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(seen, Is.EqualTo(new[] { "IP" + ids[0], "IP" + ids[0] }));
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 账户期限内数据库统计's search box: a payment slip is found by the name (text) and the contact's phone (digits) of the
         // party whose payable it pays (the slip's header names none), under one 合计 row
         [Test]
@@ -422,6 +455,49 @@ namespace Tests.Finance
             Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
         }
 
+        // 物流收款特殊业务 › 退款 twice on an audited receipt of 100: 30, then the 70 left, after which the list's row shows it used up
+        // and refunded (the second refund was taken from the whole receipt, not from what the first left)
+        [Test]
+        public void ReceiptRefundedInTwoParts()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long regid = TypedReceipt(cs, "浦发银行", "100");
+            Assert.That(new OparateCollectReg().Approve(regid, "是"), Is.EqualTo(1));
+            string no = AccountsJobTests.Value("select accountno from collectreg where collectregid = @p0", regid);
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+            DataRow row = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("CollectRegID=" + regid)[0];
+            try
+            {
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                foreach (string amt in new[] { "30", null })
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CollectRegID"].Value.ToString() == regid.ToString()).Cells["selec"];
+                    FinanceForms.Click(list, "Btn_TurnMoney_Click");
+                    Form back = AccountsJobTests.Shown("FrmBackMoney");
+                    if (amt != null)
+                    {
+                        Control box = AccountsJobTests.Get<Control>(back, "account");
+                        box.Focus();
+                        box.Text = amt;
+                        AccountsJobTests.Leave(box);
+                    }
+                    AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(back, "bank"), "浦发银行 " + no);
+                    AccountsJobTests.Modal(back, "Btn_Save_Click", null, f => { });
+                    back.Close();
+                }
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(Convert.ToDecimal(row["stillamt"]).ToString("0") + " " + row["BackFlag"], Is.EqualTo("0 已退款"), "the list's row");
+            Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 收款登记明细 (FrmCollectRegDetail) as its pages open it, on two receipts typed through 物流收款特殊业务, the first taken by a
         // settlement (物流收款业务 › 增加, 自动冲减) of the two fees of a bill: 冲帐明细 lists a receipt with the settlement's fee lines
         // (the unused one alone), 收款登记明细 the settlement's receipt, 车辆明细 (物流转账(入账)) the bill's; its 查询 finds by 单号 and 客户
@@ -574,6 +650,46 @@ namespace Tests.Finance
                 Assert.That(Dec("select still_amt from Fee_D where fee_did=@p0", fee["fee_did"]), Is.EqualTo(0), "the fee settled");
             }
             Assert.That(new OparateCollectReg().GetStillAmt(regid), Is.EqualTo(0), "the receipt is used up");
+        }
+
+        // 物流收款业务 › 增加 › 添加费用: FrmSelectInvoice's 全选 pressed twice, then one fee unticked: only the ticked fee goes into
+        // the bill (each 全选 kept another copy of every fee, and the untick dropped one of them)
+        [Test]
+        public void ReceivableUntickedAfterSelectAllTwiceStaysOut()
+        {
+            string cs = AccountsJobTests.Customer();
+            FinanceForms.Start();
+            long csid = long.Parse(AccountsJobTests.Value("select csid from cs where csname = @p0", cs));
+            DataRow[] fees = { Receivable(csid, 60, "A" + csid), Receivable(csid, 40, "B" + csid) };
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmGatheringList", new object[0]);
+            string[] taken;
+            try
+            {
+                Form edit = Settlement(list, cs);
+                AccountsJobTests.Modal(edit, "Btn_Add_Click", "FrmSelectInvoice", dialog =>
+                {
+                    AccountsJobTests.Get<Control>(dialog, "Txt_jsdw").Text = cs;
+                    FinanceForms.Click(dialog, "Btn_qry_Click");
+                    FinanceForms.Click(dialog, "Lbl_Selectall_Click");
+                    FinanceForms.Click(dialog, "Lbl_Selectall_Click");
+                    DataGridView grid = AccountsJobTests.Get<DataGridView>(dialog, "GridList");
+                    Tests.MyControls.PickerTests.Activate(dialog);
+                    grid.Focus();
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["isys_id"].ToString() == fees[1]["fee_did"].ToString()).Cells["selec"];
+                    Tests.MyControls.PickerTests.Press("space");
+                    FinanceForms.Click(dialog, "Btn_Ok_Click");
+                });
+                taken = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[1].Select().Select(r => r["fee_did"].ToString()).ToArray();
+                edit.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            Assert.That(taken, Is.EqualTo(new[] { fees[0]["fee_did"].ToString() }), "the ticked fee alone");
         }
 
         // 物流冲账录入 › 录入: a strike-off of the customer's receivable against a receipt typed through 物流收款特殊业务, saved;
@@ -906,6 +1022,40 @@ namespace Tests.Finance
             Aspose.Cells.Cells cells = new Aspose.Cells.Workbook(System.IO.Directory.GetFiles(dir)[0]).Worksheets[0].Cells;
             int col = Enumerable.Range(0, cells.MaxDataColumn + 1).Single(c => Convert.ToString(cells[7, c].Value) == amount);
             Assert.That(Enumerable.Range(8, 3).Select(r => Convert.ToString(cells[r, col].Value)), Is.EqualTo(amounts.Split(';')), "the lines' amounts and their total");
+        }
+
+        // 物流转账(入账) › 已收费用数据 (FrmLookFeeSum, on the statement's fees by name) totals the amounts in its 合计 row
+        [Test]
+        public void BillStatementViewTotalsItsAmounts()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Receivable(csid, 80, "C" + csid);
+            Receivable(csid, 20, "C" + csid);
+            Form list = FinanceForms.Open("FrmBillInList", new object[0]);
+            try
+            {
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form edit = AccountsJobTests.Shown("FrmBillEdit");
+                DataRow head = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[0].Rows[0];
+                head["csid"] = csid;
+                head["csname"] = "客户" + csid;
+                FinanceForms.Click(edit, "Btn_AddFee_Click");
+                FinanceForms.Click(edit, "Btn_Save_Click");
+                edit.Close();
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Bill_MID"].Value.ToString() == head["Bill_MID"].ToString()).Cells["csname"];
+                AccountsJobTests.Get<ToolStripMenuItem>(list, "Btn_LookBz").PerformClick();
+                Form sum = AccountsJobTests.Shown("FrmLookFeeSum");
+                DataTable shown = (DataTable)AccountsJobTests.Get<DataGridView>(sum, "MainList").DataSource;
+                Assert.That(shown.Rows[shown.Rows.Count - 1]["amt"], Is.EqualTo(100m), "the 合计 row's amount");
+                sum.Close();
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
         }
 
         /// <summary>A settlement of the bill type (1 a receipt, overley a strike-off) of arg_amt, saved as its editor saves it; its number.</summary>
@@ -1609,8 +1759,9 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
-        // 取款统计明细表 › 查询's date boxes show the current month on opening, and each alone, set to a day, filters by the 转出日期
-        // (saccdate) of the slip that settled the fee: that day finds it, the next (a from box) or the day before (a to box) doesn't
+        // 取款统计明细表 › 查询's date boxes show the current month on opening, and each alone, set to a day, filters: indate_bg/_ed by
+        // the fee's inDate (today), saccdate_bg/_ed by the 转出日期 (saccdate, yesterday) of the slip that settled the fee: that day
+        // finds it, the next (a from box) or the day before (a to box) doesn't
         [Test]
         public void RetrieveDetailQueryDatesEachAlone()
         {
@@ -1619,7 +1770,7 @@ namespace Tests.Finance
             string fee = Receivable(csid, 40, "")["fee_did"].ToString();
             OparateCyrivex logic = new OparateCyrivex();
             DataSet ds = logic.InsertRow("1", 0);
-            ds.Tables[0].Rows[0]["saccdate"] = DateTime.Today;
+            ds.Tables[0].Rows[0]["saccdate"] = DateTime.Today.AddDays(-1);
             logic.AddItem(ds.Tables[1], Convert.ToInt64(ds.Tables[0].Rows[0]["accbill_MID"]), logic.SelectStillInvoice(csid, "1", "").Select(), false);
             Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
             long mark = ServerLog.Mark();
@@ -1635,7 +1786,7 @@ namespace Tests.Finance
                 Assert.That(shown, Is.EqualTo(BaseOp.ThisMonthFirstDAyAndLastDay()));
                 foreach (string box in new[] { "indate_bg", "indate_ed", "saccdate_bg", "saccdate_ed" })
                     foreach (int day in new[] { 0, box.EndsWith("bg") ? 1 : -1 })
-                        Assert.That(QueryAlone(list, "FrmStatDetailQry", "Btn_Find_Click", "fee_did", q => AccountsJobTests.Get<Control>(q, box).Text = DateTime.Today.AddDays(day).ToString("yyyy-MM-dd"))
+                        Assert.That(QueryAlone(list, "FrmStatDetailQry", "Btn_Find_Click", "fee_did", q => AccountsJobTests.Get<Control>(q, box).Text = DateTime.Today.AddDays(day - (box.StartsWith("sacc") ? 1 : 0)).ToString("yyyy-MM-dd"))
                             .Contains(fee), Is.EqualTo(day == 0), box + " " + day);
             }
             finally

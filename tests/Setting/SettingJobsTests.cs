@@ -69,6 +69,23 @@ namespace Tests.Setting
             Assert.That(logic.RetrieveList("where dept = '" + name + "'").Rows[0]["isUse"].ToString(), Is.EqualTo("停用"));
         }
 
+        // 部门 card closed with a name refused as duplicate, answered 是 to saving: the card stays open with its edits
+        [Test]
+        public void DepartmentRefusedOnClosingKeepsItsCardOpen()
+        {
+            string name = "部门关" + Stamp;
+            Assert.That(FormProbe.Open(() => new FrmDeptEdit(null), frm => { Text(frm, "dept", name); FormProbe.Click(frm, "Btn_Save_Click"); }), Is.Empty);
+            FrmDeptEdit edit = new FrmDeptEdit(null);
+            edit.Show();
+            Text(edit, "dept", name);
+            Closer.Use((s, e) => { foreach (Form f in Application.OpenForms.OfType<Form>().Where(x => x.Modal && x.GetType().Name.StartsWith("FrmMsg")).ToList()) f.DialogResult = DialogResult.Yes; });
+            edit.Close();
+            Closer.Stop();
+            bool open = !edit.IsDisposed;
+            edit.Dispose();
+            Assert.That(open, Is.True);
+        }
+
         [Test]
         public void EmployeeSavedInItsCardIsInTheListQuery()
         {
@@ -219,6 +236,25 @@ namespace Tests.Setting
             Assert.That(back.Tables[0].Rows[0]["sname"] + "|" + back.Tables[1].Rows[0]["Excelcol"], Is.EqualTo("模板" + Stamp + "|3"));
         }
 
+        // 另存为 of a template just edited (FrmImport as its list opens it): the copy becomes a new template
+        [Test]
+        public void ImportTemplateEditedIsSavedAsANewOne()
+        {
+            OparateImport logic = new OparateImport();
+            DataSet ds = logic.AddRow();
+            ds.Tables[0].Rows[0]["sname"] = "模板" + Stamp + "A";
+            Assert.That(FormProbe.Run(() => Assert.That(logic.SaveData(ds), Is.GreaterThan(0))), Is.Empty);
+            long id = (long)ds.Tables[0].Rows[0]["ImportID"];
+            DataRow head = null;
+            Assert.That(FormProbe.Open(() => new FrmImport(id, null), frm =>
+            {
+                Text(frm, "memo", "改");
+                FormProbe.Click(frm, "Btn_SaveAs_Click");
+                head = FormProbe.Field<DataSet>(frm, "MySet").Tables[0].Rows[0];
+            }), Is.Empty);
+            Assert.That(head.RowState + "|" + ((long)head["ImportID"] != id), Is.EqualTo("Added|True"));
+        }
+
         [Test]
         public void RegisteredComputerIsMarkedValid()
         {
@@ -250,6 +286,22 @@ namespace Tests.Setting
                     })), Is.Empty, v[0]);
                 Assert.That(list.Mytable.Select("cupid=" + id).Length, Is.EqualTo(1), v[0]);
             }
+        }
+
+        // 微信号注册清单 › 新增 (FrmRegWeChatNo): a number not yet registered is saved, enabled (是) as the card starts
+        [Test]
+        public void NewWeChatNumberIsRegistered()
+        {
+            string no = "wx" + Stamp;
+            Assert.That(FormProbe.Open(() => new FrmRegWeChatNo(null), frm =>
+            {
+                Text(frm, "WeChatNo", no);
+                Text(frm, "UserName", "李四");
+                Text(frm, "Stype", "客户");
+                FormProbe.Click(frm, "Btn_OK_Click");
+            }), Is.Empty);
+            DataTable dt = BaseOp.GetDtP("select UserName, IsValid from OA_EMP_CS where CsNo=@p0", new[] { "p0" }, new[] { no });
+            Assert.That(dt.Rows.Cast<DataRow>().Select(r => r["UserName"] + "|" + r["IsValid"]), Is.EqualTo(new[] { "李四|是" }));
         }
 
         [Test]
