@@ -996,14 +996,7 @@ namespace Tests.Finance
             long mark = ServerLog.Mark();
             try
             {
-                FinanceForms.Click(list, "Btn_Add_Click");
-                Form edit = AccountsJobTests.Shown("FrmBillEdit");
-                DataRow head = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[0].Rows[0];
-                head["csid"] = csid;
-                head["csname"] = "客户" + csid;
-                FinanceForms.Click(edit, "Btn_AddFee_Click");
-                FinanceForms.Click(edit, "Btn_Save_Click");
-                edit.Close();
+                DataRow head = SavedStatement(list, csid);
                 ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Bill_MID=" + head["Bill_MID"])[0]["selec"] = 1;
                 // the boxes on the way (the save error's MessageBox, the closing message), by their kind
                 Closer.Use((s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { FinanceForms.Messages.Add(f.GetType().Name); f.Close(); } });
@@ -1035,14 +1028,7 @@ namespace Tests.Finance
             Form list = FinanceForms.Open("FrmBillInList", new object[0]);
             try
             {
-                FinanceForms.Click(list, "Btn_Add_Click");
-                Form edit = AccountsJobTests.Shown("FrmBillEdit");
-                DataRow head = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[0].Rows[0];
-                head["csid"] = csid;
-                head["csname"] = "客户" + csid;
-                FinanceForms.Click(edit, "Btn_AddFee_Click");
-                FinanceForms.Click(edit, "Btn_Save_Click");
-                edit.Close();
+                DataRow head = SavedStatement(list, csid);
                 DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Bill_MID"].Value.ToString() == head["Bill_MID"].ToString()).Cells["csname"];
                 AccountsJobTests.Get<ToolStripMenuItem>(list, "Btn_LookBz").PerformClick();
@@ -1056,6 +1042,20 @@ namespace Tests.Finance
                 list.Close();
             }
             Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+
+        /// <summary>A statement of the customer's open fees, added from 物流转账(入账)'s list and saved in its editor; its head row.</summary>
+        private static DataRow SavedStatement(Form list, long csid)
+        {
+            FinanceForms.Click(list, "Btn_Add_Click");
+            Form edit = AccountsJobTests.Shown("FrmBillEdit");
+            DataRow head = ((DataSet)FinanceForms.Field(edit, "MySet")).Tables[0].Rows[0];
+            head["csid"] = csid;
+            head["csname"] = "客户" + csid;
+            FinanceForms.Click(edit, "Btn_AddFee_Click");
+            FinanceForms.Click(edit, "Btn_Save_Click");
+            edit.Close();
+            return head;
         }
 
         /// <summary>A settlement of the bill type (1 a receipt, overley a strike-off) of arg_amt, saved as its editor saves it; its number.</summary>
