@@ -448,7 +448,7 @@ namespace SettingUI
             }
         }
 
-        private static string EscapeLikeChars(string value)
+        internal static string EscapeLikeChars(string value)
         {
             string result = "";
             foreach (char c in value)

@@ -78,7 +78,7 @@ namespace SettingUI
                 {
                     // Single quotes are doubled so a name containing one keeps the filter
                     // expression valid. Blank text leaves the current filter unchanged.
-                    Mytable.DefaultView.RowFilter = "billName Like '%" + System.Text.RegularExpressions.Regex.Replace(TxtSearch.Text.Replace("'", "''"), @"[\*%\[\]]", "[$0]") + "%' ";
+                    Mytable.DefaultView.RowFilter = "billName Like '%" + FrmOrgSetList.EscapeLikeChars(TxtSearch.Text.Replace("'", "''")) + "%' ";
                     TxtSearch.SelectAll();
                 }
 

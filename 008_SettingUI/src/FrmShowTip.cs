@@ -61,7 +61,7 @@ namespace SettingUI {
             this.loading.Active = false;
             this.ShowText.Visible = false;
             if (e.Error != null){
-                MessageBox.Show(e.Error.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                BaseOp.Msg(e.Error.Message);
                 return;
             }
             // Bound here rather than in DoWork, which runs off the UI thread and must not touch

@@ -366,7 +366,7 @@ namespace CyrivexLogic
         private const string ListFields = "0 as selec,a.accbill_MID,a.accbillno,a.accdate,a.accdate as CollectDate,a.accdate as KeepDate,a.billtype,a.Auditing,a.Writeoff,a.csid,a.csname,a.cslinker,a.csbank,a.csaccount,a.paytype," +
             "a.currency,a.exchangerate,a.accamt,a.realamt,a.accamt*isnull(a.exchangerate,1) as bsaccamt,a.accamt*isnull(a.exchangerate,1) as bsaccamt_cw,a.saccdate,a.selfbank,a.selfaccount," +
             "a.payee,a.noteno,a.isinvo,a.invoicedate,a.isys,a.ParentID,a.is_exp,a.isbreakcontract,a.Result,a.stype,a.billtype as bty,a.AccType,a.fromtype,a.CollectRegNo,a.czamt as selectamt," +
-            "a.createtime,a.createtime as fAddDate,a.dept,a.dept as deptname,a.dept as dept_id,a.isclosed,a.checkno,a.cashtype,a.cashtype as cash,a.userid,a.auditid,a.cltr_amt,a.checkdamt,a.transfdamt,a.isdel,0 as filecount," +
+            "a.createtime,a.createtime as fAddDate,a.dept,a.dept as deptname,a.isclosed,a.checkno,a.cashtype,a.cashtype as cash,a.userid,a.auditid,a.cltr_amt,a.checkdamt,a.transfdamt,a.isdel,0 as filecount," +
             "(select min(r.collectregid) from Accbill_Reg r where r.accbill_MID=a.accbill_MID) as Chaid," +
             "(select min(l.carriageno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as carriageno," +
             "(select min(l.billno) from Accbill_D l where l.accbill_MID=a.accbill_MID) as billno," +

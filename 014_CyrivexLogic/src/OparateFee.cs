@@ -203,7 +203,7 @@ namespace CyrivexLogic
             string sql = "select * from (select 0 as selec,f.fee_did,f.fee_mid,f.storeid,f.amt as sumamt,f.still_amt as thispay,f.csid,f.csname,f.csname as cname,f.csname as csfullname,f.feename,f.feename as fee_id,f.unit,f.qty,f.qty as 数量,f.currency,f.amt,f.alpay,f.still_amt as stillamt," +
                 " f.remark,f.creater,f.billno,f.tabno,f.contractno,f.carriageno,f.truckno,f.sealno,f.indate,f.indate as Arrivedate,f.indate as costdate,f.indate as HAULDATE," +
                 " f.storetype,f.supervisetype,f.supervisetype as TradeType,f.carryno,f.tradeunit,f.gys,f.jsdw,f.status,m.bgdate,m.eddate," +
-                " a.accbillno,a.accdate,a.saccdate,a.saccdate as inDate_ed,a.payee,a.selfaccount,a.noteno as description,a.Auditing as audit1,case when a.realamt>0 then 1 else 0 end as cash,1 as effectstatus," +
+                " a.accbillno,a.accdate,a.saccdate,a.payee,a.selfaccount,a.noteno as description,a.Auditing as audit1,case when a.realamt>0 then 1 else 0 end as cash,1 as effectstatus," +
                 " a.accdate as Acc_Date,m.feedate as Input_Date,a.saccdate as S_Acc_Date,f.indate as Arrive_Date,f.csname as cs_name,f.jsdw as c_name,f.billno as Bill_No," +
                 " a.accbillno as Acc_Bill_NO,f.carriageno as carriage_no,f.truckno as truck,a.payee as accepter,f.feename as fee_type," +
                 " row_number() over (order by f.fee_did) as Rownum,'' as csaddress,'' as csno,'' as Link,'' as tel,'' as fax,cast(@p2 as varchar(100)) as orgbank,cast(@p3 as varchar(100)) as orgAccountno" +
