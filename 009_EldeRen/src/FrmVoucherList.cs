@@ -430,11 +430,18 @@ namespace EldeRen
         private void MyWork_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Binds whatever DoWork left in Mytable; if RetrieveList threw, e.Error is set and the
-            // previous table is rebound.
-            this.MainList.DataSource = this.Mytable;
+            // error is shown instead of rebinding.
+            if (e.Error == null)
+            {
+                this.MainList.DataSource = this.Mytable;
+            }
             if (this.FrmMessage != null)
             {
                 this.FrmMessage.Close();
+            }
+            if (e.Error != null)
+            {
+                BaseOp.Msg(e.Error.Message);
             }
             this.MainList.Focus();
         }
