@@ -82,7 +82,7 @@ namespace EldeRen {
                 buff.Append("b.billno like '" + Esc(billno.Text) + "%' and ");
             }
             if (csname.Text != "") {
-                buff.Append("c.csname like '%" + Esc(csname.Text) + "' and ");
+                buff.Append("c.csname like '%" + Esc(csname.Text) + "%' and ");
             }
             if (feename.Text != "") {
                 buff.Append("d.feename like '" + Esc(feename.Text) + "%' and ");
