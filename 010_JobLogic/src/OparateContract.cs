@@ -1385,6 +1385,7 @@ namespace JobLogic
                     Sr["measurenoout"] = Nrow["packmeasure"];
                     Sr["contractid"] = pkid;
                     Sr["storegoodsid"] = Nrow["pcsregno"];
+                    Sr["pcsregno"] = goodsid;
                     Sr["goodsid"] = goodsid;
                     LogicComput(Sr);
                     // 进度报告
@@ -1506,7 +1507,7 @@ namespace JobLogic
                     rows[0]["measurenoout"] = d5 + d55;
                 }
             }
-            if (BaseOp.SaveRow(Udt1, "ltl.jc_contractgoods", "goodsid") > 0 || BaseOp.SaveRow(Udt2, "ltl.jc_contractgoods", "goodsid") > 0)
+            if (BaseOp.SaveRow(Udt1, "ltl.sqcontract", "contractid") > 0 | BaseOp.SaveRow(Udt2, "ltl.jc_contractgoods", "goodsid") > 0)
             {
                 UpdateSum(arg_contractid);
             }
