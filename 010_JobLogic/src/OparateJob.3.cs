@@ -327,9 +327,8 @@ namespace JobLogic
                     #endregion
                     #region 备案集合
                     dra = fromds.Tables[2].Select("[EDocID]='" + iccode + "'");
-                    // g_n_tota holds the last non-blank quantity seen, and it is not reset for
-                    // each goods row; a row with a blank quantity divides by the previous row's
-                    // value.
+                    // g_n_tota holds the quantity of the current goods row and is reset for each
+                    // row; a row with a blank quantity gets no per-unit values.
                     decimal g_n_tota = 0;
                     decimal g_n_totb = 0;
                     decimal g_n_totc = 0;
@@ -340,6 +339,7 @@ namespace JobLogic
                         // p gives each goods row a sequence number from 1 in source order, stored
                         // as ICITEMNO.
                         p++;
+                        g_n_tota = 0;
                         DataRow drto = tmpds.Tables[1].NewRow();
                         tmpds.Tables[1].Rows.Add(drto);
                         // ID and ISN share one generated value, so ISN is unique per row and does
@@ -370,9 +370,9 @@ namespace JobLogic
                             }
                         }
                         drto["NGTOTALPRICE"] = drbabz["TotalAmt"];
-                        // The check is made on table 1's columns, but the value is read from the
-                        // header row dr; if only table 1 has the column, the read from dr throws.
-                        if (fromds.Tables[1].Columns.Contains(Resources.StringLookup.Get(155418)))
+                        // The check is made on the header table's columns, matching the header
+                        // row dr that the value is read from.
+                        if (fromds.Tables[0].Columns.Contains(Resources.StringLookup.Get(155418)))
                         {
                             drto[Resources.StringLookup.Get(46840)] = dr[Resources.StringLookup.Get(155418)];
                         }
