@@ -30,7 +30,7 @@ namespace JobLogic
             dr["Userid"] = BaseOp.Userid;
             dr["Orgid"] = BaseOp.Orgid;
             dr["InputDate"] = datetime.ToString("yyyy-MM-dd");
-            dr["InputTime"] = datetime.ToString("hh:mm:ss");
+            dr["InputTime"] = datetime.ToString("HH:mm:ss");
             dr["checked"] = 0;
             dr["Funds"] = "0.00";
             dr["is_Settle"] = "新建单";
