@@ -1071,8 +1071,8 @@ namespace Tests.Finance
             return head["accbillno"].ToString();
         }
 
-        // 物流收款业务's and 物流冲账录入's 查询: the dialog's dates and the number find the bill (its condition, which the lists
-        // put in brackets, no longer ends in " and ")
+        // 物流收款业务's and 物流冲账录入's 查询: the dialog's dates, the number and the start of the customer's name find the bill
+        // (its condition, which the lists put in brackets, no longer ends in " and ")
         [TestCase("FrmGatheringList", "1")]
         [TestCase("FrmFeeStrikeList", "overley")]
         public void SettlementFoundByTheQuery(string listname, string billtype)
@@ -1087,6 +1087,7 @@ namespace Tests.Finance
                 AccountsJobTests.Modal(list, "Btn_Qry_Click", "FrmGatheringQry", qry =>
                 {
                     AccountsJobTests.Get<Control>(qry, "accbillno").Text = no;
+                    AccountsJobTests.Get<Control>(qry, "csname").Text = "客户";
                     FinanceForms.Click(qry, "Btn_Qry_Click");
                 });
                 FinanceForms.Pump(list);
