@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Text;
 using System.Windows.Forms;
 using BaseClient;
 
@@ -135,24 +134,9 @@ namespace MasterUI
                 {
                     // Doubling single quotes keeps the typed text inside the filter literal, so
                     // O'Neil becomes 'O''Neil'. Blank input leaves the current filter as it was.
-                    this.Myset.Tables[0].DefaultView.RowFilter = "list_text like '%" + EscapeLikeText(TxtSearch.Text) + "%'";
+                    this.Myset.Tables[0].DefaultView.RowFilter = "list_text like '%" + BaseClient.FrmSelectSysCode.EscapeLikeValue(TxtSearch.Text) + "%'";
                 }
             TxtSearch.SelectAll();
-        }
-
-        private static string EscapeLikeText(string text)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in text)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else if (c == '\'')
-                    sb.Append("''");
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         /// <summary>

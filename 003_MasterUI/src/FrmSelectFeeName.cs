@@ -105,20 +105,7 @@ namespace MasterUI
         {
             // Runs on every key release and matches the typed text anywhere within the quick code;
             // an empty box shows all loaded rows.
-            Mytable.DefaultView.RowFilter = " SJM LIKE '%" + EscapeLikeValue(txt_sjm.Text).Replace("'", "''") + "%' ";
-        }
-
-        private static string EscapeLikeValue(string value)
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    sb.Append('[').Append(c).Append(']');
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
+            Mytable.DefaultView.RowFilter = " SJM LIKE '%" + BaseClient.FrmSelectSysCode.EscapeLikeValue(txt_sjm.Text) + "%' ";
         }
     }
 }

@@ -226,38 +226,12 @@ namespace BaseClient
             // The typed text is matched as a substring of name, part number or type; quotes are
             // doubled for the RowFilter expression syntax. For example, "ab'c" becomes pdname like
             // '%ab''c%'.
-            tempconstr = tempconstr + "pdname like '%" + EscapeLikeValue(txt_pdname.Text) + "%'";
-            tempconstr = tempconstr + " or pdno like " + "'%" + EscapeLikeValue(txt_pdname.Text) + "%'";
+            tempconstr = tempconstr + "pdname like '%" + FrmSelectSysCode.EscapeLikeValue(txt_pdname.Text) + "%'";
+            tempconstr = tempconstr + " or pdno like " + "'%" + FrmSelectSysCode.EscapeLikeValue(txt_pdname.Text) + "%'";
             // pdtype is converted to string so "like" also works when the column is not a string
             // type.
-            tempconstr = tempconstr + " or convert(pdtype,'system.string') like " + "'%" + EscapeLikeValue(txt_pdname.Text) + "%'";
+            tempconstr = tempconstr + " or convert(pdtype,'system.string') like " + "'%" + FrmSelectSysCode.EscapeLikeValue(txt_pdname.Text) + "%'";
             Mytable.DefaultView.RowFilter = tempconstr;
-        }
-
-        /// <summary>
-        /// 转义RowFilter中LIKE的特殊字符
-        /// </summary>
-        /// <param name="value"></param>
-        /// <returns></returns>
-        private static string EscapeLikeValue(string value)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                {
-                    sb.Append('[').Append(c).Append(']');
-                }
-                else if (c == '\'')
-                {
-                    sb.Append("''");
-                }
-                else
-                {
-                    sb.Append(c);
-                }
-            }
-            return sb.ToString();
         }
 
         /// <summary>

@@ -78,9 +78,9 @@ namespace BaseClient
 
         /// <summary>
         /// LIKE wildcards and brackets are wrapped in brackets to match literally, e.g. "a*b"
-        /// becomes "a[*]b".
+        /// becomes "a[*]b", and single quotes are doubled; the program's RowFilter searches share it.
         /// </summary>
-        private static string EscapeLikeValue(string value)
+        public static string EscapeLikeValue(string value)
         {
             if (value == null) return "";
             StringBuilder sb = new StringBuilder();

@@ -114,7 +114,7 @@ namespace SettingUI
             {
                 // Quotes are doubled so an apostrophe cannot break the expression; "A'b" gives
                 // "GroupName like 'A''b%'".
-                MySet.Tables[0].DefaultView.RowFilter = "GroupName like '" + FrmOrgSetList.EscapeLikeChars(TxtSearch.Text.Replace("'", "''")) + "%'";
+                MySet.Tables[0].DefaultView.RowFilter = "GroupName like '" + FrmSelectSysCode.EscapeLikeValue(TxtSearch.Text) + "%'";
                 TxtSearch.SelectAll();
             }
         }

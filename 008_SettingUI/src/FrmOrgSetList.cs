@@ -448,23 +448,6 @@ namespace SettingUI
             }
         }
 
-        internal static string EscapeLikeChars(string value)
-        {
-            string result = "";
-            foreach (char c in value)
-            {
-                if ((c == '*') || (c == '%') || (c == '[') || (c == ']'))
-                {
-                    result += "[" + c + "]";
-                }
-                else
-                {
-                    result += c;
-                }
-            }
-            return result;
-        }
-
         private void TxtSearch_KeyDown(object sender, KeyEventArgs e)
         {
             // Blank input is ignored, so the last filter stays in place.
@@ -472,7 +455,7 @@ namespace SettingUI
             {
                 // Quotes are doubled so that an apostrophe in the search text cannot break the
                 // filter expression.
-                this.Mytable.DefaultView.RowFilter = "OrgName like '%" + EscapeLikeChars(this.TxtSearch.Text.Replace("'", "''")) + "%'";
+                this.Mytable.DefaultView.RowFilter = "OrgName like '%" + FrmSelectSysCode.EscapeLikeValue(this.TxtSearch.Text) + "%'";
                 this.TxtSearch.SelectAll();
             }
         }

@@ -78,7 +78,7 @@ namespace SettingUI
                 {
                     // Single quotes are doubled so a name containing one keeps the filter
                     // expression valid. Blank text leaves the current filter unchanged.
-                    Mytable.DefaultView.RowFilter = "billName Like '%" + FrmOrgSetList.EscapeLikeChars(TxtSearch.Text.Replace("'", "''")) + "%' ";
+                    Mytable.DefaultView.RowFilter = "billName Like '%" + BaseClient.FrmSelectSysCode.EscapeLikeValue(TxtSearch.Text) + "%' ";
                     TxtSearch.SelectAll();
                 }
 

@@ -381,7 +381,7 @@ namespace SettingUI
             {
                 // Quotes are doubled because DataView.RowFilter uses its own expression syntax,
                 // where a bare quote would end the literal.
-                this.MyTable.DefaultView.RowFilter = "UserNO Like '%" + FrmOrgSetList.EscapeLikeChars(this.TxtSearch.Text.Replace("'", "''")) + "%'";
+                this.MyTable.DefaultView.RowFilter = "UserNO Like '%" + FrmSelectSysCode.EscapeLikeValue(this.TxtSearch.Text) + "%'";
                 this.TxtSearch.SelectAll();
             }
         }

@@ -592,7 +592,7 @@ namespace SettingUI
                 // Doubling single quotes keeps a name that contains an apostrophe from breaking
                 // the filter expression. The match is a substring match.
                 Myset.Tables[0].DefaultView.RowFilter = "Sysparaname LIKE '%"
-                    + FrmOrgSetList.EscapeLikeChars(TxtSearch.Text.Replace("'", "''")) + "%'";
+                    + FrmSelectSysCode.EscapeLikeValue(TxtSearch.Text) + "%'";
                 TxtSearch.SelectAll();
             }
         }
