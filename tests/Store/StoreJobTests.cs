@@ -198,6 +198,20 @@ namespace Tests.Store
             Assert.That(found.Select("trackid=" + old), Is.Empty);
         }
 
+        /// <summary>A query dialog's answer: every box cleared, the date range from today to today and the bill number, then 查找.</summary>
+        private static Action<Form> QueryToToday(string arg_bg, string arg_ed, string arg_billno)
+        {
+            return f =>
+            {
+                foreach (Control c in ((Control)StoreForms.Field(f, "MyGroup")).Controls)
+                    if (!(c is Label)) c.Text = "";
+                ((Control)StoreForms.Field(f, arg_bg)).Text = Today();
+                ((Control)StoreForms.Field(f, arg_ed)).Text = Today();
+                ((Control)StoreForms.Field(f, "billno")).Text = arg_billno;
+                StoreForms.Click(f, "Btn_Find_Click");
+            };
+        }
+
         // 冻结单列表 › 查询 (FrmstorageFreezeQry) to today finds a freeze bill made today
         [Test]
         public void FreezeBillMadeTodayIsFoundUpToToday()
@@ -206,15 +220,7 @@ namespace Tests.Store
             Sql("insert into whsfreeze(whsfreeze_mid,whsstoreid,stype,billno,whsname,freezedatetime,sumqty,freezesumqty,whsstatu,isdel,orgid) values(@p0,@p4,'1',@p1,@p2,@p3,0,0,'未审核',0,1)",
                 id, "FZ" + id, Whs, Today() + " 00:00:01", id);
             Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmstorageFreezeList"));
-            StoreForms.OnDialog = f =>
-            {
-                foreach (Control c in ((Control)StoreForms.Field(f, "MyGroup")).Controls)
-                    if (!(c is Label)) c.Text = "";
-                ((Control)StoreForms.Field(f, "Freezedatetime_bg")).Text = Today();
-                ((Control)StoreForms.Field(f, "Freezedatetime_ed")).Text = Today();
-                ((Control)StoreForms.Field(f, "billno")).Text = "FZ" + id;
-                StoreForms.Click(f, "Btn_Find_Click");
-            };
+            StoreForms.OnDialog = QueryToToday("Freezedatetime_bg", "Freezedatetime_ed", "FZ" + id);
             long mark = ServerLog.Mark();
             StoreForms.Click(frm, "Btn_Qry_Click");
             Assert.That(StoreForms.Problems, Is.Empty);
@@ -232,15 +238,7 @@ namespace Tests.Store
             Sql("insert into whsmove(whsmove_mid,billno,whsname,createdate,auditing,isdel,orgid) values(@p0,@p1,@p2,@p3,'未审核',0,1)", id, "MV" + id, Whs, Today() + " 00:00:01");
             Sql("insert into whsmovedetail(whsmove_did,whsmove_mid,pdno,pdname,whsname,qty,isdel) values(@p0,@p1,'MVP','测试货品',@p2,1,0)", BaseOp.GetTableId("whsmovedetail"), id, Whs);
             Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmstorageMoveList"));
-            StoreForms.OnDialog = f =>
-            {
-                foreach (Control c in ((Control)StoreForms.Field(f, "MyGroup")).Controls)
-                    if (!(c is Label)) c.Text = "";
-                ((Control)StoreForms.Field(f, "OutRackDate_bg")).Text = Today();
-                ((Control)StoreForms.Field(f, "OutRackDate_ed")).Text = Today();
-                ((Control)StoreForms.Field(f, "billno")).Text = "MV" + id;
-                StoreForms.Click(f, "Btn_Find_Click");
-            };
+            StoreForms.OnDialog = QueryToToday("OutRackDate_bg", "OutRackDate_ed", "MV" + id);
             long mark = ServerLog.Mark();
             StoreForms.Click(frm, "Btn_Qry_Click");
             // (the dialog's Load stops at its warehouse list, read under a column the base data lacks)
