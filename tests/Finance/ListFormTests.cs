@@ -13,7 +13,7 @@ namespace Tests.Finance
     public class ListFormTests
     {
         private static readonly object[] Lists = {
-            // menus (007_SoftMain: UserFee, UserForeign, UserJob, UserBaseData)
+            // menus (SoftMain: UserFee, UserForeign, UserJob, UserBaseData)
             new object[] { "FrmPayReport", new object[0] }, new object[] { "FrmStatPayDetail", new object[0] },
             new object[] { "FrmStatRetrieveDetail", new object[0] }, new object[] { "FrmFeeStrikeList", new object[0] },
             new object[] { "FrmPaymentList", new object[0] }, new object[] { "FrmEditSubject", new object[0] },

@@ -12,7 +12,7 @@ namespace Tests.Master
     public class ListFormTests
     {
         private static readonly object[] Lists = {
-            // menus (007_SoftMain: UserBaseData, UserCustoms, UserJob, UserForeign, UserLogistic)
+            // menus (SoftMain: UserBaseData, UserCustoms, UserJob, UserForeign, UserLogistic)
             new object[] { "FrmSysCode", new object[0] }, new object[] { "FrmCsList", new object[0] },
             new object[] { "FrmSysFeeName", new object[0] }, new object[] { "FrmWhsPdList", new object[0] },
             new object[] { "FrmWhsList", new object[0] }, new object[] { "FrmDeclareList", new object[0] },

@@ -16,7 +16,7 @@ namespace Tests.Store
     {
         private static IEnumerable<TestCaseData> Lists()
         {
-            // menus (007_SoftMain UserInStore, UserOutStore, UserSend, UserStoreage, UserFee): "StoreUI;Form;Add"
+            // menus (SoftMain UserInStore, UserOutStore, UserSend, UserStoreage, UserFee): "StoreUI;Form;Add"
             foreach (string name in new[] { "FrmInStoreList", "FrmInAffirmStoreList", "FrmInBsStoreList", "FrmIniWhsList", "FrmInCheckList",
                 "FrmWillInStoreStat", "FrmInOutOrderRelate", "FrmWhsRateList", "FrmOutAffirmStoreList", "FrmReturnStoreStat", "FrmOutStoreStat",
                 "FrmCheckStoreStat", "FrmInReturnStoreList", "FrmOutDnCheckList", "FrmWillOutStoreStat", "FrmInOutStoreRelate", "FrmstorageList",

@@ -1,4 +1,4 @@
--- Tables of 002_StoreUI's jobs (StoreLogic, the StoreUI forms' own SQL, JobLogic.OparateFeeAuditing):
+-- Tables of StoreUI's jobs (StoreLogic, the StoreUI forms' own SQL, JobLogic.OparateFeeAuditing):
 -- inbound bills (store, storedetail), outbound bills (outstore, outstoredetail, outsplitdetail), stock lots
 -- (storage: one row per inbound line, trackid = storedetailid), fees of any bill (storefee: feekind R receivable,
 -- P payable) and the rates they are computed from (storefeerate), dispatch notes (sendstore, sendstoredetail),

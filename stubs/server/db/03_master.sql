@@ -1,4 +1,4 @@
--- Master data (003_MasterUI, 012_MasterLogic): products, customers and partners, warehouses, zones,
+-- Master data (MasterUI, MasterLogic): products, customers and partners, warehouses, zones,
 -- bins, drivers, vehicles, traders, seals, system codes, fee names, quotations, addresses, and the
 -- tables the master forms query themselves. Other parts read these tables too (pd, cs, whs, zone,
 -- bin, driver, voiture, trade, huoquan, tb_seal): their columns are here. Tables that forms edit

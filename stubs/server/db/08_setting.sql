@@ -1,4 +1,4 @@
--- 08_setting.sql: the tables of SettingUI's jobs (013_SettingLogic and the forms' own SQL).
+-- 08_setting.sql: the tables of SettingUI's jobs (SettingLogic and the forms' own SQL).
 -- Text columns become citext through 00_base's event trigger.
 
 -- Departments (FrmDeptList, FrmDeptEdit) live in 00_base's Base_Dept; the forms also keep a finance

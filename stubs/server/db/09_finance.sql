@@ -1,4 +1,4 @@
--- Finance (009_EldeRen, 014_CyrivexLogic): fees, receipt registrations, refunds, settlements
+-- Finance (EldeRen, CyrivexLogic): fees, receipt registrations, refunds, settlements
 -- (收付款单), statements, vouchers, subjects, bank accounts, currencies, fund transfers, fee vouchers,
 -- fixed assets, other fees, invoices, period ending. Text columns become citext (00_base.sql).
 

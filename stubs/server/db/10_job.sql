@@ -1,4 +1,4 @@
--- 10_job.sql: the tables of 010_JobLogic's jobs (OparateJob, OparateCustoms). The code hides the
+-- 10_job.sql: the tables of JobLogic's jobs (OparateJob, OparateCustoms). The code hides the
 -- table names of these jobs behind its string lookup, so the names here are chosen; the columns are
 -- the ones the code reads and writes. Text columns become citext through 00_base's event trigger.
 

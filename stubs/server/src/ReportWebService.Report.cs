@@ -4,7 +4,7 @@ using System.Web.Services;
 
 namespace Server
 {
-    /// <summary>The accounts reports of 001_ReportUI (ReportLogic.OparateReport through CallReportService):
+    /// <summary>The accounts reports of ReportUI (ReportLogic.OparateReport through CallReportService):
     /// receivables from the fee lines of db/09_finance.sql (fee_m, fee_d; feetype 应收), balances from its
     /// vouchers (credence, credence_d) summed up each subject's code (a subject takes in its sub-subjects).</summary>
     public partial class ReportWebService
