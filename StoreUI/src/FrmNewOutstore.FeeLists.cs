@@ -103,28 +103,28 @@ namespace StoreUI
         /// </summary>
         private void ShowSum()
         {
-            double num = 0.0;
+            double revSum = 0.0;
             for (int i = 0; i < RevList.Rows.Count; i++)
             {
-                double num2 = (RevList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12288), i].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(RevList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12288), i].Value);
-                num += num2;
+                double revAmount = (RevList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12288), i].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(RevList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12288), i].Value);
+                revSum += revAmount;
             }
-            sRevSum.Text = num.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
-            double num3 = 0.0;
+            sRevSum.Text = revSum.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
+            double paySum = 0.0;
             for (int j = 0; j < PayList.Rows.Count; j++)
             {
-                double num4 = (PayList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11830), j].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(PayList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11830), j].Value);
-                num3 += num4;
+                double payAmount = (PayList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11830), j].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(PayList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11830), j].Value);
+                paySum += payAmount;
             }
-            sPaySum.Text = num3.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
+            sPaySum.Text = paySum.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
             if (BaseOp.Offer == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14502))
             {
                 // Gross margin is receivable minus payable as shown in the grids, for example
                 // 1200.0 - 950.0 = 250.0. A result of exactly 0 is shown in green, since only a
                 // negative value turns red.
-                double num5 = num - num3;
-                Gml.Text = num5.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
-                if (num5 < 0.0)
+                double grossMargin = revSum - paySum;
+                Gml.Text = grossMargin.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
+                if (grossMargin < 0.0)
                 {
                     Lbl_Gml.ForeColor = Color.Red;
                     Gml.ForeColor = Color.Red;
@@ -137,15 +137,15 @@ namespace StoreUI
                 // The second pair of totals comes from Compute on Tables[2] and Tables[3] rather
                 // than from the grid rows. Compute returns DBNull when no row matches, and that
                 // case is mapped to 0.
-                double num6 = (MySet.Tables[2].Compute(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14510), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14530)) == DBNull.Value) ? 0.0 : Convert.ToDouble(MySet.Tables[2].Compute(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14510), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14530)));
-                Lbl_RevSum.Text = num6.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
-                double num7 = (MySet.Tables[3].Compute(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14510), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14530)) == DBNull.Value) ? 0.0 : Convert.ToDouble(MySet.Tables[3].Compute(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14510), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14530)));
-                Lbl_PaySum.Text = num7.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
+                double tableRevSum = (MySet.Tables[2].Compute(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14510), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14530)) == DBNull.Value) ? 0.0 : Convert.ToDouble(MySet.Tables[2].Compute(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14510), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14530)));
+                Lbl_RevSum.Text = tableRevSum.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
+                double tablePaySum = (MySet.Tables[3].Compute(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14510), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14530)) == DBNull.Value) ? 0.0 : Convert.ToDouble(MySet.Tables[3].Compute(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14510), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14530)));
+                Lbl_PaySum.Text = tablePaySum.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
                 // Net margin is the difference between the two Compute totals and uses the same
                 // sign colouring as the gross margin.
-                double num8 = num6 - num7;
-                Dml.Text = num8.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
-                if (num8 < 0.0)
+                double netMargin = tableRevSum - tablePaySum;
+                Dml.Text = netMargin.ToString(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2708));
+                if (netMargin < 0.0)
                 {
                     Lbl_Dml.ForeColor = Color.Red;
                     Dml.ForeColor = Color.Red;
@@ -171,15 +171,15 @@ namespace StoreUI
             {
                 // Calling Value.ToString() throws on a null cell, so every row is expected to
                 // carry a status value.
-                string text = RevList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12126), i].Value.ToString();
-                if (text != yMs8kGHnxK8u8PsnAJ.D75ygOBQH(210))
+                string revStatus = RevList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12126), i].Value.ToString();
+                if (revStatus != yMs8kGHnxK8u8PsnAJ.D75ygOBQH(210))
                     for (int col = 0; col <= 7; ++col)
                         RevList[col, i].ReadOnly = true;
             }
             for (int j = 0; j < PayList.RowCount; j++)
             {
-                string text3 = PayList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11510), j].Value.ToString();
-                if (text3 != yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14552))
+                string payStatus = PayList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11510), j].Value.ToString();
+                if (payStatus != yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14552))
                     for (int col = 0; col <= 7; ++col)
                         PayList[col, j].ReadOnly = true;
             }
@@ -194,7 +194,7 @@ namespace StoreUI
         /// </summary>
         private void Btn_AddRev_Click(object sender, EventArgs e)
         {
-            int num = RevList.Rows.Count;
+            int newRowIndex = RevList.Rows.Count;
             string str = MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6604)].ToString();
             string str2 = MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)].ToString();
             string str3 = MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122)].ToString();
@@ -219,7 +219,7 @@ namespace StoreUI
             dw[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11860)] = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14742);
             // Column 2 is the first cell that gets focus on a new receivable line. The payable
             // grid uses column 1 instead.
-            RevList.CurrentCell = RevList[2, num];
+            RevList.CurrentCell = RevList[2, newRowIndex];
             RevList.Focus();
         }
 
@@ -232,8 +232,8 @@ namespace StoreUI
             if (RevList.Rows.Count > 0)
             {
                 // CurrentRow is assumed to be non-null whenever the grid has rows.
-                string text = RevList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12126), RevList.CurrentRow.Index].Value.ToString();
-                if (text == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(154))
+                string status = RevList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12126), RevList.CurrentRow.Index].Value.ToString();
+                if (status == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(154))
                 {
                     BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14750));
                     return;
@@ -271,7 +271,7 @@ namespace StoreUI
         /// </summary>
         private void Btn_AddPay_Click(object sender, EventArgs e)
         {
-            int num = PayList.Rows.Count;
+            int newRowIndex = PayList.Rows.Count;
             string str3 = MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6604)].ToString();
             DataRow dw = BaseOp.AddRow(PayList, MySet.Tables[3], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14562), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12020), false);
             dw[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14576)] = 0;
@@ -288,7 +288,7 @@ namespace StoreUI
             dw[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1652)] = 1;
             dw[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14724)] = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5000);
             dw[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11860)] = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14742);
-            PayList.CurrentCell = PayList[1, num];
+            PayList.CurrentCell = PayList[1, newRowIndex];
             PayList.Focus();
         }
 
@@ -300,8 +300,8 @@ namespace StoreUI
         {
             if (PayList.Rows.Count > 0)
             {
-                string text = PayList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11510), PayList.CurrentRow.Index].Value.ToString();
-                if (text != yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14552))
+                string status = PayList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11510), PayList.CurrentRow.Index].Value.ToString();
+                if (status != yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14552))
                 {
                     BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14796));
                     return;
