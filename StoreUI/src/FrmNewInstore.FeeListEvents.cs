@@ -22,8 +22,8 @@ namespace StoreUI
             {
                 // The receipt review window is opened with the status of the current row; nothing
                 // happens when the grid is empty.
-                string s = RevList[BaseText.Revstatus, RevList.CurrentRow.Index].Value.ToString();
-                FrmFeeSta frmTmp = new FrmFeeSta(BaseText.Backbill, s);
+                string status = RevList[BaseText.Revstatus, RevList.CurrentRow.Index].Value.ToString();
+                FrmFeeSta frmTmp = new FrmFeeSta(BaseText.Backbill, status);
                 frmTmp.Owner = this;
                 frmTmp.Show();
             }
@@ -69,10 +69,10 @@ namespace StoreUI
         {
             if (PayList.Rows.Count > 0)
             {
-                string s = PayList[BaseText.Rugstatus, PayList.CurrentRow.Index].Value.ToString();
+                string status = PayList[BaseText.Rugstatus, PayList.CurrentRow.Index].Value.ToString();
                 // Only rows whose status still equals BillStuNo may be deleted; any other status
                 // counts as confirmed and is refused.
-                if (s != BaseText.BillStuNo)
+                if (status != BaseText.BillStuNo)
                 {
                     BaseOp.Msg("该笔费用己经被确认，不允许删除！");
                     return;
@@ -94,8 +94,8 @@ namespace StoreUI
             if (PayList.Rows.Count > 0)
             {
                 // The payment review window is given the fill status of the current row.
-                string s = PayList[BaseText.Fillstatus, PayList.CurrentRow.Index].Value.ToString();
-                FrmFeeSta frmTmp = new FrmFeeSta(BaseText.Fillbill, s);
+                string fillStatus = PayList[BaseText.Fillstatus, PayList.CurrentRow.Index].Value.ToString();
+                FrmFeeSta frmTmp = new FrmFeeSta(BaseText.Fillbill, fillStatus);
                 frmTmp.Owner = this;
                 frmTmp.Show();
             }
@@ -151,25 +151,25 @@ namespace StoreUI
         {
             // Header row events carry a negative row index and are ignored.
             if (e.RowIndex < 0) return;
-            string s = RevList.Columns[e.ColumnIndex].Name;
-            if (s == BaseText.Rate || s == BaseText.Fcurramount || s == BaseText.Squantity)
+            string columnName = RevList.Columns[e.ColumnIndex].Name;
+            if (columnName == BaseText.Rate || columnName == BaseText.Fcurramount || columnName == BaseText.Squantity)
             {
                 try
                 {
                     // Empty cells read as 0, so a missing price or rate makes the amount 0 rather
                     // than failing; text that cannot be converted is dropped by the empty catch
                     // and leaves the amounts unchanged.
-                    double n1 = RevList[BaseText.Fcurramount, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(RevList[BaseText.Fcurramount, e.RowIndex].Value);
-                    double n2 = RevList[BaseText.Rate, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(RevList[BaseText.Rate, e.RowIndex].Value);
-                    double n3 = RevList[BaseText.Squantity, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(RevList[BaseText.Squantity, e.RowIndex].Value);
+                    double price = RevList[BaseText.Fcurramount, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(RevList[BaseText.Fcurramount, e.RowIndex].Value);
+                    double rate = RevList[BaseText.Rate, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(RevList[BaseText.Rate, e.RowIndex].Value);
+                    double quantity = RevList[BaseText.Squantity, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(RevList[BaseText.Squantity, e.RowIndex].Value);
                     // An empty or zero quantity counts as 1, so a row with no quantity still gets
                     // price × rate; price 12.5, rate 6.8 and blank quantity give 85.
-                    if (n3 == 0)
-                        n3 = 1;
+                    if (quantity == 0)
+                        quantity = 1;
                     // The amount and the invoice amount always receive the same product, and
                     // editing any of the three inputs recomputes both and refreshes the totals.
-                    RevList[BaseText.Amount, e.RowIndex].Value = n1 * n2 * n3;
-                    RevList[BaseText.Invoamt, e.RowIndex].Value = n1 * n2 * n3;
+                    RevList[BaseText.Amount, e.RowIndex].Value = price * rate * quantity;
+                    RevList[BaseText.Invoamt, e.RowIndex].Value = price * rate * quantity;
                     RevList[BaseText.Sectype, e.RowIndex].Value = BaseText.BillStuYes;
                     ShowSum();
                 }
@@ -201,9 +201,9 @@ namespace StoreUI
         {
             // The current column name is lower-cased before the comparison, so the constants it is
             // compared with must be lower case.
-            string s = RevList.Columns[RevList.CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            string columnName = RevList.Columns[RevList.CurrentCell.ColumnIndex].Name.ToString().ToLower();
 
-            if (s == BaseText.FeesnLower)
+            if (columnName == BaseText.FeesnLower)
             {
                 DataRowView dr = e.Row;
                 int Index = RevList.CurrentRow.Index;
@@ -232,7 +232,7 @@ namespace StoreUI
                     SetFeeamt(RevList, BaseText.Backbill, FeeName, Index);
             }
             //选择费用代码后，带出费用代码和币种
-            if (s == BaseText.Feenamecode)
+            if (columnName == BaseText.Feenamecode)
             {
                 int Index = RevList.CurrentRow.Index;
                 // Writing to the underlying DataRow rather than the grid cells updates the fee
@@ -302,9 +302,9 @@ namespace StoreUI
         /// </summary>
         private void PfterSelector(object sender, MyControls.DataWindow.AfterSelectorEventArgs e)
         {
-            string s = PayList.Columns[PayList.CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            string columnName = PayList.Columns[PayList.CurrentCell.ColumnIndex].Name.ToString().ToLower();
 
-            if (s == BaseText.BillnameLower)
+            if (columnName == BaseText.BillnameLower)
             {
                 DataRowView dr = e.Row;
                 int Index = PayList.CurrentRow.Index;
@@ -328,7 +328,7 @@ namespace StoreUI
                     SetFeeamt(PayList, BaseText.Fillbill, FeeName, Index);
             }
             //选择费用代码后，带出费用代码和币种
-            if (s == BaseText.Billamtcode)
+            if (columnName == BaseText.Billamtcode)
             {
                 int Index = PayList.CurrentRow.Index;
                 DataRow dr = ((DataRowView)PayList.Rows[Index].DataBoundItem).Row;
@@ -341,22 +341,22 @@ namespace StoreUI
         private void PayList_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
-            string s = PayList.Columns[e.ColumnIndex].Name;
-            if (s == BaseText.Exrate || s == BaseText.Itemamt || s == BaseText.Quantity)
+            string columnName = PayList.Columns[e.ColumnIndex].Name;
+            if (columnName == BaseText.Exrate || columnName == BaseText.Itemamt || columnName == BaseText.Quantity)
             {
                 try
                 {
                     // Blank cells count as 0; a value that cannot be converted leaves the row as
                     // it was, because the exception is swallowed.
-                    double n1 = PayList[BaseText.Itemamt, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(PayList[BaseText.Itemamt, e.RowIndex].Value);
-                    double n2 = PayList[BaseText.Exrate, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(PayList[BaseText.Exrate, e.RowIndex].Value);
-                    double n3 = PayList[BaseText.Quantity, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(PayList[BaseText.Quantity, e.RowIndex].Value);
+                    double price = PayList[BaseText.Itemamt, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(PayList[BaseText.Itemamt, e.RowIndex].Value);
+                    double rate = PayList[BaseText.Exrate, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(PayList[BaseText.Exrate, e.RowIndex].Value);
+                    double quantity = PayList[BaseText.Quantity, e.RowIndex].Value == DBNull.Value ? 0 : Convert.ToDouble(PayList[BaseText.Quantity, e.RowIndex].Value);
                     // As on the receipt side, a blank or zero quantity is treated as 1: price 40,
                     // rate 1, no quantity gives 40.
-                    if (n3 == 0)
-                        n3 = 1;
-                    PayList[BaseText.Feeamt, e.RowIndex].Value = n1 * n2 * n3;
-                    PayList[BaseText.Invoamt1, e.RowIndex].Value = n1 * n2 * n3;
+                    if (quantity == 0)
+                        quantity = 1;
+                    PayList[BaseText.Feeamt, e.RowIndex].Value = price * rate * quantity;
+                    PayList[BaseText.Invoamt1, e.RowIndex].Value = price * rate * quantity;
                     PayList[BaseText.Vtype, e.RowIndex].Value = BaseText.BillStuYes;
 
                     ShowSum();

@@ -52,8 +52,8 @@ namespace StoreUI
                     // Once a sale number is filled in, date, quantity and net weight are locked.
                     // The stock has already been sold against, and these values must stay as they
                     // were.
-                    string ff = MySet.Tables[0].Rows[0]["saleno"].ToString();
-                    if (ff != "")
+                    string saleNo = MySet.Tables[0].Rows[0]["saleno"].ToString();
+                    if (saleNo != "")
                     {
                         indate.Enabled = false;
                         qty.Enabled = false;
@@ -341,9 +341,9 @@ namespace StoreUI
                     }
                 }
 
-                string vvvv = MainList.Rows[i].Cells[ConstString.PDTYPE].Value.ToString();
+                string pdTypeCode = MainList.Rows[i].Cells[ConstString.PDTYPE].Value.ToString();
 
-                if (vvvv == "")
+                if (pdTypeCode == "")
                 {
                     DataRow[] rs = MustinpuTable.Select("fieldname='pdtype'");
                     if (rs.Length > 0)
@@ -357,8 +357,8 @@ namespace StoreUI
                 }
                 // An empty quantity or volume cell counts as 0. For both, 0 is rejected only when
                 // that field is configured as required.
-                double num = MainList.Rows[i].Cells[ConstString.QTY].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList.Rows[i].Cells[ConstString.QTY].Value);
-                if (num == 0)
+                double lineQty = MainList.Rows[i].Cells[ConstString.QTY].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList.Rows[i].Cells[ConstString.QTY].Value);
+                if (lineQty == 0)
                 {
                     DataRow[] rs = MustinpuTable.Select("fieldname='qty'");
                     if (rs.Length > 0)
@@ -371,8 +371,8 @@ namespace StoreUI
                     }
                 }
 
-                double num1 = MainList.Rows[i].Cells[ConstString.VOL].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList.Rows[i].Cells[ConstString.VOL].Value);
-                if (num1 == 0)
+                double lineVol = MainList.Rows[i].Cells[ConstString.VOL].Value == System.DBNull.Value ? 0 : Convert.ToDouble(MainList.Rows[i].Cells[ConstString.VOL].Value);
+                if (lineVol == 0)
                 {
                     DataRow[] rs = MustinpuTable.Select("fieldname='vol'");
                     if (rs.Length > 0)

@@ -236,7 +236,7 @@ namespace StoreUI
                 openFileDialog1.CheckFileExists = true;
                 openFileDialog1.CheckPathExists = true;
 
-                string s = string.Empty;
+                string filePath = string.Empty;
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)//点击载入按钮
                 {
                     // An untouched current line (no product name) is removed before the import so
@@ -246,12 +246,12 @@ namespace StoreUI
                         MainList.Rows.RemoveAt(MainList.CurrentRow.Index);
                     }
 
-                    s = openFileDialog1.FileName; //读取文件地址
+                    filePath = openFileDialog1.FileName; //读取文件地址
 
                     DiskToData dis = new DiskToData();
                     // A positive result means rows were added. Only then are totals and sort
                     // numbers refreshed.
-                    int res = dis.ImportInStore(MySet.Tables[0], MySet.Tables[1], s, 800);  //导进数据
+                    int res = dis.ImportInStore(MySet.Tables[0], MySet.Tables[1], filePath, 800);  //导进数据
 
                     if (res > 0)
                     {
