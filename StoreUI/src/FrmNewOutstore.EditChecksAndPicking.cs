@@ -24,7 +24,7 @@ namespace StoreUI
         {
             double PrevOrder = 0;
             long PrevRevetoryID = 0;
-            bool bl = false;
+            bool mustCheckStock = false;
             // EndEdit commits any pending edit first, so RowState and the Original/Current
             // versions read below reflect what the user just typed.
             Row.EndEdit();
@@ -32,7 +32,7 @@ namespace StoreUI
             // against stock.
             if (Row.RowState == DataRowState.Added)
             {
-                bl = true;
+                mustCheckStock = true;
             }
            
             long Revetoryid = Row["RevetoryID"] == DBNull.Value ? 0 : Convert.ToInt64(Row["RevetoryID"]);
@@ -51,12 +51,12 @@ namespace StoreUI
                     // If the row was moved to another RevetoryID, nothing was taken from the new
                     // one yet, so the whole current quantity is checked.
                     PrevOrder = 0;
-                    bl = true;
+                    mustCheckStock = true;
                 }
             }
             if (PrevOrder > 0 && Order != PrevOrder)
             {
-                bl = true;   //修改出库数量
+                mustCheckStock = true;   //修改出库数量
             }
             // Example: original 10, new 15 on the same RevetoryID gives diffOrder 5, which is
             // compared with the free stock. Lowering the quantity gives a negative diff, which
@@ -65,7 +65,7 @@ namespace StoreUI
             // Rows with no RevetoryID (null gives 0) are never checked against stock.
             if (Revetoryid > 0)//修改库存
             {
-                if (bl == true)
+                if (mustCheckStock == true)
                 {
                     double StorageQty = Logic.StorageQty(Revetoryid);
 
@@ -352,8 +352,8 @@ namespace StoreUI
             // empty.
             if (MainList.Columns[e.ColumnIndex].Name == "Dgvqty")
             {
-                string val = Convert.ToString(e.Value);
-                if (val != "")//说明该条信息有也没拷贝到 出库表中去
+                string qtyText = Convert.ToString(e.Value);
+                if (qtyText != "")//说明该条信息有也没拷贝到 出库表中去
                 {
                     MainList.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Red;
                     MainList.Rows[e.RowIndex].DefaultCellStyle.SelectionForeColor = Color.Red;

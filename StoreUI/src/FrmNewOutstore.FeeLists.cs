@@ -28,24 +28,24 @@ namespace StoreUI
             if (Rfeename.Dt == null)
             {
                 dataView.RowFilter = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(50856);
-                DataTable dataTable = dataView.ToTable();
+                DataTable revFeeTable = dataView.ToTable();
                 Rfeename.DisplayField = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9456);
                 Rfeename.SetColName = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8580);
                 Rfeename.SetFilterCol = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9482);
                 Rfeename.IsExists = false;
                 Rfeename.PopAutosize = true;
-                Rfeename.Dt = dataTable;
+                Rfeename.Dt = revFeeTable;
             }
             if (Pfeename.Dt == null)
             {
                 dataView.RowFilter = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(50872);
-                DataTable dataTable2 = dataView.ToTable();
+                DataTable payFeeTable = dataView.ToTable();
                 Pfeename.DisplayField = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9456);
                 Pfeename.SetColName = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8580);
                 Pfeename.SetFilterCol = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(9482);
                 Pfeename.IsExists = false;
                 Pfeename.PopAutosize = true;
-                Pfeename.Dt = dataTable2;
+                Pfeename.Dt = payFeeTable;
             }
             // Only Pcsname.Dt is tested here, but this block fills both Pcsname and Rcsname. If
             // Pcsname is set elsewhere while Rcsname is not, Rcsname stays empty.
@@ -56,41 +56,41 @@ namespace StoreUI
                 // query returns rows for the current organisation only.
                 cmdText = string.Format(cmdText, BaseOp.Orgid);
                 DataTable dt = BaseOp.GetDt(cmdText);
-                DataView dataView2 = new DataView(dt);
-                dataView2.RowFilter = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14434);
-                DataTable dataTable3 = dataView2.ToTable();
+                DataView customerView = new DataView(dt);
+                customerView.RowFilter = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14434);
+                DataTable payCustomerTable = customerView.ToTable();
                 Pcsname.DisplayField = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122);
                 Pcsname.SetColName = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122);
                 Pcsname.SetFilterCol = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14450);
                 Pcsname.IsExists = false;
                 Pcsname.PopAutosize = true;
-                Pcsname.Dt = dataTable3;
+                Pcsname.Dt = payCustomerTable;
                 // The same view is filtered again for the receivable customer list. ToTable copies
                 // the rows, so changing the filter does not alter the table already given to
                 // Pcsname.
-                dataView2.RowFilter = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14474);
-                DataTable dataTable4 = dataView2.ToTable();
+                customerView.RowFilter = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14474);
+                DataTable revCustomerTable = customerView.ToTable();
                 Rcsname.DisplayField = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122);
                 Rcsname.SetColName = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122);
                 Rcsname.SetFilterCol = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14450);
                 Rcsname.IsExists = false;
                 Rcsname.PopAutosize = true;
-                Rcsname.Dt = dataTable4;
+                Rcsname.Dt = revCustomerTable;
             }
             // The receivable and payable unit columns share one DataTable instance, so a change to
             // its rows shows in both lists.
             if (Runit.Dt == null)
             {
-                DataTable dataTable5 = BaseOp.CodeView(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14490)).ToTable();
-                Runit.Dt = dataTable5;
-                Punit.Dt = dataTable5;
+                DataTable unitTable = BaseOp.CodeView(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(14490)).ToTable();
+                Runit.Dt = unitTable;
+                Punit.Dt = unitTable;
             }
             // The duration-unit table is likewise shared by the receivable and payable lists.
             if (Rtimelongunit.Dt == null)
             {
-                DataTable dataTable6 = BaseOp.CodeView(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11718)).ToTable();
-                Rtimelongunit.Dt = dataTable6;
-                Ptimelongunit.Dt = dataTable6;
+                DataTable durationUnitTable = BaseOp.CodeView(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11718)).ToTable();
+                Rtimelongunit.Dt = durationUnitTable;
+                Ptimelongunit.Dt = durationUnitTable;
             }
         }
         #endregion
