@@ -79,8 +79,7 @@ namespace StoreUI
             Status = "GD";
 
             DataBinds();
-          string copy_type= arg_copytype;
-          switch (copy_type)
+          switch (arg_copytype)
           {
               case "copyhead":
                   CopyHead();
