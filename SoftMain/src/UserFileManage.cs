@@ -27,7 +27,7 @@ namespace SoftMain
         {
             // Both buttons share this handler; the clicked button is passed on as sender, and its
             // Tag names the target.
-            BaseOp.ButtonClicked((object)sender, e);
+            BaseOp.ButtonClicked(sender, e);
         }
     }
 }

@@ -695,7 +695,7 @@ namespace SoftMain
                 // ButtonOpen.
                 StoreUI.FrmOutAffirmStoreList Fn = new StoreUI.FrmOutAffirmStoreList("WDCK", true);
                 Fn.Show();
-                BaseClient.BaseOp.Addtab((Form)Fn);
+                BaseClient.BaseOp.Addtab(Fn);
             }
         }
         /// <summary>
@@ -793,14 +793,14 @@ namespace SoftMain
         private void Btn_MyNet_Click(object sender, EventArgs e)
         {
             FrmMyNet Frmadd = new FrmMyNet();
-            BaseClient.BaseOp.Addtab((Form)Frmadd);
+            BaseClient.BaseOp.Addtab(Frmadd);
             Frmadd.Show();
         }
         //我的信息
         private void Btn_MyInfo_Click(object sender, EventArgs e)
         {
             FrmMyInfo Frmadd = new FrmMyInfo();
-            BaseClient.BaseOp.Addtab((Form)Frmadd);
+            BaseClient.BaseOp.Addtab(Frmadd);
             Frmadd.Show();
         }
         #endregion
@@ -838,7 +838,7 @@ namespace SoftMain
                 string Ckdm = "BZQTH:C;BZQ_QRD:C";
                 StoreUI.FrmstorageList Frm = new StoreUI.FrmstorageList(Ckdm);
                 Frm.Show();
-                BaseClient.BaseOp.Addtab((Form)Frm);
+                BaseClient.BaseOp.Addtab(Frm);
             }
         }
         #endregion
