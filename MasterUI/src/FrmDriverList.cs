@@ -89,7 +89,7 @@ namespace MasterUI
                 if (MainList.Rows.Count > 0)
                 {
                     id = long.Parse(MainList["DriverID", MainList.CurrentRow.Index].Value.ToString());
-                    FrmDriver Frmodify = new FrmDriver((long)id,Mytable);
+                    FrmDriver Frmodify = new FrmDriver(id,Mytable);
                     Frmodify.Owner = this;
                     Frmodify.Show();
                 }

@@ -56,7 +56,7 @@ namespace MasterUI {
         /// Exports only the grid's header row, not its data.
         /// </summary>
         private void Btn_Out_Click(object sender, EventArgs e) {
-            ExportToExcel((DataGridView)this.MainList);
+            ExportToExcel(this.MainList);
         }
 
         private void Btn_Import_Click(object sender, EventArgs e) {
@@ -134,7 +134,7 @@ namespace MasterUI {
                 // Commits any pending edit on the bound table before the current grid row is
                 // removed.
                 base.BindingContext[this.Mytable].EndCurrentEdit();
-                BaseOp.DeleteRow((DataGridView)this.MainList);
+                BaseOp.DeleteRow(this.MainList);
             }
         }
 

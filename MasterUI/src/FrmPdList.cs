@@ -277,7 +277,7 @@ namespace MasterUI
             // into Mytable before it is saved.
             TxtSearch.Focus();
             this.BindingContext[Mytable].EndCurrentEdit();
-            int rtn = (int)BaseOp.SaveRow(Mytable, "pd", "pdid");
+            int rtn = BaseOp.SaveRow(Mytable, "pd", "pdid");
             // The check columns are hidden again only when the save reports at least one row
             // written.
             if (rtn > 0)

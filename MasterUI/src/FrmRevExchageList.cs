@@ -95,7 +95,7 @@ namespace MasterUI
         {
             using (FrmRevExchage frm = new FrmRevExchage(Mytable))
             {
-                frm.Owner = (Form)this;
+                frm.Owner = this;
                 frm.ShowDialog();
             }
         }
@@ -112,7 +112,7 @@ namespace MasterUI
                 id = long.Parse(this.MainList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(31930), this.MainList.CurrentRow.Index].Value.ToString());
                 using (FrmRevExchage frm = new FrmRevExchage(id, Mytable))
                 {
-                    frm.Owner = (Form)this;
+                    frm.Owner = this;
                     frm.ShowDialog();
                 }
             }
