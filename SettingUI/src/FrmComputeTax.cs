@@ -519,19 +519,19 @@ namespace SettingUI
 
         private void ComputeTax()
         {
-            decimal num = (this.Sumcost.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.Sumcost.Text);
-            decimal num2 = (this.exchange.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.exchange.Text);
-            decimal d = num;
+            decimal price = (this.Sumcost.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.Sumcost.Text);
+            decimal exchangeRate = (this.exchange.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.exchange.Text);
+            decimal d = price;
             string str = "";
-            decimal num4 = (this.protectfee.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.protectfee.Text);
-            decimal num5 = num2;
-            decimal num6 = (this.carryfee.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.carryfee.Text);
-            decimal num7 = num2;
-            decimal num8 = (this.sundryfee.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.sundryfee.Text);
-            decimal num9 = num2;
-            // A zero or empty price skips the calculation, which also keeps num out of the
+            decimal protectFee = (this.protectfee.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.protectfee.Text);
+            decimal protectFeeRate = exchangeRate;
+            decimal carryFee = (this.carryfee.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.carryfee.Text);
+            decimal carryFeeRate = exchangeRate;
+            decimal sundryFee = (this.sundryfee.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.sundryfee.Text);
+            decimal sundryFeeRate = exchangeRate;
+            // A zero or empty price skips the calculation, which also keeps price out of the
             // divisors. Text that is not a number throws FormatException in the conversions above.
-            if (num > 0M)
+            if (price > 0M)
             {
                 if ((this.bargaintype.Text == "CIF") || (this.bargaintype.Text == "CTF"))
                 {
@@ -539,40 +539,40 @@ namespace SettingUI
                 }
                 // Convert.ToInt32 rounds each part to a whole number, to even on .5. Example: a
                 // price of 1000 at rate 6.5 gives 6500.
-                int num10 = Convert.ToInt32((decimal)(d * num2));
-                // d equals num, so d / num is 1 and freight is just converted at the booking's
+                int localPrice = Convert.ToInt32((decimal)(d * exchangeRate));
+                // d equals price, so d / price is 1 and freight is just converted at the booking's
                 // rate. Example: 100 × 6.5 = 650.
-                int num11 = Convert.ToInt32((decimal)(((num6 * num7) * d) / num));
-                int num12 = Convert.ToInt32((decimal)(((num8 * num9) * d) / num));
-                int num13 = 0;
+                int localCarryFee = Convert.ToInt32((decimal)(((carryFee * carryFeeRate) * d) / price));
+                int localSundryFee = Convert.ToInt32((decimal)(((sundryFee * sundryFeeRate) * d) / price));
+                int insurance = 0;
                 if (str == "IFB")
                 {
                     // Under CIF/CTF, insurance is protectfee percent of price, freight and sundry
                     // fees in local currency. With any other terms it stays 0. Example: 7150 × 0.3
                     // / 100 = 21.45, which rounds to 21.
-                    num13 = Convert.ToInt32((decimal)((((decimal)((num10 + num11) + num12)) * num4) / 100M));
+                    insurance = Convert.ToInt32((decimal)((((decimal)((localPrice + localCarryFee) + localSundryFee)) * protectFee) / 100M));
                 }
                 if (str == "IF")
                 {
-                    num13 = Convert.ToInt32((decimal)((num4 * num5) * d) / num);
+                    insurance = Convert.ToInt32((decimal)((protectFee * protectFeeRate) * d) / price);
                 }
-                int num14 = ((num10 + num11) + num12) + num13;
+                int taxAmount = ((localPrice + localCarryFee) + localSundryFee) + insurance;
                 // The total is whole, so it always ends in ".00".
-                this.taxamt.Text = num14.ToString("0.00");
-                decimal num15 = (this.gsl.Text == "") ? ((decimal) 0) : (Convert.ToDecimal(this.gsl.Text) / 100M);
-                decimal num16 = (this.sfl.Text == "") ? ((decimal) 0) : (Convert.ToDecimal(this.sfl.Text) / 100M);
-                decimal num17 = (this.zzl.Text == "") ? ((decimal) 0) : (Convert.ToDecimal(this.zzl.Text) / 100M);
-                decimal num18 = ((decimal) num14) * num15;
-                this.customsduty.Text = num18.ToString("0.00");
+                this.taxamt.Text = taxAmount.ToString("0.00");
+                decimal dutyRate = (this.gsl.Text == "") ? ((decimal) 0) : (Convert.ToDecimal(this.gsl.Text) / 100M);
+                decimal consumptionTaxRate = (this.sfl.Text == "") ? ((decimal) 0) : (Convert.ToDecimal(this.sfl.Text) / 100M);
+                decimal vatRate = (this.zzl.Text == "") ? ((decimal) 0) : (Convert.ToDecimal(this.zzl.Text) / 100M);
+                decimal customsDuty = ((decimal) taxAmount) * dutyRate;
+                this.customsduty.Text = customsDuty.ToString("0.00");
                 // The sfl rate is taken as part of the final price, hence the division by 1 minus
                 // the rate. An sfl of 100 makes the divisor zero and throws DivideByZeroException.
                 // Example: (7171 + 717.10) × 0.05 / 0.95 = 415.16.
-                decimal num19 = ((((decimal) num14) + num18) * num16) / (1M - num16);
-                this.Cusetax.Text = num19.ToString("0.00");
-                decimal num20 = (this.Lusetax.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.Lusetax.Text);
+                decimal consumptionTax = ((((decimal) taxAmount) + customsDuty) * consumptionTaxRate) / (1M - consumptionTaxRate);
+                this.Cusetax.Text = consumptionTax.ToString("0.00");
+                decimal luseTax = (this.Lusetax.Text == "") ? ((decimal) 0) : Convert.ToDecimal(this.Lusetax.Text);
                 // Example: (7171 + 717.10 + 415.16 + 0) × 0.13 = 1079.42.
-                decimal num21 = (((((decimal) num14) + num18) + num19) + num20) * num17;
-                this.vat.Text = num21.ToString("0.00");
+                decimal vatAmount = (((((decimal) taxAmount) + customsDuty) + consumptionTax) + luseTax) * vatRate;
+                this.vat.Text = vatAmount.ToString("0.00");
             }
         }
 
