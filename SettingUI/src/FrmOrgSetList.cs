@@ -62,15 +62,15 @@ namespace SettingUI
         {
             if ((this.MainList.RowCount > 0) && (BaseOp.Msg("确认要删除该行吗?", 2) == DialogResult.Yes))
             {
-                string num = this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["orgno"].Value.ToString();
+                string orgNo = this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["orgno"].Value.ToString();
                 // The unit numbered 1 is never deleted from this screen.
-                if (num == "1")
+                if (orgNo == "1")
                 {
                     BaseOp.Msg("此信息不允许删除");
                 }
                 else
                 {
-                    BaseOp.DeleteRow(this.MainList, "YRP_SET_Org", "orgno", num, true);
+                    BaseOp.DeleteRow(this.MainList, "YRP_SET_Org", "orgno", orgNo, true);
                 }
             }
         }
@@ -393,11 +393,11 @@ namespace SettingUI
         /// </summary>
         private void SaveAs(string arg_orgid)
         {
-            int num = 0;
-            num = int.Parse(BaseOp.GetValue("select count(1) from YRP_SET_OrgTwo where orgid=" + arg_orgid));
+            int targetRowCount = 0;
+            targetRowCount = int.Parse(BaseOp.GetValue("select count(1) from YRP_SET_OrgTwo where orgid=" + arg_orgid));
             DataTable table;
             long tableId;
-            if (num == 0)
+            if (targetRowCount == 0)
             {
                 // Only rows not marked deleted are copied, each under a new Orgno from GetTableId.
                 table = BaseOp.GetDt("select * from YRP_SET_OrgTwo where orgid=" + BaseOp.Orgid.ToString() + " and isdel=0");
@@ -410,34 +410,34 @@ namespace SettingUI
                 }
                 BaseOp.SaveRow(table, "YRP_SET_OrgTwo", "Orgno");
             }
-            num = int.Parse(BaseOp.GetValue("select count(1) from YRP_SET_OrgThree where orgid=" + arg_orgid));
-            if (num == 0)
+            targetRowCount = int.Parse(BaseOp.GetValue("select count(1) from YRP_SET_OrgThree where orgid=" + arg_orgid));
+            if (targetRowCount == 0)
             {
                 table = BaseOp.GetDt("select * from YRP_SET_OrgThree where orgid=" + BaseOp.Orgid.ToString() + " and isdel=0");
                 DataTable myTable = BaseOp.GetDt("select isdel=0,* from YRP_SET_OrgTwo where orgid=" + BaseOp.Orgid.ToString());
-                int num2 = 0;
+                int copiedCount = 0;
                 MyProgress.MyShowProgress(table.Rows.Count, true);
-                foreach (DataRow row2 in table.Rows)
+                foreach (DataRow orgThreeRow in table.Rows)
                 {
                     // Keep the old Orgno before it is replaced, because the linked OrgTwo rows are
                     // still found by the old number.
-                    string filterExpression = row2["Orgno"].ToString();
+                    string filterExpression = orgThreeRow["Orgno"].ToString();
                     tableId = BaseOp.GetTableId("YRP_SET_OrgThree");
-                    row2.SetAdded();
-                    row2["Orgno"] = tableId;
-                    row2["orgid"] = arg_orgid;
+                    orgThreeRow.SetAdded();
+                    orgThreeRow["Orgno"] = tableId;
+                    orgThreeRow["orgid"] = arg_orgid;
                     // Linked OrgTwo rows get a fresh ParentsNo key and are pointed at the new
                     // OrgThree number. They are saved by ParentsNo below.
-                    foreach (DataRow row3 in myTable.Select("Orgno=" + filterExpression))
+                    foreach (DataRow linkedRow in myTable.Select("Orgno=" + filterExpression))
                     {
-                        long num4 = BaseOp.GetTableId("YRP_SET_OrgTwo");
-                        row3.SetAdded();
-                        row3["ParentsNo"] = num4;
-                        row3["Orgno"] = tableId;
-                        row3["orgid"] = arg_orgid;
+                        long parentsNo = BaseOp.GetTableId("YRP_SET_OrgTwo");
+                        linkedRow.SetAdded();
+                        linkedRow["ParentsNo"] = parentsNo;
+                        linkedRow["Orgno"] = tableId;
+                        linkedRow["orgid"] = arg_orgid;
                     }
-                    num2++;
-                    MyProgress.Position(num2);
+                    copiedCount++;
+                    MyProgress.Position(copiedCount);
                     // The loop runs on the UI thread, so pumping messages here lets the progress
                     // bar repaint.
                     Application.DoEvents();
