@@ -127,16 +127,16 @@ namespace SettingUI
             // row's name cell. The deputy is optional.
             for (int i = 0; i < this.MainList.Rows.Count; i++)
             {
-                int num2 = (this.MainList[ResourceHost.StringTable.GetString(12216), i].Value == DBNull.Value) ? -1 : Convert.ToInt32(this.MainList[ResourceHost.StringTable.GetString(12216), i].Value);
-                if (num2 == -1)
+                int approverId = (this.MainList[ResourceHost.StringTable.GetString(12216), i].Value == DBNull.Value) ? -1 : Convert.ToInt32(this.MainList[ResourceHost.StringTable.GetString(12216), i].Value);
+                if (approverId == -1)
                 {
                     BaseOp.Msg(ResourceHost.StringTable.GetString(12786));
                     this.MainList.Focus();
                     this.MainList.CurrentCell = this.MainList[ResourceHost.StringTable.GetString(12124), i];
                     return;
                 }
-                int num3 = (this.MainList[ResourceHost.StringTable.GetString(12234), i].Value == DBNull.Value) ? -1 : Convert.ToInt32(this.MainList[ResourceHost.StringTable.GetString(12234), i].Value);
-                if (num3 == -1)
+                int nextApproverId = (this.MainList[ResourceHost.StringTable.GetString(12234), i].Value == DBNull.Value) ? -1 : Convert.ToInt32(this.MainList[ResourceHost.StringTable.GetString(12234), i].Value);
+                if (nextApproverId == -1)
                 {
                     BaseOp.Msg(ResourceHost.StringTable.GetString(12806));
                     this.MainList.Focus();
@@ -145,8 +145,8 @@ namespace SettingUI
                 }
             }
             // A negative result means the save failed, and the screen stays in edit mode.
-            int num4 = BaseOp.SaveRow(this.Mytable, ResourceHost.StringTable.GetString(12742), ResourceHost.StringTable.GetString(12828));
-            if (num4 < 0)
+            int saveResult = BaseOp.SaveRow(this.Mytable, ResourceHost.StringTable.GetString(12742), ResourceHost.StringTable.GetString(12828));
+            if (saveResult < 0)
             {
                 BaseOp.Msg(ResourceHost.StringTable.GetString(12852));
             }
@@ -169,8 +169,8 @@ namespace SettingUI
             // startup therefore filters nothing.
             if (this.Mytable != null)
             {
-                string str = ResourceHost.StringTable.GetString(12694) + arg_billtype + ResourceHost.StringTable.GetString(9162);
-                this.Mytable.DefaultView.RowFilter = str;
+                string rowFilter = ResourceHost.StringTable.GetString(12694) + arg_billtype + ResourceHost.StringTable.GetString(9162);
+                this.Mytable.DefaultView.RowFilter = rowFilter;
             }
         }
 
@@ -640,14 +640,14 @@ namespace SettingUI
         {
             DataRow dataRow;
             this.Mytable.ColumnChanged += new DataColumnChangeEventHandler(this.MytableChanged);
-            string str = e.Column.ColumnName.ToLower();
-            if (str == ResourceHost.StringTable.GetString(12676))
+            string columnName = e.Column.ColumnName.ToLower();
+            if (columnName == ResourceHost.StringTable.GetString(12676))
             {
                 // Uses the grid's current row, not the row in the event arguments. This assumes
                 // the change came from editing that row.
                 dataRow = ((DataRowView) this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
-                string str1 = (dataRow[ResourceHost.StringTable.GetString(12188)] == DBNull.Value) ? "" : dataRow[ResourceHost.StringTable.GetString(12188)].ToString();
-                if (str1 == "")
+                string deputyName = (dataRow[ResourceHost.StringTable.GetString(12188)] == DBNull.Value) ? "" : dataRow[ResourceHost.StringTable.GetString(12188)].ToString();
+                if (deputyName == "")
                 {
                     dataRow[ResourceHost.StringTable.GetString(12260)] = DBNull.Value;
                 }
