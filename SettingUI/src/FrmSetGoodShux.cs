@@ -47,15 +47,15 @@ namespace SettingUI
 			Mytable = BaseOp.GetDt("select class_no,class_name,'0' as selec from MKT_STOCKTYPE_CO order by  class_no");
 			dgvlist.DataSource = Mytable;
 			string value = GoodsAttrList;
-			DataRow[] array;
+			DataRow[] matches;
 			foreach (string currencyCode in value.Split(','))
 			{
 				// Quotes are doubled so a code containing ' cannot break the filter; codes not in
 				// the table are skipped.
-				array = Mytable.Select("class_no='" + currencyCode.Replace("'", "''") + "'");
-				if (array.Length > 0)
+				matches = Mytable.Select("class_no='" + currencyCode.Replace("'", "''") + "'");
+				if (matches.Length > 0)
 				{
-					array[0]["selec"] = 1;
+					matches[0]["selec"] = 1;
 				}
 			}
 		}
@@ -74,23 +74,23 @@ namespace SettingUI
 			// edited is missed by the Select below.
 			dgvlist.EndEdit();
 			base.BindingContext[Mytable].EndCurrentEdit();
-			DataRow[] array = Mytable.Select("selec='1'");
-			if (array.Length <= 0)
+			DataRow[] selectedRows = Mytable.Select("selec='1'");
+			if (selectedRows.Length <= 0)
 			{
 				return;
 			}
 			// Ticking A01 and B02 yields "A01,B02".
-			DataRow[] array2 = array;
-			foreach (DataRow dataRow in array2)
+			DataRow[] array2 = selectedRows;
+			foreach (DataRow selectedRow in array2)
 			{
-				string text = dataRow["class_no"].ToString();
+				string classNo = selectedRow["class_no"].ToString();
 				if (GoodsAttrList == "")
 				{
-					GoodsAttrList = text;
+					GoodsAttrList = classNo;
 				}
 				else
 				{
-					GoodsAttrList = GoodsAttrList + "," + text;
+					GoodsAttrList = GoodsAttrList + "," + classNo;
 				}
 			}
 		}
