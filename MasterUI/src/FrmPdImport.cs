@@ -117,8 +117,8 @@ namespace MasterUI {
         private void Btn_Save_Click(object sender, EventArgs e) {
             // Mytable stays null until an import succeeds, so Save does nothing before then.
             if (this.Mytable != null) {
-                int num = BaseOp.SaveRow(this.Mytable, "CIQPDXX", "xh");
-                if (num > 0) {
+                int savedCount = BaseOp.SaveRow(this.Mytable, "CIQPDXX", "xh");
+                if (savedCount > 0) {
                     // Changes are accepted only after SaveRow reports more than zero rows. After a
                     // failure the rows keep their added state and can be saved again.
                     this.Mytable.AcceptChanges();
@@ -157,21 +157,21 @@ namespace MasterUI {
                 // Code page 0 is the system's default ANSI encoding, so the Chinese headers are
                 // written in that code page rather than UTF-8.
                 StreamWriter writer = new StreamWriter(stream, Encoding.GetEncoding(0));
-                string str2 = "";
+                string headerLine = "";
                 try {
                     // Builds one tab-separated line from the visible column headers; no cell data
                     // is written. If column 0 is hidden, the line starts with a tab, because later
                     // columns always prepend one.
                     for (int i = 0; i < dgv.ColumnCount; i++) {
                         if ((i == 0) && dgv.Columns[i].Visible) {
-                            str2 = dgv.Columns[i].HeaderText;
+                            headerLine = dgv.Columns[i].HeaderText;
                         }
                         if ((i > 0) && dgv.Columns[i].Visible) {
-                            str2 = str2 + "\t";
-                            str2 = str2 + dgv.Columns[i].HeaderText;
+                            headerLine = headerLine + "\t";
+                            headerLine = headerLine + dgv.Columns[i].HeaderText;
                         }
                     }
-                    writer.WriteLine(str2);
+                    writer.WriteLine(headerLine);
                     // The file is closed before offering to open it, so the launched program finds
                     // it released. Closing again in finally has no effect.
                     writer.Close();
