@@ -341,16 +341,16 @@ namespace SoftMain
             Type type = asm.GetType(thefilename + "." + counterfunction);
             // CreateInstance with no arguments needs a public parameterless constructor on the
             // target form.
-            Form obj = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
+            Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
             // Owning the form is what lets CheckOpen and IfOpenWin find it again in OwnedForms.
             // Duplicate detection therefore depends on the form's Name being equal to the class
             // name in the Tag.
-            this.AddOwnedForm(obj);
+            this.AddOwnedForm(form);
             if (strStyle == "True" || strStyle == "Add")
             {
-                Addtab(obj);
+                Addtab(form);
             }
-            obj.Show();
+            form.Show();
             //更新打开次数
             SetCount(btn.Name, btn.Text, btn.Tag.ToString());
         }
@@ -385,13 +385,13 @@ namespace SoftMain
             if (IfOpenWin(counterfunction)) return;
             Assembly asm = Assembly.Load(thefilename);
             Type type = asm.GetType(thefilename + "." + counterfunction);
-            Form obj = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
-            this.AddOwnedForm(obj);
+            Form form = (Form)type.InvokeMember("", BindingFlags.CreateInstance, null, null, null);
+            this.AddOwnedForm(form);
             if (strStyle == "True")
             {
-                Addtab(obj);
+                Addtab(form);
             }
-            obj.Show();
+            form.Show();
 
         }
         private void SelectTab(string arg_winname)
@@ -543,8 +543,8 @@ namespace SoftMain
 
         private void BtnLinkeMe_Click(object sender, EventArgs e)
         {
-            string str = BaseOp.SysparaValue("LinkMeIntenet");
-            System.Diagnostics.Process.Start("http://" + str + "");
+            string linkAddress = BaseOp.SysparaValue("LinkMeIntenet");
+            System.Diagnostics.Process.Start("http://" + linkAddress + "");
         }
 
         private void Menu_feedback_Click(object sender, EventArgs e)
@@ -674,9 +674,9 @@ namespace SoftMain
 
         private void MyTabList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string str = this.MyTabList.SelectedTab.Text;
+            string tabText = this.MyTabList.SelectedTab.Text;
             // WorkRefresh is only set while a work view has registered it, hence the null check.
-            if (str == "我的工作" && BaseOp.WorkRefresh != null)
+            if (tabText == "我的工作" && BaseOp.WorkRefresh != null)
             {
                 BaseOp.WorkRefresh();
             }
