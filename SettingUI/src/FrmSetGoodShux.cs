@@ -80,8 +80,7 @@ namespace SettingUI
 				return;
 			}
 			// Ticking A01 and B02 yields "A01,B02".
-			DataRow[] array2 = selectedRows;
-			foreach (DataRow selectedRow in array2)
+			foreach (DataRow selectedRow in selectedRows)
 			{
 				string classNo = selectedRow["class_no"].ToString();
 				if (GoodsAttrList == "")
