@@ -223,8 +223,7 @@ namespace MasterUI
             // and moves the cursor to it.
             for (int i = 0; i < MainList.Rows.Count; i++)
             {
-                bool flag = Repetion(MainList, "csname", i);
-                if (flag)
+                if (Repetion(MainList, "csname", i))
                 {
                     MainList.Focus();
                     MainList.CurrentCell = MainList["csname", i];

@@ -130,8 +130,7 @@ namespace MasterUI
 			}
 			this.Sjm = this.GetFirstLetter(this.NewFeename.Text);
 			string strsql = "UPDATE GY_SFXM SET sfxmmc='{0}', sjm='{2}' -- 新的 \r\n ";
-			string str2 = strsql;
-			strsql = str2 + "where sfxmmc='{1}'  -- 老的 \r\n";
+			strsql = strsql + "where sfxmmc='{1}'  -- 老的 \r\n";
 			strsql += "and orgid='{3}'";
 			strsql = string.Format(strsql, new object[] { this.NewFeename.Text.Replace("'", "''"), this.OldFeename.Text.Replace("'", "''"), this.Sjm.Replace("'", "''"), BaseOp.Orgid });
 			int iRet = BaseOp.ExcStr(strsql);

@@ -689,8 +689,7 @@ namespace MasterUI
             if (MainList.Rows.Count > 0)
             {
                 // Attachments are looked up by company code (Tradeno), not by TradeID.
-                string str = MainList["Tradeno", MainList.CurrentRow.Index].Value.ToString();
-                FrmTradePic objFrm = new FrmTradePic(str);
+                FrmTradePic objFrm = new FrmTradePic(MainList["Tradeno", MainList.CurrentRow.Index].Value.ToString());
                 objFrm.Owner = this;
                 objFrm.Show();
             }

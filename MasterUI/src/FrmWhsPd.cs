@@ -630,8 +630,7 @@ namespace MasterUI
                         //判断文件是否正常解压
                         if (Temp > 0)
                         {
-                            DialogResult flag = BaseOp.Msg("图片已经下载到指定路径,需要立刻打开吗?", 2);
-                            if (flag == DialogResult.Yes)
+                            if (BaseOp.Msg("图片已经下载到指定路径,需要立刻打开吗?", 2) == DialogResult.Yes)
                             {
                                 System.Diagnostics.Process.Start(filepath + "/" + filename);
                             }
