@@ -107,8 +107,8 @@ namespace MasterUI
                     if (BaseOp.Msg("确定删除选择的记录么？", 2) == DialogResult.Yes)
                     {
                         WoodID = long.Parse(MainList[ColName.SealID, MainList.CurrentRow.Index].Value.ToString());
-                        string str = Logic.isSealAuditing(WoodID);
-                        if (str != "未审核")
+                        string auditState = Logic.isSealAuditing(WoodID);
+                        if (auditState != "未审核")
                         {
                             BaseOp.Msg("此条已审核，不允许修改");
                             return;
@@ -166,11 +166,11 @@ namespace MasterUI
                     return;
                 }
                 string key = this.TxtSearch.Text.Replace("'", "''");
-                string str = "";
-                str = "(供应厂家 like '%" + key +
+                string filter = "";
+                filter = "(供应厂家 like '%" + key +
                     "%' or 合同号 like '%" + key +
                     "%')";
-                this.BeginWork(str);
+                this.BeginWork(filter);
             }
         }
 
@@ -179,8 +179,8 @@ namespace MasterUI
             if (MainList.Rows.Count > 0)
             {
                 long SealID = long.Parse(MainList[ColName.SealID, MainList.CurrentRow.Index].Value.ToString());
-                string str = Logic.isSealAuditing(SealID);
-                if (str != "未审核")
+                string auditState = Logic.isSealAuditing(SealID);
+                if (auditState != "未审核")
                 {
                     BaseOp.Msg("此条已审核，不允许修改");
                     return;
@@ -317,8 +317,8 @@ namespace MasterUI
             if (MainList.Rows.Count > 0)
             {
                 long SealID = long.Parse(MainList[ColName.SealID, MainList.CurrentRow.Index].Value.ToString());
-                string str = Logic.isSealAuditing(SealID);
-                if (str != "未审核")
+                string auditState = Logic.isSealAuditing(SealID);
+                if (auditState != "未审核")
                 {
                     BaseOp.Msg("此条已审核，不允许修改");
                     return;
@@ -374,7 +374,7 @@ namespace MasterUI
             long SealID = 0;
             if (MainList.Rows.Count > 0 && MainList.CurrentRow != null)
                 SealID = long.Parse(MainList[ColName.SealID, MainList.CurrentRow.Index].Value.ToString());
-            string str=@"
+            string sql=@"
 
                         declare @ErrorDate varchar(8000)= '';
                         declare  @Tablename varchar(300)= 'SmBill0';
@@ -390,7 +390,7 @@ namespace MasterUI
 						select @Errordate='update SmBill0 set '+substring(@Errordate,1,len(@Errordate)-1)+' where SealID=" + SealID.ToString() + @" '
 						Exec(@Errordate)
 ";
-            BaseOp.ExcSql(str);
+            BaseOp.ExcSql(sql);
             this.BeginWork("1=1 order by UpdateTime desc");
         }
     }

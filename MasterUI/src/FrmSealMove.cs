@@ -103,18 +103,18 @@ namespace MasterUI
 
             // The new pending move is appended last. Later code reaches it by the last row index,
             // and the grid is read-only with user-added rows off, so it stays last.
-            DataRow dataRow = Mytable.NewRow();
-            Mytable.Rows.Add(dataRow);
-            dataRow["SealID"] = SealID;
-            dataRow["SealMoveID"] = BaseOp.GetTableId("tb_SealMove");
-            dataRow["isdel"] = 0;
-            dataRow["creater"] = BaseOp.Username;
-            dataRow["createtime"] = BaseOp.GetServerDateTime();
-            dataRow["isauditing"] = "未审核";
-            dataRow["SealNO"] = arg_Row["SealNO"];
-            dataRow["OldKeeper"] = arg_Row["Keeper"];
-            dataRow["Olddeptname"] = arg_Row["deptname"];
-            dataRow["qty"] = arg_qty;
+            DataRow moveRow = Mytable.NewRow();
+            Mytable.Rows.Add(moveRow);
+            moveRow["SealID"] = SealID;
+            moveRow["SealMoveID"] = BaseOp.GetTableId("tb_SealMove");
+            moveRow["isdel"] = 0;
+            moveRow["creater"] = BaseOp.Username;
+            moveRow["createtime"] = BaseOp.GetServerDateTime();
+            moveRow["isauditing"] = "未审核";
+            moveRow["SealNO"] = arg_Row["SealNO"];
+            moveRow["OldKeeper"] = arg_Row["Keeper"];
+            moveRow["Olddeptname"] = arg_Row["deptname"];
+            moveRow["qty"] = arg_qty;
             // Selecting the new row moves the shared currency position, so the bound edit fields
             // show and edit this row rather than a history row.
             MainList.CurrentCell = MainList[0, MainList.Rows.Count - 1];
@@ -195,8 +195,8 @@ namespace MasterUI
             // Pushes any text still in the bound controls into the row; without it SaveRow can
             // miss the last edit.
             MyBinding.EndCurrentEdit();
-            int num = BaseOp.SaveRow(Mytable, "tb_SealMove", "SealMoveID");
-            if (num >= 0)
+            int saveResult = BaseOp.SaveRow(Mytable, "tb_SealMove", "SealMoveID");
+            if (saveResult >= 0)
             {
                 // The current row is the new move, so its SealMoveID is the one just saved.
                 long id = long.Parse(MainList["SealMoveID", MainList.CurrentRow.Index].Value.ToString());
@@ -225,14 +225,14 @@ namespace MasterUI
             // and keeps the old one. This throws if no seal row matches SealID.
             dt.Rows[0].SetAdded();
             long tableId = BaseOp.GetTableId("tb_Seal");
-            string str = dt.Rows[0]["SealNO"].ToString();
+            string sealNo = dt.Rows[0]["SealNO"].ToString();
             // The new number is the base number plus the highest existing version for this org.
             // For example, "S01" with max version 2 becomes "S01-2".
-            int num = int.Parse(BaseOp.GetValue("select max(sealversion) from tb_Seal(nolock) where  SealNO='" + str.Replace("'", "''") + "' and OrgID=" + BaseOp.Orgid.ToString()));
+            int maxVersion = int.Parse(BaseOp.GetValue("select max(sealversion) from tb_Seal(nolock) where  SealNO='" + sealNo.Replace("'", "''") + "' and OrgID=" + BaseOp.Orgid.ToString()));
             dt.Rows[0]["SealID"] = tableId;
             dt.Rows[0]["Keeper"] = keeper.Text;
             dt.Rows[0]["deptname"] = deptname.Text;
-            dt.Rows[0]["SealNO"] = str + "-" + num.ToString();
+            dt.Rows[0]["SealNO"] = sealNo + "-" + maxVersion.ToString();
             // Open usage entries (Isend=0) are pointed at the new seal record so they carry over;
             // closed ones stay with the old record.
             foreach (DataRow row in dt2.Rows)
