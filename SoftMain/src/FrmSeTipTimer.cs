@@ -237,47 +237,47 @@ namespace SoftMain
         {
             // The codes written here must match the strings Load compares against, or the saved
             // choice will not be shown next time.
-            string str = "20s";
+            string timerCode = "20s";
             if (this.RBt20s.Checked)
             {
-                str = "20s";
+                timerCode = "20s";
             }
             if (this.RBt40s.Checked)
             {
-                str = "40s";
+                timerCode = "40s";
             }
             if (this.RBt50s.Checked)
             {
-                str = "50s";
+                timerCode = "50s";
             }
             if (this.RBt10m.Checked)
             {
-                str = "10m";
+                timerCode = "10m";
             }
             if (this.RBt20m.Checked)
             {
-                str = "20m";
+                timerCode = "20m";
             }
             if (this.RBt50m.Checked)
             {
-                str = "50m";
+                timerCode = "50m";
             }
             if (this.RBt1h.Checked)
             {
-                str = "1h";
+                timerCode = "1h";
             }
             if (this.RBt3h.Checked)
             {
-                str = "3h";
+                timerCode = "3h";
             }
             if (this.RBt5h.Checked)
             {
-                str = "5h";
+                timerCode = "5h";
             }
             // The value is saved before it is handed back. The caller reads strSetTiptimer only
             // when DialogResult is OK.
-            BaseOp.WriteIniData(FileAttribute.Text, "TiptimerFlag", str);
-            this.strSetTiptimer = str;
+            BaseOp.WriteIniData(FileAttribute.Text, "TiptimerFlag", timerCode);
+            this.strSetTiptimer = timerCode;
             base.DialogResult = DialogResult.OK;
             base.Close();
         }
