@@ -76,10 +76,10 @@ namespace MasterUI
 		private void Btn_FindCsno_Click(object sender, EventArgs e)
 		{
 			// A null result means nothing was picked; otherwise only the first row is used.
-			DataRow[] array = BaseOp.SelectUseCs("1");
-			if (array != null)
+			DataRow[] pickedRows = BaseOp.SelectUseCs("1");
+			if (pickedRows != null)
 			{
-				this.fullname.Text = array[0]["fullname"].ToString();
+				this.fullname.Text = pickedRows[0]["fullname"].ToString();
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
