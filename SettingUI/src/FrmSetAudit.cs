@@ -127,16 +127,16 @@ namespace SettingUI
             // row's name cell. The deputy is optional.
             for (int i = 0; i < this.MainList.Rows.Count; i++)
             {
-                int num2 = (this.MainList[ResourceHost.StringTable.GetString(12216), i].Value == DBNull.Value) ? -1 : Convert.ToInt32(this.MainList[ResourceHost.StringTable.GetString(12216), i].Value);
-                if (num2 == -1)
+                int approverId = (this.MainList[ResourceHost.StringTable.GetString(12216), i].Value == DBNull.Value) ? -1 : Convert.ToInt32(this.MainList[ResourceHost.StringTable.GetString(12216), i].Value);
+                if (approverId == -1)
                 {
                     BaseOp.Msg(ResourceHost.StringTable.GetString(12786));
                     this.MainList.Focus();
                     this.MainList.CurrentCell = this.MainList[ResourceHost.StringTable.GetString(12124), i];
                     return;
                 }
-                int num3 = (this.MainList[ResourceHost.StringTable.GetString(12234), i].Value == DBNull.Value) ? -1 : Convert.ToInt32(this.MainList[ResourceHost.StringTable.GetString(12234), i].Value);
-                if (num3 == -1)
+                int nextApproverId = (this.MainList[ResourceHost.StringTable.GetString(12234), i].Value == DBNull.Value) ? -1 : Convert.ToInt32(this.MainList[ResourceHost.StringTable.GetString(12234), i].Value);
+                if (nextApproverId == -1)
                 {
                     BaseOp.Msg(ResourceHost.StringTable.GetString(12806));
                     this.MainList.Focus();
@@ -145,8 +145,8 @@ namespace SettingUI
                 }
             }
             // A negative result means the save failed, and the screen stays in edit mode.
-            int num4 = BaseOp.SaveRow(this.Mytable, ResourceHost.StringTable.GetString(12742), ResourceHost.StringTable.GetString(12828));
-            if (num4 < 0)
+            int saveResult = BaseOp.SaveRow(this.Mytable, ResourceHost.StringTable.GetString(12742), ResourceHost.StringTable.GetString(12828));
+            if (saveResult < 0)
             {
                 BaseOp.Msg(ResourceHost.StringTable.GetString(12852));
             }
@@ -169,8 +169,8 @@ namespace SettingUI
             // startup therefore filters nothing.
             if (this.Mytable != null)
             {
-                string str = ResourceHost.StringTable.GetString(12694) + arg_billtype + ResourceHost.StringTable.GetString(9162);
-                this.Mytable.DefaultView.RowFilter = str;
+                string rowFilter = ResourceHost.StringTable.GetString(12694) + arg_billtype + ResourceHost.StringTable.GetString(9162);
+                this.Mytable.DefaultView.RowFilter = rowFilter;
             }
         }
 
@@ -281,11 +281,11 @@ namespace SettingUI
             this.groupBox1.Controls.Add(this.MainList);
             this.groupBox1.Location = new Point(0xa8, 0x17);
             this.groupBox1.Size = new Size(0x381, 0x201);
-            ((DataGridView) this.MainList).AllowUserToAddRows = false;
+            this.MainList.AllowUserToAddRows = false;
             this.MainList.AllowUserToOrderColumns = true;
             this.MainList.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right) | AnchorStyles.Top;
             this.MainList.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
-            ((DataGridView) this.MainList).BackgroundColor = Color.White;
+            this.MainList.BackgroundColor = Color.White;
             this.MainList.BorderStyle = BorderStyle.None;
             this.MainList.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
             style.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -296,17 +296,17 @@ namespace SettingUI
             style.SelectionForeColor = SystemColors.HighlightText;
             style.WrapMode = DataGridViewTriState.True;
             this.MainList.ColumnHeadersDefaultCellStyle = style;
-            ((DataGridView) this.MainList).ColumnHeadersHeight = 0x16;
-            ((DataGridView) this.MainList).ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.MainList.ColumnHeadersHeight = 0x16;
+            this.MainList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.MainList.Columns.AddRange(new DataGridViewColumn[] { this.Auditer, this.NextAuditer, this.Agenter, this.AuditID, this.NextAuditId, this.AgentID, this.billtype, this.Column1 });
             this.MainList.EditMode = DataGridViewEditMode.EditOnEnter;
             this.MainList.GridColor = Color.Silver;
             this.MainList.HighlightSelectedColumnHeaders = false;
             this.MainList.Location = new Point(1, 7);
-            ((DataGridView) this.MainList).MultiSelect = false;
+            this.MainList.MultiSelect = false;
             this.MainList.Name = ResourceHost.StringTable.GetString(1940);
             this.MainList.PaintEnhancedSelection = false;
-            ((DataGridView) this.MainList).ReadOnly = true;
+            this.MainList.ReadOnly = true;
             this.MainList.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
             style2.Alignment = DataGridViewContentAlignment.MiddleCenter;
             style2.BackColor = Color.White;
@@ -316,7 +316,7 @@ namespace SettingUI
             style2.SelectionForeColor = Color.DodgerBlue;
             style2.WrapMode = DataGridViewTriState.True;
             this.MainList.RowHeadersDefaultCellStyle = style2;
-            ((DataGridView) this.MainList).RowHeadersWidth = 40;
+            this.MainList.RowHeadersWidth = 40;
             this.MainList.Roworder = true;
             style3.ForeColor = Color.Black;
             style3.SelectionBackColor = Color.FromArgb(0xff, 0xd5, 0x8d);
@@ -324,10 +324,10 @@ namespace SettingUI
             this.MainList.RowsDefaultCellStyle = style3;
             this.MainList.RowTemplate.Height = 0x15;
             this.MainList.SelectColName = "";
-            ((DataGridView) this.MainList).SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.MainList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.MainList.Size = new Size(0x37c, 0x1f7);
-            ((Control) this.MainList).TabIndex = 20;
-            ((DataGridView) this.MainList).EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.MainList_EditingControlShowing);
+            this.MainList.TabIndex = 20;
+            this.MainList.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.MainList_EditingControlShowing);
             this.Auditer.DataPropertyName = ResourceHost.StringTable.GetString(12124);
             style4.Alignment = DataGridViewContentAlignment.MiddleLeft;
             this.Auditer.DefaultCellStyle = style4;
@@ -409,7 +409,7 @@ namespace SettingUI
             this.TxtSearch.Location = new Point(0, 0);
             this.TxtSearch.Name = ResourceHost.StringTable.GetString(2522);
             this.TxtSearch.Size = new Size(0xe3, 0x18);
-            ((Control) this.TxtSearch).TabIndex = 0x3d;
+            this.TxtSearch.TabIndex = 0x3d;
             this.TxtSearch.KeyDown += new KeyEventHandler(this.TxtSearch_KeyDown);
             this.MainTool.AutoSize = false;
             this.MainTool.BackColor = Color.FromArgb(0xed, 0xf4, 0xf9);
@@ -422,7 +422,7 @@ namespace SettingUI
             this.MainTool.Location = new Point(0, 0);
             this.MainTool.Name = ResourceHost.StringTable.GetString(118);
             this.MainTool.Size = new Size(0x429, 0x1b);
-            ((Control) this.MainTool).TabIndex = 0x3f;
+            this.MainTool.TabIndex = 0x3f;
             this.Btn_Close.Alignment = ToolStripItemAlignment.Right;
             this.Btn_Close.Image = (Image) manager.GetObject(ResourceHost.StringTable.GetString(138));
             this.Btn_Close.ImageTransparentColor = Color.Magenta;
@@ -488,7 +488,7 @@ namespace SettingUI
             this.GrbType.Location = new Point(1, 0x17);
             this.GrbType.Name = ResourceHost.StringTable.GetString(12322);
             this.GrbType.Size = new Size(0xa4, 0x201);
-            ((Control) this.GrbType).TabIndex = 0x40;
+            this.GrbType.TabIndex = 0x40;
             this.GrbType.TabStop = false;
             this.TVwList.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Top;
             this.TVwList.BackColor = Color.White;
@@ -515,7 +515,7 @@ namespace SettingUI
             this.TVwList.Nodes.AddRange(new TreeNode[] { component });
             this.TVwList.SelectedImageIndex = 0;
             this.TVwList.Size = new Size(0x9b, 0x1ef);
-            ((Control) this.TVwList).TabIndex = 3;
+            this.TVwList.TabIndex = 3;
             this.TVwList.AfterSelect += new TreeViewEventHandler(this.TVwList_AfterSelect);
             this.imageList1.ImageStream = (ImageListStreamer) manager.GetObject(ResourceHost.StringTable.GetString(0));
             this.imageList1.TransparentColor = Color.Transparent;
@@ -640,14 +640,14 @@ namespace SettingUI
         {
             DataRow dataRow;
             this.Mytable.ColumnChanged += new DataColumnChangeEventHandler(this.MytableChanged);
-            string str = e.Column.ColumnName.ToLower();
-            if (str == ResourceHost.StringTable.GetString(12676))
+            string columnName = e.Column.ColumnName.ToLower();
+            if (columnName == ResourceHost.StringTable.GetString(12676))
             {
                 // Uses the grid's current row, not the row in the event arguments. This assumes
                 // the change came from editing that row.
                 dataRow = ((DataRowView) this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
-                string str1 = (dataRow[ResourceHost.StringTable.GetString(12188)] == DBNull.Value) ? "" : dataRow[ResourceHost.StringTable.GetString(12188)].ToString();
-                if (str1 == "")
+                string deputyName = (dataRow[ResourceHost.StringTable.GetString(12188)] == DBNull.Value) ? "" : dataRow[ResourceHost.StringTable.GetString(12188)].ToString();
+                if (deputyName == "")
                 {
                     dataRow[ResourceHost.StringTable.GetString(12260)] = DBNull.Value;
                 }
