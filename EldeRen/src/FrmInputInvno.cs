@@ -34,64 +34,64 @@ namespace EldeRen
 			invno = new MyControls.MyTextBox();
 			Btn_Close = new MyControls.MyButton();
 			Btn_Qry = new MyControls.MyButton();
-			((System.Windows.Forms.Control)PanrentPanel).SuspendLayout();
-			((System.Windows.Forms.Control)groupBox1).SuspendLayout();
-			((System.Windows.Forms.Control)this).SuspendLayout();
-			((System.Windows.Forms.Control)PanrentPanel).Controls.Add((System.Windows.Forms.Control)(object)Btn_Close);
-			((System.Windows.Forms.Control)PanrentPanel).Controls.Add((System.Windows.Forms.Control)(object)groupBox1);
-			((System.Windows.Forms.Control)PanrentPanel).Controls.Add((System.Windows.Forms.Control)(object)Btn_Qry);
-			((System.Windows.Forms.Control)PanrentPanel).Size = new System.Drawing.Size(277, 113);
-			((System.Windows.Forms.Control)groupBox1).Controls.Add((System.Windows.Forms.Control)(object)myLabel4);
-			((System.Windows.Forms.Control)groupBox1).Controls.Add((System.Windows.Forms.Control)(object)invno);
-			((System.Windows.Forms.Control)groupBox1).Location = new System.Drawing.Point(11, 3);
-			((System.Windows.Forms.Control)groupBox1).Name = "PCFjoYhsNOjBjugyZe1";
-			((System.Windows.Forms.Control)groupBox1).Size = new System.Drawing.Size(252, 71);
-			((System.Windows.Forms.Control)groupBox1).TabIndex = 3;
+			PanrentPanel.SuspendLayout();
+			groupBox1.SuspendLayout();
+			this.SuspendLayout();
+			PanrentPanel.Controls.Add(Btn_Close);
+			PanrentPanel.Controls.Add(groupBox1);
+			PanrentPanel.Controls.Add(Btn_Qry);
+			PanrentPanel.Size = new System.Drawing.Size(277, 113);
+			groupBox1.Controls.Add(myLabel4);
+			groupBox1.Controls.Add(invno);
+			groupBox1.Location = new System.Drawing.Point(11, 3);
+			groupBox1.Name = "PCFjoYhsNOjBjugyZe1";
+			groupBox1.Size = new System.Drawing.Size(252, 71);
+			groupBox1.TabIndex = 3;
 			groupBox1.TabStop = false;
-			((System.Windows.Forms.Control)myLabel4).AutoSize = true;
-			((System.Windows.Forms.Control)myLabel4).BackColor = System.Drawing.Color.Transparent;
-			((System.Windows.Forms.Control)myLabel4).Location = new System.Drawing.Point(19, 29);
-			((System.Windows.Forms.Control)myLabel4).Name = "Label1";
+			myLabel4.AutoSize = true;
+			myLabel4.BackColor = System.Drawing.Color.Transparent;
+			myLabel4.Location = new System.Drawing.Point(19, 29);
+			myLabel4.Name = "Label1";
 			myLabel4.ShowBordColor = false;
-			((System.Windows.Forms.Control)myLabel4).Size = new System.Drawing.Size(59, 12);
-			((System.Windows.Forms.Control)myLabel4).TabIndex = 0;
-			((System.Windows.Forms.Control)myLabel4).Text = "报销单号：";
-			((System.Windows.Forms.Label)myLabel4).TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			((DevComponents.DotNetBar.Controls.TextBoxX)invno).Border.Class = "TextBoxBorder";
-			((System.Windows.Forms.Control)invno).Location = new System.Drawing.Point(80, 26);
-			((System.Windows.Forms.Control)invno).Name = "xvno";
+			myLabel4.Size = new System.Drawing.Size(59, 12);
+			myLabel4.TabIndex = 0;
+			myLabel4.Text = "报销单号：";
+			myLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			invno.Border.Class = "TextBoxBorder";
+			invno.Location = new System.Drawing.Point(80, 26);
+			invno.Name = "xvno";
 			invno.Number = false;
-			((System.Windows.Forms.Control)invno).Size = new System.Drawing.Size(143, 21);
-			((System.Windows.Forms.Control)invno).TabIndex = 8;
-			((System.Windows.Forms.Control)Btn_Close).AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			((System.Windows.Forms.Control)Btn_Close).BackColor = System.Drawing.Color.Transparent;
-			((System.Windows.Forms.Control)Btn_Close).Location = new System.Drawing.Point(162, 81);
-			((System.Windows.Forms.Control)Btn_Close).Name = "PQFjoENaJi7oY";
-			((System.Windows.Forms.Control)Btn_Close).Size = new System.Drawing.Size(68, 22);
-			((System.Windows.Forms.Control)Btn_Close).TabIndex = 5;
-			((System.Windows.Forms.Control)Btn_Close).Text = "取消";
-			((System.Windows.Forms.ButtonBase)Btn_Close).UseVisualStyleBackColor = false;
-			((System.Windows.Forms.Control)Btn_Close).Click += Btn_Close_Click;
-			((System.Windows.Forms.Control)Btn_Qry).AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			((System.Windows.Forms.Control)Btn_Qry).BackColor = System.Drawing.Color.Transparent;
-			((System.Windows.Forms.Control)Btn_Qry).Location = new System.Drawing.Point(89, 81);
-			((System.Windows.Forms.Control)Btn_Qry).Name = "PhBNsENaJi7oY";
-			((System.Windows.Forms.Control)Btn_Qry).Size = new System.Drawing.Size(68, 22);
-			((System.Windows.Forms.Control)Btn_Qry).TabIndex = 4;
-			((System.Windows.Forms.Control)Btn_Qry).Text = "确定";
-			((System.Windows.Forms.ButtonBase)Btn_Qry).UseVisualStyleBackColor = false;
-			((System.Windows.Forms.Control)Btn_Qry).Click += Btn_Qry_Click;
-			((System.Windows.Forms.ContainerControl)this).AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
-			((System.Windows.Forms.ContainerControl)this).AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-			((System.Windows.Forms.Form)this).ClientSize = new System.Drawing.Size(283, 142);
-			((System.Windows.Forms.Form)this).MinimizeBox = false;
-			((System.Windows.Forms.Control)this).Name = "FrmInputInvno";
-			((System.Windows.Forms.Control)this).Text = "输入单号";
-			((System.Windows.Forms.Form)this).Load += FrmVoucherQry_Load;
-			((System.Windows.Forms.Control)PanrentPanel).ResumeLayout(false);
-			((System.Windows.Forms.Control)groupBox1).ResumeLayout(false);
-			((System.Windows.Forms.Control)groupBox1).PerformLayout();
-			((System.Windows.Forms.Control)this).ResumeLayout(false);
+			invno.Size = new System.Drawing.Size(143, 21);
+			invno.TabIndex = 8;
+			Btn_Close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			Btn_Close.BackColor = System.Drawing.Color.Transparent;
+			Btn_Close.Location = new System.Drawing.Point(162, 81);
+			Btn_Close.Name = "PQFjoENaJi7oY";
+			Btn_Close.Size = new System.Drawing.Size(68, 22);
+			Btn_Close.TabIndex = 5;
+			Btn_Close.Text = "取消";
+			Btn_Close.UseVisualStyleBackColor = false;
+			Btn_Close.Click += Btn_Close_Click;
+			Btn_Qry.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+			Btn_Qry.BackColor = System.Drawing.Color.Transparent;
+			Btn_Qry.Location = new System.Drawing.Point(89, 81);
+			Btn_Qry.Name = "PhBNsENaJi7oY";
+			Btn_Qry.Size = new System.Drawing.Size(68, 22);
+			Btn_Qry.TabIndex = 4;
+			Btn_Qry.Text = "确定";
+			Btn_Qry.UseVisualStyleBackColor = false;
+			Btn_Qry.Click += Btn_Qry_Click;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.ClientSize = new System.Drawing.Size(283, 142);
+			this.MinimizeBox = false;
+			this.Name = "FrmInputInvno";
+			this.Text = "输入单号";
+			this.Load += FrmVoucherQry_Load;
+			PanrentPanel.ResumeLayout(false);
+			groupBox1.ResumeLayout(false);
+			groupBox1.PerformLayout();
+			this.ResumeLayout(false);
 		}
 
 		public FrmInputInvno()
@@ -103,23 +103,23 @@ namespace EldeRen
 
 		private void FrmVoucherQry_Load(object sender, System.EventArgs e)
 		{
-			base.ActiveControl = (System.Windows.Forms.Control)(object)invno;
+			base.ActiveControl = invno;
 		}
 
 		private void Btn_Qry_Click(object sender, System.EventArgs e)
 		{
-			Strinvno = ((System.Windows.Forms.Control)invno).Text;
+			Strinvno = invno.Text;
 			// Only this check trims; Strinvno keeps the text as typed, so whitespace-only input is
 			// refused but spaces around a valid number reach the caller.
 			if (Strinvno.Trim() == "")
 			{
 				BaseClient.BaseOp.Msg("报销单号不能为空，请确认!");
-				base.ActiveControl = (System.Windows.Forms.Control)(object)invno;
+				base.ActiveControl = invno;
 			}
 			else
 			{
-				((System.Windows.Forms.Form)this).DialogResult = System.Windows.Forms.DialogResult.OK;
-				((System.Windows.Forms.Form)this).Close();
+				this.DialogResult = System.Windows.Forms.DialogResult.OK;
+				this.Close();
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace EldeRen
 		/// </summary>
 		private void Btn_Close_Click(object sender, System.EventArgs e)
 		{
-			((System.Windows.Forms.Form)this).DialogResult = System.Windows.Forms.DialogResult.No;
+			this.DialogResult = System.Windows.Forms.DialogResult.No;
 		}
 	}
 }
