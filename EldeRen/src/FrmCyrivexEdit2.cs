@@ -1719,7 +1719,7 @@ namespace EldeRen
                 Fee_DID = long.Parse(GridList.Rows[CurRowIndex].Cells["Fee_did"].Value.ToString());
                 using (FrmInputFee frm = new FrmInputFee(Fee_DID,"应付"))
                 {
-                    frm.Owner = (Form)this;
+                    frm.Owner = this;
                     frm.ShowDialog();
                 }
             }

@@ -372,7 +372,7 @@ namespace EldeRen
                 Newitem.Text = ReportRow["ReportName"].ToString();
                 Newitem.Tag = ReportRow["ReportFile"].ToString();
                 Newitem.Click += new EventHandler(this.Newitem_Click);
-                ((ToolStripDropDownItem)Btn_Print).DropDownItems.Add(Newitem);
+                Btn_Print.DropDownItems.Add(Newitem);
             }
         }//点击报表
         private void Newitem_Click(object sender, EventArgs e)
