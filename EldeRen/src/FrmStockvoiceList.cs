@@ -266,12 +266,12 @@ namespace EldeRen
 			{
 				if (BaseOp.Msg(StringTable.Get(3700), 2) == DialogResult.Yes)
 				{
-					long num = 0L;
-					num = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(44868)].Value.ToString());
-					string text = Logic.isApprove(num);
-					if (text == StringTable.Get(2214))
+					long billId = 0L;
+					billId = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(44868)].Value.ToString());
+					string approveStatus = Logic.isApprove(billId);
+					if (approveStatus == StringTable.Get(2214))
 					{
-						Logic.DelBill(num);
+						Logic.DelBill(billId);
 						string str = (MainList[StringTable.Get(1808), MainList.CurrentRow.Index].Value != DBNull.Value) ? MainList[StringTable.Get(1808), MainList.CurrentRow.Index].Value.ToString() : "";
 						BaseOp.InsertLog(StringTable.Get(3754) + Text + StringTable.Get(11820) + str);
 						MainList.Rows.RemoveAt(MainList.CurrentRow.Index);
@@ -374,12 +374,12 @@ namespace EldeRen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CreateReportPrint()
 		{
-			foreach (DataRow dataRow in BaseOp.BillReport.Select(StringTable.Get(45200), StringTable.Get(7402)))
+			foreach (DataRow reportRow in BaseOp.BillReport.Select(StringTable.Get(45200), StringTable.Get(7402)))
 			{
 				ToolStripMenuItem toolStripMenuItem = new ToolStripMenuItem();
-				toolStripMenuItem.Name = dataRow[StringTable.Get(7420)].ToString();
-				toolStripMenuItem.Text = dataRow[StringTable.Get(7448)].ToString();
-				toolStripMenuItem.Tag = dataRow[StringTable.Get(7466)].ToString();
+				toolStripMenuItem.Name = reportRow[StringTable.Get(7420)].ToString();
+				toolStripMenuItem.Text = reportRow[StringTable.Get(7448)].ToString();
+				toolStripMenuItem.Tag = reportRow[StringTable.Get(7466)].ToString();
 				toolStripMenuItem.Click += Newitem_Click;
 			}
 		}
@@ -440,28 +440,28 @@ namespace EldeRen
 			bool flag = true;
 			try
 			{
-				long num = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(44868)].Value.ToString());
+				long billId = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(44868)].Value.ToString());
 				string arg = MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(46216)].Value.ToString();
 				string arg2 = MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(15010)].Value.ToString();
 				if (arg != StringTable.Get(52078) && Logic.isBsInWhs(arg2) == 0)
 				{
 					flag = false;
 				}
-				int num2 = Logic.SetApprove(num, StringTable.Get(1954));
-				if (num2 > 0)
+				int approved = Logic.SetApprove(billId, StringTable.Get(1954));
+				if (approved > 0)
 				{
-					Logic.UpdateInvStoage(num.ToString());
+					Logic.UpdateInvStoage(billId.ToString());
 					if (arg == StringTable.Get(52078))
 					{
-						int num3 = Logic.AutoIn(arg2);
-						if (num3 < 0)
+						int autoInResult = Logic.AutoIn(arg2);
+						if (autoInResult < 0)
 						{
 							BaseOp.Msg(StringTable.Get(52090));
 						}
 					}
 					else if (flag)
 					{
-						Logic.ToBsOutStore(arg2, num.ToString());
+						Logic.ToBsOutStore(arg2, billId.ToString());
 					}
 					MainList[StringTable.Get(1934), MainList.CurrentRow.Index].Value = StringTable.Get(1954);
 					string str = (MainList[StringTable.Get(1808), MainList.CurrentRow.Index].Value != DBNull.Value) ? MainList[StringTable.Get(1808), MainList.CurrentRow.Index].Value.ToString() : "";
@@ -479,9 +479,9 @@ namespace EldeRen
 		{
 			try
 			{
-				long num = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(44868)].Value.ToString());
-				int num2 = Logic.IsInvOutWhs(num.ToString());
-				if (num2 > 0)
+				long billId = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(44868)].Value.ToString());
+				int outLines = Logic.IsInvOutWhs(billId.ToString());
+				if (outLines > 0)
 				{
 					BaseOp.Msg(StringTable.Get(52116));
 					return;
@@ -493,8 +493,8 @@ namespace EldeRen
 					BaseOp.Msg(StringTable.Get(52148));
 					return;
 				}
-				int num3 = Logic.SetApprove(num, StringTable.Get(2214));
-				if (num3 > 0)
+				int unapproved = Logic.SetApprove(billId, StringTable.Get(2214));
+				if (unapproved > 0)
 				{
 					MainList[StringTable.Get(1934), MainList.CurrentRow.Index].Value = StringTable.Get(2214);
 					string str = (MainList[StringTable.Get(1808), MainList.CurrentRow.Index].Value != DBNull.Value) ? MainList[StringTable.Get(1808), MainList.CurrentRow.Index].Value.ToString() : "";
@@ -518,8 +518,8 @@ namespace EldeRen
 			{
 				if (MainList.Rows.Count > 0)
 				{
-					long num = long.Parse(MainList[StringTable.Get(44868), MainList.CurrentRow.Index].Value.ToString());
-					FrmApproveStatus frmApproveStatus = new FrmApproveStatus(num, StringTable.Get(52180));
+					long billId = long.Parse(MainList[StringTable.Get(44868), MainList.CurrentRow.Index].Value.ToString());
+					FrmApproveStatus frmApproveStatus = new FrmApproveStatus(billId, StringTable.Get(52180));
 					frmApproveStatus.Owner = this;
 					frmApproveStatus.Show();
 				}
@@ -624,12 +624,12 @@ namespace EldeRen
 			openFileDialog.ValidateNames = true;
 			openFileDialog.CheckFileExists = true;
 			openFileDialog.CheckPathExists = true;
-			string text = string.Empty;
+			string fileName = string.Empty;
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				text = openFileDialog.FileName;
+				fileName = openFileDialog.FileName;
 				DiskToData diskToData = new DiskToData();
-				DataSet validadata = diskToData.ExcelToDs(text);
+				DataSet validadata = diskToData.ExcelToDs(fileName);
 				Logic.ImportInv(validadata);
 				Where = "";
 				BeginWork(1);
