@@ -16,10 +16,10 @@ namespace EldeRen
         {
             // Returns true only when the offset dialog is cancelled (neither OK nor No), and in
             // that case the row's subsamt is cleared; OK and No both leave it false.
-            bool flag = false;
+            bool cancelled = false;
             string xcsid = MySet.Tables[0].Rows[0]["CsId"].ToString();
             string strMID = MySet.Tables[0].Rows[0]["OwId"].ToString();
-            double num = 0.0, num2 = 0.0, d = 0.0, num4 = 0.0;
+            double amount = 0.0, stillAmount = 0.0, subsAmount = 0.0, offsetBase = 0.0;
             DataTable table = Logic.StillSubs(xcsid, strMID);
             if (table.Rows.Count > 0)
             {
@@ -27,48 +27,48 @@ namespace EldeRen
                 // dialog again, so one row can only be offset once.
                 if (Row["sCyrivex_MID"].ToString() != "")
                 {
-                    return flag;
+                    return cancelled;
                 }
                 using (FrmStillSubs subs = new FrmStillSubs(table))
                 {
                     DialogResult res = subs.ShowDialog();
                     if (res == DialogResult.OK)
                     {
-                        num = Convert.ToDouble(Row["Amt"]);
-                        d = Row["subsamt"] == DBNull.Value ? 0.0 : Convert.ToDouble(Row["subsamt"]);
+                        amount = Convert.ToDouble(Row["Amt"]);
+                        subsAmount = Row["subsamt"] == DBNull.Value ? 0.0 : Convert.ToDouble(Row["subsamt"]);
                         // Offset base is Amt minus subsamt, falling back to subsamt when that is
                         // zero or negative. Example: Amt 100, subsamt 30 gives 70; Amt 20, subsamt
                         // 30 gives 30.
-                        num4 = num - d;
-                        if (num4 <= 0.0)
+                        offsetBase = amount - subsAmount;
+                        if (offsetBase <= 0.0)
                         {
-                            num4 = d;
+                            offsetBase = subsAmount;
                         }
                         // StillAmt is capped at the prepaid balance chosen in the dialog: base 70
                         // with balance 50 stores 50, balance 90 stores 70.
-                        if (num4 >= subs.Subsamt)
+                        if (offsetBase >= subs.Subsamt)
                         {
-                            num2 = subs.Subsamt;
+                            stillAmount = subs.Subsamt;
                         }
                         else
                         {
-                            num2 = num4;
+                            stillAmount = offsetBase;
                         }
-                        Row["StillAmt"] = num2;
+                        Row["StillAmt"] = stillAmount;
                         Row["sCyrivex_MID"] = subs.SubsCyrivex_Mid;
                     }
                     else if (res == DialogResult.No)
                     {
-                        flag = false;
+                        cancelled = false;
                     }
                     else
                     {
                         Row["subsamt"] = DBNull.Value;
-                        flag = true;
+                        cancelled = true;
                     }
                 }
             }
-            return flag;
+            return cancelled;
         }
         #endregion
 
@@ -102,8 +102,8 @@ namespace EldeRen
             {
                 // amt is read before SumAmt runs here, so the zero check uses the totals from the
                 // last recalculation.
-                decimal num = MySet.Tables[0].Rows[0]["amt"] == DBNull.Value ? 0M : Convert.ToDecimal(MySet.Tables[0].Rows[0]["amt"]);
-                if (num == 0M)
+                decimal totalAmt = MySet.Tables[0].Rows[0]["amt"] == DBNull.Value ? 0M : Convert.ToDecimal(MySet.Tables[0].Rows[0]["amt"]);
+                if (totalAmt == 0M)
                 {
                     BaseOp.Msg("Total Amt Is Equale Zero");
                 }
@@ -118,12 +118,12 @@ namespace EldeRen
                     if (PublicClass.IsCurrenMonth(MySet.Tables[0].Rows[0], "AccDate", Lbl_Date.Text.Replace("Date-", "")))
                     {
                         SumAmt();
-                        string str = MySet.Tables[0].Rows[0]["Flag"].ToString();
-                        decimal num2 = MySet.Tables[0].Rows[0]["paidamt"] == DBNull.Value ? 0M : Convert.ToDecimal(MySet.Tables[0].Rows[0]["paidamt"]);
+                        string headerFlag = MySet.Tables[0].Rows[0]["Flag"].ToString();
+                        decimal paidAmt = MySet.Tables[0].Rows[0]["paidamt"] == DBNull.Value ? 0M : Convert.ToDecimal(MySet.Tables[0].Rows[0]["paidamt"]);
                         // Flag "01" with paidamt above zero means all-paid: bank and paid date
                         // must be filled, the flag moves to "02", and every row must carry a
                         // nonzero dfeeamt before saving.
-                        if ((num2 > 0M) && (str == "01"))
+                        if ((paidAmt > 0M) && (headerFlag == "01"))
                         {
                             if (selfbank.Text == "")
                             {
@@ -145,8 +145,8 @@ namespace EldeRen
                                 MySet.Tables[0].Rows[0]["Flag"] = "02";
                                 for (int i = 0; i < PayGridList.Rows.Count; i++)
                                 {
-                                    double num4 = PayGridList["dfeeamt", i].Value == DBNull.Value ? 0.0 : Convert.ToDouble(PayGridList["dfeeamt", i].Value);
-                                    if (num4 == 0.0)
+                                    double dfeeAmt = PayGridList["dfeeamt", i].Value == DBNull.Value ? 0.0 : Convert.ToDouble(PayGridList["dfeeamt", i].Value);
+                                    if (dfeeAmt == 0.0)
                                     {
                                         BaseOp.Msg("The Inter Paid Date");
                                         return;
@@ -197,47 +197,47 @@ namespace EldeRen
 
         private void GetBillNoList()
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
+            string invoiceNos = "";
+            string fwbNos = "";
+            string hwbNos = "";
             for (int i = 0; i < RevGridList.Rows.Count; i++)
             {
-                string str4 = RevGridList["InvoiceNo", i].Value.ToString();
-                string str5 = RevGridList["FWBNo", i].Value.ToString();
-                string str6 = RevGridList["HWBNo", i].Value.ToString();
+                string invoiceNo = RevGridList["InvoiceNo", i].Value.ToString();
+                string fwbNo = RevGridList["FWBNo", i].Value.ToString();
+                string hwbNo = RevGridList["HWBNo", i].Value.ToString();
                 // Joins invoice and waybill numbers with "、"; an empty value in a later row still
                 // adds a separator, giving e.g. "A、、C". HWBNo is collected but not written.
-                if (str == "")
+                if (invoiceNos == "")
                 {
-                    str = str4;
+                    invoiceNos = invoiceNo;
                 }
                 else
                 {
-                    str = str + "、" + str4;
+                    invoiceNos = invoiceNos + "、" + invoiceNo;
                 }
-                if (str2 == "")
+                if (fwbNos == "")
                 {
-                    str2 = str5;
-                }
-                else
-                {
-                    str2 = str2 + "、" + str5;
-                }
-                if (str3 == "")
-                {
-                    str3 = str6;
+                    fwbNos = fwbNo;
                 }
                 else
                 {
-                    str3 = str3 + "、" + str6;
+                    fwbNos = fwbNos + "、" + fwbNo;
+                }
+                if (hwbNos == "")
+                {
+                    hwbNos = hwbNo;
+                }
+                else
+                {
+                    hwbNos = hwbNos + "、" + hwbNo;
                 }
             }
-            MySet.Tables[0].Rows[0]["InvoiceNo"] = str;
-            MySet.Tables[0].Rows[0]["FWBNo"] = str2;
+            MySet.Tables[0].Rows[0]["InvoiceNo"] = invoiceNos;
+            MySet.Tables[0].Rows[0]["FWBNo"] = fwbNos;
             // The note is only generated when the user left noteno blank, so a typed note is kept.
             if (noteno.Text.Trim() == "")
             {
-                MySet.Tables[0].Rows[0]["note"] = "#FWB:" + str2 + "#IvoNo:" + str;
+                MySet.Tables[0].Rows[0]["note"] = "#FWB:" + fwbNos + "#IvoNo:" + invoiceNos;
             }
         }
 
@@ -272,23 +272,23 @@ namespace EldeRen
             // accbill_MID comes from the header MID and is the key the new detail rows are
             // attached to.
             accbill_MID = long.Parse(MySet.Tables[0].Rows[0]["MID"].ToString());
-            long num = MySet.Tables[0].Rows[0]["CsId"] == DBNull.Value ? 0L : long.Parse(MySet.Tables[0].Rows[0]["CsId"].ToString());
-            if (num == 0L)
+            long csId = MySet.Tables[0].Rows[0]["CsId"] == DBNull.Value ? 0L : long.Parse(MySet.Tables[0].Rows[0]["CsId"].ToString());
+            if (csId == 0L)
             {
                 BaseOp.Msg("Please Select The Customer");
                 base.ActiveControl = this.csname;
             }
             else
             {
-                long num2 = MySet.Tables[0].Rows[0]["OwId"] == DBNull.Value ? 0L : long.Parse(MySet.Tables[0].Rows[0]["OwId"].ToString());
-                if (num2 == 0L)
+                long owId = MySet.Tables[0].Rows[0]["OwId"] == DBNull.Value ? 0L : long.Parse(MySet.Tables[0].Rows[0]["OwId"].ToString());
+                if (owId == 0L)
                 {
                     BaseOp.Msg("Please Select The Shareholder Records");
                     base.ActiveControl = this.owname;
                 }
                 else
                 {
-                    using (FrmSelectJob job = new FrmSelectJob(num, this.Itemtype))
+                    using (FrmSelectJob job = new FrmSelectJob(csId, this.Itemtype))
                     {
                         DialogResult result = job.ShowDialog();
                         if (result == DialogResult.OK)
@@ -396,25 +396,25 @@ namespace EldeRen
         {
             // Commit pending grid edits first so the totals read the values just typed.
             this.BindingContext[this.MySet.Tables[1]].EndCurrentEdit();
-            decimal d = 0M;
-            decimal num2 = 0M;
-            decimal num3 = 0M;
-            decimal num4 = 0M;
+            decimal subsTotal = 0M;
+            decimal feeTotal = 0M;
+            decimal incomeTotal = 0M;
+            decimal paidTotal = 0M;
             //金额计算
             for (int i = 0; i < this.PayGridList.Rows.Count; i++)
             {
                 // Empty cells count as zero. InpayAmt per row is dfeeamt + cfeeamt + contain; Amt
                 // and subsamt are summed separately.
-                decimal num6 = this.PayGridList["Amt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["Amt", i].Value);
-                decimal num7 = this.PayGridList["subsamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["subsamt", i].Value);
-                decimal num8 = this.PayGridList["dfeeamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["dfeeamt", i].Value);
-                decimal num9 = this.PayGridList["cfeeamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["cfeeamt", i].Value);
-                decimal num10 = this.PayGridList["contain", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["contain", i].Value);
-                decimal num11 = num8 + num9 + num10;
-                this.PayGridList["InpayAmt", i].Value = num11.ToString("0.00");
-                d += num7;
-                num2 = ((num2 + num8) + num9) + num10;
-                num4 += num6;
+                decimal amt = this.PayGridList["Amt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["Amt", i].Value);
+                decimal subsAmt = this.PayGridList["subsamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["subsamt", i].Value);
+                decimal dfeeAmt = this.PayGridList["dfeeamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["dfeeamt", i].Value);
+                decimal cfeeAmt = this.PayGridList["cfeeamt", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["cfeeamt", i].Value);
+                decimal containAmt = this.PayGridList["contain", i].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.PayGridList["contain", i].Value);
+                decimal inpayAmt = dfeeAmt + cfeeAmt + containAmt;
+                this.PayGridList["InpayAmt", i].Value = inpayAmt.ToString("0.00");
+                subsTotal += subsAmt;
+                feeTotal = ((feeTotal + dfeeAmt) + cfeeAmt) + containAmt;
+                paidTotal += amt;
                 // Every detail row is stamped with the header currency, so Btn_Save_Click can copy
                 // row 0's InpayCurrency into the header usr field.
                 this.PayGridList["InpayCurrency", i].Value = this.MySet.Tables[0].Rows[0]["Currency"];
@@ -422,24 +422,24 @@ namespace EldeRen
             // Header amt is the sum of subsamt, paidamt the sum of Amt, revamt the sum of fee
             // columns; Btn_Save_Click relies on amt being nonzero and paidamt for the all-paid
             // check.
-            this.MySet.Tables[0].Rows[0]["amt"] = d;
-            MySet.Tables[0].Rows[0]["paidamt"] = num4;
-            MySet.Tables[0].Rows[0]["revamt"] = num2;
+            this.MySet.Tables[0].Rows[0]["amt"] = subsTotal;
+            MySet.Tables[0].Rows[0]["paidamt"] = paidTotal;
+            MySet.Tables[0].Rows[0]["revamt"] = feeTotal;
             //收入计算
             for (int j = 0; j < this.RevGridList.Rows.Count; j++)
             {
-                decimal num14 = this.RevGridList["Income", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["Income", j].Value);
-                decimal num15 = this.RevGridList["Cost", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["Cost", j].Value);
-                decimal num16 = this.RevGridList["freigh", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["freigh", j].Value);
-                decimal num17 = (num14 + num15) + num16;
-                this.RevGridList["Total", j].Value = num17.ToString("0.00");
-                num3 = ((num3 + num14) + num15) + num16;
+                decimal income = this.RevGridList["Income", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["Income", j].Value);
+                decimal cost = this.RevGridList["Cost", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["Cost", j].Value);
+                decimal freight = this.RevGridList["freigh", j].Value == DBNull.Value ? new decimal(0) : Convert.ToDecimal(this.RevGridList["freigh", j].Value);
+                decimal rowTotal = (income + cost) + freight;
+                this.RevGridList["Total", j].Value = rowTotal.ToString("0.00");
+                incomeTotal = ((incomeTotal + income) + cost) + freight;
             }
-            this.MySet.Tables[0].Rows[0]["Income"] = num3;
+            this.MySet.Tables[0].Rows[0]["Income"] = incomeTotal;
             // Profit = total income (Income + Cost + freigh over RevGridList) minus total fees.
             // Example: income 500, fees 320 shows 180.00.
-            decimal num18 = num3 - num2;
-            this.Lr.Text = "利润：" + num18.ToString("0.00");
+            decimal profit = incomeTotal - feeTotal;
+            this.Lr.Text = "利润：" + profit.ToString("0.00");
         }
 
         private void Btn_FindCsno_Click(object sender, EventArgs e)
@@ -453,10 +453,10 @@ namespace EldeRen
                 this.MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(this.Frm_ColumnChanged);
                 this.MySet.Tables[0].Rows[0]["CsId"] = rowArray[0]["CsId"];
                 this.MySet.Tables[0].Rows[0]["INTermQy"] = rowArray[0]["INTermQy"];
-                string str = rowArray[0]["Currency"].ToString();
-                this.MySet.Tables[0].Rows[0]["Currency"] = str;
+                string csCurrency = rowArray[0]["Currency"].ToString();
+                this.MySet.Tables[0].Rows[0]["Currency"] = csCurrency;
                 // The exchange rate is stored as text with eight decimal places.
-                this.MySet.Tables[0].Rows[0]["ExchangeRate"] = BaseOp.Exchangerate(str).ToString("0.00000000");
+                this.MySet.Tables[0].Rows[0]["ExchangeRate"] = BaseOp.Exchangerate(csCurrency).ToString("0.00000000");
                 this.MyBinding.EndCurrentEdit();
                 this.MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(this.Frm_ColumnChanged);
             }
