@@ -90,59 +90,59 @@ namespace EldeRen
             DataRow[] rowArray = this.Mytable.Select("selec = 1");
             if (rowArray.Length > 0)
             {
-                int num = 0;
+                int processed = 0;
                 MyProgress.Progressbar(rowArray.Length, true);
                 foreach (DataRow row in rowArray)
                 {
-                    string str2 = row["selfbank"].ToString();
+                    string selfBank = row["selfbank"].ToString();
                     // A row with an empty selfbank stops the whole batch. Rows before it keep
                     // whatever approval they already got, and the progress bar is closed before
                     // returning.
-                    if (str2 == "")
+                    if (selfBank == "")
                     {
                         BaseOp.Msg("单据请先点击刷新更新数据再审核!");
                         MyProgress.Progressbar(0, false);
                         return;
                     }
-                    string str3 = row["accbill_MID"].ToString();
+                    string billMid = row["accbill_MID"].ToString();
                     string billtype = row["bty"].ToString();
                     // Documents whose approval state is already "2" are skipped but still count
                     // toward progress.
-                    if (this.Logic.BillApprove(billtype, long.Parse(str3)) != "2")
+                    if (this.Logic.BillApprove(billtype, long.Parse(billMid)) != "2")
                     {
-                        string str5;
-                        string str6 = "1";
+                        string auditResult;
+                        string status = "1";
                         // An AuditBill result of "0" skips the row through continue, so the
                         // progress position does not advance for it.
-                        if ((str5 = BaseClient.Approval.AuditBill(billtype, str3, "1")) == "0")
+                        if ((auditResult = BaseClient.Approval.AuditBill(billtype, billMid, "1")) == "0")
                         {
                             continue;
                         }
                         // An AuditBill result of "1" stores status "2". Any other non-"0" result
                         // stores "1".
-                        if (str5 == "1")
+                        if (auditResult == "1")
                         {
-                            str6 = "2";
+                            status = "2";
                         }
                         // The grid row and voucher are touched only if the database update changed
                         // at least one row.
-                        if (this.Logic.UpdateBillAud(billtype, long.Parse(str3), str6) > 0)
+                        if (this.Logic.UpdateBillAud(billtype, long.Parse(billMid), status) > 0)
                         {
-                            row["Result"] = str6;
+                            row["Result"] = status;
                             // Only types "5u" and "2" produce a voucher here. Type "5" is approved
                             // without one.
                             if (billtype == "5u")
                             {
-                                credence.FeeCredence(str3, str6);
+                                credence.FeeCredence(billMid, status);
                             }
                             else if (billtype == "2")
                             {
-                                credence.PayCredence(str3, str6);
+                                credence.PayCredence(billMid, status);
                             }
                         }
                     }
-                    num++;
-                    MyProgress.Position(num);
+                    processed++;
+                    MyProgress.Position(processed);
                     // The loop runs on the UI thread, so DoEvents keeps the progress bar
                     // repainting between documents.
                     Application.DoEvents();
@@ -170,13 +170,13 @@ namespace EldeRen
                 {
                     // When rows exist, CurrentRow is taken as the target. Any exception in this
                     // handler is swallowed without a message.
-                    string str2 = this.MainList["bty", this.MainList.CurrentRow.Index].Value.ToString();
-                    long num = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
+                    string billType = this.MainList["bty", this.MainList.CurrentRow.Index].Value.ToString();
+                    long billMid = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
                     string firstname = "";
                     string type = "";
                     // An unknown bty leaves both names empty, and the attachment dialog still
                     // opens.
-                    switch (str2)
+                    switch (billType)
                     {
                         case "2":
                             firstname = "CASH_PAY_BILL";
@@ -191,7 +191,7 @@ namespace EldeRen
                             type = "accbill_MID";
                             break;
                     }
-                    using (BaseClient.FrmEnclosure enclosure = new BaseClient.FrmEnclosure(firstname, type, num))
+                    using (BaseClient.FrmEnclosure enclosure = new BaseClient.FrmEnclosure(firstname, type, billMid))
                     {
                         enclosure.Owner = this;
                         enclosure.ShowDialog();
@@ -215,39 +215,39 @@ namespace EldeRen
                 {
                     return;
                 }
-                string str = this.MainList["bty", this.MainList.CurrentRow.Index].Value.ToString();
-                long num = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
-                string str2 = this.MainList["is_exp", this.MainList.CurrentRow.Index].Value.ToString();
+                string billType = this.MainList["bty", this.MainList.CurrentRow.Index].Value.ToString();
+                long billMid = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
+                string isExp = this.MainList["is_exp", this.MainList.CurrentRow.Index].Value.ToString();
                 // For types "2" and "5", is_exp "0" opens the standard editor and any other value
                 // opens the alternate one. Type "5u" ignores is_exp, and other types open nothing.
-                switch (str)
+                switch (billType)
                 {
                     case "2":
-                        if (str2 == "0")
+                        if (isExp == "0")
                         {
-                            FrmPaymentEdit edit = new FrmPaymentEdit(num, "0", this.Mytable, true);
+                            FrmPaymentEdit edit = new FrmPaymentEdit(billMid, "0", this.Mytable, true);
                             edit.Owner = this;
                             edit.Show();
                             return;
                         }
-                        FrmExpenseEdit edit2 = new FrmExpenseEdit(num, "0", this.Mytable, true);
+                        FrmExpenseEdit edit2 = new FrmExpenseEdit(billMid, "0", this.Mytable, true);
                         edit2.Owner = this;
                         edit2.Show();
                         return;
                     case "5":
-                        if (str2 == "0")
+                        if (isExp == "0")
                         {
-                            FrmInpay pay = new FrmInpay(num, "0", this.Mytable, true);
+                            FrmInpay pay = new FrmInpay(billMid, "0", this.Mytable, true);
                             pay.Owner = this;
                             pay.Show();
                             return;
                         }
-                        FrmPreInpay pay2 = new FrmPreInpay(num, "0", this.Mytable, true);
+                        FrmPreInpay pay2 = new FrmPreInpay(billMid, "0", this.Mytable, true);
                         pay2.Owner = this;
                         pay2.Show();
                         return;
                     case "5u":
-                        FrmFeeOther other = new FrmFeeOther(num, this.Mytable, true);
+                        FrmFeeOther other = new FrmFeeOther(billMid, this.Mytable, true);
                         other.Owner = this;
                         other.Show();
                         return;
@@ -273,31 +273,31 @@ namespace EldeRen
                     else
                     {
                         id = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
-                        string str = this.MainList["bty", this.MainList.CurrentRow.Index].Value.ToString();
+                        string billType = this.MainList["bty", this.MainList.CurrentRow.Index].Value.ToString();
                         // When a voucher already exists, a message is shown and the revoke stops.
-                        if (this.Logic.isPay(str, id) == "0")
+                        if (this.Logic.isPay(billType, id) == "0")
                         {
                             BaseOp.Msg("凭证已生成，请先删除凭证，再弃审!");
                             return;
                         }
                         // A BillApprove result of "0" means the document is treated as not
                         // revocable.
-                        if (this.Logic.BillApprove(str, id) != "0")
+                        if (this.Logic.BillApprove(billType, id) != "0")
                         {
-                            string str2 = BaseClient.Approval.BackBill(str, id.ToString());
-                            if (str2 != "0")
+                            string backResult = BaseClient.Approval.BackBill(billType, id.ToString());
+                            if (backResult != "0")
                             {
                                 // Both BackBill outcomes store status "4".
                                 string firstname = "4";
-                                if (str2 == "1")
+                                if (backResult == "1")
                                 {
                                     firstname = "4";
                                 }
-                                if (this.Logic.UpdateBillAud(str, id, firstname) > 0)
+                                if (this.Logic.UpdateBillAud(billType, id, firstname) > 0)
                                 {
                                     this.MainList["Result", this.MainList.CurrentRow.Index].Value = "4";
                                     this.MainList["Result", this.MainList.CurrentRow.Index].Value = "4";
-                                    if (str == "2")
+                                    if (billType == "2")
                                     {
                                         // Only type "2" has its voucher deleted on revoke.
                                         this.Logic.DelCredence(id);
@@ -894,12 +894,12 @@ namespace EldeRen
         {
             // Changes are written to the bound DataTable, so the grid checkboxes follow without
             // touching cells directly.
-            long num = 0L;
+            long billMid = 0L;
             foreach (DataRow row in this.Mytable.Rows)
             {
                 // Rows with a null or zero accbill_MID are never ticked by select-all.
-                num = (row["accbill_MID"] == DBNull.Value) ? 0L : long.Parse(row["accbill_MID"].ToString());
-                if (num != 0L)
+                billMid = (row["accbill_MID"] == DBNull.Value) ? 0L : long.Parse(row["accbill_MID"].ToString());
+                if (billMid != 0L)
                 {
                     row["selec"] = arg_select;
                 }
@@ -912,15 +912,15 @@ namespace EldeRen
             if ((e.KeyCode == Keys.Return) && (this.TxtSearch.Text.Trim() != ""))
             {
                 string search = "";
-                string str2 = this.TxtSearch.Text;
+                string searchText = this.TxtSearch.Text;
                 // Backslashes are stripped before the numeric test. For example, "12\3" becomes
                 // "123" and is treated as a number.
-                str2 = str2.Replace(@"\", "");
-                if (BaseOp.IsNum(str2))
+                searchText = searchText.Replace(@"\", "");
+                if (BaseOp.IsNum(searchText))
                 {
                     // A numeric entry matches either the document number or the amount as text.
                     // For example, "500" matches amounts such as 1500.00.
-                    search = "((CONVERT(accbillno,'System.String') LIKE '%" + str2 + "%') OR (CONVERT(accamt,'System.String') LIKE '%" + str2 + "%'))";
+                    search = "((CONVERT(accbillno,'System.String') LIKE '%" + searchText + "%') OR (CONVERT(accamt,'System.String') LIKE '%" + searchText + "%'))";
                 }
                 else
                 {
