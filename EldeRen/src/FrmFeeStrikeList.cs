@@ -67,13 +67,13 @@ namespace EldeRen
         {
             try
             {
-                long num = 0L;
+                long billMid = 0L;
                 if (this.MainList.Rows.Count <= 0)
                 {
                     return;
                 }
                 this.TxtSearch.Focus();
-                int num2 = 0;
+                int processed = 0;
                 DataRow[] rowArray = this.Mytable.Select("selec=1");
                 if (rowArray.Length <= 0)
                 {
@@ -84,13 +84,13 @@ namespace EldeRen
                 Application.DoEvents();
                 foreach (DataRow row in rowArray)
                 {
-                    num = long.Parse(row["accbill_MID"].ToString());
-                    if ((this.Logic.isApprove(num) == "0") && (this.Logic.Approve(num, "1") > 0))
+                    billMid = long.Parse(row["accbill_MID"].ToString());
+                    if ((this.Logic.isApprove(billMid) == "0") && (this.Logic.Approve(billMid, "1") > 0))
                     {
                         row["Auditing"] = "1";
                     }
-                    num2++;
-                    MyProgress.Position(num2);
+                    processed++;
+                    MyProgress.Position(processed);
                     Application.DoEvents();
                 }
                 MyProgress.Progressbar(0, false);
@@ -113,18 +113,18 @@ namespace EldeRen
             {
                 if (this.MainList.RowCount > 0)
                 {
-                    long num = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
-                    if (this.Logic.iSpcash(num) == "0")
+                    long billMid = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
+                    if (this.Logic.iSpcash(billMid) == "0")
                     {
                         BaseOp.Msg("该单据已审核无法删除！");
                     }
                     else if (BaseOp.Msg("确定要删除这些数据么？", 2) == DialogResult.Yes)
                     {
-                        long num2 = 0L;
-                        num2 = long.Parse(this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["accbill_MID"].Value.ToString());
-                        this.Logic.StrikeDelBill(num2, "0");
-                        string method = (this.MainList["accbillno", this.MainList.CurrentRow.Index].Value == DBNull.Value) ? "" : this.MainList["accbillno", this.MainList.CurrentRow.Index].Value.ToString();
-                        BaseOp.InsertLog("删除（" + this.Text + "):单据编号（" + method);
+                        long deleteMid = 0L;
+                        deleteMid = long.Parse(this.MainList.Rows[this.MainList.CurrentRow.Index].Cells["accbill_MID"].Value.ToString());
+                        this.Logic.StrikeDelBill(deleteMid, "0");
+                        string accbillNo = (this.MainList["accbillno", this.MainList.CurrentRow.Index].Value == DBNull.Value) ? "" : this.MainList["accbillno", this.MainList.CurrentRow.Index].Value.ToString();
+                        BaseOp.InsertLog("删除（" + this.Text + "):单据编号（" + accbillNo);
                         this.MainList.Rows.RemoveAt(this.MainList.CurrentRow.Index);
                         this.MainList.Focus();
                         this.MainList.Rows[this.MainList.CurrentRow.Index].Selected = true;
@@ -143,8 +143,8 @@ namespace EldeRen
             {
                 if (this.MainList.Rows.Count > 0)
                 {
-                    long num = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
-                    using (FrmEnclosure enclosure = new FrmEnclosure("St_AccBill", "accbill_MID", num))
+                    long billMid = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
+                    using (FrmEnclosure enclosure = new FrmEnclosure("St_AccBill", "accbill_MID", billMid))
                     {
                         enclosure.Owner = this;
                         enclosure.ShowDialog();
@@ -164,8 +164,8 @@ namespace EldeRen
             {
                 try
                 {
-                    long num = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmFeeStrike strike = new FrmFeeStrike(num, base.Billtype, this.Mytable, 0);
+                    long billMid = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
+                    FrmFeeStrike strike = new FrmFeeStrike(billMid, base.Billtype, this.Mytable, 0);
                     strike.Owner = this;
                     strike.Show();
                 }
@@ -180,13 +180,13 @@ namespace EldeRen
         {
             try
             {
-                long num = 0L;
+                long billMid = 0L;
                 if (this.MainList.Rows.Count <= 0)
                 {
                     return;
                 }
                 this.TxtSearch.Focus();
-                int num2 = 0;
+                int processed = 0;
                 DataRow[] rowArray = this.Mytable.Select("selec=1");
                 if (rowArray.Length <= 0)
                 {
@@ -197,13 +197,13 @@ namespace EldeRen
                 Application.DoEvents();
                 foreach (DataRow row in rowArray)
                 {
-                    num = long.Parse(row["accbill_MID"].ToString());
-                    if ((this.Logic.isApprove(num) == "1") && (this.Logic.Approve(num, "0") > 0))
+                    billMid = long.Parse(row["accbill_MID"].ToString());
+                    if ((this.Logic.isApprove(billMid) == "1") && (this.Logic.Approve(billMid, "0") > 0))
                     {
                         row["Auditing"] = "0";
                     }
-                    num2++;
-                    MyProgress.Position(num2);
+                    processed++;
+                    MyProgress.Position(processed);
                     Application.DoEvents();
                 }
                 MyProgress.Progressbar(0, false);
@@ -258,11 +258,11 @@ namespace EldeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Btn_Voucher_Click(object sender, EventArgs e)
         {
-            long num = 0L;
+            long billMid = 0L;
             if (this.MainList.Rows.Count > 0)
             {
-                num = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
-                FrmCredenceInput input = new FrmCredenceInput(num, "RCXZ");
+                billMid = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
+                FrmCredenceInput input = new FrmCredenceInput(billMid, "RCXZ");
                 input.Owner = this;
                 input.Show();
             }
@@ -435,11 +435,11 @@ namespace EldeRen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SelecRow(int arg_select)
         {
-            long num = 0L;
+            long billMid = 0L;
             foreach (DataRow row in this.Mytable.Rows)
             {
-                num = (row["accbill_MID"] == DBNull.Value) ? 0L : long.Parse(row["accbill_MID"].ToString());
-                if (num != 0L)
+                billMid = (row["accbill_MID"] == DBNull.Value) ? 0L : long.Parse(row["accbill_MID"].ToString());
+                if (billMid != 0L)
                 {
                     row["selec"] = arg_select;
                 }
