@@ -98,17 +98,17 @@ namespace EldeRen
             // Several fee names turn into one IN list, for example "A，B" gives in('A','B').
             if (feename.Text != "")
             {
-                string str = "";
+                string feeNames = "";
                 string wherestr = "";
                 // Full-width commas are treated like ASCII commas, so either separator splits the
                 // list.
-                str = feename.Text.Replace('，', ',');
-                if (str.Contains(","))
+                feeNames = feename.Text.Replace('，', ',');
+                if (feeNames.Contains(","))
                 {
                     // Pieces are not trimmed, and empty pieces are kept. "A, B" matches ' B', and
                     // a trailing comma adds ''.
-                    String[] val = str.Split(',');
-                    foreach (String value in val)
+                    String[] feeNameList = feeNames.Split(',');
+                    foreach (String value in feeNameList)
                     {
                         if (wherestr == "")
                         {
@@ -122,7 +122,7 @@ namespace EldeRen
                 }
                 else
                 {
-                    wherestr = "'" + SqlStr(str) + "'";
+                    wherestr = "'" + SqlStr(feeNames) + "'";
                 }
                 sb.Append(" and feename in(" + wherestr + ") ");
 
@@ -290,21 +290,21 @@ namespace EldeRen
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataRow[] rows = frm.SelectRow;
-                    string str = "";
+                    string pickedName = "";
                     foreach (DataRow row in rows)
                     {
-                        str = row["feename"].ToString();
+                        pickedName = row["feename"].ToString();
                         if (feename.Text == "")
                         {
 
-                            feename.Text = str;
+                            feename.Text = pickedName;
                         }
                         else
                         {
 
                             // Picked names are appended comma-separated, in the same format the
                             // query parses.
-                            feename.Text = feename.Text + "," + str;
+                            feename.Text = feename.Text + "," + pickedName;
                         }
                     }
                 }
