@@ -394,29 +394,29 @@ namespace EldeRen
                 // Taken before the totals row is added, so this is the last data row.
                 DataGridViewRow row = this.MainList.Rows[this.MainList.Rows.Count - 1];
                 DataTable dataSource = (DataTable) this.MainList.DataSource;
-                DataRow row2 = dataSource.NewRow();
-                dataSource.Rows.Add(row2);
+                DataRow newRow = dataSource.NewRow();
+                dataSource.Rows.Add(newRow);
                 // Adding to the bound DataTable makes the grid show the new row last, so it is
                 // read back from the grid.
-                DataGridViewRow row3 = this.MainList.Rows[this.MainList.Rows.Count - 1];
-                row3.ReadOnly = true;
-                row3.DefaultCellStyle.BackColor = Color.WhiteSmoke;
-                row3.Cells[0].Value = "合计:";
-                foreach (string str in arg_colname.Split(new char[] { ';' }))
+                DataGridViewRow totalsRow = this.MainList.Rows[this.MainList.Rows.Count - 1];
+                totalsRow.ReadOnly = true;
+                totalsRow.DefaultCellStyle.BackColor = Color.WhiteSmoke;
+                totalsRow.Cells[0].Value = "合计:";
+                foreach (string colName in arg_colname.Split(new char[] { ';' }))
                 {
-                    if (str != "")
+                    if (colName != "")
                     {
                         // Grid cells and DataTable columns share these names, because the grid's
                         // columns are generated from the table.
-                        row3.Cells[str].Value = dataSource.Compute("sum(" + str + ")", "");
+                        totalsRow.Cells[colName].Value = dataSource.Compute("sum(" + colName + ")", "");
                         Application.DoEvents();
                     }
                 }
                 // The inbound columns are left out of the sum list. The totals row copies their
                 // values from the last data row instead.
-                row3.Cells[this.i_qty.HeaderText].Value = row.Cells[this.i_qty.HeaderText].Value;
-                row3.Cells[this.i_netweight.HeaderText].Value = row.Cells[this.i_netweight.HeaderText].Value;
-                row3.Cells[this.i_vol.HeaderText].Value = row.Cells[this.i_vol.HeaderText].Value;
+                totalsRow.Cells[this.i_qty.HeaderText].Value = row.Cells[this.i_qty.HeaderText].Value;
+                totalsRow.Cells[this.i_netweight.HeaderText].Value = row.Cells[this.i_netweight.HeaderText].Value;
+                totalsRow.Cells[this.i_vol.HeaderText].Value = row.Cells[this.i_vol.HeaderText].Value;
             }
         }
 
@@ -486,8 +486,8 @@ namespace EldeRen
             for (int i = 0; i < this.MainList.ColumnCount; i++)
             {
                 string name = this.MainList.Columns[i].Name;
-                string str3 = this.MainList.Columns[i].ValueType.Name;
-                if (str3.ToLower() == "decimal")
+                string typeName = this.MainList.Columns[i].ValueType.Name;
+                if (typeName.ToLower() == "decimal")
                 {
                     this.MainList.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     if (((name != this.i_qty.HeaderText) && (name != this.i_netweight.HeaderText)) && (name != this.i_vol.HeaderText))
