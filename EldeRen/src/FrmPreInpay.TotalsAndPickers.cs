@@ -94,9 +94,9 @@ namespace EldeRen
             int count = PayGridList.Rows.Count;
             if (e.KeyCode == Keys.Return)
             {
-                string str = MySet.Tables[0].Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12)] == DBNull.Value ? "" : MySet.Tables[0].Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12)].ToString();
+                string storedName = MySet.Tables[0].Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12)] == DBNull.Value ? "" : MySet.Tables[0].Rows[0][X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(12)].ToString();
                 // Nothing is done when the typed name matches the stored one.
-                if (str != csname.Text)//如果修改过客户名称
+                if (storedName != csname.Text)//如果修改过客户名称
                 {
                     // Changing the customer removes the existing lines, but only after the user
                     // confirms. If the user declines, the customer is not changed.
