@@ -150,8 +150,8 @@ namespace EldeRen
                 BillSetCol.Rows[0]["NotVisibleList"] = NotVisibleList;
             }
             
-            int flag = BaseOp.SaveRow(BillSetCol, "TbSalFaceFormat", "ID");
-            if(flag > 0)
+            int savedRows = BaseOp.SaveRow(BillSetCol, "TbSalFaceFormat", "ID");
+            if(savedRows > 0)
                 {
                 BaseOp.OpenSaved();
                 }
@@ -165,11 +165,11 @@ namespace EldeRen
         {
             if (BaseOp.Msg("恢复单据后，将回复列的默认列名，确定恢复当前的列名吗？",2) == DialogResult.Yes)
             { 
-            int flag; 
+            int deletedRows; 
             // Removing the stored row is what restores the default layout.
-            flag = BaseOp.ExcStr("delete from TbSalFaceFormat Where cname='" + SqlValue(csname) + "' and type='" + SqlValue(stype) +
+            deletedRows = BaseOp.ExcStr("delete from TbSalFaceFormat Where cname='" + SqlValue(csname) + "' and type='" + SqlValue(stype) +
                              "' and OrgId=" + BaseOp.Orgid);
-            if(flag > 0)
+            if(deletedRows > 0)
                 {
                 BaseOp.OpenSaved();
                 }
