@@ -274,24 +274,24 @@ namespace EldeRen
             if (e.KeyCode == Keys.Return && TxtSearch.Text.Trim() != "")
             {
                 StringBuilder strb = new StringBuilder();
-                string str = TxtSearch.Text;
-                str = str.Replace("'", "");
-                if (BaseOp.IsNum(str) == true)
+                string searchText = TxtSearch.Text;
+                searchText = searchText.Replace("'", "");
+                if (BaseOp.IsNum(searchText) == true)
                 {
                     strb.Append("1=2 OR BillNo = '");
-                    strb.Append(str);
+                    strb.Append(searchText);
                     strb.Append("' OR cstypeno ='");
-                    strb.Append(str);
+                    strb.Append(searchText);
                     strb.Append("' OR inoutserial like '%");
-                    strb.Append(str);
+                    strb.Append(searchText);
                     strb.Append("%'");
                 }
                 else
                 {
                     strb.Append("1=2 OR csname Like '%");
-                    strb.Append(str);
+                    strb.Append(searchText);
                     strb.Append("%' OR csbank ='");
-                    strb.Append(str);
+                    strb.Append(searchText);
                     strb.Append("' ");
                 }
                 BeginWork(strb.ToString());

@@ -113,8 +113,8 @@ namespace EldeRen
             {
                 if (WinForm.ShowDialog() == DialogResult.OK)
                 {
-                    string str = WinForm.StrReturn;
-                    string[] strReturn = str.Split('|');
+                    string subjectRecord = WinForm.StrReturn;
+                    string[] strReturn = subjectRecord.Split('|');
                     // The picker returns a '|'-separated record. The fourth field is taken as
                     // the subject code.
                     this.subjectcode.Text = strReturn[3];

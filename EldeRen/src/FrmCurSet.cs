@@ -434,12 +434,12 @@ namespace EldeRen
         {
             // Taken before the row is added. The new row is assumed to land at the end, so with 5
             // rows it gets index 5 and becomes the current cell below.
-            int num = MainList.Rows.Count;
+            int newRowIndex = MainList.Rows.Count;
             DataRow dr = BaseClient.BaseOp.AddRow(MainList, Mytable, CyrivexLogic.TableNames.curTableName, CyrivexLogic.CurOperator.GetCurcode);
             // New currencies belong to the logged-in organization.
             dr[CyrivexLogic.CurOperator.GetOrgid] = BaseClient.BaseOp.Orgid;
             MainList.Focus();
-            MainList.CurrentCell=MainList[0, num];
+            MainList.CurrentCell=MainList[0, newRowIndex];
         }
 
         private void Btn_modify_Click(object sender, EventArgs e)

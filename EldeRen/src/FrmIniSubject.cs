@@ -201,9 +201,9 @@ namespace EldeRen
             if (filed == "subjectcode")
             {
                 string code = this.MainList["subjectcode", e.RowIndex].Value.ToString();
-                string str = PublicSelectSubject.SelectSubject(code);
+                string subjectRecord = PublicSelectSubject.SelectSubject(code);
 
-                this.SetSubject(str);
+                this.SetSubject(subjectRecord);
             }
         }
 

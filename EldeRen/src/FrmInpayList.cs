@@ -331,7 +331,7 @@ namespace EldeRen
             DataRow[] aRow = Mytable.Select("selec=1");
             if (aRow.Length > 0)
             {
-                int num = 0;
+                int processed = 0;
                 MyProgress.Progressbar(aRow.Length, true);
                 foreach (DataRow dr in aRow)
                 {
@@ -357,8 +357,8 @@ namespace EldeRen
                             dr[nameof(Auditing)] = newauing;
                         }
                     }
-                    num += 1;
-                    MyProgress.Position(num);
+                    processed += 1;
+                    MyProgress.Position(processed);
                     System.Windows.Forms.Application.DoEvents();
                 }
                 MyProgress.Progressbar(0, false);

@@ -80,13 +80,13 @@ namespace EldeRen
 
         private void Btn_Modify_Click(object sender, EventArgs e)
         {
-            long num = 0L;
+            long voucherId = 0L;
             if (this.MainList.Rows.Count > 0)
             {
                 // CurrentRow is assumed set whenever rows exist; VoucherID is a hidden column that
                 // carries the key of the voucher to edit.
-                num = long.Parse(this.MainList["VoucherID", this.MainList.CurrentRow.Index].Value.ToString());
-                FrmVoucher child = new FrmVoucher(num);
+                voucherId = long.Parse(this.MainList["VoucherID", this.MainList.CurrentRow.Index].Value.ToString());
+                FrmVoucher child = new FrmVoucher(voucherId);
                 child.Owner = this;
                 child.Show();
             }
