@@ -485,13 +485,13 @@ namespace EldeRen
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 dgvr.Cells[0].Value = "合计：";
                 string[] arr = arg_colname.Split(';');
-                foreach (string str in arr)
+                foreach (string colName in arr)
                 {
-                    if (str != "")
+                    if (colName != "")
                     {
                         // Compute runs after the empty row is added, which is fine because Sum
                         // ignores DBNull; for columns 10.00 and 5.50 the row shows 15.50.
-                        dgvr.Cells[str].Value = dt.Compute("Sum(" + str + ")", "");
+                        dgvr.Cells[colName].Value = dt.Compute("Sum(" + colName + ")", "");
                         Application.DoEvents();
                     }
                 }
@@ -514,11 +514,11 @@ namespace EldeRen
                 dgvr.DefaultCellStyle.BackColor = Color.WhiteSmoke;
                 dgvr.Cells[arg_index].Value = "合计：";
                 string[] arr = arg_colname.Split(';');
-                foreach (string str in arr)
+                foreach (string colName in arr)
                 {
-                    if (str != "")
+                    if (colName != "")
                     {
-                        dgvr.Cells[str].Value = dt.Compute("Sum(" + str + ")", "");
+                        dgvr.Cells[colName].Value = dt.Compute("Sum(" + colName + ")", "");
                         Application.DoEvents();
                     }
                 }

@@ -309,8 +309,8 @@ namespace EldeRen {
                 this.bankName.Items.Add(row[StringTable.Get(3974)]);
             }
             account = this.Logic.ReturnCs();
-            foreach (DataRow row2 in account.Rows) {
-                this.unit.Items.Add(row2[StringTable.Get(12)]);
+            foreach (DataRow csRow in account.Rows) {
+                this.unit.Items.Add(csRow[StringTable.Get(12)]);
             }
         }
     }
