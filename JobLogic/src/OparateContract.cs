@@ -1318,13 +1318,13 @@ namespace JobLogic
                 // 表头赋值
                 foreach (DataColumn Ndc in arg_tods.Tables[0].Columns)
                 {
-                    String str1 =Ndc.ColumnName;
-                    if (arg_fromds.Tables[0].Columns.Contains(str1))
+                    String colName =Ndc.ColumnName;
+                    if (arg_fromds.Tables[0].Columns.Contains(colName))
                     {
-                        string val =arg_fromds.Tables[0].Rows[0][str1].ToString();
+                        string val =arg_fromds.Tables[0].Rows[0][colName].ToString();
                         if (val != "")
                         {
-                            arg_tods.Tables[0].Rows[0][str1] = val;
+                            arg_tods.Tables[0].Rows[0][colName] = val;
                         }
                     }
                 }
@@ -1364,10 +1364,10 @@ namespace JobLogic
                     arg_tods.Tables[1].Rows.Add(Sr);
                     foreach (DataColumn Ndc in arg_tods.Tables[1].Columns)
                     {
-                        String str1 = Ndc.ColumnName;
-                        if (arg_fromds.Tables[1].Columns.Contains(str1))
+                        String colName = Ndc.ColumnName;
+                        if (arg_fromds.Tables[1].Columns.Contains(colName))
                         {
-                            Sr[str1] = Nrow[str1];
+                            Sr[colName] = Nrow[colName];
                         }
                     }
                     Dec = Convert.ToDecimal(Nrow["packs"]);
