@@ -141,7 +141,7 @@ namespace EldeRen
         {
             // Key value 16 is Shift; the hand cursor shows only while it is held and KeyUp puts
             // back the default.
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 GridList.Cursor = Cursors.Hand;
             }
@@ -149,7 +149,7 @@ namespace EldeRen
 
         private void GridList_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 GridList.Cursor = Cursors.Default;
             }

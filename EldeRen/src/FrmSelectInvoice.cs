@@ -396,7 +396,7 @@ namespace EldeRen
         }
         private void Txt_balanceamt_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Return)
             {
                 try
                 {
@@ -476,7 +476,7 @@ namespace EldeRen
         #region GridKeyDown
         private void GridList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 KeyShift = true;
                 GridList.Cursor = Cursors.Hand;
@@ -543,7 +543,7 @@ namespace EldeRen
         }
         private void GridList_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 KeyShift = false;
                 BgRow = -1;

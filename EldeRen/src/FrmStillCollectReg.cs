@@ -274,7 +274,7 @@ namespace EldeRen
       
         private void Txt_balanceamt_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13)//回车录入时
+            if (e.KeyCode == Keys.Return)//回车录入时
             {
                 try
                 {
@@ -308,7 +308,7 @@ namespace EldeRen
 
         private void GridList_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 KeyShift = true;
                 this.GridList.Cursor = Cursors.Hand;
@@ -373,7 +373,7 @@ namespace EldeRen
         }
         private void GridList_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 KeyShift = false;
                 this.GridList.Cursor = Cursors.Default;
