@@ -160,8 +160,7 @@ namespace JobLogic
         /// <returns></returns>
         public string isBillAudit(long arg_Contractid)
         {
-            string Usql = BaseOp.GetValu("select approved from ltl.sqcontract where contractid=" + arg_Contractid.ToString() + " ");
-            return Usql;
+            return BaseOp.GetValu("select approved from ltl.sqcontract where contractid=" + arg_Contractid.ToString() + " ");
         }
         /// <summary>
         /// 分段单和装卸单有无审核
@@ -175,8 +174,7 @@ namespace JobLogic
                     from ltl.sqcontract 
                     where contractid={0}";
             Usql = string.Format(Usql, arg_Contractid, arg_colname);
-            string Urt = BaseOp.GetValu(Usql);
-            return Urt;
+            return BaseOp.GetValu(Usql);
         }
         /// <summary>
         /// 预付款
@@ -185,8 +183,7 @@ namespace JobLogic
         /// <returns></returns>
         public string isPrePay(long arg_Contractid)
         {
-            string usql = BaseOp.GetValu("select prepay6 from ltl.sqcontract where contractid=" + arg_Contractid.ToString() + " ");
-            return usql;
+            return BaseOp.GetValu("select prepay6 from ltl.sqcontract where contractid=" + arg_Contractid.ToString() + " ");
         }
         /// <summary>
         /// 检查是否出库
@@ -360,8 +357,7 @@ namespace JobLogic
             string Usql = @"select ltl.if_ceofclearexists(contractid) as ceofstate, * 
                             from ltl.sqcontract 
                             where contracttype=" + arg_Contracttype + "  " + CreateWhere(Arg_where) + " ";
-            DataSet ds = BaseOp.PageView("jcserv1", "contractid", "sqcontract", Usql, arg_PageIndex, arg_PageSize, order);
-            return ds;
+            return BaseOp.PageView("jcserv1", "contractid", "sqcontract", Usql, arg_PageIndex, arg_PageSize, order);
         }
         /// <summary>
         /// 提示用列表
@@ -375,8 +371,7 @@ namespace JobLogic
             string Usql = @"select ltl.if_ceofclearexists(contractid) as ceofstate, * 
                             from ltl.sqcontract 
                             where contracttype=" + arg_Contracttype + "  " + CreateWhere(Arg_where);
-            DataSet ds = BaseOp.PageView("jc_contract", "contractid", "*", Usql, arg_PageIndex, arg_PageSize, "");
-            return ds;
+            return BaseOp.PageView("jc_contract", "contractid", "*", Usql, arg_PageIndex, arg_PageSize, "");
         }
 
         /// <summary>
@@ -1127,8 +1122,7 @@ namespace JobLogic
         /// <returns></returns>
         public string isAuditing(long arg_Contractid)
         {
-            string Usql = BaseOp.GetValu("select auditingstatus from jcserv1.sqcontract where contractid=" + arg_Contractid.ToString() + " ");
-            return Usql;
+            return BaseOp.GetValu("select auditingstatus from jcserv1.sqcontract where contractid=" + arg_Contractid.ToString() + " ");
         }
 
         /// <summary>
@@ -1161,8 +1155,7 @@ namespace JobLogic
                     left join jc_cs  as c3 on m.consigneeregno=c3.csregno
                     where  m.csregno =" + BaseClient.BaseOp.Userid.ToString() + @" and (m.auditingstatus=2 or m.auditingstatus=3) 
                     and m.isvoid !=1 order by m.contractid DESC";
-            DataTable Uds = BaseOp.GetDt(Usql);
-            return Uds;
+            return BaseOp.GetDt(Usql);
         }
         /// <summary>
         /// 获取仓库货物信息
@@ -1234,8 +1227,7 @@ namespace JobLogic
                                     '' as cname,'' as serialno, '1.0' as measure,'0' as v_packqty1,'0' as packages_1,estimatevalues as expense_upper_limit  from jc_store where orgid={0} and pdsno in  ({1}) and delmark =1 order by instoreid asc";
             Usql = string.Format(Usql, BaseOp.Orgid, Arg_pdno);
 
-            DataTable Uds = BaseOp.GetDt(Usql);
-            return Uds;
+            return BaseOp.GetDt(Usql);
         }
 
         ///<summary>
