@@ -629,7 +629,7 @@ namespace EldeRen
         private void FrmSelectCollectReg_Load(object sender, System.EventArgs e)
         {
             DataTable opTable = BaseOp.CodeView("收款类型").ToTable();
-            Txt_Collecttype.Dt = (DataTable)opTable;
+            Txt_Collecttype.Dt = opTable;
             // An empty filter loads every receipt of the customer when the dialog opens.
             this.BeginWork("");
         }
