@@ -60,7 +60,7 @@ namespace Tests.MyControls
             }
             catch (System.Reflection.TargetInvocationException e) when (e.InnerException.StackTrace.Contains("BaseOp.Exchangerate"))
             {
-                // GetCsInfo ends in BaseOp.Exchangerate, after the customer's columns are in the bill (issue 22)
+                // GetCsInfo ends in BaseOp.Exchangerate, after the customer's columns are in the bill
             }
             DataSet set = (DataSet)MasterForms.Field(bill, "MySet");
             list.Dispose();

@@ -15,7 +15,7 @@ namespace Tests.Setting
     /// must-input items, the file list, the user picker), through the forms' own handlers.
     /// </summary>
     [TestFixture]
-    public class SettingIssueTests
+    public class SettingPagesTests
     {
         private static readonly string Stamp = DateTime.Now.ToString("HHmmssfff");
 
@@ -58,7 +58,7 @@ namespace Tests.Setting
                 Assert.That(grid.Rows.Count, Is.EqualTo(0));
             });
             Assert.That(problems, Is.Empty);
-            // the row leaves the table through BaseOp.DeleteRow (Mono's Rows.RemoveAt is mended under issue 23)
+            // the row leaves the table through BaseOp.DeleteRow (Mono's Rows.RemoveAt is worked around by MonoBinding.RemoveAt)
             Assert.That(BaseOp.GetDtP("select GroupID from UserGroup where GroupName=@n", new[] { "n" }, new[] { name }).Rows.Count, Is.EqualTo(0));
         }
 
