@@ -508,7 +508,7 @@ namespace BaseClient
                 i = arg_dgv.CurrentRow.Index;
             }
 
-            DataRow dataRow = (DataRow)arg_table.NewRow();
+            DataRow dataRow = arg_table.NewRow();
             dataRow[keyname] = GetTableId(tablename);
             dataRow["isnew"] = "0";
             Int32 k = 0;
@@ -530,7 +530,7 @@ namespace BaseClient
         {
             int j = arg_dgv.Rows.Count;
 
-            DataRow dataRow = (DataRow)arg_table.NewRow();
+            DataRow dataRow = arg_table.NewRow();
             dataRow[keyname] = GetTableId(tablename);
             dataRow["isnew"] = "0";
 
@@ -542,7 +542,7 @@ namespace BaseClient
 
         public static DataRow AddRow(DataTable arg_table, string tablename, string keyname)
         {
-            DataRow dataRow = (DataRow)arg_table.NewRow();
+            DataRow dataRow = arg_table.NewRow();
             dataRow[keyname] = GetTableId(tablename);
             dataRow["isnew"] = "0";
             arg_table.Rows.Add(dataRow);
@@ -551,7 +551,7 @@ namespace BaseClient
         //特殊行
         public static DataRow InsertRow(DataGridView arg_dgv, DataTable arg_table, string tablename, string keyname, bool arg_bool)
         {
-            DataRow dataRow = (DataRow)arg_table.NewRow();
+            DataRow dataRow = arg_table.NewRow();
             dataRow[keyname] = GetTableId(tablename);
             dataRow["isnew"] = "0";
             arg_table.Rows.InsertAt(dataRow, 1);
@@ -560,7 +560,7 @@ namespace BaseClient
 
         public static DataRow AddRow(DataGridView arg_dgv, DataTable arg_table, string tablename, string keyname, bool arg_bool)
         {
-            DataRow dataRow = (DataRow)arg_table.NewRow();
+            DataRow dataRow = arg_table.NewRow();
             dataRow[keyname] = GetTableId(tablename);
             dataRow["isnew"] = "0";
             arg_table.Rows.Add(dataRow);

@@ -47,7 +47,7 @@ namespace BaseClient
             this.AutoScaleDimensions = new SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.Transparent;
-            this.Controls.Add((Control)this.pic_selectcs_size);
+            this.Controls.Add(this.pic_selectcs_size);
             this.Name = nameof(UserPicButtonNotsize);
             this.Size = new Size(21, 22);
             ((ISupportInitialize)this.pic_selectcs_size).EndInit();

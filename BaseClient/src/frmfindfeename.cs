@@ -177,13 +177,13 @@ namespace BaseClient
 
 
            // 切换选择CHECK状态
-            string ColumNameTmp = ((DataGridView)MainList).Columns[e.ColumnIndex].Name.ToLower();
+            string ColumNameTmp = MainList.Columns[e.ColumnIndex].Name.ToLower();
             // In single-select mode the previously ticked row is cleared before the new row is
             // remembered, so at most one row stays ticked. OldRow is -1 until a row is ticked.
             if (ColumNameTmp == "number" && is_MulSelect== "0")
             {
                 if (OldRow >= 0)
-                    ((DataGridView)MainList)["number", OldRow].Value = "0";
+                    MainList["number", OldRow].Value = "0";
               
 
                 OldRow = e.RowIndex;
@@ -222,7 +222,7 @@ namespace BaseClient
         {
             if (MainList.CurrentRow == null) return;
 
-            int Rowno = ((DataGridView)MainList).CurrentRow.Index;
+            int Rowno = MainList.CurrentRow.Index;
             if (Rowno < 0) return;
             DataRow[] Tmprow;
             // Double-click ticks the current row only when nothing is ticked yet, so an existing
@@ -230,7 +230,7 @@ namespace BaseClient
             Tmprow = Mytable.Select("Number=1 ");
             if (Tmprow.Length == 0)
             {
-                ((DataGridView)MainList).Rows[Rowno].Cells["Number"].Value = 1;
+                MainList.Rows[Rowno].Cells["Number"].Value = 1;
             }
             Btn_Ok_Click(sender, e);
         }
@@ -272,7 +272,7 @@ namespace BaseClient
             {
                if (MainList.CurrentRow == null) return;
 
-            int Rowno = ((DataGridView)MainList).CurrentRow.Index;
+            int Rowno = MainList.CurrentRow.Index;
             if (Rowno < 0) return;
             DataRow[] Tmprow;
             // Enter works like double-click: the current row is ticked only if no row is ticked,
@@ -280,7 +280,7 @@ namespace BaseClient
             Tmprow = Mytable.Select("Number=1 ");
             if (Tmprow.Length == 0 )
             {
-                ((DataGridView)MainList).Rows[Rowno].Cells["number"].Value = 1;
+                MainList.Rows[Rowno].Cells["number"].Value = 1;
             }
             Btn_Ok_Click(sender, e);
             }
