@@ -246,7 +246,7 @@ namespace MyControls
           string s = this[col, row].FormattedValue.ToString();
 
           // The second argument keeps the text on the clipboard after the application exits.
-          System.Windows.Forms.Clipboard.SetDataObject((object)s, true);//写入剪切板
+          System.Windows.Forms.Clipboard.SetDataObject(s, true);//写入剪切板
 
           IDataObject data = System.Windows.Forms.Clipboard.GetDataObject();//读取剪切板的内容
 
@@ -275,7 +275,7 @@ namespace MyControls
 
           string s = this[col, row].FormattedValue.ToString();
 
-          System.Windows.Forms.Clipboard.SetDataObject((object)s, true);//写入剪切板
+          System.Windows.Forms.Clipboard.SetDataObject(s, true);//写入剪切板
 
           IDataObject data = System.Windows.Forms.Clipboard.GetDataObject();//读取剪切板的内容
 
