@@ -298,21 +298,21 @@ namespace BaseClient
             // Empty entries are dropped, so "A;;B" yields two numbers. Types pair with numbers by
             // position: extra types are ignored, and a number without a type keeps a null
             // tanktype.
-            string[] array = truckno.Text.Split(";".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-            string[] array2 = trucktype.Text.Split(";".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
-            int num = 0;
-            string[] array3 = array;
-            foreach (string text in array3)
+            string[] truckNumbers = truckno.Text.Split(";".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+            string[] tankTypes = trucktype.Text.Split(";".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+            int position = 0;
+            string[] array3 = truckNumbers;
+            foreach (string truckNumber in array3)
             {
-                num++;
+                position++;
                 DataRow dataRow = TruckTable.NewRow();
                 TruckTable.Rows.Add(dataRow);
                 Dgv.Focus();
                 Dgv.CurrentCell = Dgv[0, 0];
-                dataRow["truckno"] = text;
-                if (num <= array2.Length)
+                dataRow["truckno"] = truckNumber;
+                if (position <= tankTypes.Length)
                 {
-                    dataRow["tanktype"] = array2[num - 1];
+                    dataRow["tanktype"] = tankTypes[position - 1];
                 }
             }
             int rowCount = Dgv.Rows.Count;
@@ -320,11 +320,11 @@ namespace BaseClient
             {
                 // Pads with blank rows up to the stated count. For example, a count of 3 with two
                 // numbers adds one blank row.
-                int num2 = truckcount - rowCount;
-                for (int j = 0; j < num2; j++)
+                int paddingRows = truckcount - rowCount;
+                for (int j = 0; j < paddingRows; j++)
                 {
-                    DataRow dataRow2 = TruckTable.NewRow();
-                    TruckTable.Rows.Add(dataRow2);
+                    DataRow blankRow = TruckTable.NewRow();
+                    TruckTable.Rows.Add(blankRow);
                 }
                 Dgv.Focus();
                 if (rowCount > 0)
@@ -359,12 +359,12 @@ namespace BaseClient
             // Assumes CurrentRow is set whenever at least one row exists.
             if (Dgv.Rows.Count > 0)
             {
-                string text = ((Dgv[0, Dgv.CurrentRow.Index].Value != null) ? Dgv[0, Dgv.CurrentRow.Index].Value.ToString() : "");
+                string truckNumber = ((Dgv[0, Dgv.CurrentRow.Index].Value != null) ? Dgv[0, Dgv.CurrentRow.Index].Value.ToString() : "");
                 string arg_oldtanktype = ((Dgv[1, Dgv.CurrentRow.Index].Value != null) ? Dgv[1, Dgv.CurrentRow.Index].Value.ToString() : "");
                 // Before the row goes, detail rows linked to this number have their s_truckno
                 // cleared and their s_tanktype blanked.
-                SetTruckno(text, "");
-                Settanktype(arg_oldtanktype, "", text);
+                SetTruckno(truckNumber, "");
+                Settanktype(arg_oldtanktype, "", truckNumber);
                 Dgv.Rows.RemoveAt(Dgv.CurrentRow.Index);
             }
         }
@@ -375,14 +375,14 @@ namespace BaseClient
         /// </summary>
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
-            string text = "";
-            string text2 = "";
+            string truckNumbers = "";
+            string tankTypes = "";
             for (int i = 0; i < Dgv.Rows.Count; i++)
             {
-                string text3 = ((Dgv[0, i].Value != null) ? Dgv[0, i].Value.ToString() : "");
-                if (text3.Trim() != "")
+                string truckNumber = ((Dgv[0, i].Value != null) ? Dgv[0, i].Value.ToString() : "");
+                if (truckNumber.Trim() != "")
                 {
-                    if (!IsRight(text3))
+                    if (!IsRight(truckNumber))
                     {
                         Lbl_Tip.Text = "trucktype値格式错误";
                         Lbl_Tip.Visible = true;
@@ -390,14 +390,14 @@ namespace BaseClient
                         Dgv.CurrentCell = Dgv[0, i];
                         return;
                     }
-                    if (text == "")
+                    if (truckNumbers == "")
                     {
-                        text = text3;
+                        truckNumbers = truckNumber;
                     }
                     else
                     {
                         // Joined with ";" so SetSpec can split it again on the next open.
-                        text = text + ";" + text3;
+                        truckNumbers = truckNumbers + ";" + truckNumber;
                     }
                 }
                 else
@@ -408,16 +408,16 @@ namespace BaseClient
                     Dgv.CurrentCell = Dgv[0, i];
                     return;
                 }
-                string text4 = ((Dgv[1, i].Value != null) ? Dgv[1, i].Value.ToString() : "");
-                if (text4.Trim() != "")
+                string tankType = ((Dgv[1, i].Value != null) ? Dgv[1, i].Value.ToString() : "");
+                if (tankType.Trim() != "")
                 {
-                    if (text2 == "")
+                    if (tankTypes == "")
                     {
-                        text2 = text4;
+                        tankTypes = tankType;
                     }
                     else
                     {
-                        text2 = text2 + ";" + text4;
+                        tankTypes = tankTypes + ";" + tankType;
                     }
                 }
                 else
@@ -430,8 +430,8 @@ namespace BaseClient
                 }
             }
             // Maindt must hold at least one row, and only its first row receives the lists.
-            Maindt.Rows[0]["truckno"] = text;
-            Maindt.Rows[0]["tanktype"] = text2;
+            Maindt.Rows[0]["truckno"] = truckNumbers;
+            Maindt.Rows[0]["tanktype"] = tankTypes;
             // cartot is the grid row count. Because every row passed validation, this equals the
             // number of joined entries.
             Maindt.Rows[0]["cartot"] = Dgv.Rows.Count;
@@ -442,14 +442,14 @@ namespace BaseClient
 
         private void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            string text = Dgv.Columns[e.ColumnIndex].Name;
-            if (text == "Dgvtruckno")
+            string columnName = Dgv.Columns[e.ColumnIndex].Name;
+            if (columnName == "Dgvtruckno")
             {
                 Lbl_Tip.Visible = false;
-                string text2 = ((Dgv[0, e.RowIndex].Value != null) ? Dgv[0, e.RowIndex].Value.ToString() : "");
+                string newTruckNumber = ((Dgv[0, e.RowIndex].Value != null) ? Dgv[0, e.RowIndex].Value.ToString() : "");
                 // The value is stored uppercase, but the text passed to SetTruckno below is as
                 // typed.
-                Dgv[0, e.RowIndex].Value = text2.ToUpper();
+                Dgv[0, e.RowIndex].Value = newTruckNumber.ToUpper();
                 DataRow row = ((DataRowView)Dgv.Rows[Dgv.CurrentRow.Index].DataBoundItem).Row;
                 string arg_oldtruckno;
                 try
@@ -466,10 +466,10 @@ namespace BaseClient
                 }
                 if (arg_oldtruckno != "")
                 {
-                    SetTruckno(arg_oldtruckno, text2);
+                    SetTruckno(arg_oldtruckno, newTruckNumber);
                 }
             }
-            if (!(text == "Dgvtanktype"))
+            if (!(columnName == "Dgvtanktype"))
             {
                 return;
             }
@@ -488,9 +488,9 @@ namespace BaseClient
             {
                 // The truck number is read from the current cell and not from Original. A renamed
                 // truck is therefore matched by its new number in s_truckno.
-                string text3 = ((Dgv[1, e.RowIndex].Value != null) ? Dgv[1, e.RowIndex].Value.ToString() : "");
-                string text4 = ((Dgv[0, e.RowIndex].Value != null) ? Dgv[0, e.RowIndex].Value.ToString() : "");
-                Settanktype(arg_oldtanktype, text3, text4);
+                string newTankType = ((Dgv[1, e.RowIndex].Value != null) ? Dgv[1, e.RowIndex].Value.ToString() : "");
+                string truckNumber = ((Dgv[0, e.RowIndex].Value != null) ? Dgv[0, e.RowIndex].Value.ToString() : "");
+                Settanktype(arg_oldtanktype, newTankType, truckNumber);
             }
         }
 
@@ -498,10 +498,10 @@ namespace BaseClient
         {
             // Quotes are doubled so the value is a valid literal in the DataTable filter
             // expression.
-            DataRow[] array = Pdtable.Select("ctnno='" + (arg_oldtruckno ?? "").Replace("'", "''") + "'");
-            if (array.Length > 0)
+            DataRow[] linkedRows = Pdtable.Select("ctnno='" + (arg_oldtruckno ?? "").Replace("'", "''") + "'");
+            if (linkedRows.Length > 0)
             {
-                DataRow[] array2 = array;
+                DataRow[] array2 = linkedRows;
                 foreach (DataRow dataRow in array2)
                 {
                     dataRow["s_truckno"] = arg_newtruckno;
@@ -514,10 +514,10 @@ namespace BaseClient
             arg_oldtanktype = arg_oldtanktype.Replace("'", "''");
             // DataColumn expressions index SUBSTRING from 1, so this compares the fifth character
             // of contno. Only detail rows whose s_truckno equals this truck number are touched.
-            DataRow[] array = Pdtable.Select("SUBSTRING(contno,5,1)='" + arg_oldtanktype + "' and s_truckno='" + (arg_truckno ?? "").Replace("'", "''") + "'");
-            if (array.Length > 0)
+            DataRow[] linkedRows = Pdtable.Select("SUBSTRING(contno,5,1)='" + arg_oldtanktype + "' and s_truckno='" + (arg_truckno ?? "").Replace("'", "''") + "'");
+            if (linkedRows.Length > 0)
             {
-                DataRow[] array2 = array;
+                DataRow[] array2 = linkedRows;
                 foreach (DataRow dataRow in array2)
                 {
                     dataRow["s_tanktype"] = arg_newtanktype;
