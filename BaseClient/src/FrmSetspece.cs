@@ -301,8 +301,7 @@ namespace BaseClient
             string[] truckNumbers = truckno.Text.Split(";".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             string[] tankTypes = trucktype.Text.Split(";".ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             int position = 0;
-            string[] array3 = truckNumbers;
-            foreach (string truckNumber in array3)
+            foreach (string truckNumber in truckNumbers)
             {
                 position++;
                 DataRow dataRow = TruckTable.NewRow();
@@ -501,8 +500,7 @@ namespace BaseClient
             DataRow[] linkedRows = Pdtable.Select("ctnno='" + (arg_oldtruckno ?? "").Replace("'", "''") + "'");
             if (linkedRows.Length > 0)
             {
-                DataRow[] array2 = linkedRows;
-                foreach (DataRow dataRow in array2)
+                foreach (DataRow dataRow in linkedRows)
                 {
                     dataRow["s_truckno"] = arg_newtruckno;
                 }
@@ -517,8 +515,7 @@ namespace BaseClient
             DataRow[] linkedRows = Pdtable.Select("SUBSTRING(contno,5,1)='" + arg_oldtanktype + "' and s_truckno='" + (arg_truckno ?? "").Replace("'", "''") + "'");
             if (linkedRows.Length > 0)
             {
-                DataRow[] array2 = linkedRows;
-                foreach (DataRow dataRow in array2)
+                foreach (DataRow dataRow in linkedRows)
                 {
                     dataRow["s_tanktype"] = arg_newtanktype;
                 }
