@@ -168,14 +168,14 @@ namespace MyControls
                 dgv.Columns.Clear();
                 dgv.AutoGenerateColumns = false;
                 // 第一列较窄（编码），后两列较宽（名称）
-                int num = 0;
-                foreach (string text in this.displayField.Split(','))
+                int position = 0;
+                foreach (string columnName in this.displayField.Split(','))
                 {
-                    num++;
+                    position++;
                     DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
-                    column.Name = text;
-                    column.DataPropertyName = text;
-                    column.FillWeight = num == 1 ? 30f : (num <= 3 ? 60f : 100f);
+                    column.Name = columnName;
+                    column.DataPropertyName = columnName;
+                    column.FillWeight = position == 1 ? 30f : (position <= 3 ? 60f : 100f);
                     dgv.Columns.Add(column);
                 }
                 this.view = new DataView(value);
@@ -190,7 +190,7 @@ namespace MyControls
         private string GetRowFilterString(string arg_text)
         {
             string value = arg_text.Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]");
-            string text = "";
+            string filter = "";
             foreach (string col in this.setFilterCol.Split(','))
             {
                 string name = col.Trim();
@@ -199,11 +199,11 @@ namespace MyControls
                 string field = this.dt.Columns[name].DataType == typeof(string)
                     ? "[" + name + "]"
                     : "Convert([" + name + "], 'System.String')";
-                if (text.Length > 0)
-                    text += " or ";
-                text += field + " like '%" + value + "%'";
+                if (filter.Length > 0)
+                    filter += " or ";
+                filter += field + " like '%" + value + "%'";
             }
-            return text;
+            return filter;
         }
 
         private void Dgv_MouseClick(object sender, MouseEventArgs e)

@@ -150,26 +150,26 @@ namespace MyControls
                     // DisplayField is read only here, so it must be set before Dt. The first
                     // column gets weight 30, the second and third 60, and later columns keep the
                     // default.
-                    string[] array = this.displayField.Split(',');
-					int num = 0;
-					string[] array2 = array;
+                    string[] displayColumns = this.displayField.Split(',');
+					int position = 0;
+					string[] array2 = displayColumns;
 					for (int i = 0; i < array2.Length; i++)
 					{
-						string text = array2[i];
-						num++;
+						string columnName = array2[i];
+						position++;
 						DataGridViewTextBoxColumn dataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
-						dataGridViewTextBoxColumn.Name = text;
-						dataGridViewTextBoxColumn.DataPropertyName = text;
+						dataGridViewTextBoxColumn.Name = columnName;
+						dataGridViewTextBoxColumn.DataPropertyName = columnName;
 						this._LookupContext.Dgv.Columns.Add(dataGridViewTextBoxColumn);
-						if (num == 1)
+						if (position == 1)
 						{
 							dataGridViewTextBoxColumn.FillWeight = 30f;
 						}
-						if (num == 2)
+						if (position == 2)
 						{
 							dataGridViewTextBoxColumn.FillWeight = 60f;
 						}
-						if (num == 3)
+						if (position == 3)
 						{
 							dataGridViewTextBoxColumn.FillWeight = 60f;
 						}
@@ -202,8 +202,8 @@ namespace MyControls
 		public event MyComTextBox.AfterSelectorEventHandler AfterSelector;
         private string GetRowFilterString(string arg_text)
         {
-            string text = "";
-            string[] array = this.setFilterCol.Split(new char[]
+            string filter = "";
+            string[] filterColumns = this.setFilterCol.Split(new char[]
 				{
 					','
 				});
@@ -222,22 +222,22 @@ namespace MyControls
                 }
             }
             arg_text = escaped;
-            string[] array2 = array;
+            string[] array2 = filterColumns;
             for (int i = 0; i < array2.Length; i++)
             {
-                string str = array2[i];
-                text = text + str + " like '%" + arg_text + "%' or ";
+                string columnName = array2[i];
+                filter = filter + columnName + " like '%" + arg_text + "%' or ";
             }
             // TrimEnd strips trailing 'o' and 'r' characters, not the word "or". It stops
             // correctly only because a quote always comes before the final " or". Example: columns
             // "CODE,CNAME" and text "ab" give "CODE like '%ab%' or CNAME like '%ab%'".
-            text = text.Trim().TrimEnd("or".ToCharArray());
-            return text;
+            filter = filter.Trim().TrimEnd("or".ToCharArray());
+            return filter;
         }
         private string GetRowFilterString()
         {
-            string text = base.Text.Replace("'", "''");
-            return this.setcolName + "='" + text + "'";
+            string quotedText = base.Text.Replace("'", "''");
+            return this.setcolName + "='" + quotedText + "'";
         }
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
@@ -266,18 +266,18 @@ namespace MyControls
 		}
 		private void ShowPop()
 		{
-			int num = 0;
+			int popupHeight = 0;
 			if (this._LookupContext.Dgv.Rows.Count <= 6)
 			{
 				// 21 pixels per row plus 6, e.g. 4 rows give 90. Above 6 rows the height is fixed
 				// at 136.
-				num = this._LookupContext.Dgv.Rows.Count * 21 + 6;
+				popupHeight = this._LookupContext.Dgv.Rows.Count * 21 + 6;
 			}
 			else
 			{
-				num = 136;
+				popupHeight = 136;
 			}
-			this._LookupContext.Size = new Size(this._LookupContext.Size.Width, num);
+			this._LookupContext.Size = new Size(this._LookupContext.Size.Width, popupHeight);
 			this._PopupControlHost.Show(this);
 			this.IsOpen = true;
 		}
