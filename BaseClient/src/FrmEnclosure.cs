@@ -593,7 +593,7 @@ namespace BaseClient
 
         private void Btn_Down_Click(object sender, EventArgs e)
         {
-            int num = 0;
+            int checkedCount = 0;
             if (this.GridList.Rows.Count > 0)
             {
                 for (int i = 0; i < this.GridList.Rows.Count; i++)
@@ -602,10 +602,10 @@ namespace BaseClient
                     // check boxes again itself.
                     if (this.GridList["selec", i].Value.ToString() == "1")
                     {
-                        num++;
+                        checkedCount++;
                     }
                 }
-                if (num == 0)
+                if (checkedCount == 0)
                 {
                     BaseOp.Msg("请先选择需要下载的文件");
                 }
@@ -740,7 +740,7 @@ namespace BaseClient
         /// </summary>
         private bool IsFileInUse(string fileName)
         {
-            bool flag = true;
+            bool inUse = true;
             if (File.Exists(fileName))
             {
                 FileStream stream = null;
@@ -749,7 +749,7 @@ namespace BaseClient
                     // Opening with the default share mode fails while another process has the file
                     // open, which is the test; the stream is closed at once.
                     stream = new FileStream(fileName, FileMode.Open);
-                    flag = false;
+                    inUse = false;
                 }
                 catch (Exception exception)
                 {
@@ -762,7 +762,7 @@ namespace BaseClient
                         stream.Close();
                     }
                 }
-                return flag;
+                return inUse;
             }
             return false;
         }

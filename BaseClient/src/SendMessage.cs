@@ -105,11 +105,11 @@ namespace BaseClient
             // must check SelectRow for null.
             if (this.MainList.RowCount > 0)
             {
-                int num = 0;
-                num = this.MainList.CurrentRow.Index;
+                int rowIndex = 0;
+                rowIndex = this.MainList.CurrentRow.Index;
                 // The grid is bound to a DataTable, so each row item is a DataRowView. Its Row is
                 // the underlying table row, even when a filter is active.
-                this.SelectRow = ((DataRowView)this.MainList.Rows[num].DataBoundItem).Row;
+                this.SelectRow = ((DataRowView)this.MainList.Rows[rowIndex].DataBoundItem).Row;
             }
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
@@ -449,19 +449,19 @@ namespace BaseClient
 
             string filterText = EscapeFilterValue(this.txt_pdno.Text);
 
-            string[] array = new string[5];
+            string[] filterParts = new string[5];
 
-            array[0] = "CONVERT(id,System.String) like '%";
+            filterParts[0] = "CONVERT(id,System.String) like '%";
 
-            array[1] = filterText;
+            filterParts[1] = filterText;
 
-            array[2] = "%' or PINYIN like '%";
+            filterParts[2] = "%' or PINYIN like '%";
 
-            array[3] = filterText;
+            filterParts[3] = filterText;
 
-            array[4] = "%' ";
+            filterParts[4] = "%' ";
 
-            defaultView.RowFilter = string.Concat(array);
+            defaultView.RowFilter = string.Concat(filterParts);
         }
 
         /// <summary>
