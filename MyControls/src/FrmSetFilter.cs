@@ -807,16 +807,14 @@ namespace MyControls
         private bool isNum(string arg_data)
         {
             double data = 0;
-            bool result = double.TryParse(arg_data, out data);
-            return result;
+            return double.TryParse(arg_data, out data);
         }
 
         private bool isDatetime(string arg_data)
         {
             // The initial value is always overwritten by TryParse; only its success flag is used.
             DateTime data = DateTime.Parse("2018-1-1");
-            bool result = DateTime.TryParse(arg_data, out data);
-            return result;
+            return DateTime.TryParse(arg_data, out data);
         }
 
         private void MainList_CellEnter(object sender, DataGridViewCellEventArgs e)
