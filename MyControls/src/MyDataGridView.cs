@@ -662,7 +662,7 @@ namespace MyControls
                 e.Handled = true;
             }
             // Key code 16 holds the shift-range mode that OnCellClick reads.
-            if (e.KeyValue == 16)
+            if (e.KeyValue == (int)Keys.ShiftKey)
             {
                 KeyShift = true;
                 this.Cursor = Cursors.Hand;
@@ -673,7 +673,7 @@ namespace MyControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnKeyUp(KeyEventArgs e)
         {
-            if (e.KeyValue == 16)
+            if (e.KeyValue == (int)Keys.ShiftKey)
             {
                 KeyShift = false;
                 // Releasing the key clears the anchor, so the next shift-click starts a new range.

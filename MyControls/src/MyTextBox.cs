@@ -23,7 +23,7 @@ namespace MyControls
             if (number && !this.ReadOnly)
             {
                 // 退格和回车照常；负号只能在最前面且只有一个；小数点只有一个
-                if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8 && e.KeyChar != 13 && e.KeyChar != '-' && e.KeyChar != '.')
+                if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back && e.KeyChar != (char)Keys.Enter && e.KeyChar != '-' && e.KeyChar != '.')
                     e.Handled = true;
                 if (e.KeyChar == '-' && (this.SelectionStart != 0 || this.Text.IndexOf('-') >= 0))
                     e.Handled = true;

@@ -114,7 +114,7 @@ namespace MyControls
             if (e.KeyChar < '0' || e.KeyChar > '9')
             {
                 // Backspace (8) and Enter (13) pass so editing and Enter keep working.
-                if (e.KeyChar != 8 && e.KeyChar != 13 && e.KeyChar != '-' && e.KeyChar != '.')
+                if (e.KeyChar != (char)Keys.Back && e.KeyChar != (char)Keys.Enter && e.KeyChar != '-' && e.KeyChar != '.')
                 {
                     e.Handled = true;
                 }
