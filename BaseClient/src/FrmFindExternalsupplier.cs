@@ -119,7 +119,7 @@ namespace BaseClient
             {
                 this.FrmMessage = new FrmMessage();
                 this.FrmMessage.Show();
-                this.FrmMessage.Owner = (FrmBase)this;
+                this.FrmMessage.Owner = this;
                 this.MyWork.RunWorkerAsync(Arg_where);
                 this.MyWork.WorkerReportsProgress = true;
             }
