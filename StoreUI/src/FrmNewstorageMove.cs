@@ -157,20 +157,20 @@ namespace StoreUI
 
 		private void DataBinds()
 		{
-			((Control)this.checkdatetime).DataBindings.Clear();
-			((Control)this.checkdatetime).DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5268), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1174), false));
-			((Control)this.creater).DataBindings.Clear();
-			((Control)this.creater).DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1272), false));
-			((Control)this.memo).DataBindings.Clear();
-			((Control)this.memo).DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1300), false));
-			((Control)this.whsname).DataBindings.Clear();
-			((Control)this.whsname).DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1216), false));
-			((Control)this.billno).DataBindings.Clear();
-			((Control)this.billno).DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1146), false));
-			((Control)this.Oparater).DataBindings.Clear();
-			((Control)this.Oparater).DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1242), false));
-			((Control)this.csname).DataBindings.Clear();
-			((Control)this.csname).DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122), false));
+			this.checkdatetime.DataBindings.Clear();
+			this.checkdatetime.DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5268), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1174), false));
+			this.creater.DataBindings.Clear();
+			this.creater.DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1272), false));
+			this.memo.DataBindings.Clear();
+			this.memo.DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1300), false));
+			this.whsname.DataBindings.Clear();
+			this.whsname.DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1216), false));
+			this.billno.DataBindings.Clear();
+			this.billno.DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1146), false));
+			this.Oparater.DataBindings.Clear();
+			this.Oparater.DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1242), false));
+			this.csname.DataBindings.Clear();
+			this.csname.DataBindings.Add(new Binding(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294), this.MySet.Tables[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122), false));
 			this.MyBinding = this.BindingContext[this.MySet.Tables[0]];
 		}
 
@@ -202,7 +202,7 @@ namespace StoreUI
 			// Attached in Load rather than in the constructor, so the column writes made while the
 			// DataSet is being built do not mark the form as changed.
 			this.MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(this.Frm_ColumnChanged);
-			((ContainerControl)this).ActiveControl = (Control)this.csname;
+			this.ActiveControl = this.csname;
 			this.IniDDW();
 			this.SetReadonlyCs();
 		}
@@ -213,10 +213,10 @@ namespace StoreUI
 		/// </summary>
 		private void SetReadonlyCs()
 		{
-			if (((Control)this.csname).Text != "")
+			if (this.csname.Text != "")
 			{
 				((TextBoxBase)this.csname).ReadOnly = true;
-				((Control)this.Btn_FindCsno).Enabled = false;
+				this.Btn_FindCsno.Enabled = false;
 			}
 		}
 
@@ -236,7 +236,7 @@ namespace StoreUI
 				if (num2 <= 0m)
 				{
 					BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80432));
-					((ContainerControl)this).ActiveControl = (Control)this.MainList;
+					this.ActiveControl = this.MainList;
 					this.MainList.CurrentCell = this.MainList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23624), i];
 					return;
 				}
@@ -244,7 +244,7 @@ namespace StoreUI
 				if (num2 > num)
 				{
 					BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80452));
-					((ContainerControl)this).ActiveControl = (Control)this.MainList;
+					this.ActiveControl = this.MainList;
 					this.MainList.CurrentCell = this.MainList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23624), i];
 					return;
 				}
@@ -253,7 +253,7 @@ namespace StoreUI
 				if (text == "")
 				{
 					BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(58502));
-					((ContainerControl)this).ActiveControl = (Control)this.MainList;
+					this.ActiveControl = this.MainList;
 					this.MainList.CurrentCell = this.MainList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23602), i];
 					return;
 				}
@@ -262,7 +262,7 @@ namespace StoreUI
 				if (text == strA)
 				{
 					BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(58540));
-					((ContainerControl)this).ActiveControl = (Control)this.MainList;
+					this.ActiveControl = this.MainList;
 					this.MainList.CurrentCell = this.MainList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23602), i];
 					return;
 				}
@@ -270,23 +270,23 @@ namespace StoreUI
 			// The duplicate check runs only when the bill number column has changed since load or
 			// since the last good save, so an unchanged number on a stored record is not counted
 			// against itself.
-			if (this.BillNoChanged && this.Logic.IfExist(((Control)this.billno).Text) > 0)
+			if (this.BillNoChanged && this.Logic.IfExist(this.billno.Text) > 0)
 			{
 				BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(13302));
-				((ContainerControl)this).ActiveControl = (Control)this.billno;
+				this.ActiveControl = this.billno;
 			}
 			else
 			{
 				// An empty bill number gets one generated just before saving. It is written to the
 				// row directly, so BillNoChanged is raised and the duplicate check runs on the
 				// next save.
-				if (((Control)this.billno).Text == "")
+				if (this.billno.Text == "")
 				{
 					this.MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1146)] = BaseOp.GetBillNo(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23546));
 				}
 				if (!PublicClass.IsCurrenMonth(this.MySet.Tables[0].Rows[0], yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1174), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80486)))
 				{
-					((ContainerControl)this).ActiveControl = (Control)this.checkdatetime;
+					this.ActiveControl = this.checkdatetime;
 				}
 				else
 				{
@@ -325,17 +325,17 @@ namespace StoreUI
 			}
 			if (e.Column.ColumnName.ToLower() == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122))
 			{
-				DataRow dataRow = SelectCs.ReturnUseCs(((Control)this.csname).Text, yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1334));
+				DataRow dataRow = SelectCs.ReturnUseCs(this.csname.Text, yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1334));
 				if (dataRow != null)
 				{
 					this.MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)] = dataRow[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)];
-					((Control)this.csname).Text = dataRow[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122)].ToString();
+					this.csname.Text = dataRow[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122)].ToString();
 					this.SetReadonlyCs();
 				}
 				else
 				{
 					this.MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)] = 0;
-					((Control)this.csname).Text = "";
+					this.csname.Text = "";
 				}
 			}
 			this.BoolDataChanged = true;
@@ -347,7 +347,7 @@ namespace StoreUI
 
 		private void Btn_Close_Click(object sender, EventArgs e)
 		{
-			((Form)this).Close();
+			this.Close();
 		}
 
 		private void Frm_FormClosing(object sender, FormClosingEventArgs e)
@@ -356,7 +356,7 @@ namespace StoreUI
 			// The prompt appears only when data changed and Save is enabled, so read-only records
 			// close without asking. Answering Yes runs the full save; if a check fails there the
 			// form stays open, as it does for Cancel.
-			if (this.BoolDataChanged && ((Control)this.Btn_Save).Enabled)
+			if (this.BoolDataChanged && this.Btn_Save.Enabled)
 			{
 				DialogResult dialogResult = BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(13714), MessageBoxButtons.YesNoCancel);
 				if (dialogResult == DialogResult.Yes)
@@ -380,32 +380,32 @@ namespace StoreUI
 		/// </summary>
 		private void Btn_AddPd_Click(object sender, EventArgs e)
 		{
-			if (((Control)this.whsname).Text == "")
+			if (this.whsname.Text == "")
 			{
 				BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(37120));
-				((ContainerControl)this).ActiveControl = (Control)this.whsname;
+				this.ActiveControl = this.whsname;
 			}
-			else if (((Control)this.csname).Text == "" && this.ParaValue == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5000))
+			else if (this.csname.Text == "" && this.ParaValue == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5000))
 			{
 				BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(58576));
-				((ContainerControl)this).ActiveControl = (Control)this.csname;
+				this.ActiveControl = this.csname;
 			}
 			else
 			{
 				string value = this.MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)].ToString();
 				string value2 = this.MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23698)].ToString();
-				using (FrmSelectWhsPd frmSelectWhsPd = new FrmSelectWhsPd(((Control)this.whsname).Text, yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80498), value))
+				using (FrmSelectWhsPd frmSelectWhsPd = new FrmSelectWhsPd(this.whsname.Text, yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80498), value))
 				{
-					if (((Form)frmSelectWhsPd).ShowDialog() == DialogResult.OK && frmSelectWhsPd.SelectRow != null)
+					if (frmSelectWhsPd.ShowDialog() == DialogResult.OK && frmSelectWhsPd.SelectRow != null)
 					{
-						((Control)this).Refresh();
+						this.Refresh();
 						// The new product rows are added straight into the detail table, and the
 						// cursor goes to the target bin cell of the last row so it can be filled
 						// next.
 						this.Logic.AddOutPd(value2, this.MySet.Tables[1], frmSelectWhsPd.SelectRow);
-						((Control)this.MainList).Focus();
+						this.MainList.Focus();
 						this.MainList.CurrentCell = this.MainList[yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23602), this.MainList.Rows.Count - 1];
-						((Control)this).BindingContext[this.MySet.Tables[1]].EndCurrentEdit();
+						this.BindingContext[this.MySet.Tables[1]].EndCurrentEdit();
 					}
 				}
 			}
@@ -450,22 +450,22 @@ namespace StoreUI
 		{
 			// Checking Save.Enabled keeps read-only records from picking bins through a cell click
 			// or a double click.
-			if (((Control)this.Btn_Save).Enabled && this.MainList.Rows.Count != 0)
+			if (this.Btn_Save.Enabled && this.MainList.Rows.Count != 0)
 			{
 				// The warehouse name is joined into the filter text as it is. No match means the
 				// typed name is not a known warehouse, and the user is sent back to that field.
-				DataRow[] array = BaseOp.whs.Select(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6338) + ((Control)this.whsname).Text + yMs8kGHnxK8u8PsnAJ.D75ygOBQH(70));
+				DataRow[] array = BaseOp.whs.Select(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6338) + this.whsname.Text + yMs8kGHnxK8u8PsnAJ.D75ygOBQH(70));
 				if (array.Length == 0)
 				{
 					BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6360));
-					((ContainerControl)this).ActiveControl = (Control)this.whsname;
+					this.ActiveControl = this.whsname;
 				}
 				else
 				{
 					long whsid = long.Parse(array[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6396)].ToString());
 					using (FrmSelectBin frmSelectBin = new FrmSelectBin(whsid, yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5000)))
 					{
-						if (((Form)frmSelectBin).ShowDialog() == DialogResult.OK && frmSelectBin.SelectRow != null)
+						if (frmSelectBin.ShowDialog() == DialogResult.OK && frmSelectBin.SelectRow != null)
 						{
 							string value = frmSelectBin.SelectRow[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6410)].ToString();
 							// With AppAll set, the chosen bin goes to every row, and rows already
@@ -509,8 +509,8 @@ namespace StoreUI
 			{
 				long num = long.Parse(array[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)].ToString());
 				this.MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)] = num;
-				((Control)this.csname).Text = array[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122)].ToString();
-				((ContainerControl)this).ActiveControl = (Control)this.whsname;
+				this.csname.Text = array[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122)].ToString();
+				this.ActiveControl = this.whsname;
 				this.MyBinding.EndCurrentEdit();
 				this.SetReadonlyCs();
 			}
@@ -576,103 +576,103 @@ namespace StoreUI
 			this.WhsCheck_Mid = new DataGridViewTextBoxColumn();
 			this.isdel = new DataGridViewTextBoxColumn();
 			this.Btn_DelPd = new MyButton();
-			((Control)base.PanrentPanel).SuspendLayout();
+			base.PanrentPanel.SuspendLayout();
 			this.GrpboxMain.SuspendLayout();
 			((ISupportInitialize)this.checkdatetime).BeginInit();
 			this.GrpboxPd.SuspendLayout();
 			((ISupportInitialize)this.MainList).BeginInit();
-			((Control)this).SuspendLayout();
-			((Control)base.PanrentPanel).Controls.Add((Control)this.GrpboxPd);
-			((Control)base.PanrentPanel).Controls.Add((Control)this.Btn_Close);
-			((Control)base.PanrentPanel).Controls.Add((Control)this.Btn_Save);
-			((Control)base.PanrentPanel).Controls.Add((Control)this.Btn_DelPd);
-			((Control)base.PanrentPanel).Controls.Add((Control)this.Btn_AddPd);
-			((Control)base.PanrentPanel).Controls.Add((Control)this.GrpboxMain);
-			((Control)base.PanrentPanel).Size = new Size(1071, 598);
+			this.SuspendLayout();
+			base.PanrentPanel.Controls.Add(this.GrpboxPd);
+			base.PanrentPanel.Controls.Add(this.Btn_Close);
+			base.PanrentPanel.Controls.Add(this.Btn_Save);
+			base.PanrentPanel.Controls.Add(this.Btn_DelPd);
+			base.PanrentPanel.Controls.Add(this.Btn_AddPd);
+			base.PanrentPanel.Controls.Add(this.GrpboxMain);
+			base.PanrentPanel.Size = new Size(1071, 598);
 			this.billno.Border.Class = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(3010);
-			((Control)this.billno).Location = new Point(477, 19);
-			((Control)this.billno).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1146);
+			this.billno.Location = new Point(477, 19);
+			this.billno.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1146);
 			this.billno.Number = false;
 			((TextBoxBase)this.billno).ReadOnly = true;
-			((Control)this.billno).Size = new Size(131, 21);
-			((Control)this.billno).TabIndex = 20;
-			((Control)this.billno).TabStop = false;
-			((Control)this.myLabel1).AutoSize = true;
-			((Control)this.myLabel1).BackColor = Color.Transparent;
-			((Control)this.myLabel1).Location = new Point(420, 22);
-			((Control)this.myLabel1).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2818);
+			this.billno.Size = new Size(131, 21);
+			this.billno.TabIndex = 20;
+			this.billno.TabStop = false;
+			this.myLabel1.AutoSize = true;
+			this.myLabel1.BackColor = Color.Transparent;
+			this.myLabel1.Location = new Point(420, 22);
+			this.myLabel1.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(2818);
 			this.myLabel1.ShowBordColor = false;
-			((Control)this.myLabel1).Size = new Size(53, 12);
-			((Control)this.myLabel1).TabIndex = 1;
-			((Control)this.myLabel1).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80506);
+			this.myLabel1.Size = new Size(53, 12);
+			this.myLabel1.TabIndex = 1;
+			this.myLabel1.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80506);
 			((Label)this.myLabel1).TextAlign = ContentAlignment.MiddleRight;
-			this.GrpboxMain.Controls.Add((Control)this.Btn_FindCsno);
-			this.GrpboxMain.Controls.Add((Control)this.csname);
-			this.GrpboxMain.Controls.Add((Control)this.myLabel7);
-			this.GrpboxMain.Controls.Add((Control)this.Oparater);
-			this.GrpboxMain.Controls.Add((Control)this.creater);
-			this.GrpboxMain.Controls.Add((Control)this.whsname);
-			this.GrpboxMain.Controls.Add((Control)this.myLabel4);
-			this.GrpboxMain.Controls.Add((Control)this.myLabel2);
-			this.GrpboxMain.Controls.Add((Control)this.checkdatetime);
-			this.GrpboxMain.Controls.Add((Control)this.myLabel3);
-			this.GrpboxMain.Controls.Add((Control)this.memo);
-			this.GrpboxMain.Controls.Add((Control)this.myLabel25);
-			this.GrpboxMain.Controls.Add((Control)this.myLabel26);
-			this.GrpboxMain.Controls.Add((Control)this.billno);
-			this.GrpboxMain.Controls.Add((Control)this.myLabel1);
-			((Control)this.GrpboxMain).Location = new Point(8, 5);
+			this.GrpboxMain.Controls.Add(this.Btn_FindCsno);
+			this.GrpboxMain.Controls.Add(this.csname);
+			this.GrpboxMain.Controls.Add(this.myLabel7);
+			this.GrpboxMain.Controls.Add(this.Oparater);
+			this.GrpboxMain.Controls.Add(this.creater);
+			this.GrpboxMain.Controls.Add(this.whsname);
+			this.GrpboxMain.Controls.Add(this.myLabel4);
+			this.GrpboxMain.Controls.Add(this.myLabel2);
+			this.GrpboxMain.Controls.Add(this.checkdatetime);
+			this.GrpboxMain.Controls.Add(this.myLabel3);
+			this.GrpboxMain.Controls.Add(this.memo);
+			this.GrpboxMain.Controls.Add(this.myLabel25);
+			this.GrpboxMain.Controls.Add(this.myLabel26);
+			this.GrpboxMain.Controls.Add(this.billno);
+			this.GrpboxMain.Controls.Add(this.myLabel1);
+			this.GrpboxMain.Location = new Point(8, 5);
 			this.GrpboxMain.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6622);
-			((Control)this.GrpboxMain).Size = new Size(1054, 82);
+			this.GrpboxMain.Size = new Size(1054, 82);
 			this.GrpboxMain.TabIndex = 2;
 			this.GrpboxMain.TabStop = false;
-			((Control)this.Btn_FindCsno).AccessibleRole = AccessibleRole.PushButton;
+			this.Btn_FindCsno.AccessibleRole = AccessibleRole.PushButton;
 			this.Btn_FindCsno.AlwaysShowBorder = true;
-			((Control)this.Btn_FindCsno).BackColor = Color.Transparent;
+			this.Btn_FindCsno.BackColor = Color.Transparent;
 			this.Btn_FindCsno.BaseColor = Color.FromArgb(10, 66, 204, 255);
 			this.Btn_FindCsno.BaseColorEnd = Color.PowderBlue;
 			this.Btn_FindCsno.BorderColor = Color.FromArgb(179, 199, 225);
 			this.Btn_FindCsno.Image = (Image)componentResourceManager.GetObject(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8376));
 			this.Btn_FindCsno.ImageHeight = 16;
 			this.Btn_FindCsno.ImageWidth = 16;
-			((Control)this.Btn_FindCsno).Location = new Point(190, 19);
-			((Control)this.Btn_FindCsno).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8416);
+			this.Btn_FindCsno.Location = new Point(190, 19);
+			this.Btn_FindCsno.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8416);
 			this.Btn_FindCsno.RoundStyl = (MyFlatButton.RoundStyle)0;
-			((Control)this.Btn_FindCsno).Size = new Size(21, 21);
-			((Control)this.Btn_FindCsno).TabIndex = 227;
-			((Control)this.Btn_FindCsno).TabStop = false;
+			this.Btn_FindCsno.Size = new Size(21, 21);
+			this.Btn_FindCsno.TabIndex = 227;
+			this.Btn_FindCsno.TabStop = false;
 			((ButtonBase)this.Btn_FindCsno).UseVisualStyleBackColor = false;
-			((Control)this.Btn_FindCsno).Click += new EventHandler(this.Btn_FindCsno_Click);
+			this.Btn_FindCsno.Click += new EventHandler(this.Btn_FindCsno_Click);
 			this.csname.Border.Class = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(3010);
-			((Control)this.csname).Location = new Point(41, 19);
-			((Control)this.csname).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122);
+			this.csname.Location = new Point(41, 19);
+			this.csname.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122);
 			this.csname.Number = false;
-			((Control)this.csname).Size = new Size(151, 21);
-			((Control)this.csname).TabIndex = 0;
-			((Control)this.myLabel7).AutoSize = true;
-			((Control)this.myLabel7).BackColor = Color.Transparent;
-			((Control)this.myLabel7).Location = new Point(6, 22);
-			((Control)this.myLabel7).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8670);
+			this.csname.Size = new Size(151, 21);
+			this.csname.TabIndex = 0;
+			this.myLabel7.AutoSize = true;
+			this.myLabel7.BackColor = Color.Transparent;
+			this.myLabel7.Location = new Point(6, 22);
+			this.myLabel7.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8670);
 			this.myLabel7.ShowBordColor = false;
-			((Control)this.myLabel7).Size = new Size(29, 12);
-			((Control)this.myLabel7).TabIndex = 226;
-			((Control)this.myLabel7).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1138);
+			this.myLabel7.Size = new Size(29, 12);
+			this.myLabel7.TabIndex = 226;
+			this.myLabel7.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1138);
 			((Label)this.myLabel7).TextAlign = ContentAlignment.MiddleRight;
 			this.Oparater.Border.Class = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(3010);
-			((Control)this.Oparater).Location = new Point(888, 19);
-			((Control)this.Oparater).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1242);
+			this.Oparater.Location = new Point(888, 19);
+			this.Oparater.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1242);
 			this.Oparater.Number = false;
-			((Control)this.Oparater).Size = new Size(160, 21);
-			((Control)this.Oparater).TabIndex = 31;
-			((Control)this.creater).BackColor = SystemColors.ButtonFace;
+			this.Oparater.Size = new Size(160, 21);
+			this.Oparater.TabIndex = 31;
+			this.creater.BackColor = SystemColors.ButtonFace;
 			this.creater.Border.Class = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(3010);
-			((Control)this.creater).Location = new Point(888, 49);
-			((Control)this.creater).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1272);
+			this.creater.Location = new Point(888, 49);
+			this.creater.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1272);
 			this.creater.Number = false;
 			((TextBoxBase)this.creater).ReadOnly = true;
-			((Control)this.creater).Size = new Size(160, 21);
-			((Control)this.creater).TabIndex = 160;
-			((Control)this.creater).TabStop = false;
+			this.creater.Size = new Size(160, 21);
+			this.creater.TabIndex = 160;
+			this.creater.TabStop = false;
 			this.whsname.DisplayField = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(7876);
 			((ListControl)this.whsname).DisplayMember = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5294);
 			((ComboBox)this.whsname).DrawMode = DrawMode.OwnerDrawFixed;
@@ -680,30 +680,30 @@ namespace StoreUI
 			((ListControl)this.whsname).FormattingEnabled = true;
 			this.whsname.IsExists = false;
 			((ComboBox)this.whsname).ItemHeight = 15;
-			((Control)this.whsname).Location = new Point(254, 19);
-			((Control)this.whsname).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1216);
+			this.whsname.Location = new Point(254, 19);
+			this.whsname.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1216);
 			this.whsname.PopAutosize = true;
 			this.whsname.SetColName = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(7914);
 			this.whsname.SetFilterCol = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(7936);
-			((Control)this.whsname).Size = new Size(157, 21);
-			((Control)this.whsname).TabIndex = 10;
-			((Control)this.myLabel4).AutoSize = true;
-			((Control)this.myLabel4).BackColor = Color.Transparent;
-			((Control)this.myLabel4).Location = new Point(841, 22);
-			((Control)this.myLabel4).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8138);
+			this.whsname.Size = new Size(157, 21);
+			this.whsname.TabIndex = 10;
+			this.myLabel4.AutoSize = true;
+			this.myLabel4.BackColor = Color.Transparent;
+			this.myLabel4.Location = new Point(841, 22);
+			this.myLabel4.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8138);
 			this.myLabel4.ShowBordColor = false;
-			((Control)this.myLabel4).Size = new Size(41, 12);
-			((Control)this.myLabel4).TabIndex = 1;
-			((Control)this.myLabel4).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80518);
+			this.myLabel4.Size = new Size(41, 12);
+			this.myLabel4.TabIndex = 1;
+			this.myLabel4.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80518);
 			((Label)this.myLabel4).TextAlign = ContentAlignment.MiddleRight;
-			((Control)this.myLabel2).AutoSize = true;
-			((Control)this.myLabel2).BackColor = Color.Transparent;
-			((Control)this.myLabel2).Location = new Point(841, 52);
-			((Control)this.myLabel2).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8736);
+			this.myLabel2.AutoSize = true;
+			this.myLabel2.BackColor = Color.Transparent;
+			this.myLabel2.Location = new Point(841, 52);
+			this.myLabel2.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(8736);
 			this.myLabel2.ShowBordColor = false;
-			((Control)this.myLabel2).Size = new Size(41, 12);
-			((Control)this.myLabel2).TabIndex = 1;
-			((Control)this.myLabel2).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1290);
+			this.myLabel2.Size = new Size(41, 12);
+			this.myLabel2.TabIndex = 1;
+			this.myLabel2.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1290);
 			((Label)this.myLabel2).TextAlign = ContentAlignment.MiddleRight;
 			this.checkdatetime.AutoAdvance = true;
 			this.checkdatetime.BackgroundStyle.Class = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6712);
@@ -714,7 +714,7 @@ namespace StoreUI
 			this.checkdatetime.DisabledForeColor = Color.Black;
 			this.checkdatetime.FieldNavigation = (eInputFieldNavigation)2;
 			this.checkdatetime.Format = (eDateTimePickerFormat)0;
-			((Control)this.checkdatetime).Location = new Point(677, 19);
+			this.checkdatetime.Location = new Point(677, 19);
 			this.checkdatetime.MonthCalendar.AnnuallyMarkedDates = new DateTime[0];
 			this.checkdatetime.MonthCalendar.BackgroundStyle.BackColor = SystemColors.Window;
 			this.checkdatetime.MonthCalendar.ClearButtonVisible = true;
@@ -732,82 +732,82 @@ namespace StoreUI
 			this.checkdatetime.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = (eColorSchemePart)51;
 			this.checkdatetime.MonthCalendar.TodayButtonVisible = true;
 			this.checkdatetime.MonthCalendar.WeeklyMarkedDays = new DayOfWeek[0];
-			((Control)this.checkdatetime).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1174);
-			((Control)this.checkdatetime).Size = new Size(152, 21);
-			((Control)this.checkdatetime).TabIndex = 30;
-			((Control)this.myLabel3).AutoSize = true;
-			((Control)this.myLabel3).BackColor = Color.Transparent;
-			((Control)this.myLabel3).Location = new Point(221, 22);
-			((Control)this.myLabel3).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6762);
+			this.checkdatetime.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1174);
+			this.checkdatetime.Size = new Size(152, 21);
+			this.checkdatetime.TabIndex = 30;
+			this.myLabel3.AutoSize = true;
+			this.myLabel3.BackColor = Color.Transparent;
+			this.myLabel3.Location = new Point(221, 22);
+			this.myLabel3.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6762);
 			this.myLabel3.ShowBordColor = false;
-			((Control)this.myLabel3).Size = new Size(29, 12);
-			((Control)this.myLabel3).TabIndex = 1;
-			((Control)this.myLabel3).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1234);
+			this.myLabel3.Size = new Size(29, 12);
+			this.myLabel3.TabIndex = 1;
+			this.myLabel3.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1234);
 			((Label)this.myLabel3).TextAlign = ContentAlignment.MiddleRight;
 			this.memo.Border.Class = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(3010);
-			((Control)this.memo).Location = new Point(41, 49);
-			((Control)this.memo).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1300);
+			this.memo.Location = new Point(41, 49);
+			this.memo.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1300);
 			this.memo.Number = false;
-			((Control)this.memo).Size = new Size(789, 21);
-			((Control)this.memo).TabIndex = 220;
-			((Control)this.myLabel25).AutoSize = true;
-			((Control)this.myLabel25).BackColor = Color.Transparent;
-			((Control)this.myLabel25).Location = new Point(6, 52);
-			((Control)this.myLabel25).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(26778);
+			this.memo.Size = new Size(789, 21);
+			this.memo.TabIndex = 220;
+			this.myLabel25.AutoSize = true;
+			this.myLabel25.BackColor = Color.Transparent;
+			this.myLabel25.Location = new Point(6, 52);
+			this.myLabel25.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(26778);
 			this.myLabel25.ShowBordColor = false;
-			((Control)this.myLabel25).Size = new Size(29, 12);
-			((Control)this.myLabel25).TabIndex = 1;
-			((Control)this.myLabel25).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1312);
+			this.myLabel25.Size = new Size(29, 12);
+			this.myLabel25.TabIndex = 1;
+			this.myLabel25.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1312);
 			((Label)this.myLabel25).TextAlign = ContentAlignment.MiddleRight;
-			((Control)this.myLabel26).AutoSize = true;
-			((Control)this.myLabel26).BackColor = Color.Transparent;
-			((Control)this.myLabel26).Location = new Point(619, 22);
-			((Control)this.myLabel26).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(19970);
+			this.myLabel26.AutoSize = true;
+			this.myLabel26.BackColor = Color.Transparent;
+			this.myLabel26.Location = new Point(619, 22);
+			this.myLabel26.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(19970);
 			this.myLabel26.ShowBordColor = false;
-			((Control)this.myLabel26).Size = new Size(53, 12);
-			((Control)this.myLabel26).TabIndex = 1;
-			((Control)this.myLabel26).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80486);
+			this.myLabel26.Size = new Size(53, 12);
+			this.myLabel26.TabIndex = 1;
+			this.myLabel26.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80486);
 			((Label)this.myLabel26).TextAlign = ContentAlignment.MiddleRight;
-			((Control)this.Btn_Save).AccessibleRole = AccessibleRole.PushButton;
-			((Control)this.Btn_Save).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			((Control)this.Btn_Save).BackColor = Color.Transparent;
-			((Control)this.Btn_Save).Location = new Point(940, 564);
-			((Control)this.Btn_Save).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6646);
-			((Control)this.Btn_Save).Size = new Size(58, 25);
-			((Control)this.Btn_Save).TabIndex = 230;
-			((Control)this.Btn_Save).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11346);
+			this.Btn_Save.AccessibleRole = AccessibleRole.PushButton;
+			this.Btn_Save.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.Btn_Save.BackColor = Color.Transparent;
+			this.Btn_Save.Location = new Point(940, 564);
+			this.Btn_Save.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6646);
+			this.Btn_Save.Size = new Size(58, 25);
+			this.Btn_Save.TabIndex = 230;
+			this.Btn_Save.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(11346);
 			((ButtonBase)this.Btn_Save).UseVisualStyleBackColor = false;
-			((Control)this.Btn_Save).Click += new EventHandler(this.Btn_Save_Click);
-			((Control)this.Btn_Close).AccessibleRole = AccessibleRole.PushButton;
-			((Control)this.Btn_Close).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			((Control)this.Btn_Close).BackColor = Color.Transparent;
-			((Control)this.Btn_Close).Location = new Point(1001, 564);
-			((Control)this.Btn_Close).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(470);
-			((Control)this.Btn_Close).Size = new Size(58, 25);
-			((Control)this.Btn_Close).TabIndex = 260;
-			((Control)this.Btn_Close).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(492);
+			this.Btn_Save.Click += new EventHandler(this.Btn_Save_Click);
+			this.Btn_Close.AccessibleRole = AccessibleRole.PushButton;
+			this.Btn_Close.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.Btn_Close.BackColor = Color.Transparent;
+			this.Btn_Close.Location = new Point(1001, 564);
+			this.Btn_Close.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(470);
+			this.Btn_Close.Size = new Size(58, 25);
+			this.Btn_Close.TabIndex = 260;
+			this.Btn_Close.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(492);
 			((ButtonBase)this.Btn_Close).UseVisualStyleBackColor = false;
-			((Control)this.Btn_Close).Click += new EventHandler(this.Btn_Close_Click);
-			((Control)this.Btn_AddPd).AccessibleRole = AccessibleRole.PushButton;
-			((Control)this.Btn_AddPd).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			((Control)this.Btn_AddPd).BackColor = Color.Transparent;
-			((Control)this.Btn_AddPd).Location = new Point(778, 564);
-			((Control)this.Btn_AddPd).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(26838);
-			((Control)this.Btn_AddPd).Size = new Size(78, 25);
-			((Control)this.Btn_AddPd).TabIndex = 240;
-			((Control)this.Btn_AddPd).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(58592);
+			this.Btn_Close.Click += new EventHandler(this.Btn_Close_Click);
+			this.Btn_AddPd.AccessibleRole = AccessibleRole.PushButton;
+			this.Btn_AddPd.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.Btn_AddPd.BackColor = Color.Transparent;
+			this.Btn_AddPd.Location = new Point(778, 564);
+			this.Btn_AddPd.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(26838);
+			this.Btn_AddPd.Size = new Size(78, 25);
+			this.Btn_AddPd.TabIndex = 240;
+			this.Btn_AddPd.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(58592);
 			((ButtonBase)this.Btn_AddPd).UseVisualStyleBackColor = false;
-			((Control)this.Btn_AddPd).Click += new EventHandler(this.Btn_AddPd_Click);
+			this.Btn_AddPd.Click += new EventHandler(this.Btn_AddPd_Click);
 			this.GrpboxPd.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-			this.GrpboxPd.Controls.Add((Control)this.MainList);
-			((Control)this.GrpboxPd).Location = new Point(8, 89);
+			this.GrpboxPd.Controls.Add(this.MainList);
+			this.GrpboxPd.Location = new Point(8, 89);
 			this.GrpboxPd.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(27376);
-			((Control)this.GrpboxPd).Size = new Size(1054, 467);
+			this.GrpboxPd.Size = new Size(1054, 467);
 			this.GrpboxPd.TabIndex = 261;
 			this.GrpboxPd.TabStop = false;
 			this.MainList.AllowUserToAddRows = false;
 			this.MainList.AllowUserToOrderColumns = true;
-			((Control)this.MainList).Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			this.MainList.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.MainList.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.DisplayedCells;
 			this.MainList.BackgroundColor = Color.White;
 			this.MainList.BorderStyle = BorderStyle.None;
@@ -826,9 +826,9 @@ namespace StoreUI
 			this.MainList.EditMode = DataGridViewEditMode.EditOnEnter;
 			this.MainList.GridColor = Color.Silver;
 			((DataGridViewX)this.MainList).HighlightSelectedColumnHeaders = false;
-			((Control)this.MainList).Location = new Point(2, 7);
+			this.MainList.Location = new Point(2, 7);
 			this.MainList.MultiSelect = false;
-			((Control)this.MainList).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1102);
+			this.MainList.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1102);
 			((DataGridViewX)this.MainList).PaintEnhancedSelection = false;
 			this.MainList.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
 			dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -848,9 +848,9 @@ namespace StoreUI
 			this.MainList.RowTemplate.Height = 21;
 			this.MainList.SelectColName = "";
 			this.MainList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			((Control)this.MainList).Size = new Size(1049, 457);
-			((Control)this.MainList).TabIndex = 21;
-			((Control)this.MainList).DoubleClick += new EventHandler(this.MainList_DoubleClick);
+			this.MainList.Size = new Size(1049, 457);
+			this.MainList.TabIndex = 21;
+			this.MainList.DoubleClick += new EventHandler(this.MainList_DoubleClick);
 			this.MainList.CellClick += new DataGridViewCellEventHandler(this.MainList_CellClick);
 			this.MainList.DataError += new DataGridViewDataErrorEventHandler(this.MainList_DataError);
 			this.pdno.DataPropertyName = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(58612);
@@ -944,30 +944,30 @@ namespace StoreUI
 			this.isdel.HeaderText = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1320);
 			((DataGridViewColumn)this.isdel).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1320);
 			this.isdel.Visible = false;
-			((Control)this.Btn_DelPd).AccessibleRole = AccessibleRole.PushButton;
-			((Control)this.Btn_DelPd).Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			((Control)this.Btn_DelPd).BackColor = Color.Transparent;
-			((Control)this.Btn_DelPd).Location = new Point(859, 564);
-			((Control)this.Btn_DelPd).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(27334);
-			((Control)this.Btn_DelPd).Size = new Size(78, 25);
-			((Control)this.Btn_DelPd).TabIndex = 240;
-			((Control)this.Btn_DelPd).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(27356);
+			this.Btn_DelPd.AccessibleRole = AccessibleRole.PushButton;
+			this.Btn_DelPd.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.Btn_DelPd.BackColor = Color.Transparent;
+			this.Btn_DelPd.Location = new Point(859, 564);
+			this.Btn_DelPd.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(27334);
+			this.Btn_DelPd.Size = new Size(78, 25);
+			this.Btn_DelPd.TabIndex = 240;
+			this.Btn_DelPd.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(27356);
 			((ButtonBase)this.Btn_DelPd).UseVisualStyleBackColor = false;
-			((Control)this.Btn_DelPd).Click += new EventHandler(this.Btn_DelPd_Click);
-			((ContainerControl)this).AutoScaleMode = AutoScaleMode.None;
-			((Control)this).BackColor = Color.FromArgb(136, 173, 217);
-			((Form)this).ClientSize = new Size(1073, 625);
-			((Control)this).Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80528);
-			((Control)this).Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1382);
-			((Form)this).Load += new EventHandler(this.FrmNewstorageMove_Load);
-			((Form)this).FormClosing += new FormClosingEventHandler(this.Frm_FormClosing);
-			((Control)base.PanrentPanel).ResumeLayout(false);
+			this.Btn_DelPd.Click += new EventHandler(this.Btn_DelPd_Click);
+			this.AutoScaleMode = AutoScaleMode.None;
+			this.BackColor = Color.FromArgb(136, 173, 217);
+			this.ClientSize = new Size(1073, 625);
+			this.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(80528);
+			this.Text = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1382);
+			this.Load += new EventHandler(this.FrmNewstorageMove_Load);
+			this.FormClosing += new FormClosingEventHandler(this.Frm_FormClosing);
+			base.PanrentPanel.ResumeLayout(false);
 			this.GrpboxMain.ResumeLayout(false);
 			this.GrpboxMain.PerformLayout();
 			((ISupportInitialize)this.checkdatetime).EndInit();
 			this.GrpboxPd.ResumeLayout(false);
 			((ISupportInitialize)this.MainList).EndInit();
-			((Control)this).ResumeLayout(false);
+			this.ResumeLayout(false);
 		}
 	}
 }
