@@ -104,7 +104,7 @@ namespace StoreUI
 			}
 			foreach (DataRow row in dataTable.Rows)
 			{
-				((ComboBoxEx)whsname).Items.Add(row["whsname"]);
+				whsname.Items.Add(row["whsname"]);
 			}
 			ActiveControl = csname;
 		}
@@ -116,7 +116,7 @@ namespace StoreUI
 			// Only the first selected row is used.
 			if (array != null)
 			{
-				((Control)csname).Text = array[0]["csname"].ToString();
+				csname.Text = array[0]["csname"].ToString();
 			}
 		}
 
@@ -124,58 +124,58 @@ namespace StoreUI
 		private void Btn_Find_Click(object sender, EventArgs e)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			if (((Control)Formno).Text.Length > 0)
+			if (Formno.Text.Length > 0)
 			{
 				// Each filled box adds one clause that starts with " and", so StrWhere is meant to
 				// be appended after an existing condition. Empty boxes add nothing; if all are
 				// empty, StrWhere is "". Single quotes are doubled so they stay inside the SQL
 				// literal: O'B becomes " and a.Formno like '%O''B%'".
-				stringBuilder.Append(" and a.Formno like '%" + ((Control)Formno).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and a.Formno like '%" + Formno.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)carryno).Text.Length > 0)
+			if (carryno.Text.Length > 0)
             {
-                stringBuilder.Append(" and a.Carryno like '%" + ((Control)carryno).Text.Replace("'", "''") + "%'");
+                stringBuilder.Append(" and a.Carryno like '%" + carryno.Text.Replace("'", "''") + "%'");
             }
-			if (((Control)orderno).Text.Length > 0)
+			if (orderno.Text.Length > 0)
 			{
-				stringBuilder.Append(" and a.orderno like '%" + ((Control)orderno).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and a.orderno like '%" + orderno.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)carriageno).Text.Length > 0)
+			if (carriageno.Text.Length > 0)
 			{
-				stringBuilder.Append(" and a.carriageno like '%" + ((Control)carriageno).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and a.carriageno like '%" + carriageno.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)pdname).Text.Length > 0)
+			if (pdname.Text.Length > 0)
 			{
-				stringBuilder.Append(" and pname like '%" + ((Control)pdname).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and pname like '%" + pdname.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)placeno).Text.Length > 0)
+			if (placeno.Text.Length > 0)
 			{
-				stringBuilder.Append(" and placepdno like '%" + ((Control)placeno).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and placepdno like '%" + placeno.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)enterno).Text.Length > 0)
+			if (enterno.Text.Length > 0)
 			{
 				// This filter needs an exact match, while every other field matches any substring.
-				stringBuilder.Append(" and a.spjm = '" + ((Control)enterno).Text.Replace("'", "''") + "'");
+				stringBuilder.Append(" and a.spjm = '" + enterno.Text.Replace("'", "''") + "'");
 			}
-			if (((Control)whsname).Text.Length > 0)
+			if (whsname.Text.Length > 0)
 			{
-				stringBuilder.Append(" and w.whsname like '%" + ((Control)whsname).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and w.whsname like '%" + whsname.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)csname).Text.Length > 0)
+			if (csname.Text.Length > 0)
 			{
-				stringBuilder.Append(" and c.csname like '%" + ((Control)csname).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and c.csname like '%" + csname.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)billno).Text.Length > 0)
+			if (billno.Text.Length > 0)
 			{
-				stringBuilder.Append(" and a.billno like '%" + ((Control)billno).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and a.billno like '%" + billno.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)spec).Text.Length > 0)
+			if (spec.Text.Length > 0)
 			{
-				stringBuilder.Append(" and p.spec like '%" + ((Control)spec).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and p.spec like '%" + spec.Text.Replace("'", "''") + "%'");
 			}
-			if (((Control)GdsMtno).Text.Length > 0)
+			if (GdsMtno.Text.Length > 0)
 			{
-				stringBuilder.Append(" and t.GdsMtno like '%" + ((Control)GdsMtno).Text.Replace("'", "''") + "%'");
+				stringBuilder.Append(" and t.GdsMtno like '%" + GdsMtno.Text.Replace("'", "''") + "%'");
 			}
 			StrWhere = stringBuilder.ToString();
 			// The entries are saved only when the query is confirmed, so the GetQry call on load
@@ -236,31 +236,31 @@ namespace StoreUI
 			placeno = new MyTextBox();
 			myLabel13 = new MyLabel();
 			myLabel3 = new MyLabel();
-			((Control)PanrentPanel).SuspendLayout();
+			PanrentPanel.SuspendLayout();
 			MyGroup.SuspendLayout();
-			((Control)this).SuspendLayout();
-			((Control)PanrentPanel).Controls.Add(MyGroup);
-			((Control)PanrentPanel).Controls.Add(Btn_Close);
-			((Control)PanrentPanel).Controls.Add(Btn_Find);
-			((Control)PanrentPanel).Size = new Size(533, 231);
-			((Control)Btn_Close).AccessibleRole = AccessibleRole.PushButton;
-			((Control)Btn_Close).BackColor = Color.Transparent;
-			((Control)Btn_Close).Location = new Point(458, 195);
-			((Control)Btn_Close).Name = "Btn_Close";
-			((Control)Btn_Close).Size = new Size(58, 25);
-			((Control)Btn_Close).TabIndex = 52;
-			((Control)Btn_Close).Text = "关闭";
-			((ButtonBase)Btn_Close).UseVisualStyleBackColor = false;
-			((Control)Btn_Close).Click += new EventHandler(Btn_Close_Click);
-			((Control)Btn_Find).AccessibleRole = AccessibleRole.PushButton;
-			((Control)Btn_Find).BackColor = Color.Transparent;
-			((Control)Btn_Find).Location = new Point(395, 195);
-			((Control)Btn_Find).Name = "Btn_Find";
-			((Control)Btn_Find).Size = new Size(58, 25);
-			((Control)Btn_Find).TabIndex = 51;
-			((Control)Btn_Find).Text = "确定";
-			((ButtonBase)Btn_Find).UseVisualStyleBackColor = false;
-			((Control)Btn_Find).Click += new EventHandler(Btn_Find_Click);
+			this.SuspendLayout();
+			PanrentPanel.Controls.Add(MyGroup);
+			PanrentPanel.Controls.Add(Btn_Close);
+			PanrentPanel.Controls.Add(Btn_Find);
+			PanrentPanel.Size = new Size(533, 231);
+			Btn_Close.AccessibleRole = AccessibleRole.PushButton;
+			Btn_Close.BackColor = Color.Transparent;
+			Btn_Close.Location = new Point(458, 195);
+			Btn_Close.Name = "Btn_Close";
+			Btn_Close.Size = new Size(58, 25);
+			Btn_Close.TabIndex = 52;
+			Btn_Close.Text = "关闭";
+			Btn_Close.UseVisualStyleBackColor = false;
+			Btn_Close.Click += new EventHandler(Btn_Close_Click);
+			Btn_Find.AccessibleRole = AccessibleRole.PushButton;
+			Btn_Find.BackColor = Color.Transparent;
+			Btn_Find.Location = new Point(395, 195);
+			Btn_Find.Name = "Btn_Find";
+			Btn_Find.Size = new Size(58, 25);
+			Btn_Find.TabIndex = 51;
+			Btn_Find.Text = "确定";
+			Btn_Find.UseVisualStyleBackColor = false;
+			Btn_Find.Click += new EventHandler(Btn_Find_Click);
 			MyGroup.BackColor = Color.WhiteSmoke;
 			MyGroup.Controls.Add(myLabel9);
 			MyGroup.Controls.Add(myLabel4);
@@ -292,225 +292,225 @@ namespace StoreUI
 			MyGroup.Size = new Size(513, 186);
 			MyGroup.TabIndex = 53;
 			MyGroup.TabStop = false;
-			((Control)myLabel9).AutoSize = true;
-			((Control)myLabel9).BackColor = Color.Transparent;
-			((Control)myLabel9).Location = new Point(6, 97);
-			((Control)myLabel9).Name = "myLabel9";
+			myLabel9.AutoSize = true;
+			myLabel9.BackColor = Color.Transparent;
+			myLabel9.Location = new Point(6, 97);
+			myLabel9.Name = "myLabel9";
 			myLabel9.ShowBordColor = false;
-			((Control)myLabel9).Size = new Size(71, 12);
-			((Control)myLabel9).TabIndex = 224;
-			((Control)myLabel9).Text = "运 输 车 次";
-			((Label)myLabel9).TextAlign = ContentAlignment.MiddleRight;
-			((Control)myLabel4).AutoSize = true;
-			((Control)myLabel4).BackColor = Color.Transparent;
-			((Control)myLabel4).Location = new Point(18, 69);
-			((Control)myLabel4).Name = "myLabel4";
+			myLabel9.Size = new Size(71, 12);
+			myLabel9.TabIndex = 224;
+			myLabel9.Text = "运 输 车 次";
+			myLabel9.TextAlign = ContentAlignment.MiddleRight;
+			myLabel4.AutoSize = true;
+			myLabel4.BackColor = Color.Transparent;
+			myLabel4.Location = new Point(18, 69);
+			myLabel4.Name = "myLabel4";
 			myLabel4.ShowBordColor = false;
-			((Control)myLabel4).Size = new Size(59, 12);
-			((Control)myLabel4).TabIndex = 224;
-			((Control)myLabel4).Text = "产　品　编　码";
-			((Label)myLabel4).TextAlign = ContentAlignment.MiddleRight;
-			((Control)myLabel18).AutoSize = true;
-			((Control)myLabel18).BackColor = Color.Transparent;
-			((Control)myLabel18).Location = new Point(18, 152);
-			((Control)myLabel18).Name = "myLabel18";
+			myLabel4.Size = new Size(59, 12);
+			myLabel4.TabIndex = 224;
+			myLabel4.Text = "产　品　编　码";
+			myLabel4.TextAlign = ContentAlignment.MiddleRight;
+			myLabel18.AutoSize = true;
+			myLabel18.BackColor = Color.Transparent;
+			myLabel18.Location = new Point(18, 152);
+			myLabel18.Name = "myLabel18";
 			myLabel18.ShowBordColor = false;
-			((Control)myLabel18).Size = new Size(59, 12);
-			((Control)myLabel18).TabIndex = 220;
-			((Control)myLabel18).Text = "入　库　通　知　单";
-			((Label)myLabel18).TextAlign = ContentAlignment.MiddleRight;
-			((Control)Btn_Findcs).AccessibleRole = AccessibleRole.PushButton;
+			myLabel18.Size = new Size(59, 12);
+			myLabel18.TabIndex = 220;
+			myLabel18.Text = "入　库　通　知　单";
+			myLabel18.TextAlign = ContentAlignment.MiddleRight;
+			Btn_Findcs.AccessibleRole = AccessibleRole.PushButton;
 			Btn_Findcs.AlwaysShowBorder = true;
-			((Control)Btn_Findcs).BackColor = Color.Transparent;
+			Btn_Findcs.BackColor = Color.Transparent;
 			Btn_Findcs.BaseColor = Color.FromArgb(10, 66, 204, 255);
 			Btn_Findcs.BaseColorEnd = Color.PowderBlue;
 			Btn_Findcs.BorderColor = Color.FromArgb(179, 199, 225);
-			((ButtonBase)Btn_Findcs).Image = (Image)resources.GetObject("Btn_FindCsno.Image");
+			Btn_Findcs.Image = (Image)resources.GetObject("Btn_FindCsno.Image");
 			Btn_Findcs.ImageHeight = 16;
 			Btn_Findcs.ImageWidth = 16;
-			((Control)Btn_Findcs).Location = new Point(485, 15);
-			((Control)Btn_Findcs).Name = "Btn_FindCsno";
+			Btn_Findcs.Location = new Point(485, 15);
+			Btn_Findcs.Name = "Btn_FindCsno";
 			Btn_Findcs.RoundStyl = MyFlatButton.RoundStyle.All;
-			((Control)Btn_Findcs).Size = new Size(21, 21);
-			((Control)Btn_Findcs).TabIndex = 55;
-			((Control)Btn_Findcs).TabStop = false;
-			((ButtonBase)Btn_Findcs).UseVisualStyleBackColor = false;
-			((Control)Btn_Findcs).Click += new EventHandler(Btn_FindCsno_Click);
-			((TextBoxX)csname).Border.Class = "TextBoxBorder";
-			((Control)csname).Location = new Point(312, 15);
-			((Control)csname).Name = "csname";
+			Btn_Findcs.Size = new Size(21, 21);
+			Btn_Findcs.TabIndex = 55;
+			Btn_Findcs.TabStop = false;
+			Btn_Findcs.UseVisualStyleBackColor = false;
+			Btn_Findcs.Click += new EventHandler(Btn_FindCsno_Click);
+			csname.Border.Class = "TextBoxBorder";
+			csname.Location = new Point(312, 15);
+			csname.Name = "csname";
 			csname.Number = false;
-			((Control)csname).Size = new Size(194, 21);
-			((Control)csname).TabIndex = 10;
-			((TextBoxX)carriageno).Border.Class = "TextBoxBorder";
-			((Control)carriageno).Location = new Point(312, 125);
-			((Control)carriageno).Name = "carriageno";
+			csname.Size = new Size(194, 21);
+			csname.TabIndex = 10;
+			carriageno.Border.Class = "TextBoxBorder";
+			carriageno.Location = new Point(312, 125);
+			carriageno.Name = "carriageno";
 			carriageno.Number = false;
-			((Control)carriageno).Size = new Size(194, 21);
-			((Control)carriageno).TabIndex = 80;
-			((Control)myLabel6).AutoSize = true;
-			((Control)myLabel6).BackColor = Color.Transparent;
-			((Control)myLabel6).Location = new Point(274, 154);
-			((Control)myLabel6).Name = "myLabel6";
+			carriageno.Size = new Size(194, 21);
+			carriageno.TabIndex = 80;
+			myLabel6.AutoSize = true;
+			myLabel6.BackColor = Color.Transparent;
+			myLabel6.Location = new Point(274, 154);
+			myLabel6.Name = "myLabel6";
 			myLabel6.ShowBordColor = false;
-			((Control)myLabel6).Size = new Size(35, 12);
-			((Control)myLabel6).TabIndex = 31;
-			((Control)myLabel6).Text = "规　格";
-			((Label)myLabel6).TextAlign = ContentAlignment.MiddleRight;
-			((TextBoxX)enterno).Border.Class = "TextBoxBorder";
-			((Control)enterno).Location = new Point(81, 152);
-			((Control)enterno).Name = "enterno";
+			myLabel6.Size = new Size(35, 12);
+			myLabel6.TabIndex = 31;
+			myLabel6.Text = "规　格";
+			myLabel6.TextAlign = ContentAlignment.MiddleRight;
+			enterno.Border.Class = "TextBoxBorder";
+			enterno.Location = new Point(81, 152);
+			enterno.Name = "enterno";
 			enterno.Number = false;
-			((Control)enterno).Size = new Size(164, 21);
-			((Control)enterno).TabIndex = 100;
-			((TextBoxX)pdname).Border.Class = "TextBoxBorder";
-			((Control)pdname).Location = new Point(81, 125);
-			((Control)pdname).Name = "pdname";
+			enterno.Size = new Size(164, 21);
+			enterno.TabIndex = 100;
+			pdname.Border.Class = "TextBoxBorder";
+			pdname.Location = new Point(81, 125);
+			pdname.Name = "pdname";
 			pdname.Number = false;
-			((Control)pdname).Size = new Size(164, 21);
-			((Control)pdname).TabIndex = 100;
-			((TextBoxX)spec).Border.Class = "TextBoxBorder";
-			((Control)spec).Location = new Point(312, 154);
-			((Control)spec).Name = "spec";
+			pdname.Size = new Size(164, 21);
+			pdname.TabIndex = 100;
+			spec.Border.Class = "TextBoxBorder";
+			spec.Location = new Point(312, 154);
+			spec.Name = "spec";
 			spec.Number = false;
-			((Control)spec).Size = new Size(194, 21);
-			((Control)spec).TabIndex = 110;
-			((Control)myLabel12).AutoSize = true;
-			((Control)myLabel12).BackColor = Color.Transparent;
-			((Control)myLabel12).Location = new Point(18, 125);
-			((Control)myLabel12).Name = "myLabel12";
+			spec.Size = new Size(194, 21);
+			spec.TabIndex = 110;
+			myLabel12.AutoSize = true;
+			myLabel12.BackColor = Color.Transparent;
+			myLabel12.Location = new Point(18, 125);
+			myLabel12.Name = "myLabel12";
 			myLabel12.ShowBordColor = false;
-			((Control)myLabel12).Size = new Size(59, 12);
-			((Control)myLabel12).TabIndex = 81;
-			((Control)myLabel12).Text = "产　品　名　称";
-			((Label)myLabel12).TextAlign = ContentAlignment.MiddleRight;
-			((TextBoxX)carryno).Border.Class = "TextBoxBorder";
-			((Control)carryno).Location = new Point(312, 97);
-			((Control)carryno).Name = "Carryno";
+			myLabel12.Size = new Size(59, 12);
+			myLabel12.TabIndex = 81;
+			myLabel12.Text = "产　品　名　称";
+			myLabel12.TextAlign = ContentAlignment.MiddleRight;
+			carryno.Border.Class = "TextBoxBorder";
+			carryno.Location = new Point(312, 97);
+			carryno.Name = "Carryno";
 			carryno.Number = false;
-			((Control)carryno).Size = new Size(194, 21);
-			((Control)carryno).TabIndex = 50;
-			((TextBoxX)orderno).Border.Class = "TextBoxBorder";
-			((Control)orderno).Location = new Point(312, 69);
-			((Control)orderno).Name = "orderno";
+			carryno.Size = new Size(194, 21);
+			carryno.TabIndex = 50;
+			orderno.Border.Class = "TextBoxBorder";
+			orderno.Location = new Point(312, 69);
+			orderno.Name = "orderno";
 			orderno.Number = false;
-			((Control)orderno).Size = new Size(194, 21);
-			((Control)orderno).TabIndex = 50;
-			((Control)myLabel8).AutoSize = true;
-			((Control)myLabel8).BackColor = Color.Transparent;
-			((Control)myLabel8).Location = new Point(250, 97);
-			((Control)myLabel8).Name = "myLabel8";
+			orderno.Size = new Size(194, 21);
+			orderno.TabIndex = 50;
+			myLabel8.AutoSize = true;
+			myLabel8.BackColor = Color.Transparent;
+			myLabel8.Location = new Point(250, 97);
+			myLabel8.Name = "myLabel8";
 			myLabel8.ShowBordColor = false;
-			((Control)myLabel8).Size = new Size(59, 12);
-			((Control)myLabel8).TabIndex = 11;
-			((Control)myLabel8).Text = "承　运　单　号";
-			((Label)myLabel8).TextAlign = ContentAlignment.MiddleRight;
-			((Control)myLabel2).AutoSize = true;
-			((Control)myLabel2).BackColor = Color.Transparent;
-			((Control)myLabel2).Location = new Point(262, 69);
-			((Control)myLabel2).Name = "myLabel2";
+			myLabel8.Size = new Size(59, 12);
+			myLabel8.TabIndex = 11;
+			myLabel8.Text = "承　运　单　号";
+			myLabel8.TextAlign = ContentAlignment.MiddleRight;
+			myLabel2.AutoSize = true;
+			myLabel2.BackColor = Color.Transparent;
+			myLabel2.Location = new Point(262, 69);
+			myLabel2.Name = "myLabel2";
 			myLabel2.ShowBordColor = false;
-			((Control)myLabel2).Size = new Size(47, 12);
-			((Control)myLabel2).TabIndex = 11;
-			((Control)myLabel2).Text = "指　令　号";
-			((Label)myLabel2).TextAlign = ContentAlignment.MiddleRight;
-			((TextBoxX)billno).Border.Class = "TextBoxBorder";
-			((Control)billno).Location = new Point(81, 15);
-			((Control)billno).Name = "billno";
+			myLabel2.Size = new Size(47, 12);
+			myLabel2.TabIndex = 11;
+			myLabel2.Text = "指　令　号";
+			myLabel2.TextAlign = ContentAlignment.MiddleRight;
+			billno.Border.Class = "TextBoxBorder";
+			billno.Location = new Point(81, 15);
+			billno.Name = "billno";
 			billno.Number = false;
-			((Control)billno).Size = new Size(164, 21);
-			((Control)billno).TabIndex = 0;
-			((Control)myLabel1).AutoSize = true;
-			((Control)myLabel1).BackColor = Color.Transparent;
-			((Control)myLabel1).Location = new Point(250, 125);
-			((Control)myLabel1).Name = "myLabel1";
+			billno.Size = new Size(164, 21);
+			billno.TabIndex = 0;
+			myLabel1.AutoSize = true;
+			myLabel1.BackColor = Color.Transparent;
+			myLabel1.Location = new Point(250, 125);
+			myLabel1.Name = "myLabel1";
 			myLabel1.ShowBordColor = false;
-			((Control)myLabel1).Size = new Size(59, 12);
-			((Control)myLabel1).TabIndex = 125;
-			((Control)myLabel1).Text = "箱　号　信　息";
-			((Label)myLabel1).TextAlign = ContentAlignment.MiddleRight;
-			((Control)myLabel16).AutoSize = true;
-			((Control)myLabel16).BackColor = Color.Transparent;
-			((Control)myLabel16).Location = new Point(250, 15);
-			((Control)myLabel16).Name = "myLabel16";
+			myLabel1.Size = new Size(59, 12);
+			myLabel1.TabIndex = 125;
+			myLabel1.Text = "箱　号　信　息";
+			myLabel1.TextAlign = ContentAlignment.MiddleRight;
+			myLabel16.AutoSize = true;
+			myLabel16.BackColor = Color.Transparent;
+			myLabel16.Location = new Point(250, 15);
+			myLabel16.Name = "myLabel16";
 			myLabel16.ShowBordColor = false;
-			((Control)myLabel16).Size = new Size(59, 12);
-			((Control)myLabel16).TabIndex = 121;
-			((Control)myLabel16).Text = "供　货　单　位";
-			((Label)myLabel16).TextAlign = ContentAlignment.MiddleRight;
+			myLabel16.Size = new Size(59, 12);
+			myLabel16.TabIndex = 121;
+			myLabel16.Text = "供　货　单　位";
+			myLabel16.TextAlign = ContentAlignment.MiddleRight;
 			whsname.DisplayField = "suppid,DisplayName";
-			((ListControl)whsname).DisplayMember = "Text";
-			((ComboBox)whsname).DrawMode = DrawMode.OwnerDrawFixed;
+			whsname.DisplayMember = "Text";
+			whsname.DrawMode = DrawMode.OwnerDrawFixed;
 			whsname.Dt = null;
-			((ListControl)whsname).FormattingEnabled = true;
+			whsname.FormattingEnabled = true;
 			whsname.IsDateTime = false;
 			whsname.IsExists = true;
-			((ComboBox)whsname).ItemHeight = 15;
-			((Control)whsname).Location = new Point(312, 42);
-			((Control)whsname).Name = "whsname";
+			whsname.ItemHeight = 15;
+			whsname.Location = new Point(312, 42);
+			whsname.Name = "whsname";
 			whsname.PopAutosize = true;
 			whsname.PostionCol = "";
 			whsname.PostionValue = "";
 			whsname.SetColName = "仓库名称;sysno";
 			whsname.SetFilterCol = "csname";
-			((Control)whsname).Size = new Size(194, 21);
-			((Control)whsname).TabIndex = 30;
-			((TextBoxX)Formno).Border.Class = "TextBoxBorder";
-			((Control)Formno).Location = new Point(81, 97);
-			((Control)Formno).Name = "Formno";
+			whsname.Size = new Size(194, 21);
+			whsname.TabIndex = 30;
+			Formno.Border.Class = "TextBoxBorder";
+			Formno.Location = new Point(81, 97);
+			Formno.Name = "Formno";
 			Formno.Number = false;
-			((Control)Formno).Size = new Size(164, 21);
-			((Control)Formno).TabIndex = 20;
-			((Control)myLabel15).AutoSize = true;
-			((Control)myLabel15).BackColor = Color.Transparent;
-			((Control)myLabel15).Location = new Point(274, 42);
-			((Control)myLabel15).Name = "myLabel15";
+			Formno.Size = new Size(164, 21);
+			Formno.TabIndex = 20;
+			myLabel15.AutoSize = true;
+			myLabel15.BackColor = Color.Transparent;
+			myLabel15.Location = new Point(274, 42);
+			myLabel15.Name = "myLabel15";
 			myLabel15.ShowBordColor = false;
-			((Control)myLabel15).Size = new Size(35, 12);
-			((Control)myLabel15).TabIndex = 111;
-			((Control)myLabel15).Text = "仓　库";
-			((Label)myLabel15).TextAlign = ContentAlignment.MiddleRight;
-			((TextBoxX)GdsMtno).Border.Class = "TextBoxBorder";
-			((Control)GdsMtno).Location = new Point(81, 69);
-			((Control)GdsMtno).Name = "GdsMtno";
+			myLabel15.Size = new Size(35, 12);
+			myLabel15.TabIndex = 111;
+			myLabel15.Text = "仓　库";
+			myLabel15.TextAlign = ContentAlignment.MiddleRight;
+			GdsMtno.Border.Class = "TextBoxBorder";
+			GdsMtno.Location = new Point(81, 69);
+			GdsMtno.Name = "GdsMtno";
 			GdsMtno.Number = false;
-			((Control)GdsMtno).Size = new Size(164, 21);
-			((Control)GdsMtno).TabIndex = 20;
-			((TextBoxX)placeno).Border.Class = "TextBoxBorder";
-			((Control)placeno).Location = new Point(81, 42);
-			((Control)placeno).Name = "placeno";
+			GdsMtno.Size = new Size(164, 21);
+			GdsMtno.TabIndex = 20;
+			placeno.Border.Class = "TextBoxBorder";
+			placeno.Location = new Point(81, 42);
+			placeno.Name = "placeno";
 			placeno.Number = false;
-			((Control)placeno).Size = new Size(164, 21);
-			((Control)placeno).TabIndex = 20;
-			((Control)myLabel13).AutoSize = true;
-			((Control)myLabel13).BackColor = Color.Transparent;
-			((Control)myLabel13).Location = new Point(30, 42);
-			((Control)myLabel13).Name = "myLabel13";
+			placeno.Size = new Size(164, 21);
+			placeno.TabIndex = 20;
+			myLabel13.AutoSize = true;
+			myLabel13.BackColor = Color.Transparent;
+			myLabel13.Location = new Point(30, 42);
+			myLabel13.Name = "myLabel13";
 			myLabel13.ShowBordColor = false;
-			((Control)myLabel13).Size = new Size(47, 12);
-			((Control)myLabel13).TabIndex = 91;
-			((Control)myLabel13).Text = "品　类　号";
-			((Label)myLabel13).TextAlign = ContentAlignment.MiddleRight;
-			((Control)myLabel3).AutoSize = true;
-			((Control)myLabel3).BackColor = Color.Transparent;
-			((Control)myLabel3).Location = new Point(18, 15);
-			((Control)myLabel3).Name = "myLabel3";
+			myLabel13.Size = new Size(47, 12);
+			myLabel13.TabIndex = 91;
+			myLabel13.Text = "品　类　号";
+			myLabel13.TextAlign = ContentAlignment.MiddleRight;
+			myLabel3.AutoSize = true;
+			myLabel3.BackColor = Color.Transparent;
+			myLabel3.Location = new Point(18, 15);
+			myLabel3.Name = "myLabel3";
 			myLabel3.ShowBordColor = false;
-			((Control)myLabel3).Size = new Size(59, 12);
-			((Control)myLabel3).TabIndex = 21;
-			((Control)myLabel3).Text = "指令明细单号";
-			((Label)myLabel3).TextAlign = ContentAlignment.MiddleRight;
-			((ContainerControl)this).AutoScaleMode = AutoScaleMode.None;
-			((Control)this).BackColor = Color.FromArgb(136, 173, 217);
-			((Form)this).ClientSize = new Size(535, 258);
-			((Form)this).MinimizeBox = false;
-			((Control)this).Name = "FrmBsStorageQry";
-			((Control)this).Text = "查询条件设置";
-			((Form)this).Load += new EventHandler(FrmBsStorageQry_Load);
-			((Control)PanrentPanel).ResumeLayout(false);
+			myLabel3.Size = new Size(59, 12);
+			myLabel3.TabIndex = 21;
+			myLabel3.Text = "指令明细单号";
+			myLabel3.TextAlign = ContentAlignment.MiddleRight;
+			this.AutoScaleMode = AutoScaleMode.None;
+			this.BackColor = Color.FromArgb(136, 173, 217);
+			this.ClientSize = new Size(535, 258);
+			this.MinimizeBox = false;
+			this.Name = "FrmBsStorageQry";
+			this.Text = "查询条件设置";
+			this.Load += new EventHandler(FrmBsStorageQry_Load);
+			PanrentPanel.ResumeLayout(false);
 			MyGroup.ResumeLayout(false);
 			MyGroup.PerformLayout();
-			((Control)this).ResumeLayout(false);
+			this.ResumeLayout(false);
 		}
 	}
 }
