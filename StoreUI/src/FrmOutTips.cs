@@ -113,10 +113,10 @@ namespace StoreUI
             this.MyPanel.SuspendLayout();
             ((ISupportInitialize) this.MainList).BeginInit();
             this.SuspendLayout();
-            this.PanrentPanel.Controls.Add((Control) this.Btn_NotTips);
-            this.PanrentPanel.Controls.Add((Control) this.MyPanel);
-            this.PanrentPanel.Controls.Add((Control) this.Btn_Close);
-            this.PanrentPanel.Controls.Add((Control) this.Btn_Find);
+            this.PanrentPanel.Controls.Add(this.Btn_NotTips);
+            this.PanrentPanel.Controls.Add(this.MyPanel);
+            this.PanrentPanel.Controls.Add(this.Btn_Close);
+            this.PanrentPanel.Controls.Add(this.Btn_Find);
             this.PanrentPanel.Size = new Size(846, 426);
             this.Btn_Close.AccessibleRole = AccessibleRole.PushButton;
             this.Btn_Close.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
@@ -139,7 +139,7 @@ namespace StoreUI
             this.Btn_Find.UseVisualStyleBackColor = false;
             this.Btn_Find.Click += new EventHandler(this.Btn_Find_Click);
             this.MyPanel.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right;
-            this.MyPanel.Controls.Add((Control) this.MainList);
+            this.MyPanel.Controls.Add(this.MainList);
             this.MyPanel.Location = new Point(13, 12);
             this.MyPanel.Name = "MyPanel";
             this.MyPanel.Padding = new Padding(1);

@@ -23,13 +23,13 @@ namespace StoreUI
         {
             InitializeComponent();
             _trackid = arg_trackid;             
-            ((Control)this.pdno).BackColor = Color.Gainsboro;         
-            ((Control)this.Btn_FindCsno).BackColor = Color.Gainsboro;
-            ((Control)this.Btn_FindCsno).Enabled = false;
+            this.pdno.BackColor = Color.Gainsboro;         
+            this.Btn_FindCsno.BackColor = Color.Gainsboro;
+            this.Btn_FindCsno.Enabled = false;
             //交期
             DateTime dateTime = BaseOp.GetServerDateTime();
-            ((DevComponents.Editors.DateTimeAdv.DateTimeInput)this.InRackDate).ValueObject = dateTime.ToString("yyyy-MM-dd");
-            ((DevComponents.Editors.DateTimeAdv.DateTimeInput)this.OutRackDate).ValueObject = dateTime.ToString("yyyy-MM-dd");
+            this.InRackDate.ValueObject = dateTime.ToString("yyyy-MM-dd");
+            this.OutRackDate.ValueObject = dateTime.ToString("yyyy-MM-dd");
 
 
         }
@@ -40,33 +40,33 @@ namespace StoreUI
             TableList = arg_table;          
             //交期
             DateTime dateTime = BaseOp.GetServerDateTime();
-            ((DevComponents.Editors.DateTimeAdv.DateTimeInput)this.InRackDate).ValueObject = dateTime.ToString("yyyy-MM-dd");
-            ((DevComponents.Editors.DateTimeAdv.DateTimeInput)this.OutRackDate).ValueObject = dateTime.ToString("yyyy-MM-dd");
+            this.InRackDate.ValueObject = dateTime.ToString("yyyy-MM-dd");
+            this.OutRackDate.ValueObject = dateTime.ToString("yyyy-MM-dd");
         }
         public FrmSpitBinno(long arg_whsmove_Mid)
         {
             InitializeComponent();
 
-            ((Control)this.pdno).BackColor = Color.Gainsboro;          
-            ((Control)this.Btn_FindCsno).BackColor = Color.Gainsboro;
-            ((Control)this.Btn_FindCsno).Enabled = false;
-            ((Control)this.InRackDate).Enabled = false;
-            ((Control)this.OutRackDate).Enabled = false;       
-            ((TextBoxBase)this.Oparater).ReadOnly = true;
+            this.pdno.BackColor = Color.Gainsboro;          
+            this.Btn_FindCsno.BackColor = Color.Gainsboro;
+            this.Btn_FindCsno.Enabled = false;
+            this.InRackDate.Enabled = false;
+            this.OutRackDate.Enabled = false;       
+            this.Oparater.ReadOnly = true;
 
 
             // This constructor opens an existing split record read-only. The editing controls are
             // disabled after the grid has been loaded.
             this.GetRow(arg_whsmove_Mid.ToString());
-            ((DataGridView)this.MainList).ReadOnly = true;
-            ((Control)this.Btn_New).Enabled = false;
-            ((Control)this.Btn_Del).Enabled = false;
-            ((Control)this.Btn_OK).Enabled = false;
+            this.MainList.ReadOnly = true;
+            this.Btn_New.Enabled = false;
+            this.Btn_Del.Enabled = false;
+            this.Btn_OK.Enabled = false;
         }
 
         private void FrmSpitBinno_Load(object sender, EventArgs e)
         {
-            ((FrmBase)this).SetAutoSize((Form)this);
+            this.SetAutoSize(this);
             // A track id of "-999" means none was given, so nothing is loaded until a material is
             // picked.
             if (_trackid != "-999")
@@ -85,16 +85,16 @@ namespace StoreUI
             DataTable dt_storage = GetStorage();
             if (dt_storage.Rows.Count > 0)
             {
-                ((Control)this.pdno).Text = dt_storage.Rows[0]["PARTNO"].ToString();
-                ((Control)this.pdname).Text = dt_storage.Rows[0]["PARTNAME"].ToString();
-                ((Control)this.Kcqty).Text = dt_storage.Rows[0]["qty"].ToString(); 
-                ((Control)this.Useqty).Text = dt_storage.Rows[0]["单位数量"].ToString(); 
-                ((Control)this.placeno).Text = dt_storage.Rows[0]["placeno"].ToString();
-                ((Control)this.sealno).Text = dt_storage.Rows[0]["ContainerNO"].ToString();
-                ((Control)this.whsname).Text = dt_storage.Rows[0]["WHAME"].ToString();            
-                ((Control)this.Oparater).Text = BaseOp.Username;    //填写人                            
+                this.pdno.Text = dt_storage.Rows[0]["PARTNO"].ToString();
+                this.pdname.Text = dt_storage.Rows[0]["PARTNAME"].ToString();
+                this.Kcqty.Text = dt_storage.Rows[0]["qty"].ToString(); 
+                this.Useqty.Text = dt_storage.Rows[0]["单位数量"].ToString(); 
+                this.placeno.Text = dt_storage.Rows[0]["placeno"].ToString();
+                this.sealno.Text = dt_storage.Rows[0]["ContainerNO"].ToString();
+                this.whsname.Text = dt_storage.Rows[0]["WHAME"].ToString();            
+                this.Oparater.Text = BaseOp.Username;    //填写人                            
                 Mytable = GetStoDetail();           
-                ((DataGridView)MainList).DataSource = Mytable; //明细
+                MainList.DataSource = Mytable; //明细
                 // Mytable is expected to hold at least one row here. An empty detail result throws
                 // even though the storage view returned a row.
                 _storeid = Mytable.Rows[0]["StoreID"].ToString();
@@ -116,11 +116,11 @@ namespace StoreUI
                     row["placeno"] = "";
                     // A new row starts with the full unit quantity shown in Useqty and an empty
                     // location, which the user must fill before saving.
-                    row["qty"] = ((Control)this.Useqty).Text;
+                    row["qty"] = this.Useqty.Text;
                     RowSplit(row); //计算                 
                 }
-                ((DataGridView)MainList).CurrentCell = ((DataGridView)MainList)[0, 0];
-                ((DataGridView)this.MainList).Focus();
+                MainList.CurrentCell = MainList[0, 0];
+                this.MainList.Focus();
                 // Removing the handler first keeps it from being attached twice when Retrieve runs
                 // again after a new material is picked.
                 Mytable.ColumnChanged -= new System.Data.DataColumnChangeEventHandler(StoreDetailChanged);
@@ -166,7 +166,7 @@ namespace StoreUI
             {
                 // The row comes from the grid's current row, not from e.Row. This assumes the
                 // edited cell belongs to the focused row.
-                System.Data.DataRow currentRow = ((System.Data.DataRowView)((DataGridView)this.MainList).Rows[((DataGridView)this.MainList).CurrentRow.Index].DataBoundItem).Row;
+                System.Data.DataRow currentRow = ((System.Data.DataRowView)this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
                 decimal QTY = currentRow["qty"] == DBNull.Value ? 0 : Convert.ToDecimal(currentRow["qty"]);
                 decimal UnitvolUnit = currentRow["unitvol"] == DBNull.Value ? 0 : Convert.ToDecimal(currentRow["unitvol"]);
                 decimal UnitnetWeight = currentRow["unitnetweight"] == DBNull.Value ? 0 : Convert.ToDecimal(currentRow["unitnetweight"]);
@@ -197,7 +197,7 @@ namespace StoreUI
             // is 0 to avoid dividing by zero.
             if (field == "vol" || field == "netweight" || field == "grossweight" || field == "areawidth")
             {
-                System.Data.DataRow currentRow = ((System.Data.DataRowView)((DataGridView)this.MainList).Rows[((DataGridView)this.MainList).CurrentRow.Index].DataBoundItem).Row;
+                System.Data.DataRow currentRow = ((System.Data.DataRowView)this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
                 decimal QTY = currentRow["qty"] == DBNull.Value ? 0 : Convert.ToDecimal(currentRow["qty"]);
                 decimal volum = currentRow["vol"] == DBNull.Value ? 0 : Convert.ToDecimal(currentRow["vol"]);
                 decimal netWeight = currentRow["netweight"] == DBNull.Value ? 0 : Convert.ToDecimal(currentRow["netweight"]);
@@ -267,13 +267,13 @@ namespace StoreUI
             double sumgrossWeight = 0;
             // Totals are read from the grid cells, not from Mytable, so they include only the rows
             // that are bound and shown.
-            for (int i = 0; i < ((DataGridView)this.MainList).RowCount; i++)
+            for (int i = 0; i < this.MainList.RowCount; i++)
             {
-                qty = ((DataGridView)this.MainList).Rows[i].Cells[Dgvqty.Name].Value == DBNull.Value ? 0 : double.Parse(((DataGridView)this.MainList).Rows[i].Cells[Dgvqty.Name].Value.ToString());
-                unitWeight = ((DataGridView)this.MainList).Rows[i].Cells[Dgvnetweight.Name].Value == DBNull.Value ? 0 : double.Parse(((DataGridView)this.MainList).Rows[i].Cells[Dgvnetweight.Name].Value.ToString());
+                qty = this.MainList.Rows[i].Cells[Dgvqty.Name].Value == DBNull.Value ? 0 : double.Parse(this.MainList.Rows[i].Cells[Dgvqty.Name].Value.ToString());
+                unitWeight = this.MainList.Rows[i].Cells[Dgvnetweight.Name].Value == DBNull.Value ? 0 : double.Parse(this.MainList.Rows[i].Cells[Dgvnetweight.Name].Value.ToString());
                 // Despite its name, sumWeight holds this row's volume.
-                sumWeight = ((DataGridView)this.MainList).Rows[i].Cells[Dgvvol.Name].Value == DBNull.Value ? 0 : double.Parse(((DataGridView)this.MainList).Rows[i].Cells[Dgvvol.Name].Value.ToString());
-                grossWeight = ((DataGridView)this.MainList).Rows[i].Cells[Dgvgrossweight.Name].Value == DBNull.Value ? 0 : double.Parse(((DataGridView)this.MainList).Rows[i].Cells[Dgvgrossweight.Name].Value.ToString());
+                sumWeight = this.MainList.Rows[i].Cells[Dgvvol.Name].Value == DBNull.Value ? 0 : double.Parse(this.MainList.Rows[i].Cells[Dgvvol.Name].Value.ToString());
+                grossWeight = this.MainList.Rows[i].Cells[Dgvgrossweight.Name].Value == DBNull.Value ? 0 : double.Parse(this.MainList.Rows[i].Cells[Dgvgrossweight.Name].Value.ToString());
                 sumQTY += qty;
                 //总净重
                 sumNetWeight += unitWeight;
@@ -281,10 +281,10 @@ namespace StoreUI
                 //毛重
                 sumgrossWeight += grossWeight;
             }
-            ((Control)this.sumvol).Text = sumvol.ToString("f2");
-            ((Control)this.sumqty).Text = sumQTY.ToString("f2");
-            ((Control)this.sumnetweight).Text = sumNetWeight.ToString("f4");     
-            ((Control)this.sumgrossweight).Text = sumgrossWeight.ToString("f2");
+            this.sumvol.Text = sumvol.ToString("f2");
+            this.sumqty.Text = sumQTY.ToString("f2");
+            this.sumnetweight.Text = sumNetWeight.ToString("f4");     
+            this.sumgrossweight.Text = sumgrossWeight.ToString("f2");
 
 
         }
@@ -293,7 +293,7 @@ namespace StoreUI
 
         private void Btn_OK_Click(object sender, EventArgs e)
         {
-            if (((Control)this.pdno).Text == "")
+            if (this.pdno.Text == "")
             {
                 BaseOp.Msg("请选择物料！");
                 return;
@@ -301,25 +301,25 @@ namespace StoreUI
             int rowindex;
             string placeNo;
             double qty;
-            for (rowindex = 0; rowindex < ((DataGridView)this.MainList).Rows.Count; rowindex++)
+            for (rowindex = 0; rowindex < this.MainList.Rows.Count; rowindex++)
             {
                 // A null cell here would throw. An empty location stops the save and puts focus on
                 // that cell.
-                placeNo = ((DataGridView)this.MainList).Rows[rowindex].Cells[Dgvplaceno.Name].Value.ToString();
+                placeNo = this.MainList.Rows[rowindex].Cells[Dgvplaceno.Name].Value.ToString();
                 if (placeNo == "")
                 {
                     BaseOp.Msg("你退换储位不能为空！");
-                    ((DataGridView)this.MainList).CurrentCell = ((DataGridView)this.MainList)[Dgvplaceno.Name, rowindex];
-                    ((DataGridView)this.MainList).Focus();
+                    this.MainList.CurrentCell = this.MainList[Dgvplaceno.Name, rowindex];
+                    this.MainList.Focus();
                     return;
                 }
-                qty = ((DataGridView)this.MainList).Rows[rowindex].Cells[Dgvqty.Name].Value == DBNull.Value ? 0 : Convert.ToDouble(((DataGridView)this.MainList).Rows[rowindex].Cells[Dgvqty.Name].Value);
+                qty = this.MainList.Rows[rowindex].Cells[Dgvqty.Name].Value == DBNull.Value ? 0 : Convert.ToDouble(this.MainList.Rows[rowindex].Cells[Dgvqty.Name].Value);
                 // A zero or blank quantity on any row stops the whole save.
                 if (qty == 0)
                 {
                     BaseOp.Msg("数量不能为0！");
-                    ((DataGridView)this.MainList).CurrentCell = ((DataGridView)this.MainList)[Dgvqty.Name, rowindex];
-                    ((DataGridView)this.MainList).Focus();
+                    this.MainList.CurrentCell = this.MainList[Dgvqty.Name, rowindex];
+                    this.MainList.Focus();
                     return;
                 }
             }
@@ -328,7 +328,7 @@ namespace StoreUI
             // in between is taken into account. decimal.Parse throws if the query returns nothing
             // or a blank value.
             decimal De = decimal.Parse(BaseOp.GetValue("select QTY from ERP.dbo.INStoreDetail where TrackID=" + long.Parse(_trackid)));
-            decimal sumqty = decimal.Parse(((Control)this.sumqty).Text);
+            decimal sumqty = decimal.Parse(this.sumqty.Text);
             if (sumqty > De)
             {
                 BaseOp.Msg("你拆分出来的数量超过原始库存的数量，请确认！");
@@ -359,7 +359,7 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
                         // is written into Customer on each new row.
                         PlaceNo = row["StoreDetailID"].ToString();
                         sql = @"update ERP.dbo.INStoreDetail set Customer ='{0}' where StoreDetailID =" + long.Parse(PlaceNo);
-                        sql = string.Format(sql, ((Control)this.placeno).Text.Replace("'", "''"));
+                        sql = string.Format(sql, this.placeno.Text.Replace("'", "''"));
                         BaseOp.ExcSql(sql);
                     }
                     //拆分信息储存表表
@@ -398,13 +398,13 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
         /// </summary>
         private void Btn_New_Click(object sender, EventArgs e)
         {
-            if (((DataGridView)this.MainList).Rows.Count > 0)
+            if (this.MainList.Rows.Count > 0)
             {
                 // The new row gets the quantity still unallocated, that is the unit total minus
                 // the current sum. For example 10 - 7 gives 3. No row is added once nothing
                 // remains.
-                decimal totle = decimal.Parse(((Control)this.Useqty).Text); //单位数量
-                decimal psum = decimal.Parse(((Control)this.sumqty).Text); //刚出库中拆分出来的数量
+                decimal totle = decimal.Parse(this.Useqty.Text); //单位数量
+                decimal psum = decimal.Parse(this.sumqty.Text); //刚出库中拆分出来的数量
                 decimal qty = totle - psum;  //总数
                 if (qty <= 0)
                 {
@@ -412,10 +412,10 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
                     return;
                 }
                 Mytable.ColumnChanged -= new System.Data.DataColumnChangeEventHandler(StoreDetailChanged);
-                int lastindex = ((DataGridView)this.MainList).Rows.Count;
+                int lastindex = this.MainList.Rows.Count;
                 // The last row is the template. All of its columns, including the unit values, are
                 // copied before the id, quantity and location are overwritten.
-                System.Data.DataRow lastRow = ((System.Data.DataRowView)((DataGridView)this.MainList).Rows[lastindex - 1].DataBoundItem).Row;
+                System.Data.DataRow lastRow = ((System.Data.DataRowView)this.MainList.Rows[lastindex - 1].DataBoundItem).Row;
                 System.Data.DataRow currentRow = BaseOp.AddRow((DataGridView)MainList, Mytable, "placeno", "StoreDetailID");
                 int primkey = int.Parse(currentRow["StoreDetailID"].ToString());
                 //复制上一行数据                
@@ -439,9 +439,9 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
         /// </summary>
         private void Btn_Del_Click(object sender, EventArgs e)
         {
-            if (((DataGridView)this.MainList).Rows.Count > 0)
+            if (this.MainList.Rows.Count > 0)
             {
-                int index = ((DataGridView)this.MainList).CurrentRow.Index;
+                int index = this.MainList.CurrentRow.Index;
                 // Row 0 is the first split row. It is never deleted, so at least one row is always
                 // kept.
                 if (index == 0)//如果是第一行不能删除原始行
@@ -450,7 +450,7 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
                 }
                 if (BaseOp.Msg("确认要删除此物料吗?", 2) == DialogResult.Yes)
                 {
-                    BaseOp.DeleteRow((DataGridView)this.MainList);
+                    BaseOp.DeleteRow(this.MainList);
                     SumPdInfo();
                 }
             }
@@ -472,31 +472,31 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
         /// </summary>
         private void RfterSelector(object sender, MyControls.DataWindow.AfterSelectorEventArgs e)
         {
-            string currentcol = ((DataGridView)this.MainList).Columns[((DataGridView)this.MainList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            string currentcol = this.MainList.Columns[this.MainList.CurrentCell.ColumnIndex].Name.ToString().ToLower();
             if (currentcol == Dgvplaceno.Name.ToLower())
             {
                 System.Data.DataRowView rowview = e.Row;
-                int currentindex = ((DataGridView)this.MainList).CurrentRow.Index;
+                int currentindex = this.MainList.CurrentRow.Index;
                 string placeNo = rowview["PlaceNo"].ToString();
                 // A location already used in another row is cleared. Moving the current cell away
                 // and back makes the grid commit the cleared value.
                 bool flag = BaseClient.BaseOp.Repetion((DataGridView)this.MainList, Dgvplaceno.Name, currentindex, placeNo);
                 if (flag)
                 {
-                    ((DataGridView)this.MainList)[Dgvplaceno.Name, currentindex].Value = "";
-                    ((DataGridView)this.MainList).CurrentCell = ((DataGridView)this.MainList)[Dgvqty.Name, currentindex];
-                    ((DataGridView)this.MainList).CurrentCell = ((DataGridView)this.MainList)[Dgvplaceno.Name, currentindex];
+                    this.MainList[Dgvplaceno.Name, currentindex].Value = "";
+                    this.MainList.CurrentCell = this.MainList[Dgvqty.Name, currentindex];
+                    this.MainList.CurrentCell = this.MainList[Dgvplaceno.Name, currentindex];
                 }
                 else
                 {
                     // A location that matches the source location is also rejected, because
                     // splitting onto the same place would not move anything.
-                    if (placeNo == ((Control)this.placeno).Text)
+                    if (placeNo == this.placeno.Text)
                     {
                         BaseOp.Msg("此储位与拆分的前一个储位一样，请确认！");
-                        ((DataGridView)this.MainList)[Dgvplaceno.Name, currentindex].Value = "";
-                        ((DataGridView)this.MainList).CurrentCell = ((DataGridView)this.MainList)[Dgvqty.Name, currentindex];
-                        ((DataGridView)this.MainList).CurrentCell = ((DataGridView)this.MainList)[Dgvplaceno.Name, currentindex];
+                        this.MainList[Dgvplaceno.Name, currentindex].Value = "";
+                        this.MainList.CurrentCell = this.MainList[Dgvqty.Name, currentindex];
+                        this.MainList.CurrentCell = this.MainList[Dgvplaceno.Name, currentindex];
                     }
 
                 }
@@ -534,18 +534,18 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
             // SaveSql runs later.
             ds_source.Tables[0].Rows.Add(newRow);
             //仓储编号
-            newRow["PARTNO"] = ((Control)this.pdno).Text;
-            newRow["PARTNAME"] = ((Control)this.pdname).Text;
-            newRow["qty"] = ((Control)this.Kcqty).Text;
+            newRow["PARTNO"] = this.pdno.Text;
+            newRow["PARTNAME"] = this.pdname.Text;
+            newRow["qty"] = this.Kcqty.Text;
             //仓储总数
-            newRow["TOTALQTY"] = ((Control)this.Useqty).Text;
+            newRow["TOTALQTY"] = this.Useqty.Text;
             //储位
-            newRow["placeno"] = ((Control)this.placeno).Text;
-            newRow["ContainerNO"] = ((Control)this.sealno).Text;
-            newRow["WHAME"] = ((Control)this.whsname).Text;
-            newRow["DELIVERYDATE"] = ((DevComponents.Editors.DateTimeAdv.DateTimeInput)this.InRackDate).ValueObject;
-            newRow["RETURNDATE"] = ((DevComponents.Editors.DateTimeAdv.DateTimeInput)this.OutRackDate).ValueObject;
-            newRow["CREATEBY"] = ((Control)this.Oparater).Text;
+            newRow["placeno"] = this.placeno.Text;
+            newRow["ContainerNO"] = this.sealno.Text;
+            newRow["WHAME"] = this.whsname.Text;
+            newRow["DELIVERYDATE"] = this.InRackDate.ValueObject;
+            newRow["RETURNDATE"] = this.OutRackDate.ValueObject;
+            newRow["CREATEBY"] = this.Oparater.Text;
             newRow["ParentID"] = this._trackid;
             newRow["BILLNO"] = BaseOp.GetBillNo("INStoreDetailSplit");
           
@@ -612,10 +612,10 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
 
         private void MainList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            string CurrentCol = ((DataGridView)this.MainList).Columns[e.ColumnIndex].Name;
+            string CurrentCol = this.MainList.Columns[e.ColumnIndex].Name;
             if (CurrentCol == Link.Name)
             {
-                long StoreID = long.Parse(((DataGridView)this.MainList).Rows[e.RowIndex].Cells[trackid.Name].Value.ToString());
+                long StoreID = long.Parse(this.MainList.Rows[e.RowIndex].Cells[trackid.Name].Value.ToString());
                 FrmShowoutList fmshoutlist = new FrmShowoutList(StoreID);
                 fmshoutlist.Owner = this;
                 fmshoutlist.Show();
@@ -649,22 +649,22 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
             // The move header is expected to exist. A missing id throws here.
             DataRow exchangerow = CustDs.Tables[0].Rows[0];
 
-            ((Control)this.pdno).Text = exchangerow["PARTNO"].ToString();
-            ((Control)this.pdname).Text = exchangerow["PARTNAME"].ToString();
-            ((Control)this.Kcqty).Text = exchangerow["qty"].ToString();
-            ((Control)this.Useqty).Text = exchangerow["TOTALQTY"].ToString();
-            ((Control)this.placeno).Text = exchangerow["placeno"].ToString();
-            ((Control)this.sealno).Text = exchangerow["ContainerNO"].ToString();
-            ((Control)this.whsname).Text = exchangerow["WHAME"].ToString();
-            ((DevComponents.Editors.DateTimeAdv.DateTimeInput)this.InRackDate).ValueObject = exchangerow["DELIVERYDATE"].ToString();
-            ((DevComponents.Editors.DateTimeAdv.DateTimeInput)this.OutRackDate).ValueObject = exchangerow["RETURNDATE"].ToString();
-            ((Control)this.Oparater).Text = exchangerow["CREATEBY"].ToString();
+            this.pdno.Text = exchangerow["PARTNO"].ToString();
+            this.pdname.Text = exchangerow["PARTNAME"].ToString();
+            this.Kcqty.Text = exchangerow["qty"].ToString();
+            this.Useqty.Text = exchangerow["TOTALQTY"].ToString();
+            this.placeno.Text = exchangerow["placeno"].ToString();
+            this.sealno.Text = exchangerow["ContainerNO"].ToString();
+            this.whsname.Text = exchangerow["WHAME"].ToString();
+            this.InRackDate.ValueObject = exchangerow["DELIVERYDATE"].ToString();
+            this.OutRackDate.ValueObject = exchangerow["RETURNDATE"].ToString();
+            this.Oparater.Text = exchangerow["CREATEBY"].ToString();
 
 
 
-            ((DataGridViewColumn)this.Dgvplaceno).DataPropertyName = "PLACENONEW";
+            this.Dgvplaceno.DataPropertyName = "PLACENONEW";
             this.Dgvqty.DataPropertyName = "QTY";
-            ((DataGridView)this.MainList).DataSource = CustDs.Tables[1];
+            this.MainList.DataSource = CustDs.Tables[1];
             SumPdInfo();
 
 
