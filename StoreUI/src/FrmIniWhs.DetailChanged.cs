@@ -159,7 +159,7 @@ namespace StoreUI
               BaseOp.Msg("魹ｽﾈｿ魹ｽ魹ｽ魹ｽﾐｻﾖｿ魹ｽ");
               // With no matching warehouse the bin is cleared and focus moves to the warehouse box
               // so one can be chosen first.
-              ActiveControl = (Control) whsname;
+              ActiveControl = whsname;
             }
           }
         }

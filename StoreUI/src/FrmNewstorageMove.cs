@@ -822,7 +822,7 @@ namespace StoreUI
 			this.MainList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle;
 			this.MainList.ColumnHeadersHeight = 22;
 			this.MainList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-			this.MainList.Columns.AddRange((DataGridViewColumn)this.pdno, (DataGridViewColumn)this.pdname, (DataGridViewColumn)this.spec, (DataGridViewColumn)this.brand, (DataGridViewColumn)this.country, (DataGridViewColumn)this.whsbinno, (DataGridViewColumn)this.whsqty, (DataGridViewColumn)this.moveqty, (DataGridViewColumn)this.movebinno, (DataGridViewColumn)this.Btn_Select, (DataGridViewColumn)this.pd_memo, (DataGridViewColumn)this.WhsCheck_Mid, (DataGridViewColumn)this.isdel);
+			this.MainList.Columns.AddRange(this.pdno, this.pdname, this.spec, this.brand, this.country, this.whsbinno, this.whsqty, this.moveqty, this.movebinno, this.Btn_Select, this.pd_memo, this.WhsCheck_Mid, this.isdel);
 			this.MainList.EditMode = DataGridViewEditMode.EditOnEnter;
 			this.MainList.GridColor = Color.Silver;
 			this.MainList.HighlightSelectedColumnHeaders = false;

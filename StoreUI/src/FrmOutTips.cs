@@ -228,7 +228,7 @@ namespace StoreUI
             this.Btn_NotTips.Text = "不显示核对提示";
             this.Btn_NotTips.UseVisualStyleBackColor = true;
             this.Btn_NotTips.CheckedChanged += new EventHandler(this.Btn_NotTips_CheckedChanged);
-            this.AcceptButton = (IButtonControl) this.Btn_Find;
+            this.AcceptButton = this.Btn_Find;
             this.AutoScaleDimensions = new SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(136, 173, 217);

@@ -480,7 +480,7 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
                 string placeNo = rowview["PlaceNo"].ToString();
                 // A location already used in another row is cleared. Moving the current cell away
                 // and back makes the grid commit the cleared value.
-                bool flag = BaseClient.BaseOp.Repetion((DataGridView)this.MainList, Dgvplaceno.Name, currentindex, placeNo);
+                bool flag = BaseClient.BaseOp.Repetion(this.MainList, Dgvplaceno.Name, currentindex, placeNo);
                 if (flag)
                 {
                     this.MainList[Dgvplaceno.Name, currentindex].Value = "";

@@ -82,7 +82,7 @@ namespace StoreUI
             if (this.Bgdate == "")
             {
                 BaseOp.Msg(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH((object)59262));
-                base.ActiveControl = (Control)this.Txt_bgdate;
+                base.ActiveControl = this.Txt_bgdate;
             }
             else
             {
@@ -90,12 +90,12 @@ namespace StoreUI
                 if (this.Eddate == "")
                 {
                     BaseOp.Msg(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH((object)59282));
-                    base.ActiveControl = (Control)this.Txt_eddate;
+                    base.ActiveControl = this.Txt_eddate;
                 }
                 else if (this.csname.Text == "")
                 {
                     BaseOp.Msg(X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH((object)58576));
-                    base.ActiveControl = (Control)this.csname;
+                    base.ActiveControl = this.csname;
                 }
                 else
                 {
