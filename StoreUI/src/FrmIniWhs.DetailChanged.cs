@@ -38,7 +38,7 @@ namespace StoreUI
               }
               // Rows marked "u" are treated as changed; the same mark is set for the numeric
               // columns further down.
-              row["recordid"] = (object) "u";
+              row["recordid"] = "u";
             }
           }
           PdnoChanged(str1);
@@ -67,7 +67,7 @@ namespace StoreUI
             BaseOp.Msg("魹ｽ魹ｽ魹ｽ魹ｽ魹ｽ魹ｽ魹ｽﾜｴ魹ｽ魹ｽﾚｵ魹ｽﾇｰ魹ｽ魹ｽ魹ｽ蟾ｵ魹ｽ魹ｽ");
             // Writing qty back would raise ColumnChanged again, but the handler is detached at
             // this point.
-            row["qty"] = (object) val1;
+            row["qty"] = val1;
           }
         }
         if (e.Column.ColumnName.ToLower() == "qty")
@@ -80,18 +80,18 @@ namespace StoreUI
           // Totals are per-unit weight times quantity, stored as formatted strings. Example: qty
           // 12, grsw 1.5 gives "18.00"; qty 1000, grsw 2 gives "2,000.00".
           Decimal num5 = num1 * num2;
-          row["rgsw"] = (object) num5.ToString("#,##0.00");
+          row["rgsw"] = num5.ToString("#,##0.00");
           Decimal num6 = num1 * num3;
-          row["rnetw"] = (object) num6.ToString("#,##0.00");
+          row["rnetw"] = num6.ToString("#,##0.00");
           Decimal num7 = num1 * num4;
-          row["rsnetw"] = (object) num7.ToString("#,##0.00");
+          row["rsnetw"] = num7.ToString("#,##0.00");
           Decimal num8 = row["flgsw"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(row["flgsw"]);
           Decimal num9 = num1 * num8;
           // The flgsw and fsnetw totals keep three decimals, the others two.
-          row["frgsw"] = (object) num9.ToString("#,##0.000");
+          row["frgsw"] = num9.ToString("#,##0.000");
           Decimal num10 = row["fsnetw"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(row["fsnetw"]);
           Decimal num11 = num1 * num10;
-          row["frsnetw"] = (object) num11.ToString("#,##0.000");
+          row["frsnetw"] = num11.ToString("#,##0.000");
           SumPdInfo();
         }
         if (e.Column.ColumnName.ToLower() == "netw")
@@ -100,7 +100,7 @@ namespace StoreUI
           Decimal num1 = row["qty"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(row["qty"]);
           Decimal num2 = row["netw"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(row["netw"]);
           Decimal num3 = num1 * num2;
-          row["rnetw"] = (object) num3.ToString("#,##0.00");
+          row["rnetw"] = num3.ToString("#,##0.00");
           SumPdInfo();
         }
         // Editing a total works the other way: the per-unit value is total divided by quantity.
@@ -116,10 +116,10 @@ namespace StoreUI
           if (num1 != new Decimal(0))
           {
             // Example: rgsw 18 and qty 12 give grsw 1.5.
-            row["grsw"] = (object) (num2 / num1);
-            row["netw"] = (object) (num3 / num1);
-            row["snetw"] = (object) (num4 / num1);
-            row["fsnetw"] = (object) (num5 / num1);
+            row["grsw"] = num2 / num1;
+            row["netw"] = num3 / num1;
+            row["snetw"] = num4 / num1;
+            row["fsnetw"] = num5 / num1;
             SumPdInfo();
           }
         }
@@ -130,7 +130,7 @@ namespace StoreUI
           Decimal num2 = row["frgsw"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(row["frgsw"]);
           if (num1 != new Decimal(0))
           {
-            row["flgsw"] = (object) (num2 / num1);
+            row["flgsw"] = num2 / num1;
             SumPdInfo();
           }
         }
@@ -174,7 +174,7 @@ namespace StoreUI
         if (Status == "0" && str.Contains(e.Column.ColumnName.ToLower()))
         {
           DataRow row = ((DataRowView) MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
-          row["recordid"] = (object) "u";
+          row["recordid"] = "u";
         }
         // Any change disables approve and print until the data is saved.
         Btn_Approve.Enabled = false;
@@ -192,17 +192,17 @@ namespace StoreUI
         Decimal num3 = Row["netw"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(Row["netw"]);
         Decimal num4 = Row["snetw"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(Row["snetw"]);
         Decimal num6 = num1 * num2;
-        Row["rgsw"] = (object) num6.ToString("#,##0.00");
+        Row["rgsw"] = num6.ToString("#,##0.00");
         Decimal num7 = num1 * num3;
-        Row["rnetw"] = (object) num7.ToString("#,##0.00");
+        Row["rnetw"] = num7.ToString("#,##0.00");
         Decimal num8 = num1 * num4;
-        Row["rsnetw"] = (object) num8.ToString("#,##0.00");
+        Row["rsnetw"] = num8.ToString("#,##0.00");
         Decimal num9 = Row["flgsw"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(Row["flgsw"]);
         Decimal num10 = num1 * num9;
-        Row["frgsw"] = (object) num10.ToString("#,##0.000");
+        Row["frgsw"] = num10.ToString("#,##0.000");
         Decimal num5 = Row["fsnetw"] == DBNull.Value ? new Decimal(0) : Convert.ToDecimal(Row["fsnetw"]);
         Decimal num11 = num1 * num5;
-        Row["frsnetw"] = (object) num11.ToString("#,##0.000");
+        Row["frsnetw"] = num11.ToString("#,##0.000");
         SumPdInfo();
       }
 
@@ -223,36 +223,36 @@ namespace StoreUI
         DateTime serverDateTime = BaseOp.GetServerDateTime();
         isDataChanged = true;
         MySet.Tables[0].Rows[0].SetAdded();
-        MySet.Tables[0].Rows[0]["pono"] = (object) "";
-        MySet.Tables[0].Rows[0]["satpump"] = (object) "";
-        MySet.Tables[0].Rows[0]["satsalesman"] = (object) "";
-        MySet.Tables[0].Rows[0]["sattaskid"] = (object) "";
-        MySet.Tables[0].Rows[0]["spmid"] = (object) tableId;
-        MySet.Tables[0].Rows[0]["id"] = (object) 0;
+        MySet.Tables[0].Rows[0]["pono"] = "";
+        MySet.Tables[0].Rows[0]["satpump"] = "";
+        MySet.Tables[0].Rows[0]["satsalesman"] = "";
+        MySet.Tables[0].Rows[0]["sattaskid"] = "";
+        MySet.Tables[0].Rows[0]["spmid"] = tableId;
+        MySet.Tables[0].Rows[0]["id"] = 0;
         // prtcnt receives the user name and prttime the user id.
-        MySet.Tables[0].Rows[0]["prtcnt"] = (object) BaseOp.Username;
-        MySet.Tables[0].Rows[0]["prttime"] = (object) BaseOp.Userid;
-        MySet.Tables[0].Rows[0]["orgid"] = (object) BaseOp.Orgid;
+        MySet.Tables[0].Rows[0]["prtcnt"] = BaseOp.Username;
+        MySet.Tables[0].Rows[0]["prttime"] = BaseOp.Userid;
+        MySet.Tables[0].Rows[0]["orgid"] = BaseOp.Orgid;
         // update_time is set twice; the later time-of-day string is the value kept.
-        MySet.Tables[0].Rows[0]["update_time"] = (object) serverDateTime;
-        MySet.Tables[0].Rows[0]["billstatus"] = (object) "0";
-        MySet.Tables[0].Rows[0]["memo"] = (object) "";
-        MySet.Tables[0].Rows[0]["billflag"] = (object) "";
-        MySet.Tables[0].Rows[0]["awbno"] = (object) DBNull.Value;
-        MySet.Tables[0].Rows[0]["esdate"] = (object) DBNull.Value;
-        MySet.Tables[0].Rows[0]["cdate"] = (object) serverDateTime.ToString("yyyy-MM-dd");
-        MySet.Tables[0].Rows[0]["update_time"] = (object) serverDateTime.ToString("HH:mm:ss");
-        MySet.Tables[0].Rows[0]["billstype"] = (object) "";
+        MySet.Tables[0].Rows[0]["update_time"] = serverDateTime;
+        MySet.Tables[0].Rows[0]["billstatus"] = "0";
+        MySet.Tables[0].Rows[0]["memo"] = "";
+        MySet.Tables[0].Rows[0]["billflag"] = "";
+        MySet.Tables[0].Rows[0]["awbno"] = DBNull.Value;
+        MySet.Tables[0].Rows[0]["esdate"] = DBNull.Value;
+        MySet.Tables[0].Rows[0]["cdate"] = serverDateTime.ToString("yyyy-MM-dd");
+        MySet.Tables[0].Rows[0]["update_time"] = serverDateTime.ToString("HH:mm:ss");
+        MySet.Tables[0].Rows[0]["billstype"] = "";
         foreach (DataRow row in MySet.Tables[1].Rows)
         {
           // Each detail row gets its own new id; packageid takes the same value, and spmid points
           // to the new header id.
           long tableId1 = BaseOp.GetTableId("tbCabinetHouseDetail");
           row.SetAdded();
-          row["detailid"] = (object) tableId1;
-          row["packageid"] = (object) tableId1;
-          row["spmid"] = (object) tableId;
-          row["recordid"] = (object) "u";
+          row["detailid"] = tableId1;
+          row["packageid"] = tableId1;
+          row["spmid"] = tableId;
+          row["recordid"] = "u";
         }
         MyBinding.EndCurrentEdit();
       }

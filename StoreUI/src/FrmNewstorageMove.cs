@@ -863,7 +863,7 @@ namespace StoreUI
 			this.pdname.DataPropertyName = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(58630);
 			dataGridViewCellStyle5.Alignment = DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle5.BackColor = Color.WhiteSmoke;
-			dataGridViewCellStyle5.NullValue = (object)null;
+			dataGridViewCellStyle5.NullValue = null;
 			this.pdname.DefaultCellStyle = dataGridViewCellStyle5;
 			this.pdname.FillWeight = 111.1312f;
 			this.pdname.HeaderText = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1568);
@@ -920,7 +920,7 @@ namespace StoreUI
 			this.moveqty.Name = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23624);
 			this.moveqty.Width = 88;
 			this.movebinno.DataPropertyName = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23602);
-			dataGridViewCellStyle12.NullValue = (object)null;
+			dataGridViewCellStyle12.NullValue = null;
 			this.movebinno.DefaultCellStyle = dataGridViewCellStyle12;
 			this.movebinno.FillWeight = 71.11658f;
 			this.movebinno.HeaderText = yMs8kGHnxK8u8PsnAJ.D75ygOBQH(36224);

@@ -44,7 +44,7 @@ namespace StoreUI
         {
             // Commits the pending grid edit to the table first; without it a tick still being
             // edited would be missing from the save.
-            this.BindingContext[(object) this.Mytable].EndCurrentEdit();
+            this.BindingContext[this.Mytable].EndCurrentEdit();
             // Saves only the ISTIP field, with BRAND_NAME identifying each row.
             BaseOp.SaveRow(this.Mytable, definetable.IstipField, definetable.Brand_NameField);
             this.Close();
