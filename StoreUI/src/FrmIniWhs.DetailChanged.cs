@@ -21,12 +21,12 @@ namespace StoreUI
         MySet.Tables[1].ColumnChanged -= StoreDetailChanged;
         if (e.Column.ColumnName.ToLower() == "pdno")
         {
-          string str1 = pdno.Text;
+          string enteredPdno = pdno.Text;
           DataRow row = ((DataRowView) MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
           if (Status == "0")
           {
-            string str2 = row["whsid"].ToString();
-            if (Logic.IsOutWhs(str2) > 0)
+            string whsId = row["whsid"].ToString();
+            if (Logic.IsOutWhs(whsId) > 0)
             {
               if (BaseOp.Msg("魹ｽﾃｻ魹ｽ魹ｽﾑｳ魹ｽ魹ｽ箙｢魹ｽﾚｵﾄﾆｷ魹ｽ魹ｽ魹ｽﾈｷ魹ｽ魹ｽ魹ｽ魹ｽﾞｸﾄ｣魹ｽ", 2) != DialogResult.Yes)
               {
@@ -41,33 +41,33 @@ namespace StoreUI
               row["recordid"] = "u";
             }
           }
-          PdnoChanged(str1);
+          PdnoChanged(enteredPdno);
           pdno.Text = row["pdno"].ToString();
           SumPdInfo();
         }
         if (e.Column.ColumnName.ToLower() == "qty" && Status == "0")
         {
-          double val1 = 0.0;
+          double oldQty = 0.0;
           DataRow row = ((DataRowView) MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
           // The row edit is ended first so the Current and Original versions read below reflect
           // the value just typed.
           row.EndEdit();
-          double num1 = row["qty", DataRowVersion.Current] == DBNull.Value ? 0.0 : Convert.ToDouble(row["qty", DataRowVersion.Current]);
+          double newQty = row["qty", DataRowVersion.Current] == DBNull.Value ? 0.0 : Convert.ToDouble(row["qty", DataRowVersion.Current]);
           // Original only exists for a row loaded and then modified; a newly added row counts its
           // old quantity as 0.
           if (row.RowState == DataRowState.Modified)
-            val1 = row["qty", DataRowVersion.Original] == DBNull.Value ? 0.0 : Convert.ToDouble(row["qty", DataRowVersion.Original]);
-          long num2 = row["detailid"] == DBNull.Value ? 0L : Convert.ToInt64(row["detailid"]);
-          double num3 = Logic.StorageQty(num2);
+            oldQty = row["qty", DataRowVersion.Original] == DBNull.Value ? 0.0 : Convert.ToDouble(row["qty", DataRowVersion.Original]);
+          long detailId = row["detailid"] == DBNull.Value ? 0L : Convert.ToInt64(row["detailid"]);
+          double storedQty = Logic.StorageQty(detailId);
           // The new quantity plus stored stock, minus the quantity this row already held, must not
           // go below zero. Example: stock 10, old qty 4, new qty -8 gives 10 - 8 - 4 = -2, so the
           // old qty 4 is restored.
-          if (num1 + num3 - val1 < 0.0)
+          if (newQty + storedQty - oldQty < 0.0)
           {
             BaseOp.Msg("魹ｽ魹ｽ魹ｽ魹ｽ魹ｽ魹ｽ魹ｽﾜｴ魹ｽ魹ｽﾚｵ魹ｽﾇｰ魹ｽ魹ｽ魹ｽ蟾ｵ魹ｽ魹ｽ");
             // Writing qty back would raise ColumnChanged again, but the handler is detached at
             // this point.
-            row["qty"] = val1;
+            row["qty"] = oldQty;
           }
         }
         if (e.Column.ColumnName.ToLower() == "qty")
@@ -146,8 +146,8 @@ namespace StoreUI
             {
               // The bin number is checked against the id of the first warehouse whose name
               // matches.
-              int int32 = int.Parse(dataRowArray[0]["camid"].ToString());
-              if (Logic.IsExistsBinno(int32, placeno.Text) == 0)
+              int warehouseId = int.Parse(dataRowArray[0]["camid"].ToString());
+              if (Logic.IsExistsBinno(warehouseId, placeno.Text) == 0)
               {
                 placeno.Text = "";
                 BaseOp.Msg("魹ｽﾖｿ魹ｽ魹ｽﾚｵ魹ｽ魹ｽﾅｲ魹ｽ魹ｽ魹ｽ魹ｽ魹ｽ魹ｽﾗｷ魹ｽ魹ｽ魹ｽ");
@@ -170,8 +170,8 @@ namespace StoreUI
         }
         // This is a substring test on a comma-joined list, so any column name contained in the
         // list text also matches, not only whole entries.
-        string str = "qty,cost,flgpr,grsw,rgsw,flgsw,frgsw,labor,fcost,frgrsw,netw,snetw,rnetw,rsnetw,mocost,impother,fxtqty";
-        if (Status == "0" && str.Contains(e.Column.ColumnName.ToLower()))
+        string changeColumns = "qty,cost,flgpr,grsw,rgsw,flgsw,frgsw,labor,fcost,frgrsw,netw,snetw,rnetw,rsnetw,mocost,impother,fxtqty";
+        if (Status == "0" && changeColumns.Contains(e.Column.ColumnName.ToLower()))
         {
           DataRow row = ((DataRowView) MainList.Rows[MainList.CurrentRow.Index].DataBoundItem).Row;
           row["recordid"] = "u";
