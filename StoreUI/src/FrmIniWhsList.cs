@@ -39,14 +39,14 @@ namespace StoreUI
         {
             try
             {
-                long num=0;
+                long billId=0;
                 if (MainList.Rows.Count > 0)
                 {
                     OparateFee fee = new OparateFee();
                     // Moving focus off the grid ends any checkbox edit in progress, so the last
                     // tick reaches Mytable before it is filtered.
                     this.TxtSearch.Focus();
-                    int num2 = 0;
+                    int processedCount = 0;
                     // Bulk mode uses the rows ticked in the "selec" column. That column stores
                     // "1"/"0" (see its TrueValue/FalseValue), so the filter must stay "selec=1".
                     // With no ticks, only the current grid row is approved.
@@ -64,27 +64,27 @@ namespace StoreUI
                             // fees are computed only when Approve reports at least one affected
                             // row. Clicking again or double-processing a bill therefore never
                             // charges fees twice through this path.
-                            num = long.Parse(row["billid"].ToString());
-                            if ((this.Logic.isApprove(num) == BaseOp.DataBaseIsApprove.No) && (this.Logic.Approve(num, BaseOp.DataBaseIsApprove.Yes) > 0))
+                            billId = long.Parse(row["billid"].ToString());
+                            if ((this.Logic.isApprove(billId) == BaseOp.DataBaseIsApprove.No) && (this.Logic.Approve(billId, BaseOp.DataBaseIsApprove.Yes) > 0))
                             {
                                 // Updating the bound row changes only the visible status. The
                                 // stored status was already changed by Approve.
                                 row["Auditing"] = BaseOp.DataBaseIsApprove.Yes;
-                                long num3 = long.Parse(row["csid"].ToString());
-                                long num4 = long.Parse(row["billid"].ToString());
+                                long customerId = long.Parse(row["csid"].ToString());
+                                long feeBillId = long.Parse(row["billid"].ToString());
                                 string str = row["cmid"].ToString();
                                 // The customer in csid is charged with flag "1". When cmid is
                                 // non-empty, that id is charged again for the same bill with flag
                                 // "0". An empty cmid skips the second charge, because long.Parse
                                 // would throw on "".
-                                fee.ComputeFee(num3, num4, "E", "1");
+                                fee.ComputeFee(customerId, feeBillId, "E", "1");
                                 if (str != "")
                                 {
-                                    fee.ComputeFee(long.Parse(str), num4, "E", "0");
+                                    fee.ComputeFee(long.Parse(str), feeBillId, "E", "0");
                                 }
                             }
-                            num2++;
-                            MyProgress.Position(num2);
+                            processedCount++;
+                            MyProgress.Position(processedCount);
                             Application.DoEvents();
                         }
                         MyProgress.Progressbar(0, false);
@@ -93,17 +93,17 @@ namespace StoreUI
                     {
                         // The "billid" cell lookup works because the hidden storeID column is
                         // named "billid".
-                        num = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
-                        if ((this.Logic.isApprove(num) == BaseOp.DataBaseIsApprove.No) && (this.Logic.Approve(num, BaseOp.DataBaseIsApprove.Yes) > 0))
+                        billId = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
+                        if ((this.Logic.isApprove(billId) == BaseOp.DataBaseIsApprove.No) && (this.Logic.Approve(billId, BaseOp.DataBaseIsApprove.Yes) > 0))
                         {
                             MainList["Auditing", MainList.CurrentRow.Index].Value = BaseOp.DataBaseIsApprove.Yes;
-                            long num5 = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
-                            long num6 = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
-                            fee.ComputeFee(num5, num6, "E", "1");
+                            long customerId = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
+                            long feeBillId = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
+                            fee.ComputeFee(customerId, feeBillId, "E", "1");
                             string str2 = MainList["cmid", MainList.CurrentRow.Index].Value.ToString();
                             if (str2 != "")
                             {
-                                fee.ComputeFee(long.Parse(str2), num6, "E", "0");
+                                fee.ComputeFee(long.Parse(str2), feeBillId, "E", "0");
                             }
                         }
                     }
@@ -129,24 +129,24 @@ namespace StoreUI
                 {
                     if (BaseOp.Msg("确定要删除吗?", 2) == DialogResult.Yes)
                     {
-                        long num;
-                        num = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["billid"].Value.ToString());
+                        long billId;
+                        billId = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells["billid"].Value.ToString());
                         // Deletion is refused when the bill has outbound records. The check runs
                         // again after IsCanDele, and DelBill runs only if both checks pass.
-                        if (this.Logic.IsBillOutWhs(num.ToString()) > 0)
+                        if (this.Logic.IsBillOutWhs(billId.ToString()) > 0)
                         {
                             BaseOp.Msg("此单已有出仓记录,不能删除!");
                         }
                         else
                         {
-                            this.Logic.IsCanDele(num);
-                            if (this.Logic.IsBillOutWhs(num.ToString()) > 0)
+                            this.Logic.IsCanDele(billId);
+                            if (this.Logic.IsBillOutWhs(billId.ToString()) > 0)
                             {
                                 BaseOp.Msg("此单已有出仓记录,不能删除!");
                             }
                             else
                             {
-                                this.Logic.DelBill(num);
+                                this.Logic.DelBill(billId);
                                 // The grid row is removed only after DelBill, so the list matches
                                 // storage without a reload.
                                 MainList.Rows.RemoveAt(MainList.CurrentRow.Index);
@@ -166,11 +166,11 @@ namespace StoreUI
         {
             try
             {
-                long num;
+                long billId;
                 if (MainList.Rows.Count > 0)
                 {
                     this.TxtSearch.Focus();
-                    int num2 = 0;
+                    int processedCount = 0;
                     DataRow[] rowArray = this.Mytable.Select("selec=1");
                     if (rowArray.Length > 0)
                     {
@@ -178,23 +178,23 @@ namespace StoreUI
                         Application.DoEvents();
                         foreach (DataRow row in rowArray)
                         {
-                            num = long.Parse(row["billid"].ToString());
+                            billId = long.Parse(row["billid"].ToString());
                             // This is the reverse of approval. Only bills currently 已审 (1) go back
                             // to 未审 (0). No fee call is made here.
-                            if ((this.Logic.isApprove(num) == BaseOp.DataBaseIsApprove.Yes) && (this.Logic.Approve(num, BaseOp.DataBaseIsApprove.No) > 0))
+                            if ((this.Logic.isApprove(billId) == BaseOp.DataBaseIsApprove.Yes) && (this.Logic.Approve(billId, BaseOp.DataBaseIsApprove.No) > 0))
                             {
                                 row["Auditing"] = BaseOp.DataBaseIsApprove.No;
                             }
-                            num2++;
-                            MyProgress.Position(num2);
+                            processedCount++;
+                            MyProgress.Position(processedCount);
                             Application.DoEvents();
                         }
                         MyProgress.Progressbar(0, false);
                     }
                     else
                     {
-                        num = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
-                        if ((this.Logic.isApprove(num) == BaseOp.DataBaseIsApprove.Yes) && (this.Logic.Approve(num, BaseOp.DataBaseIsApprove.No) > 0))
+                        billId = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
+                        if ((this.Logic.isApprove(billId) == BaseOp.DataBaseIsApprove.Yes) && (this.Logic.Approve(billId, BaseOp.DataBaseIsApprove.No) > 0))
                         {
                             MainList["Auditing", MainList.CurrentRow.Index].Value = BaseOp.DataBaseIsApprove.No;
                         }
@@ -212,12 +212,12 @@ namespace StoreUI
         {
             try
             {
-                long num = 0L;
+                long billId = 0L;
                 if (MainList.Rows.Count > 0)
                 {
-                    num = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
+                    billId = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
                     // The edit form receives the shared Mytable along with the bill id.
-                    using (FrmIniWhs whs = new FrmIniWhs(num, this.Mytable))
+                    using (FrmIniWhs whs = new FrmIniWhs(billId, this.Mytable))
                     {
                         whs.Owner = this;
                         whs.ShowDialog();
@@ -775,13 +775,13 @@ namespace StoreUI
         /// </summary>
         private void SelecRow(int arg_select)
         {
-            long num;
+            long billId;
             foreach (DataRow row in this.Mytable.Rows)
             {
                 // Rows with a null or zero billid are never ticked, so bulk actions cannot pick
                 // them up.
-                num = (row["billid"] == DBNull.Value) ? 0L : long.Parse(row["billid"].ToString());
-                if (num != 0L)
+                billId = (row["billid"] == DBNull.Value) ? 0L : long.Parse(row["billid"].ToString());
+                if (billId != 0L)
                 {
                     row["selec"] = arg_select;
                 }
