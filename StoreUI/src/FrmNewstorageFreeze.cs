@@ -858,17 +858,17 @@ namespace StoreUI
 			for (int i = 0; i < this.MainList.Rows.Count; i++)
 			{
 				DataRow dataRow = ((DataRowView)this.MainList.Rows[i].DataBoundItem).Row;
-				double num = (dataRow["whsqty"] == DBNull.Value) ? 0.0 : Convert.ToDouble(dataRow["whsqty"]);
-				double num2 = (dataRow["QTY"] == DBNull.Value) ? 0.0 : Convert.ToDouble(dataRow["QTY"]);
+				double whsQty = (dataRow["whsqty"] == DBNull.Value) ? 0.0 : Convert.ToDouble(dataRow["whsqty"]);
+				double qty = (dataRow["QTY"] == DBNull.Value) ? 0.0 : Convert.ToDouble(dataRow["QTY"]);
 				if (this.stype == "2")
 				{
-					if (num2 == 0.0)
+					if (qty == 0.0)
 					{
 						BaseOp.Msg("订金数量不允许为0！");
 						this.MainList.CurrentCell = this.MainList["QTY", i];
 						return;
 					}
-					if (num2 > num)
+					if (qty > whsQty)
 					{
 						BaseOp.Msg("订金数量不允许大于订单数量！");
 						this.MainList.CurrentCell = this.MainList["QTY", i];
@@ -877,13 +877,13 @@ namespace StoreUI
 				}
 				else
 				{
-					if (num2 == 0.0)
+					if (qty == 0.0)
 					{
 						BaseOp.Msg("冻结数量不能为0.");
 						this.MainList.CurrentCell = this.MainList["QTY", i];
 						return;
 					}
-					if (num2 > num)
+					if (qty > whsQty)
 					{
 						BaseOp.Msg("冻结数量不允许大于商品库存.");
 						this.MainList.CurrentCell = this.MainList["QTY", i];
@@ -962,22 +962,22 @@ namespace StoreUI
 			// time only.
 			if (columnName == "qty" && this.stype == "1" && this.MainList.Rows.Count > 0)
 			{
-				double num = 0.0;
+				double oldQty = 0.0;
 				DataRow dataRow = ((DataRowView)this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
 				dataRow.EndEdit();
-				double num2 = (dataRow["QTY", DataRowVersion.Current] == DBNull.Value) ? 0.0 : Convert.ToDouble(dataRow["QTY", DataRowVersion.Current]);
+				double newQty = (dataRow["QTY", DataRowVersion.Current] == DBNull.Value) ? 0.0 : Convert.ToDouble(dataRow["QTY", DataRowVersion.Current]);
 				if (dataRow.RowState == DataRowState.Modified)
 				{
-					num = ((dataRow["QTY", DataRowVersion.Original] == DBNull.Value) ? 0.0 : Convert.ToDouble(dataRow["QTY", DataRowVersion.Original]));
+					oldQty = ((dataRow["QTY", DataRowVersion.Original] == DBNull.Value) ? 0.0 : Convert.ToDouble(dataRow["QTY", DataRowVersion.Original]));
 				}
 				long arg_storageid_Did = (dataRow["storageid_did"] == DBNull.Value) ? 0L : Convert.ToInt64(dataRow["storageid_did"]);
-				double num3 = this.Logic.StorageQty(arg_storageid_Did);
+				double storedQty = this.Logic.StorageQty(arg_storageid_Did);
 				// Worked example: original 10, new 4, server quantity 5 gives 4 + 5 - 10 = -1, so
 				// the edit is rejected and the original value restored.
-				if (num2 + num3 - num < 0.0)
+				if (newQty + storedQty - oldQty < 0.0)
 				{
 					BaseOp.Msg("数量修改后将低于库存，请检查.");
-					dataRow["QTY"] = num;
+					dataRow["QTY"] = oldQty;
 				}
 			}
 			this.isDataChanged = true;
@@ -1016,16 +1016,16 @@ namespace StoreUI
 
 		private void Btn_FindCsno_Click(object sender, EventArgs e)
 		{
-			DataRow[] array = BaseOp.SelectCs("一区");
-			if (array != null)
+			DataRow[] customerRows = BaseOp.SelectCs("一区");
+			if (customerRows != null)
 			{
-				long num = long.Parse(array[0]["CSID"].ToString());
-				this.MySet.Tables[0].Rows[0]["CSID"] = num;
-				this.MySet.Tables[0].Rows[0]["CSNAME"] = array[0]["CSNAME"];
-				this.MySet.Tables[0].Rows[0]["LINKMAN"] = array[0]["LINKMAN"];
-				this.MySet.Tables[0].Rows[0]["TEL"] = array[0]["TEL"];
-				this.MySet.Tables[0].Rows[0]["MOBIL"] = array[0]["MOBIL"];
-				this.MySet.Tables[0].Rows[0]["ADDRESS"] = array[0]["ADDRESS"];
+				long customerId = long.Parse(customerRows[0]["CSID"].ToString());
+				this.MySet.Tables[0].Rows[0]["CSID"] = customerId;
+				this.MySet.Tables[0].Rows[0]["CSNAME"] = customerRows[0]["CSNAME"];
+				this.MySet.Tables[0].Rows[0]["LINKMAN"] = customerRows[0]["LINKMAN"];
+				this.MySet.Tables[0].Rows[0]["TEL"] = customerRows[0]["TEL"];
+				this.MySet.Tables[0].Rows[0]["MOBIL"] = customerRows[0]["MOBIL"];
+				this.MySet.Tables[0].Rows[0]["ADDRESS"] = customerRows[0]["ADDRESS"];
 				this.MyBinding.EndCurrentEdit();
 			}
 		}
@@ -1075,19 +1075,19 @@ namespace StoreUI
 		/// </summary>
 		private void SumPdInfo()
 		{
-			double num = 0.0;
-			double num2 = 0.0;
-			double num3 = 0.0;
-			double num4 = 0.0;
+			double sumWhsQty = 0.0;
+			double sumQty = 0.0;
+			double whsQty = 0.0;
+			double qty = 0.0;
 			for (int i = 0; i < this.MainList.RowCount; i++)
 			{
-				num3 = ((this.MainList.Rows[i].Cells["whsqty"].Value == DBNull.Value) ? 0.0 : double.Parse(this.MainList.Rows[i].Cells["whsqty"].Value.ToString()));
-				num4 = ((this.MainList.Rows[i].Cells["QTY"].Value == DBNull.Value) ? 0.0 : double.Parse(this.MainList.Rows[i].Cells["QTY"].Value.ToString()));
-				num += num3;
-				num2 += num4;
+				whsQty = ((this.MainList.Rows[i].Cells["whsqty"].Value == DBNull.Value) ? 0.0 : double.Parse(this.MainList.Rows[i].Cells["whsqty"].Value.ToString()));
+				qty = ((this.MainList.Rows[i].Cells["QTY"].Value == DBNull.Value) ? 0.0 : double.Parse(this.MainList.Rows[i].Cells["QTY"].Value.ToString()));
+				sumWhsQty += whsQty;
+				sumQty += qty;
 			}
-			this.MySet.Tables[0].Rows[0]["sumqty"] = num;
-			this.MySet.Tables[0].Rows[0]["Freezesumqty"] = num2;
+			this.MySet.Tables[0].Rows[0]["sumqty"] = sumWhsQty;
+			this.MySet.Tables[0].Rows[0]["Freezesumqty"] = sumQty;
 			this.MyBinding.EndCurrentEdit();
 		}
 
@@ -1140,12 +1140,12 @@ namespace StoreUI
 
 		private void Btn_FindCsno_Click_1(object sender, EventArgs e)
 		{
-			DataRow[] array = BaseOp.SelectUseCs("一区", "二级");
-			if (array != null)
+			DataRow[] customerRows = BaseOp.SelectUseCs("一区", "二级");
+			if (customerRows != null)
 			{
-				long num = long.Parse(array[0]["CSID"].ToString());
-				this.MySet.Tables[0].Rows[0]["CSID"] = num;
-				this.csname.Text = array[0]["CSNAME"].ToString();
+				long customerId = long.Parse(customerRows[0]["CSID"].ToString());
+				this.MySet.Tables[0].Rows[0]["CSID"] = customerId;
+				this.csname.Text = customerRows[0]["CSNAME"].ToString();
 				base.ActiveControl = this.whsname;
 				this.MyBinding.EndCurrentEdit();
 				this.SetReadonlyCs();
@@ -1160,63 +1160,63 @@ namespace StoreUI
 		/// </summary>
 		private bool isOverqty(DataRow Row)
 		{
-			double num = 0.0;
-			long num2 = 0L;
-			bool flag = false;
+			double originalQty = 0.0;
+			long originalStorageId = 0L;
+			bool mustCheck = false;
 			// EndEdit first so the Current version holds the grid's pending value and RowState
 			// reflects it before the versions are compared.
 			Row.EndEdit();
 			if (Row.RowState == DataRowState.Added)
 			{
-				flag = true;
+				mustCheck = true;
 			}
 			long arg_storageid_Did = (Row["storageid_did"] == DBNull.Value) ? 0L : Convert.ToInt64(Row["storageid_did"]);
-			double num3 = (Row["QTY", DataRowVersion.Current] == DBNull.Value) ? 0.0 : Convert.ToDouble(Row["QTY", DataRowVersion.Current]);
+			double currentQty = (Row["QTY", DataRowVersion.Current] == DBNull.Value) ? 0.0 : Convert.ToDouble(Row["QTY", DataRowVersion.Current]);
 			// If the row now points at a different stock line, the original quantity belongs to
 			// the old line and must not be subtracted, so the whole current quantity is checked
 			// against the new line.
 			if (Row.RowState == DataRowState.Modified)
 			{
-				num2 = ((Row["storageid_did", DataRowVersion.Original] == DBNull.Value) ? 0L : Convert.ToInt64(Row["storageid_did", DataRowVersion.Original]));
-				if (num2 == arg_storageid_Did)
+				originalStorageId = ((Row["storageid_did", DataRowVersion.Original] == DBNull.Value) ? 0L : Convert.ToInt64(Row["storageid_did", DataRowVersion.Original]));
+				if (originalStorageId == arg_storageid_Did)
 				{
-					num = ((Row["QTY", DataRowVersion.Original] == DBNull.Value) ? 0.0 : Convert.ToDouble(Row["QTY", DataRowVersion.Original]));
+					originalQty = ((Row["QTY", DataRowVersion.Original] == DBNull.Value) ? 0.0 : Convert.ToDouble(Row["QTY", DataRowVersion.Original]));
 				}
 				else
 				{
-					num = 0.0;
-					flag = true;
+					originalQty = 0.0;
+					mustCheck = true;
 				}
 			}
 			// An unchanged quantity on an unchanged stock line skips the server lookup; a changed
 			// one forces it.
-			if (num > 0.0 && num3 != num)
+			if (originalQty > 0.0 && currentQty != originalQty)
 			{
-				flag = true;
+				mustCheck = true;
 			}
-			double num4 = num3 - num;
-			if (arg_storageid_Did > 0L && flag)
+			double addedQty = currentQty - originalQty;
+			if (arg_storageid_Did > 0L && mustCheck)
 			{
-				double num5 = 0.0;
+				double availableQty = 0.0;
 				// Deposit orders (stype "2") are limited by the frozen quantity, freeze slips by
 				// stock on hand.
 				if (this.stype == "2")
 				{
-					num5 = this.Logic.FreezeQty(arg_storageid_Did);
+					availableQty = this.Logic.FreezeQty(arg_storageid_Did);
 				}
 				else
 				{
-					num5 = this.Logic.StorageQty(arg_storageid_Did);
+					availableQty = this.Logic.StorageQty(arg_storageid_Did);
 				}
-				if (num4 > num5)
+				if (addedQty > availableQty)
 				{
 					if (this.stype == "2")
 					{
-						BaseOp.Msg("订金数量不允许大于库存，最大允许数量：" + num5 + "，库存已超出" + Convert.ToString(num4 - num5) + "，请检查...");
+						BaseOp.Msg("订金数量不允许大于库存，最大允许数量：" + availableQty + "，库存已超出" + Convert.ToString(addedQty - availableQty) + "，请检查...");
 					}
 					else
 					{
-						BaseOp.Msg("冻结数量不允许大于库存，最大允许数量：" + num5 + "，库存已超出" + Convert.ToString(num4 - num5) + "，请检查...");
+						BaseOp.Msg("冻结数量不允许大于库存，最大允许数量：" + availableQty + "，库存已超出" + Convert.ToString(addedQty - availableQty) + "，请检查...");
 					}
 					return true;
 				}
