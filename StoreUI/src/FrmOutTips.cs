@@ -44,7 +44,7 @@ namespace StoreUI
         {
             // Commits the pending grid edit to the table first; without it a tick still being
             // edited would be missing from the save.
-            this.BindingContext[(object) this.Mytable].EndCurrentEdit();
+            this.BindingContext[this.Mytable].EndCurrentEdit();
             // Saves only the ISTIP field, with BRAND_NAME identifying each row.
             BaseOp.SaveRow(this.Mytable, definetable.IstipField, definetable.Brand_NameField);
             this.Close();
@@ -113,10 +113,10 @@ namespace StoreUI
             this.MyPanel.SuspendLayout();
             ((ISupportInitialize) this.MainList).BeginInit();
             this.SuspendLayout();
-            this.PanrentPanel.Controls.Add((Control) this.Btn_NotTips);
-            this.PanrentPanel.Controls.Add((Control) this.MyPanel);
-            this.PanrentPanel.Controls.Add((Control) this.Btn_Close);
-            this.PanrentPanel.Controls.Add((Control) this.Btn_Find);
+            this.PanrentPanel.Controls.Add(this.Btn_NotTips);
+            this.PanrentPanel.Controls.Add(this.MyPanel);
+            this.PanrentPanel.Controls.Add(this.Btn_Close);
+            this.PanrentPanel.Controls.Add(this.Btn_Find);
             this.PanrentPanel.Size = new Size(846, 426);
             this.Btn_Close.AccessibleRole = AccessibleRole.PushButton;
             this.Btn_Close.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
@@ -139,7 +139,7 @@ namespace StoreUI
             this.Btn_Find.UseVisualStyleBackColor = false;
             this.Btn_Find.Click += new EventHandler(this.Btn_Find_Click);
             this.MyPanel.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right;
-            this.MyPanel.Controls.Add((Control) this.MainList);
+            this.MyPanel.Controls.Add(this.MainList);
             this.MyPanel.Location = new Point(13, 12);
             this.MyPanel.Name = "MyPanel";
             this.MyPanel.Padding = new Padding(1);
@@ -228,7 +228,7 @@ namespace StoreUI
             this.Btn_NotTips.Text = "不显示核对提示";
             this.Btn_NotTips.UseVisualStyleBackColor = true;
             this.Btn_NotTips.CheckedChanged += new EventHandler(this.Btn_NotTips_CheckedChanged);
-            this.AcceptButton = (IButtonControl) this.Btn_Find;
+            this.AcceptButton = this.Btn_Find;
             this.AutoScaleDimensions = new SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.None;
             this.BackColor = Color.FromArgb(136, 173, 217);
