@@ -52,18 +52,18 @@ namespace StoreUI
                 {
                     try
                     {
-                        double num = (((DataGridView)RevList)["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["notesetprice", e.RowIndex].Value);
-                        double num2 = (((DataGridView)RevList)["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["feratiox", e.RowIndex].Value);
-                        double num3 = (((DataGridView)RevList)["exchangerate", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["exchangerate", e.RowIndex].Value);
+                        double price = (((DataGridView)RevList)["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["notesetprice", e.RowIndex].Value);
+                        double ratio = (((DataGridView)RevList)["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["feratiox", e.RowIndex].Value);
+                        double rate = (((DataGridView)RevList)["exchangerate", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["exchangerate", e.RowIndex].Value);
                         // A blank or zero exchange rate counts as 1, so a row with no rate keeps
                         // its local amount instead of dropping to zero. Example: price 50, ratio
                         // 2, rate blank gives 100.
-                        if (num3 == 0.0)
+                        if (rate == 0.0)
                         {
-                            num3 = 1.0;
+                            rate = 1.0;
                         }
-                        ((DataGridView)RevList)["refeamt", e.RowIndex].Value = num * num2 * num3;
-                        ((DataGridView)RevList)["schoolfeeamt", e.RowIndex].Value = num * num2 * num3;
+                        ((DataGridView)RevList)["refeamt", e.RowIndex].Value = price * ratio * rate;
+                        ((DataGridView)RevList)["schoolfeeamt", e.RowIndex].Value = price * ratio * rate;
                         ((DataGridView)RevList)["updateflag", e.RowIndex].Value = "0";
                         this.ShowSum();
                     }
@@ -96,18 +96,18 @@ namespace StoreUI
 
         private void RfterSelector(object sender, DataWindow.AfterSelectorEventArgs e)
         {
-            string str = ((DataGridView)RevList).Columns[((DataGridView)RevList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
-            if (str == "chargename")
+            string columnName = ((DataGridView)RevList).Columns[((DataGridView)RevList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            if (columnName == "chargename")
             {
                 DataRowView row = e.Row;
                 int currentRowIndex = ((DataGridView)RevList).CurrentRow.Index;
-                string str2 = row["rev"].ToString();
+                string feeName = row["rev"].ToString();
                 // The selector value may carry an escaped dollar sign; it is unescaped before the
                 // duplicate check and the lookup, so both see the same fee name.
-                str2 = str2.Replace(@"\$", "$");
+                feeName = feeName.Replace(@"\$", "$");
                 // A fee already present in another row is rejected. Clearing the id and moving the
                 // current cell away and back puts the user back on the same cell to pick again.
-                if (BaseOp.Repetion((DataGridView)RevList, "chargeid", currentRowIndex, str2))
+                if (BaseOp.Repetion((DataGridView)RevList, "chargeid", currentRowIndex, feeName))
                 {
                     ((DataGridView)RevList)["chargeid", currentRowIndex].Value = "";
                     ((DataGridView)RevList).CurrentCell = ((DataGridView)RevList)["notesetprice", currentRowIndex];
@@ -118,22 +118,22 @@ namespace StoreUI
                     ((DataGridView)RevList)["notesetprice", currentRowIndex].Value = row["noteprice"];
                     ((DataGridView)RevList)["feettypeno", currentRowIndex].Value = row["feecurrency"];
                     ((DataGridView)RevList)["updateflag", currentRowIndex].Value = row["feeattr"];
-                    if (str2.Length > 0)
+                    if (feeName.Length > 0)
                     {
                         // The lookup runs only for a non-empty fee name. Type "1" marks the
                         // receivable grid; the payable grid passes "0" for the same lookup.
-                        this.SetFeeamt((DataGridView)RevList, "1", str2, currentRowIndex);
+                        this.SetFeeamt((DataGridView)RevList, "1", feeName, currentRowIndex);
                     }
                 }
             }
-            if (str == "payobjname")
+            if (columnName == "payobjname")
             {
-                int num2 = ((DataGridView)RevList).CurrentRow.Index;
+                int rowIndex = ((DataGridView)RevList).CurrentRow.Index;
                 // The bound DataRow is written directly so that both the code and the name of the
                 // payment object change together.
-                DataRow row2 = ((DataRowView)((DataGridView)RevList).Rows[num2].DataBoundItem).Row;
-                row2["objectcode"] = e.Row["objectcode"];
-                row2["payobjname"] = e.Row["payobjname"];
+                DataRow boundRow = ((DataRowView)((DataGridView)RevList).Rows[rowIndex].DataBoundItem).Row;
+                boundRow["objectcode"] = e.Row["objectcode"];
+                boundRow["payobjname"] = e.Row["payobjname"];
             }
         }
 
@@ -192,14 +192,14 @@ namespace StoreUI
 
         private void PfterSelector(object sender, DataWindow.AfterSelectorEventArgs e)
         {
-            string str = ((DataGridView)PayList).Columns[((DataGridView)PayList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
-            if (str == "feename")
+            string columnName = ((DataGridView)PayList).Columns[((DataGridView)PayList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            if (columnName == "feename")
             {
                 DataRowView row = e.Row;
                 int currentRowIndex = ((DataGridView)PayList).CurrentRow.Index;
-                string str2 = row["rev"].ToString();
-                str2 = str2.Replace(@"\$", "$");
-                if (BaseOp.Repetion((DataGridView)PayList, "feename", currentRowIndex, str2))
+                string feeName = row["rev"].ToString();
+                feeName = feeName.Replace(@"\$", "$");
+                if (BaseOp.Repetion((DataGridView)PayList, "feename", currentRowIndex, feeName))
                 {
                     ((DataGridView)PayList)["feename", currentRowIndex].Value = "";
                     ((DataGridView)PayList).CurrentCell = ((DataGridView)PayList)["notesetprice", currentRowIndex];
@@ -210,18 +210,18 @@ namespace StoreUI
                     ((DataGridView)PayList)["notesetprice", currentRowIndex].Value = row["noteprice"];
                     ((DataGridView)PayList)["feettypeno", currentRowIndex].Value = row["feecurrency"];
                     ((DataGridView)PayList)["updateflag", currentRowIndex].Value = row["feeattr"];
-                    if (str2.Length > 0)
+                    if (feeName.Length > 0)
                     {
-                        this.SetFeeamt((DataGridView)PayList, "0", str2, currentRowIndex);
+                        this.SetFeeamt((DataGridView)PayList, "0", feeName, currentRowIndex);
                     }
                 }
             }
-            if (str == "payobjname")
+            if (columnName == "payobjname")
             {
-                int num2 = ((DataGridView)PayList).CurrentRow.Index;
-                DataRow row2 = ((DataRowView)((DataGridView)PayList).Rows[num2].DataBoundItem).Row;
-                row2["objectcode"] = e.Row["objectcode"];
-                row2["payobjname"] = e.Row["payobjname"];
+                int rowIndex = ((DataGridView)PayList).CurrentRow.Index;
+                DataRow boundRow = ((DataRowView)((DataGridView)PayList).Rows[rowIndex].DataBoundItem).Row;
+                boundRow["objectcode"] = e.Row["objectcode"];
+                boundRow["payobjname"] = e.Row["payobjname"];
             }
         }
 
@@ -234,17 +234,17 @@ namespace StoreUI
                 {
                     try
                     {
-                        double num = (((DataGridView)PayList)["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["notesetprice", e.RowIndex].Value);
-                        double num2 = (((DataGridView)PayList)["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["feratiox", e.RowIndex].Value);
-                        double num3 = ((DataGridView)PayList)["exchangerate", e.RowIndex].Value == DBNull.Value ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["exchangerate", e.RowIndex].Value);
+                        double price = (((DataGridView)PayList)["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["notesetprice", e.RowIndex].Value);
+                        double ratio = (((DataGridView)PayList)["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["feratiox", e.RowIndex].Value);
+                        double rate = ((DataGridView)PayList)["exchangerate", e.RowIndex].Value == DBNull.Value ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["exchangerate", e.RowIndex].Value);
                         // A blank or zero rate counts as 1, as in the receivable grid. Example:
                         // price 12.5, ratio 4, no rate gives 50.
-                        if (num3 == 0.0)
+                        if (rate == 0.0)
                         {
-                            num3 = 1.0;
+                            rate = 1.0;
                         }
-                        ((DataGridView)PayList)["refeeamt", e.RowIndex].Value = num * num2 * num3;
-                        ((DataGridView)PayList)["feeamt", e.RowIndex].Value = num * num2 * num3;
+                        ((DataGridView)PayList)["refeeamt", e.RowIndex].Value = price * ratio * rate;
+                        ((DataGridView)PayList)["feeamt", e.RowIndex].Value = price * ratio * rate;
                         ((DataGridView)PayList)["updateflag", e.RowIndex].Value = "0";
                         this.ShowSum();
                     }

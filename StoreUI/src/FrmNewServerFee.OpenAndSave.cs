@@ -76,9 +76,9 @@ namespace StoreUI
             this.RevList.DataSource = this.MySet.Tables[2];
             this.PayList.DataSource = this.MySet.Tables[3];
             this.DataBinds();
-            string str = arg_copytype;
+            string copyType = arg_copytype;
             // Any other arg_copytype value opens the stored note as it is, without copying.
-            if ((str != null) && (str == "copyhead"))
+            if ((copyType != null) && (copyType == "copyhead"))
             {
                 this.CopyHead();
             }
@@ -191,7 +191,7 @@ namespace StoreUI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void CopyHead()
         {
-            long num = BaseOp.GetTableId("INSTOREFEE");
+            long newId = BaseOp.GetTableId("INSTOREFEE");
             DateTime serverDateTime = BaseOp.GetServerDateTime();
             this.isDataChanged = true;
             // Marks the copied header as a new row, so SaveData treats it as an insert under the
@@ -203,7 +203,7 @@ namespace StoreUI
             this.MySet.Tables[0].Rows[0]["bill_checkno"] = "";
             this.MySet.Tables[0].Rows[0]["checkno"] = "";
             this.MySet.Tables[0].Rows[0]["instoreno"] = "";
-            this.MySet.Tables[0].Rows[0]["id"] = num;
+            this.MySet.Tables[0].Rows[0]["id"] = newId;
             this.MySet.Tables[0].Rows[0]["sqlst"] = 0;
             this.MySet.Tables[0].Rows[0]["createby"] = BaseOp.Username;
             this.MySet.Tables[0].Rows[0]["createbyid"] = BaseOp.Userid;
@@ -293,10 +293,10 @@ namespace StoreUI
             // DefaultView, which is what the grids bound to these tables show.
             this.MySet.Tables[2].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
             this.MySet.Tables[3].DefaultView.RowFilter = "role in " + BaseOp.FeeRole;
-            string text = this.MySet.Tables[0].Rows[0]["status"].ToString();
+            string status = this.MySet.Tables[0].Rows[0]["status"].ToString();
             // A status of "11" locks the header: every control in GrpboxMain except labels is
             // disabled, Btn_FindCsno included. Its back colour is reset so it looks disabled too.
-            if (text == "11")
+            if (status == "11")
             {
                 foreach (System.Windows.Forms.Control control in this.GrpboxMain.Controls)
                 {
