@@ -114,7 +114,7 @@ namespace StoreUI
 
         private void Btn_Detail_Click(object sender, EventArgs e)
         {
-            int num = this.MainList.Rows.Count;
+            int rowCount = this.MainList.Rows.Count;
         }
 
         /// <summary>
@@ -127,30 +127,30 @@ namespace StoreUI
             if (this.MainList.Rows.Count > 0)
             {
                 // Captured before the new row is added, so it still refers to the last data row.
-                DataGridViewRow row = this.MainList.Rows[this.MainList.Rows.Count - 1];
+                DataGridViewRow lastRow = this.MainList.Rows[this.MainList.Rows.Count - 1];
                 DataTable dataSource = (DataTable)this.MainList.DataSource;
-                DataRow row2 = dataSource.NewRow();
-                dataSource.Rows.Add(row2);
-                DataGridViewRow row3 = this.MainList.Rows[this.MainList.Rows.Count - 1];
-                row3.ReadOnly = true;
-                row3.DefaultCellStyle.BackColor = Color.WhiteSmoke;
-                row3.Cells[0].Value = "合计";
+                DataRow sumRow = dataSource.NewRow();
+                dataSource.Rows.Add(sumRow);
+                DataGridViewRow sumGridRow = this.MainList.Rows[this.MainList.Rows.Count - 1];
+                sumGridRow.ReadOnly = true;
+                sumGridRow.DefaultCellStyle.BackColor = Color.WhiteSmoke;
+                sumGridRow.Cells[0].Value = "合计";
                 char[] separator = new char[] { ';' };
-                foreach (string str in arg_colname.Split(separator))
+                foreach (string columnName in arg_colname.Split(separator))
                 {
-                    if (str != "")
+                    if (columnName != "")
                     {
                         // The column name is used directly inside the Compute expression, so names
                         // with spaces or operators need brackets or the call fails.
-                        row3.Cells[str].Value = dataSource.Compute("Sum(" + str + ")", "");
+                        sumGridRow.Cells[columnName].Value = dataSource.Compute("Sum(" + columnName + ")", "");
                         Application.DoEvents();
                     }
                 }
                 // Opening figures are copied from the previous row rather than summed; the loop
                 // above skips them on the caller's side.
-                row3.Cells["i_qty"].Value = row.Cells["i_qty"].Value;
-                row3.Cells["i_netweight"].Value = row.Cells["i_netweight"].Value;
-                row3.Cells["i_vol"].Value = row.Cells["i_vol"].Value;
+                sumGridRow.Cells["i_qty"].Value = lastRow.Cells["i_qty"].Value;
+                sumGridRow.Cells["i_netweight"].Value = lastRow.Cells["i_netweight"].Value;
+                sumGridRow.Cells["i_vol"].Value = lastRow.Cells["i_vol"].Value;
             }
         }
 
@@ -529,8 +529,8 @@ namespace StoreUI
             {
                 int index = this.MainList.CurrentRow.Index;
                 int columnIndex = this.MainList.CurrentCell.ColumnIndex;
-                string str = this.MainList["sealno", index].Value.ToString();
-                string str2 = this.MainList["csname", index].Value.ToString();
+                string sealNo = this.MainList["sealno", index].Value.ToString();
+                string csName = this.MainList["csname", index].Value.ToString();
                 // Column index picks the detail view: 2 to 4, 5 to 7, 8 to 10, and above 10. These
                 // are display positions after the weight or volume columns are removed, so
                 // changing the column set shifts which view opens.
@@ -538,32 +538,32 @@ namespace StoreUI
                 {
                     // Single quotes are doubled so the name can sit inside a quoted filter
                     // literal.
-                    string strWhere = "sealno='" + str.Replace("'", "''") + "'";
-                    FrmStatWhsPd form = new FrmStatWhsPd(strWhere, str2, str2);
+                    string strWhere = "sealno='" + sealNo.Replace("'", "''") + "'";
+                    FrmStatWhsPd form = new FrmStatWhsPd(strWhere, csName, csName);
                     BaseOp.Addtab(form);
                     form.Show();
                 }
                 if ((columnIndex > 4) && (columnIndex < 8))
                 {
-                    string str4 = "sealno='" + str.Replace("'", "''") + "'";
-                    str4 = str4 + " and csname='" + str2.Replace("'", "''") + "'";
-                    FrmInStoreStat stat = new FrmInStoreStat(str4);
+                    string filter = "sealno='" + sealNo.Replace("'", "''") + "'";
+                    filter = filter + " and csname='" + csName.Replace("'", "''") + "'";
+                    FrmInStoreStat stat = new FrmInStoreStat(filter);
                     BaseOp.Addtab(stat);
                     stat.Show();
                 }
                 if ((columnIndex > 7) && (columnIndex < 11))
                 {
-                    string str5 = "sealno='" + str.Replace("'", "''") + "'";
-                    str5 = str5 + " and csname='" + str2.Replace("'", "''") + "'";
-                    FrmOutStoreStat stat2 = new FrmOutStoreStat(str5);
+                    string filter = "sealno='" + sealNo.Replace("'", "''") + "'";
+                    filter = filter + " and csname='" + csName.Replace("'", "''") + "'";
+                    FrmOutStoreStat stat2 = new FrmOutStoreStat(filter);
                     BaseOp.Addtab(stat2);
                     stat2.Show();
                 }
                 if (columnIndex > 10)
                 {
-                    string str6 = "sealno='" + str.Replace("'", "''") + "'";
-                    str6 = str6 + " and csname='" + str2.Replace("'", "''") + "'";
-                    FrmStatRetrieveDetail detail = new FrmStatRetrieveDetail(str6, true);
+                    string filter = "sealno='" + sealNo.Replace("'", "''") + "'";
+                    filter = filter + " and csname='" + csName.Replace("'", "''") + "'";
+                    FrmStatRetrieveDetail detail = new FrmStatRetrieveDetail(filter, true);
                     BaseOp.Addtab(detail);
                     detail.Show();
                 }
@@ -601,29 +601,29 @@ namespace StoreUI
             int count = this.Mytable.Rows.Count - 1;
             if (count > 0)
             {
-                string str2 = this.Mytable.Rows[0]["brand"].ToString();
+                string firstBrand = this.Mytable.Rows[0]["brand"].ToString();
                 // When the first row has an empty brand and Daytype is "收入", its opening figures
                 // are copied from the second row.
-                if ((str2 == "") && (this.Daytype == "收入"))
+                if ((firstBrand == "") && (this.Daytype == "收入"))
                 {
                     this.Mytable.Rows[0]["i_qty"] = this.Mytable.Rows[1]["i_qty"];
                     this.Mytable.Rows[0]["i_netweight"] = this.Mytable.Rows[1]["i_netweight"];
                     this.Mytable.Rows[0]["i_vol"] = this.Mytable.Rows[1]["i_vol"];
                 }
-                DataRow row = this.Mytable.NewRow();
+                DataRow closingRow = this.Mytable.NewRow();
                 // Closing stock for the appended row is opening plus received minus shipped, taken
                 // from the last row of the result. Example: i_qty 100, qty 30, outqty 20 gives
                 // 110.
-                row["i_qty"] = (((Convert.ToDouble(this.Mytable.Rows[count]["i_qty"]) + Convert.ToDouble(this.Mytable.Rows[count]["qty"])) - Convert.ToDouble(this.Mytable.Rows[count]["outqty"])));
-                row["i_netweight"] = (((Convert.ToDouble(this.Mytable.Rows[count]["i_netweight"]) + Convert.ToDouble(this.Mytable.Rows[count]["netweight"])) - Convert.ToDouble(this.Mytable.Rows[count]["outnetweight"])));
-                row["i_vol"] = (((Convert.ToDouble(this.Mytable.Rows[count]["i_vol"]) + Convert.ToDouble(this.Mytable.Rows[count]["vol"])) - Convert.ToDouble(this.Mytable.Rows[count]["outvol"])));
+                closingRow["i_qty"] = (((Convert.ToDouble(this.Mytable.Rows[count]["i_qty"]) + Convert.ToDouble(this.Mytable.Rows[count]["qty"])) - Convert.ToDouble(this.Mytable.Rows[count]["outqty"])));
+                closingRow["i_netweight"] = (((Convert.ToDouble(this.Mytable.Rows[count]["i_netweight"]) + Convert.ToDouble(this.Mytable.Rows[count]["netweight"])) - Convert.ToDouble(this.Mytable.Rows[count]["outnetweight"])));
+                closingRow["i_vol"] = (((Convert.ToDouble(this.Mytable.Rows[count]["i_vol"]) + Convert.ToDouble(this.Mytable.Rows[count]["vol"])) - Convert.ToDouble(this.Mytable.Rows[count]["outvol"])));
                 // This needs a column named Column1 in the returned table, or the assignment
                 // throws.
-                row["Column1"] = this.Mytable.Rows[count]["Column1"];
+                closingRow["Column1"] = this.Mytable.Rows[count]["Column1"];
                 // The label goes in brand, since the first cell of the grid is overwritten with
                 // "合计" by the sum row.
-                row["brand"] = "合计";
-                this.Mytable.Rows.Add(row);
+                closingRow["brand"] = "合计";
+                this.Mytable.Rows.Add(closingRow);
             }
             for (int i = 0; i < this.MainList.ColumnCount; i++)
             {
