@@ -78,15 +78,15 @@ namespace StoreUI
 
         private void Rbt_Now_Click(object sender, EventArgs e)
         {
-            string[] array = BaseOp.ThisMonthFirstDAyAndLastDay();
-            string arg_where = " and bill.indate between '" + array[0] + "' and '" + array[1] + "'";
+            string[] monthRange = BaseOp.ThisMonthFirstDAyAndLastDay();
+            string arg_where = " and bill.indate between '" + monthRange[0] + "' and '" + monthRange[1] + "'";
             this.BeginWork(arg_where);
         }
 
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
-            string[] array = BaseOp.PreMonthFirstDAyAndLastDay();
-            string arg_where = " and bill.indate between '" + array[0] + "' and '" + array[1] + "'";
+            string[] monthRange = BaseOp.PreMonthFirstDAyAndLastDay();
+            string arg_where = " and bill.indate between '" + monthRange[0] + "' and '" + monthRange[1] + "'";
             this.BeginWork(arg_where);
         }
 
@@ -133,35 +133,35 @@ namespace StoreUI
             if (MainList.RowCount > 0)
             {
                 CallCommonService service = new CallCommonService();
-                int num = 0;
+                int computedCount = 0;
                 this.TxtSearch.Focus();
-                DataRow[] array = this.Mytable.Select(" isdel<>1 and selec=1");
-                if (array.Length == 0)
+                DataRow[] checkedRows = this.Mytable.Select(" isdel<>1 and selec=1");
+                if (checkedRows.Length == 0)
                 {
                     BaseOp.Msg("没有记录被勾选");
                     return;
                 }
-                MyProgress.Progressbar(array.Length, true);
-                string text;
+                MyProgress.Progressbar(checkedRows.Length, true);
+                string lastAccountDay;
                 double qty;
                 long nEntranceID;
                 long nExportId;
-                foreach (DataRow dataRow in array)
+                foreach (DataRow dataRow in checkedRows)
                 {
-                    text = dataRow["accountday"].ToString();
-                    if (text == "")
+                    lastAccountDay = dataRow["accountday"].ToString();
+                    if (lastAccountDay == "")
                     {
-                        text = dataRow["indate"].ToString();
+                        lastAccountDay = dataRow["indate"].ToString();
                     }
                     qty = double.Parse(dataRow["sumqty"].ToString());
-                    if (!(qty <= 0.0) && !(DateTime.Parse(text) >= DateTime.Parse(arg_accountday)))
+                    if (!(qty <= 0.0) && !(DateTime.Parse(lastAccountDay) >= DateTime.Parse(arg_accountday)))
                     {
                         nEntranceID = long.Parse(dataRow["storeID"].ToString());
                         nExportId = long.Parse(dataRow["csid"].ToString());
                         service.AutoComputeStorageFee(nEntranceID, nExportId, arg_accountday);
                         dataRow["accountday"] = arg_accountday;
-                        num++;
-                        MyProgress.Position(num);
+                        computedCount++;
+                        MyProgress.Position(computedCount);
                         Application.DoEvents();
                     }
                 }
@@ -173,11 +173,11 @@ namespace StoreUI
         {
             try
             {
-                long num = 0L;
+                long inStoreId = 0L;
                 if (this.MainList.Rows.Count > 0)
                 {
-                    num = long.Parse(this.MainList["storeID", this.MainList.CurrentRow.Index].Value.ToString());
-                    FrmNewInstore frmNewInstore = new FrmNewInstore(num,Mytable);
+                    inStoreId = long.Parse(this.MainList["storeID", this.MainList.CurrentRow.Index].Value.ToString());
+                    FrmNewInstore frmNewInstore = new FrmNewInstore(inStoreId,Mytable);
                     frmNewInstore.Owner = this;
                     frmNewInstore.Show();
                 }
@@ -229,16 +229,16 @@ namespace StoreUI
 
         private void Btn_Print_Click(object sender, EventArgs e)
         {
-            long num = 0L;
+            long inStoreId = 0L;
             if (this.MainList.Rows.Count > 0)
             {
-                num = long.Parse(this.MainList["storeID", this.MainList.CurrentRow.Index].Value.ToString());
+                inStoreId = long.Parse(this.MainList["storeID", this.MainList.CurrentRow.Index].Value.ToString());
                 if (!this.MyPrintWork.IsBusy)
                 {
                     FrmMessage = new FrmMessage();
                     FrmMessage.Show();
                     FrmMessage.Owner = this;
-                    this.MyPrintWork.RunWorkerAsync(num);
+                    this.MyPrintWork.RunWorkerAsync(inStoreId);
                 }
             }
         }
@@ -304,15 +304,15 @@ namespace StoreUI
 
         private void SelecRow(int arg_select)
         {
-            long num = 0L;
+            long inStoreId = 0L;
             if (this.Mytable == null)
             {
                 return;
             }
             foreach (DataRow dataRow in this.Mytable.Rows)
             {
-                num = ((dataRow["storeID"] == DBNull.Value) ? 0L : long.Parse(dataRow["storeID"].ToString()));
-                if (num != 0L)
+                inStoreId = ((dataRow["storeID"] == DBNull.Value) ? 0L : long.Parse(dataRow["storeID"].ToString()));
+                if (inStoreId != 0L)
                 {
                     dataRow["selec"] = arg_select;
                 }
