@@ -260,8 +260,8 @@ namespace StoreUI
                     string Fileurl = URL + @"\存货单-" + billno + customer + ".xls";
 
                     DataToExcel TExcel = new DataToExcel();
-                    int num = TExcel.StoreImportToExcel(Fileurl, dt,"5000","GoodsUseout.xls");
-                    if (num > 0)
+                    int exportResult = TExcel.StoreImportToExcel(Fileurl, dt,"5000","GoodsUseout.xls");
+                    if (exportResult > 0)
                     {
                         if (BaseOp.Msg("导出成功!要打开吗?", 2) == DialogResult.Yes)
                         {
@@ -301,8 +301,8 @@ namespace StoreUI
                     string Fileurl = strAppPath + @"\存货单-" + billno + customer + ".xls";
 
                     DataToExcel TExcel = new DataToExcel();
-                    int num = TExcel.StoreImportToExcel(Fileurl, dt, "5000", "GoodsUseout.xls");
-                    if (num > 0)
+                    int exportResult = TExcel.StoreImportToExcel(Fileurl, dt, "5000", "GoodsUseout.xls");
+                    if (exportResult > 0)
                     {
                         using (SendMail.FrmBillSendEmail frmBillSendEmail = new SendMail.FrmBillSendEmail("存货单", Fileurl, email, customer, "5000"))
                         {
@@ -354,7 +354,7 @@ namespace StoreUI
                 {                    
                     OparateFee of = new OparateFee();
                     TxtSearch.Focus();
-                    int num = 0;
+                    int processed = 0;
                     DataRow[] newrow = Mytable.Select("selec=1");
                     if (newrow.Length > 0)
                     {
@@ -385,8 +385,8 @@ namespace StoreUI
                                 }
                             }
 
-                            num++;
-                            MyProgress.Position(num);
+                            processed++;
+                            MyProgress.Position(processed);
                             Application.DoEvents();
                         }
                         MyProgress.Progressbar(0, false);
@@ -432,7 +432,7 @@ namespace StoreUI
                 if (MainList.Rows.Count > 0)
                 {
                     TxtSearch.Focus();                  
-                    int num = 0;
+                    int processed = 0;
                     DataRow[] newrow = Mytable.Select("selec=1");
                     if (newrow.Length > 0)
                     {
@@ -455,8 +455,8 @@ namespace StoreUI
                                 }
                             }
 
-                            num++;
-                            MyProgress.Position(num);
+                            processed++;
+                            MyProgress.Position(processed);
                             Application.DoEvents();
                         }
                         MyProgress.Progressbar(0, false);
@@ -527,8 +527,8 @@ namespace StoreUI
                             return;
                         }
 
-                        int num = Logic.DelBill(storeid);
-                        if (num >= 0)
+                        int deleteResult = Logic.DelBill(storeid);
+                        if (deleteResult >= 0)
                         {
                             string billno = MainList["billno", MainList.CurrentRow.Index].Value.ToString();
                             string refid = MainList["refid", MainList.CurrentRow.Index].Value.ToString();
@@ -612,7 +612,7 @@ namespace StoreUI
                     {
                         OparateFee of = new OparateFee();
                         MyProgress.MyShowProgress(newrow.Length, true);
-                        int num = 0;
+                        int processed = 0;
                         foreach (DataRow dr in newrow)
                         {
                             long csid = long.Parse(dr["csid"].ToString());
@@ -629,8 +629,8 @@ namespace StoreUI
                                 of.ComputeFee(long.Parse(cmid), storeid, "5000", "1");
                             }
 
-                            num++;
-                            MyProgress.Position(num);
+                            processed++;
+                            MyProgress.Position(processed);
                             Application.DoEvents();
                         }
                         MyProgress.MyShowProgress(0, false);
@@ -725,7 +725,7 @@ namespace StoreUI
                     if (BaseOp.Msg("确定解除资料审核吗", 2) == DialogResult.Yes)
                     {
                         MyProgress.MyShowProgress(newrow.Length, true);
-                        int num = 0;
+                        int processed = 0;
                         foreach (DataRow dr in newrow)
                         {
                             long storeid = long.Parse(dr["storeID"].ToString());
@@ -735,8 +735,8 @@ namespace StoreUI
                                 dr["refered"] = "true";                                
                             }
 
-                            num++;
-                            MyProgress.Position(num);
+                            processed++;
+                            MyProgress.Position(processed);
                             Application.DoEvents();
                         }
                         MyProgress.MyShowProgress(0, false);
