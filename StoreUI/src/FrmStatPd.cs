@@ -88,7 +88,7 @@ namespace StoreUI
         {
             if (e.Error != null)
             {
-                if ((object)FrmMessage != null)
+                if (FrmMessage != null)
                 {
                     FrmMessage.Close();
                 }
@@ -107,7 +107,7 @@ namespace StoreUI
             }
             
 
-            if ((object)FrmMessage != null)
+            if (FrmMessage != null)
             {
                 FrmMessage.Close();
             }
