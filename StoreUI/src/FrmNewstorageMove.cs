@@ -421,8 +421,8 @@ namespace StoreUI
 			{
 				return;
 			}
-			string text = this.MainList.Columns[this.MainList.CurrentCell.ColumnIndex].Name;
-			if (text == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6894))
+			string columnName = this.MainList.Columns[this.MainList.CurrentCell.ColumnIndex].Name;
+			if (columnName == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6894))
 			{
 				this.Btn_SelecBin_Click(sender, (EventArgs)e);
 			}
@@ -454,15 +454,15 @@ namespace StoreUI
 			{
 				// The warehouse name is joined into the filter text as it is. No match means the
 				// typed name is not a known warehouse, and the user is sent back to that field.
-				DataRow[] array = BaseOp.whs.Select(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6338) + this.whsname.Text + yMs8kGHnxK8u8PsnAJ.D75ygOBQH(70));
-				if (array.Length == 0)
+				DataRow[] whsRows = BaseOp.whs.Select(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6338) + this.whsname.Text + yMs8kGHnxK8u8PsnAJ.D75ygOBQH(70));
+				if (whsRows.Length == 0)
 				{
 					BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6360));
 					this.ActiveControl = this.whsname;
 				}
 				else
 				{
-					long whsid = long.Parse(array[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6396)].ToString());
+					long whsid = long.Parse(whsRows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6396)].ToString());
 					using (FrmSelectBin frmSelectBin = new FrmSelectBin(whsid, yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5000)))
 					{
 						if (frmSelectBin.ShowDialog() == DialogResult.OK && frmSelectBin.SelectRow != null)
@@ -495,8 +495,8 @@ namespace StoreUI
 			{
 				return;
 			}
-			string text = this.MainList.Columns[this.MainList.CurrentCell.ColumnIndex].Name.ToLower();
-			if (text == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23602))
+			string columnName = this.MainList.Columns[this.MainList.CurrentCell.ColumnIndex].Name.ToLower();
+			if (columnName == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(23602))
 			{
 				this.Btn_SelecBin_Click(sender, e);
 			}
@@ -504,12 +504,12 @@ namespace StoreUI
 
 		private void Btn_FindCsno_Click(object sender, EventArgs e)
 		{
-			DataRow[] array = BaseOp.SelectUseCs(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5000), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1334));
-			if (array != null)
+			DataRow[] picked = BaseOp.SelectUseCs(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5000), yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1334));
+			if (picked != null)
 			{
-				long num = long.Parse(array[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)].ToString());
+				long num = long.Parse(picked[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)].ToString());
 				this.MySet.Tables[0].Rows[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(5440)] = num;
-				this.csname.Text = array[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122)].ToString();
+				this.csname.Text = picked[0][yMs8kGHnxK8u8PsnAJ.D75ygOBQH(1122)].ToString();
 				this.ActiveControl = this.whsname;
 				this.MyBinding.EndCurrentEdit();
 				this.SetReadonlyCs();
