@@ -72,15 +72,15 @@ namespace StoreUI
                                 row["Auditing"] = BaseOp.DataBaseIsApprove.Yes;
                                 long customerId = long.Parse(row["csid"].ToString());
                                 long feeBillId = long.Parse(row["billid"].ToString());
-                                string str = row["cmid"].ToString();
+                                string cmId = row["cmid"].ToString();
                                 // The customer in csid is charged with flag "1". When cmid is
                                 // non-empty, that id is charged again for the same bill with flag
                                 // "0". An empty cmid skips the second charge, because long.Parse
                                 // would throw on "".
                                 fee.ComputeFee(customerId, feeBillId, "E", "1");
-                                if (str != "")
+                                if (cmId != "")
                                 {
-                                    fee.ComputeFee(long.Parse(str), feeBillId, "E", "0");
+                                    fee.ComputeFee(long.Parse(cmId), feeBillId, "E", "0");
                                 }
                             }
                             processedCount++;
@@ -100,10 +100,10 @@ namespace StoreUI
                             long customerId = long.Parse(MainList["csid", MainList.CurrentRow.Index].Value.ToString());
                             long feeBillId = long.Parse(MainList["billid", MainList.CurrentRow.Index].Value.ToString());
                             fee.ComputeFee(customerId, feeBillId, "E", "1");
-                            string str2 = MainList["cmid", MainList.CurrentRow.Index].Value.ToString();
-                            if (str2 != "")
+                            string cmId = MainList["cmid", MainList.CurrentRow.Index].Value.ToString();
+                            if (cmId != "")
                             {
-                                fee.ComputeFee(long.Parse(str2), feeBillId, "E", "0");
+                                fee.ComputeFee(long.Parse(cmId), feeBillId, "E", "0");
                             }
                         }
                     }
@@ -794,16 +794,16 @@ namespace StoreUI
             {
                 // Single quotes are doubled because the text is spliced into a quoted filter
                 // string. For example, O'Neil becomes O''Neil.
-                string text = TxtSearch.Text.Replace("'", "''");
+                string searchText = TxtSearch.Text.Replace("'", "''");
                 // Each field is matched as a prefix (text followed by %), joined with OR.
                 StringBuilder builder = new StringBuilder("billno like '");
-                builder.Append(text);
+                builder.Append(searchText);
                 builder.Append("%' or ownerInput like '");
-                builder.Append(text);
+                builder.Append(searchText);
                 builder.Append("%' or Updater like '");
-                builder.Append(text);
+                builder.Append(searchText);
                 builder.Append("%' or Creater like '");
-                builder.Append(text);
+                builder.Append(searchText);
                 builder.Append("%'");
                 this.BeginWork(builder.ToString());
                 this.TxtSearch.SelectAll();
