@@ -89,20 +89,20 @@ namespace StoreUI
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void FrmBsStorageQry_Load(object sender, EventArgs e)
 		{
-			DataTable dataTable = null;
+			DataTable warehouses = null;
 			QryTool.GetQry(MyGroup);
 			// The user's own warehouses are listed when there are any; otherwise the full list
 			// from Getwhs is used.
 			if (GetBaseData.UserWhs.Rows.Count > 0)
 			{
-				dataTable = GetBaseData.UserWhs;
+				warehouses = GetBaseData.UserWhs;
 			}
 			else
 			{
 				GetBaseData.Getwhs();
-				dataTable = BaseOp.whs;
+				warehouses = BaseOp.whs;
 			}
-			foreach (DataRow row in dataTable.Rows)
+			foreach (DataRow row in warehouses.Rows)
 			{
 				whsname.Items.Add(row["whsname"]);
 			}
@@ -112,11 +112,11 @@ namespace StoreUI
 		[MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
 		private void Btn_FindCsno_Click(object sender, EventArgs e)
 		{
-			DataRow[] array = BaseOp.SelectCs("");
+			DataRow[] picked = BaseOp.SelectCs("");
 			// Only the first selected row is used.
-			if (array != null)
+			if (picked != null)
 			{
-				csname.Text = array[0]["csname"].ToString();
+				csname.Text = picked[0]["csname"].ToString();
 			}
 		}
 

@@ -753,19 +753,19 @@ namespace StoreUI
 		/// </summary>
 		private void IniDDW()
 		{
-			DataTable dataTable = null;
+			DataTable warehouses = null;
 			if (GetBaseData.UserWhs.Rows.Count > 0)
 			{
-				dataTable = GetBaseData.UserWhs;
+				warehouses = GetBaseData.UserWhs;
 			}
 			else
 			{
-				dataTable = BaseOp.whs;
+				warehouses = BaseOp.whs;
 			}
 			this.whsname.DisplayField = "WHSNAME";
 			this.whsname.SetFilterCol = "WHSNAME";
 			this.whsname.SetColName = "whsname";
-			this.whsname.Dt = dataTable;
+			this.whsname.Dt = warehouses;
 		}
 
 		/// <summary>

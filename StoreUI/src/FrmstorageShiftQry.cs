@@ -39,17 +39,17 @@ namespace StoreUI
 			this.checkdatetime_ed.Text = BaseOp.GetServerDateTime().ToString("yyyy-MM-dd");
 			// Runs after the date defaults, so any values it restores replace them.
 			QryTool.GetQry(this.MyGroup);
-			DataTable dataTable = null;
+			DataTable warehouses = null;
 			// Users without assigned warehouses get the full warehouse list.
 			if (GetBaseData.UserWhs.Rows.Count > 0)
 			{
-				dataTable = GetBaseData.UserWhs;
+				warehouses = GetBaseData.UserWhs;
 			}
 			else
 			{
-				dataTable = BaseOp.whs;
+				warehouses = BaseOp.whs;
 			}
-			foreach (DataRow dataRow in dataTable.Rows)
+			foreach (DataRow dataRow in warehouses.Rows)
 			{
 				this.whsname.Items.Add(dataRow["WHSname"]);
 			}
