@@ -313,8 +313,8 @@ namespace StoreUI
                         return;
                     }
 
-                    int num = Logic.DelBill(storeid);
-                    if (num >= 0)
+                    int deleteResult = Logic.DelBill(storeid);
+                    if (deleteResult >= 0)
                     {
                         string billno = MainList["billno", MainList.CurrentRow.Index].Value.ToString();
                         string refid = MainList["refid", MainList.CurrentRow.Index].Value.ToString();

@@ -451,13 +451,13 @@ namespace StoreUI
         {
             if ((e.KeyCode == Keys.Return) && (this.TxtSearch.Text.Trim() != ""))
             {
-                string text = this.TxtSearch.Text.Replace("'", "''");
+                string searchText = this.TxtSearch.Text.Replace("'", "''");
                 StringBuilder builder = new StringBuilder("(billno like '%");
-                builder.Append(text);
+                builder.Append(searchText);
                 builder.Append("%' or contractno like '%");
-                builder.Append(text);
+                builder.Append(searchText);
                 builder.Append("%' or cname like '%");
-                builder.Append(text);
+                builder.Append(searchText);
                 builder.Append("%')");
                 this.BeginWork(builder.ToString());
             }
