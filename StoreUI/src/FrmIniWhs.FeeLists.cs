@@ -117,7 +117,7 @@ namespace StoreUI
         private void Btn_AddRev_Click(object sender, EventArgs e)
         {
 
-            int num = RevList.Rows.Count;
+            int newRowIndex = RevList.Rows.Count;
             // Assumes Tables[0] has at least one row; an empty header table throws here.
             string DepOutId = MySet.Tables[0].Rows[0]["DepOutId"].ToString();
             string Incode = MySet.Tables[0].Rows[0]["Incode"].ToString();
@@ -144,9 +144,9 @@ namespace StoreUI
             newRow1["Uid"] = "RevSub";
             newRow1["Pspc"] = "0";
 
-            // Column 2 of the new row, index num being the row count before the add, gets focus so
+            // Column 2 of the new row, whose index is the row count before the add, gets focus so
             // entry can start there.
-            RevList.CurrentCell = RevList[2, num];
+            RevList.CurrentCell = RevList[2, newRowIndex];
             RevList.Focus();
         }
         private void Btn_DelRev_Click(object sender, EventArgs e)
@@ -179,7 +179,7 @@ namespace StoreUI
         }
         private void Btn_AddPay_Click(object sender, EventArgs e)
         {
-            int num = PayList.Rows.Count;
+            int newRowIndex = PayList.Rows.Count;
             string DepOutId = MySet.Tables[0].Rows[0]["DepOutId"].ToString();
             DataRow newRow1 = BaseOp.AddRow(PayList, MySet.Tables[3], "Vhno", "RevSet",false);
             newRow1["Fee"] = 0;
@@ -199,7 +199,7 @@ namespace StoreUI
             newRow1["Uid"] = "PaySub";
             newRow1["Pspc"] = "0";
 
-            PayList.CurrentCell = PayList[1, num];
+            PayList.CurrentCell = PayList[1, newRowIndex];
             PayList.Focus();
         }
         private void Btn_DelPay_Click(object sender, EventArgs e)
