@@ -66,10 +66,10 @@ namespace StoreUI
                     }
                     if (guodaas == "YES")
                     {
-                        string text5 = newDataRow["pdno"].ToString();
+                        string pdNo = newDataRow["pdno"].ToString();
                         decimal decimalnum;
                         decimalnum = Convert.ToDecimal(newDataRow["qty"]);
-                        SetItemFromPd(newDataRow, text5, decimalnum);
+                        SetItemFromPd(newDataRow, pdNo, decimalnum);
                     }
                 }
                 BaseClient.MyProgress.Progressbar(0, false);
@@ -553,10 +553,10 @@ namespace StoreUI
                         continue;
                     }
                     object value = cells[r, col.Key].Value;
-                    string text = value == null ? "" : value.ToString();
-                    if (text != rows[0][col.Value].ToString())
+                    string cellText = value == null ? "" : value.ToString();
+                    if (cellText != rows[0][col.Value].ToString())
                     {
-                        rows[0][col.Value] = text == "" ? (object)DBNull.Value : text;
+                        rows[0][col.Value] = cellText == "" ? (object)DBNull.Value : cellText;
                     }
                 }
             }
