@@ -405,8 +405,8 @@ namespace StoreUI
             string[] strArray = BaseOp.PreMonthFirstDAyAndLastDay();
             this.Strbgdate = strArray[0];
             this.Streddate = strArray[1];
-            string str = "ConfirmDate>='" + this.Strbgdate + "'";
-            str = str + " and ConfirmDate<='" + this.Streddate + "'";
+            string dateFilter = "ConfirmDate>='" + this.Strbgdate + "'";
+            dateFilter = dateFilter + " and ConfirmDate<='" + this.Streddate + "'";
             this.strShowDate = this.Strbgdate + " - " + this.Streddate;
         }
 
@@ -416,10 +416,10 @@ namespace StoreUI
             string[] strArray = BaseOp.ThisMonthFirstDAyAndLastDay();
             this.Strbgdate = strArray[0];
             this.Streddate = strArray[1];
-            string str = "ConfirmDate>='" + this.Strbgdate + "'";
-            str = str + " and ConfirmDate<='" + this.Streddate + "'";
+            string dateFilter = "ConfirmDate>='" + this.Strbgdate + "'";
+            dateFilter = dateFilter + " and ConfirmDate<='" + this.Streddate + "'";
             this.strShowDate = this.Strbgdate + " - " + this.Streddate;
-            this.BeginWork(str);
+            this.BeginWork(dateFilter);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -469,10 +469,10 @@ namespace StoreUI
             string[] strArray = BaseOp.PreMonthFirstDAyAndLastDay();
             this.Strbgdate = strArray[0];
             this.Streddate = strArray[1];
-            string str = "ConfirmDate>='" + this.Strbgdate + "'";
-            str = str + " and ConfirmDate<='" + this.Streddate + "'";
+            string dateFilter = "ConfirmDate>='" + this.Strbgdate + "'";
+            dateFilter = dateFilter + " and ConfirmDate<='" + this.Streddate + "'";
             this.strShowDate = this.Strbgdate + " - " + this.Streddate;
-            this.BeginWork(str);
+            this.BeginWork(dateFilter);
         }
     }
 }
