@@ -15,7 +15,7 @@ namespace StoreUI
         {
             // Red marks a receivable row whose attribute is "-". The check calls ToString on the
             // value, so a null cell value would throw here.
-            if (((DataGridView)RevList).Columns[e.ColumnIndex].Name == "attrno" && (e.Value.ToString() == "-"))
+            if (RevList.Columns[e.ColumnIndex].Name == "attrno" && (e.Value.ToString() == "-"))
             {
                 e.CellStyle.ForeColor = Color.Red;
                 e.CellStyle.SelectionForeColor = Color.Red;
@@ -26,13 +26,13 @@ namespace StoreUI
         {
             // The match is on the formatted text "0.00", so a zero shown in another format is not
             // painted red.
-            if ((((DataGridView)PayList).Columns[e.ColumnIndex].Name == "feeamt") && (e.Value.ToString() == "0.00"))
+            if ((PayList.Columns[e.ColumnIndex].Name == "feeamt") && (e.Value.ToString() == "0.00"))
             {
                 e.CellStyle.ForeColor = Color.Red;
                 e.CellStyle.SelectionForeColor = Color.Red;
             }
             // A fee name is shown in blue when its row has notesetnum "1".
-            if ((((DataGridView)PayList).Columns[e.ColumnIndex].Name == "feename") && (((DataGridView)PayList)["notesetnum", e.RowIndex].Value.ToString() == "1"))
+            if ((PayList.Columns[e.ColumnIndex].Name == "feename") && (PayList["notesetnum", e.RowIndex].Value.ToString() == "1"))
             {
                 e.CellStyle.ForeColor = Color.Blue;
                 e.CellStyle.SelectionForeColor = Color.Blue;
@@ -44,7 +44,7 @@ namespace StoreUI
             // Header cells raise this event with RowIndex -1, and those have no row to read.
             if (e.RowIndex >= 0)
             {
-                string name = ((DataGridView)RevList).Columns[e.ColumnIndex].Name;
+                string name = RevList.Columns[e.ColumnIndex].Name;
                 // Only edits to price, ratio or rate recompute the amounts. Writing the amount
                 // columns raises this event again, but those names fail this test, so it does not
                 // loop.
@@ -52,9 +52,9 @@ namespace StoreUI
                 {
                     try
                     {
-                        double price = (((DataGridView)RevList)["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["notesetprice", e.RowIndex].Value);
-                        double ratio = (((DataGridView)RevList)["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["feratiox", e.RowIndex].Value);
-                        double rate = (((DataGridView)RevList)["exchangerate", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)RevList)["exchangerate", e.RowIndex].Value);
+                        double price = (RevList["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(RevList["notesetprice", e.RowIndex].Value);
+                        double ratio = (RevList["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(RevList["feratiox", e.RowIndex].Value);
+                        double rate = (RevList["exchangerate", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(RevList["exchangerate", e.RowIndex].Value);
                         // A blank or zero exchange rate counts as 1, so a row with no rate keeps
                         // its local amount instead of dropping to zero. Example: price 50, ratio
                         // 2, rate blank gives 100.
@@ -62,9 +62,9 @@ namespace StoreUI
                         {
                             rate = 1.0;
                         }
-                        ((DataGridView)RevList)["refeamt", e.RowIndex].Value = price * ratio * rate;
-                        ((DataGridView)RevList)["schoolfeeamt", e.RowIndex].Value = price * ratio * rate;
-                        ((DataGridView)RevList)["updateflag", e.RowIndex].Value = "0";
+                        RevList["refeamt", e.RowIndex].Value = price * ratio * rate;
+                        RevList["schoolfeeamt", e.RowIndex].Value = price * ratio * rate;
+                        RevList["updateflag", e.RowIndex].Value = "0";
                         this.ShowSum();
                     }
                     catch (Exception)
@@ -96,42 +96,42 @@ namespace StoreUI
 
         private void RfterSelector(object sender, DataWindow.AfterSelectorEventArgs e)
         {
-            string columnName = ((DataGridView)RevList).Columns[((DataGridView)RevList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            string columnName = RevList.Columns[RevList.CurrentCell.ColumnIndex].Name.ToString().ToLower();
             if (columnName == "chargename")
             {
                 DataRowView row = e.Row;
-                int currentRowIndex = ((DataGridView)RevList).CurrentRow.Index;
+                int currentRowIndex = RevList.CurrentRow.Index;
                 string feeName = row["rev"].ToString();
                 // The selector value may carry an escaped dollar sign; it is unescaped before the
                 // duplicate check and the lookup, so both see the same fee name.
                 feeName = feeName.Replace(@"\$", "$");
                 // A fee already present in another row is rejected. Clearing the id and moving the
                 // current cell away and back puts the user back on the same cell to pick again.
-                if (BaseOp.Repetion((DataGridView)RevList, "chargeid", currentRowIndex, feeName))
+                if (BaseOp.Repetion(RevList, "chargeid", currentRowIndex, feeName))
                 {
-                    ((DataGridView)RevList)["chargeid", currentRowIndex].Value = "";
-                    ((DataGridView)RevList).CurrentCell = ((DataGridView)RevList)["notesetprice", currentRowIndex];
-                    ((DataGridView)RevList).CurrentCell = ((DataGridView)RevList)["chargeid", currentRowIndex];
+                    RevList["chargeid", currentRowIndex].Value = "";
+                    RevList.CurrentCell = RevList["notesetprice", currentRowIndex];
+                    RevList.CurrentCell = RevList["chargeid", currentRowIndex];
                 }
                 else
                 {
-                    ((DataGridView)RevList)["notesetprice", currentRowIndex].Value = row["noteprice"];
-                    ((DataGridView)RevList)["feettypeno", currentRowIndex].Value = row["feecurrency"];
-                    ((DataGridView)RevList)["updateflag", currentRowIndex].Value = row["feeattr"];
+                    RevList["notesetprice", currentRowIndex].Value = row["noteprice"];
+                    RevList["feettypeno", currentRowIndex].Value = row["feecurrency"];
+                    RevList["updateflag", currentRowIndex].Value = row["feeattr"];
                     if (feeName.Length > 0)
                     {
                         // The lookup runs only for a non-empty fee name. Type "1" marks the
                         // receivable grid; the payable grid passes "0" for the same lookup.
-                        this.SetFeeamt((DataGridView)RevList, "1", feeName, currentRowIndex);
+                        this.SetFeeamt(RevList, "1", feeName, currentRowIndex);
                     }
                 }
             }
             if (columnName == "payobjname")
             {
-                int rowIndex = ((DataGridView)RevList).CurrentRow.Index;
+                int rowIndex = RevList.CurrentRow.Index;
                 // The bound DataRow is written directly so that both the code and the name of the
                 // payment object change together.
-                DataRow boundRow = ((DataRowView)((DataGridView)RevList).Rows[rowIndex].DataBoundItem).Row;
+                DataRow boundRow = ((DataRowView)RevList.Rows[rowIndex].DataBoundItem).Row;
                 boundRow["objectcode"] = e.Row["objectcode"];
                 boundRow["payobjname"] = e.Row["payobjname"];
             }
@@ -192,34 +192,34 @@ namespace StoreUI
 
         private void PfterSelector(object sender, DataWindow.AfterSelectorEventArgs e)
         {
-            string columnName = ((DataGridView)PayList).Columns[((DataGridView)PayList).CurrentCell.ColumnIndex].Name.ToString().ToLower();
+            string columnName = PayList.Columns[PayList.CurrentCell.ColumnIndex].Name.ToString().ToLower();
             if (columnName == "feename")
             {
                 DataRowView row = e.Row;
-                int currentRowIndex = ((DataGridView)PayList).CurrentRow.Index;
+                int currentRowIndex = PayList.CurrentRow.Index;
                 string feeName = row["rev"].ToString();
                 feeName = feeName.Replace(@"\$", "$");
-                if (BaseOp.Repetion((DataGridView)PayList, "feename", currentRowIndex, feeName))
+                if (BaseOp.Repetion(PayList, "feename", currentRowIndex, feeName))
                 {
-                    ((DataGridView)PayList)["feename", currentRowIndex].Value = "";
-                    ((DataGridView)PayList).CurrentCell = ((DataGridView)PayList)["notesetprice", currentRowIndex];
-                    ((DataGridView)PayList).CurrentCell = ((DataGridView)PayList)["feename", currentRowIndex];
+                    PayList["feename", currentRowIndex].Value = "";
+                    PayList.CurrentCell = PayList["notesetprice", currentRowIndex];
+                    PayList.CurrentCell = PayList["feename", currentRowIndex];
                 }
                 else
                 {
-                    ((DataGridView)PayList)["notesetprice", currentRowIndex].Value = row["noteprice"];
-                    ((DataGridView)PayList)["feettypeno", currentRowIndex].Value = row["feecurrency"];
-                    ((DataGridView)PayList)["updateflag", currentRowIndex].Value = row["feeattr"];
+                    PayList["notesetprice", currentRowIndex].Value = row["noteprice"];
+                    PayList["feettypeno", currentRowIndex].Value = row["feecurrency"];
+                    PayList["updateflag", currentRowIndex].Value = row["feeattr"];
                     if (feeName.Length > 0)
                     {
-                        this.SetFeeamt((DataGridView)PayList, "0", feeName, currentRowIndex);
+                        this.SetFeeamt(PayList, "0", feeName, currentRowIndex);
                     }
                 }
             }
             if (columnName == "payobjname")
             {
-                int rowIndex = ((DataGridView)PayList).CurrentRow.Index;
-                DataRow boundRow = ((DataRowView)((DataGridView)PayList).Rows[rowIndex].DataBoundItem).Row;
+                int rowIndex = PayList.CurrentRow.Index;
+                DataRow boundRow = ((DataRowView)PayList.Rows[rowIndex].DataBoundItem).Row;
                 boundRow["objectcode"] = e.Row["objectcode"];
                 boundRow["payobjname"] = e.Row["payobjname"];
             }
@@ -229,23 +229,23 @@ namespace StoreUI
         {
             if (e.RowIndex >= 0)
             {
-                string name = ((DataGridView)PayList).Columns[e.ColumnIndex].Name;
+                string name = PayList.Columns[e.ColumnIndex].Name;
                 if (((name == "notesetprice") || (name == "feratiox")) || (name == "exchangerate"))
                 {
                     try
                     {
-                        double price = (((DataGridView)PayList)["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["notesetprice", e.RowIndex].Value);
-                        double ratio = (((DataGridView)PayList)["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["feratiox", e.RowIndex].Value);
-                        double rate = ((DataGridView)PayList)["exchangerate", e.RowIndex].Value == DBNull.Value ? 0.0 : Convert.ToDouble(((DataGridView)PayList)["exchangerate", e.RowIndex].Value);
+                        double price = (PayList["notesetprice", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(PayList["notesetprice", e.RowIndex].Value);
+                        double ratio = (PayList["feratiox", e.RowIndex].Value == DBNull.Value) ? 0.0 : Convert.ToDouble(PayList["feratiox", e.RowIndex].Value);
+                        double rate = PayList["exchangerate", e.RowIndex].Value == DBNull.Value ? 0.0 : Convert.ToDouble(PayList["exchangerate", e.RowIndex].Value);
                         // A blank or zero rate counts as 1, as in the receivable grid. Example:
                         // price 12.5, ratio 4, no rate gives 50.
                         if (rate == 0.0)
                         {
                             rate = 1.0;
                         }
-                        ((DataGridView)PayList)["refeeamt", e.RowIndex].Value = price * ratio * rate;
-                        ((DataGridView)PayList)["feeamt", e.RowIndex].Value = price * ratio * rate;
-                        ((DataGridView)PayList)["updateflag", e.RowIndex].Value = "0";
+                        PayList["refeeamt", e.RowIndex].Value = price * ratio * rate;
+                        PayList["feeamt", e.RowIndex].Value = price * ratio * rate;
+                        PayList["updateflag", e.RowIndex].Value = "0";
                         this.ShowSum();
                     }
                     catch (Exception)

@@ -151,7 +151,7 @@ namespace StoreUI
             if (MyColumnName == "project")
             {
                 int RowIndex = PayList.CurrentRow.Index;
-                DataRow dr = ((DataRowView)((DataGridView)PayList).Rows[RowIndex].DataBoundItem).Row;
+                DataRow dr = ((DataRowView)PayList.Rows[RowIndex].DataBoundItem).Row;
                 dr["custmid"] = e.Row["custmid"];
                 dr["custname"] = e.Row["custname"];
             }

@@ -416,7 +416,7 @@ areawidth=areawidth-areawidth/qty*{0},tffamount=tffamount-tffamount/qty*{0} wher
                 // The last row is the template. All of its columns, including the unit values, are
                 // copied before the id, quantity and location are overwritten.
                 System.Data.DataRow lastRow = ((System.Data.DataRowView)this.MainList.Rows[lastindex - 1].DataBoundItem).Row;
-                System.Data.DataRow currentRow = BaseOp.AddRow((DataGridView)MainList, Mytable, "placeno", "StoreDetailID");
+                System.Data.DataRow currentRow = BaseOp.AddRow(MainList, Mytable, "placeno", "StoreDetailID");
                 int primkey = int.Parse(currentRow["StoreDetailID"].ToString());
                 //复制上一行数据                
                 foreach (System.Data.DataColumn col in Mytable.Columns)
