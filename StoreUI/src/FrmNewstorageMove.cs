@@ -361,7 +361,7 @@ namespace StoreUI
 				DialogResult dialogResult = BaseOp.Msg(yMs8kGHnxK8u8PsnAJ.D75ygOBQH(13714), MessageBoxButtons.YesNoCancel);
 				if (dialogResult == DialogResult.Yes)
 				{
-					this.Btn_Save_Click(sender, (EventArgs)e);
+					this.Btn_Save_Click(sender, e);
 					if (this.BoolDataChanged)
 					{
 						e.Cancel = true;
@@ -424,7 +424,7 @@ namespace StoreUI
 			string columnName = this.MainList.Columns[this.MainList.CurrentCell.ColumnIndex].Name;
 			if (columnName == yMs8kGHnxK8u8PsnAJ.D75ygOBQH(6894))
 			{
-				this.Btn_SelecBin_Click(sender, (EventArgs)e);
+				this.Btn_SelecBin_Click(sender, e);
 			}
 		}
 
