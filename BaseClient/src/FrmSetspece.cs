@@ -304,14 +304,14 @@ namespace BaseClient
             foreach (string truckNumber in truckNumbers)
             {
                 position++;
-                DataRow dataRow = TruckTable.NewRow();
-                TruckTable.Rows.Add(dataRow);
+                DataRow truckRow = TruckTable.NewRow();
+                TruckTable.Rows.Add(truckRow);
                 Dgv.Focus();
                 Dgv.CurrentCell = Dgv[0, 0];
-                dataRow["truckno"] = truckNumber;
+                truckRow["truckno"] = truckNumber;
                 if (position <= tankTypes.Length)
                 {
-                    dataRow["tanktype"] = tankTypes[position - 1];
+                    truckRow["tanktype"] = tankTypes[position - 1];
                 }
             }
             int rowCount = Dgv.Rows.Count;
@@ -347,8 +347,8 @@ namespace BaseClient
             // User-added rows are disabled, so the old row count is the index of the row appended
             // next.
             int rowCount = Dgv.Rows.Count;
-            DataRow dataRow = TruckTable.NewRow();
-            TruckTable.Rows.Add(dataRow);
+            DataRow newRow = TruckTable.NewRow();
+            TruckTable.Rows.Add(newRow);
             Dgv.Focus();
             Dgv.CurrentCell = Dgv[0, rowCount];
         }
@@ -473,11 +473,11 @@ namespace BaseClient
                 return;
             }
             Lbl_Tip.Visible = false;
-            DataRow row2 = ((DataRowView)Dgv.Rows[Dgv.CurrentRow.Index].DataBoundItem).Row;
+            DataRow currentRow = ((DataRowView)Dgv.Rows[Dgv.CurrentRow.Index].DataBoundItem).Row;
             string arg_oldtanktype;
             try
             {
-                arg_oldtanktype = ((row2["tanktype", DataRowVersion.Original] != DBNull.Value) ? row2["tanktype", DataRowVersion.Original].ToString() : "");
+                arg_oldtanktype = ((currentRow["tanktype", DataRowVersion.Original] != DBNull.Value) ? currentRow["tanktype", DataRowVersion.Original].ToString() : "");
             }
             catch (Exception)
             {
@@ -500,9 +500,9 @@ namespace BaseClient
             DataRow[] linkedRows = Pdtable.Select("ctnno='" + (arg_oldtruckno ?? "").Replace("'", "''") + "'");
             if (linkedRows.Length > 0)
             {
-                foreach (DataRow dataRow in linkedRows)
+                foreach (DataRow linkedRow in linkedRows)
                 {
-                    dataRow["s_truckno"] = arg_newtruckno;
+                    linkedRow["s_truckno"] = arg_newtruckno;
                 }
             }
         }
@@ -515,9 +515,9 @@ namespace BaseClient
             DataRow[] linkedRows = Pdtable.Select("SUBSTRING(contno,5,1)='" + arg_oldtanktype + "' and s_truckno='" + (arg_truckno ?? "").Replace("'", "''") + "'");
             if (linkedRows.Length > 0)
             {
-                foreach (DataRow dataRow in linkedRows)
+                foreach (DataRow linkedRow in linkedRows)
                 {
-                    dataRow["s_tanktype"] = arg_newtanktype;
+                    linkedRow["s_tanktype"] = arg_newtanktype;
                 }
             }
         }
