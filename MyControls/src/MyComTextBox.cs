@@ -152,10 +152,9 @@ namespace MyControls
                     // default.
                     string[] displayColumns = this.displayField.Split(',');
 					int position = 0;
-					string[] array2 = displayColumns;
-					for (int i = 0; i < array2.Length; i++)
+					for (int i = 0; i < displayColumns.Length; i++)
 					{
-						string columnName = array2[i];
+						string columnName = displayColumns[i];
 						position++;
 						DataGridViewTextBoxColumn dataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
 						dataGridViewTextBoxColumn.Name = columnName;
@@ -222,10 +221,9 @@ namespace MyControls
                 }
             }
             arg_text = escaped;
-            string[] array2 = filterColumns;
-            for (int i = 0; i < array2.Length; i++)
+            for (int i = 0; i < filterColumns.Length; i++)
             {
-                string columnName = array2[i];
+                string columnName = filterColumns[i];
                 filter = filter + columnName + " like '%" + arg_text + "%' or ";
             }
             // TrimEnd strips trailing 'o' and 'r' characters, not the word "or". It stops
