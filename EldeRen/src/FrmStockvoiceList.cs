@@ -194,9 +194,9 @@ namespace EldeRen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void MyWork_DoWork(object sender, DoWorkEventArgs e)
 		{
-			DataSet dataSet = Logic.RetrieveList(base.Billtype, Where, int.Parse(e.Argument.ToString()), PageControl.PageSize);
-			RecordCount = Convert.ToInt32(dataSet.Tables[1].Rows[0][0]);
-			Mytable = dataSet.Tables[0];
+			DataSet listPage = Logic.RetrieveList(base.Billtype, Where, int.Parse(e.Argument.ToString()), PageControl.PageSize);
+			RecordCount = Convert.ToInt32(listPage.Tables[1].Rows[0][0]);
+			Mytable = listPage.Tables[0];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -437,7 +437,7 @@ namespace EldeRen
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void Btn_Cash_Click(object sender, EventArgs e)
 		{
-			bool flag = true;
+			bool needsBsOutStore = true;
 			try
 			{
 				long billId = long.Parse(MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(44868)].Value.ToString());
@@ -445,7 +445,7 @@ namespace EldeRen
 				string arg2 = MainList.Rows[MainList.CurrentRow.Index].Cells[StringTable.Get(15010)].Value.ToString();
 				if (arg != StringTable.Get(52078) && Logic.isBsInWhs(arg2) == 0)
 				{
-					flag = false;
+					needsBsOutStore = false;
 				}
 				int approved = Logic.SetApprove(billId, StringTable.Get(1954));
 				if (approved > 0)
@@ -459,7 +459,7 @@ namespace EldeRen
 							BaseOp.Msg(StringTable.Get(52090));
 						}
 					}
-					else if (flag)
+					else if (needsBsOutStore)
 					{
 						Logic.ToBsOutStore(arg2, billId.ToString());
 					}
