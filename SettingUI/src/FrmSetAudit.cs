@@ -638,18 +638,18 @@ namespace SettingUI
         /// </summary>
         private void MytableChanged(object sender, DataColumnChangeEventArgs e)
         {
-            DataRow dataRow;
+            DataRow currentRow;
             this.Mytable.ColumnChanged += new DataColumnChangeEventHandler(this.MytableChanged);
             string columnName = e.Column.ColumnName.ToLower();
             if (columnName == ResourceHost.StringTable.GetString(12676))
             {
                 // Uses the grid's current row, not the row in the event arguments. This assumes
                 // the change came from editing that row.
-                dataRow = ((DataRowView) this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
-                string deputyName = (dataRow[ResourceHost.StringTable.GetString(12188)] == DBNull.Value) ? "" : dataRow[ResourceHost.StringTable.GetString(12188)].ToString();
+                currentRow = ((DataRowView) this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
+                string deputyName = (currentRow[ResourceHost.StringTable.GetString(12188)] == DBNull.Value) ? "" : currentRow[ResourceHost.StringTable.GetString(12188)].ToString();
                 if (deputyName == "")
                 {
-                    dataRow[ResourceHost.StringTable.GetString(12260)] = DBNull.Value;
+                    currentRow[ResourceHost.StringTable.GetString(12260)] = DBNull.Value;
                 }
             }
             this.Mytable.ColumnChanged -= new DataColumnChangeEventHandler(this.MytableChanged);
