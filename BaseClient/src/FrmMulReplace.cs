@@ -96,8 +96,8 @@ namespace BaseClient
 				{
 					continue;
 				}
-				string value1 = this.MyView[ColName, i].Value.ToString();
-				this.MyView[ColName, i].Value = value1.Replace(this.ColValue.Text, this.RepaceValue.Text);
+				string cellText = this.MyView[ColName, i].Value.ToString();
+				this.MyView[ColName, i].Value = cellText.Replace(this.ColValue.Text, this.RepaceValue.Text);
 				if (tablename !="")
 				{
 					string keyvalue = this.MyView[keyname, i].Value.ToString();

@@ -246,8 +246,8 @@ namespace EldeRen
             DataTable dataInput = null;
             // Only accounts with Stop='N' are offered; both bank pickers share the same filtered
             // table.
-            DataView dataView = new DataView(BaseOp.Account) { RowFilter = "Stop='N'" };
-            dataInput = dataView.ToTable();
+            DataView activeAccounts = new DataView(BaseOp.Account) { RowFilter = "Stop='N'" };
+            dataInput = activeAccounts.ToTable();
             this.selfbank.DisplayField = "Code";
             this.selfbank.SetColName = "bankdesc";
             selfbank.SetFilterCol = "cs";
