@@ -168,8 +168,7 @@ namespace EldeRen
             this.MainList.ColumnHeadersDefaultCellStyle = style;
             this.MainList.ColumnHeadersHeight = 0x16;
             this.MainList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            DataGridViewColumnCollection columns = this.MainList.Columns;
-            columns.AddRange(new DataGridViewColumn[] {
+            this.MainList.Columns.AddRange(new DataGridViewColumn[] {
                 this.Auditing, 
                 this.filecount, 
                 this.billno, 
@@ -369,8 +368,7 @@ namespace EldeRen
             this.MainTool.BackColor = Color.FromArgb(0xed, 0xf4, 0xf9);
             this.MainTool.BackgroundImageLayout = ImageLayout.Stretch;
             this.MainTool.GripStyle = ToolStripGripStyle.Hidden;
-            ToolStripItemCollection items = this.MainTool.Items;
-            items.AddRange(new ToolStripItem[] { this.Btn_Close, this.toolStripSeparator1, this.Btn_Out, this.Btn_Print, this.toolStripSeparator, this.Btn_Voucher, this.Btn_Fdx, this.Btn_Cash, this.Btn_Files, this.Btn_Del, this.Btn_Modify, this.Btn_Add, this.toolStripSeparator2, this.Btn_Qry });
+            this.MainTool.Items.AddRange(new ToolStripItem[] { this.Btn_Close, this.toolStripSeparator1, this.Btn_Out, this.Btn_Print, this.toolStripSeparator, this.Btn_Voucher, this.Btn_Fdx, this.Btn_Cash, this.Btn_Files, this.Btn_Del, this.Btn_Modify, this.Btn_Add, this.toolStripSeparator2, this.Btn_Qry });
             this.MainTool.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.MainTool.Location = new Point(0, 0);
             this.MainTool.Name = "MainTool";
@@ -464,8 +462,7 @@ namespace EldeRen
             this.Btn_Modify.Text = "修改(&E)";
             this.Btn_Modify.Click += new EventHandler(this.Btn_Modify_Click);
             this.Btn_Add.Alignment = ToolStripItemAlignment.Right;
-            ToolStripItemCollection dropDownItems = this.Btn_Add.DropDownItems;
-            dropDownItems.AddRange(new ToolStripItem[] { this.Btn_Copy });
+            this.Btn_Add.DropDownItems.AddRange(new ToolStripItem[] { this.Btn_Copy });
             this.Btn_Add.Image = (Image) resources.GetObject("Btn_Add.Image");
             this.Btn_Add.ImageTransparentColor = Color.Magenta;
             this.Btn_Add.Margin = new Padding(1);
@@ -482,8 +479,7 @@ namespace EldeRen
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new Size(6, 0x1b);
             this.Btn_Qry.Alignment = ToolStripItemAlignment.Right;
-            ToolStripItemCollection collection3 = this.Btn_Qry.DropDownItems;
-            collection3.AddRange(new ToolStripItem[] { this.Btn_SelftQry, this.Btn_NotCommit, this.当天数据ToolStripMenuItem, this.三天内数据ToolStripMenuItem, this.一个月内数据ToolStripMenuItem });
+            this.Btn_Qry.DropDownItems.AddRange(new ToolStripItem[] { this.Btn_SelftQry, this.Btn_NotCommit, this.当天数据ToolStripMenuItem, this.三天内数据ToolStripMenuItem, this.一个月内数据ToolStripMenuItem });
             this.Btn_Qry.Image = (Image) resources.GetObject("Btn_Qry.Image");
             this.Btn_Qry.ImageTransparentColor = Color.Magenta;
             this.Btn_Qry.Margin = new Padding(1);
