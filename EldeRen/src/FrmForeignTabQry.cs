@@ -46,42 +46,42 @@ namespace EldeRen
         /// </summary>
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
-            StringBuilder builder = new StringBuilder();
-            StringBuilder builder2 = new StringBuilder();
-            builder.Append("and c.Orgid=");
-            builder.Append(BaseOp.Orgid);
-            builder2.Append("and c.Orgid=");
-            builder2.Append(BaseOp.Orgid);
+            StringBuilder swhereBuilder = new StringBuilder();
+            StringBuilder fwhereBuilder = new StringBuilder();
+            swhereBuilder.Append("and c.Orgid=");
+            swhereBuilder.Append(BaseOp.Orgid);
+            fwhereBuilder.Append("and c.Orgid=");
+            fwhereBuilder.Append(BaseOp.Orgid);
             if (this.accdate_bg.Text != "")
             {
-                builder.Append("and c.accdate >= '" + this.accdate_bg.Text.Replace("'", "''") + "'");
+                swhereBuilder.Append("and c.accdate >= '" + this.accdate_bg.Text.Replace("'", "''") + "'");
             }
             if (this.accdate_ed.Text != "")
             {
-                builder.Append("and c.accdate <= '" + this.accdate_ed.Text.Replace("'", "''") + "'");
+                swhereBuilder.Append("and c.accdate <= '" + this.accdate_ed.Text.Replace("'", "''") + "'");
             }
             // Invoice-date bounds go only into Fwhere, where they are compared against that
             // query's c.accdate.
             if (this.Fdate_bg.Text != "")
             {
-                builder2.Append("and c.accdate >= '" + this.Fdate_bg.Text.Replace("'", "''") + "'");
+                fwhereBuilder.Append("and c.accdate >= '" + this.Fdate_bg.Text.Replace("'", "''") + "'");
             }
             if (this.Fdate_ed.Text != "")
             {
-                builder2.Append("and c.accdate <= '" + this.Fdate_ed.Text.Replace("'", "''") + "'");
+                fwhereBuilder.Append("and c.accdate <= '" + this.Fdate_ed.Text.Replace("'", "''") + "'");
             }
             if (this.csname.Text != "")
             {
-                builder.Append("and c.csname like '%" + this.csname.Text.Replace("'", "''") + "%'");
-                builder2.Append("and c.csname like '%" + this.csname.Text.Replace("'", "''") + "%'");
+                swhereBuilder.Append("and c.csname like '%" + this.csname.Text.Replace("'", "''") + "%'");
+                fwhereBuilder.Append("and c.csname like '%" + this.csname.Text.Replace("'", "''") + "%'");
             }
             // The contact filter applies to Swhere alone.
             if (this.cslinker.Text != "")
             {
-                builder.Append("and c.cslinker like '%" + this.cslinker.Text.Replace("'", "''") + "%'");
+                swhereBuilder.Append("and c.cslinker like '%" + this.cslinker.Text.Replace("'", "''") + "%'");
             }
-            this.Swhere = builder.ToString();
-            this.Fwhere = builder2.ToString();
+            this.Swhere = swhereBuilder.ToString();
+            this.Fwhere = fwhereBuilder.ToString();
             // Saves the entered values so the next opening can restore them.
             QryTool.SetQry(this.MyGroup);
             base.DialogResult = DialogResult.OK;
@@ -108,11 +108,11 @@ namespace EldeRen
 
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] rowArray = BaseOp.SelectCs("s.csname");
+            DataRow[] pickedRows = BaseOp.SelectCs("s.csname");
             // Null means nothing was picked, and only the first returned row is used.
-            if (rowArray != null)
+            if (pickedRows != null)
             {
-                this.csname.Text = rowArray[0]["csname"].ToString();
+                this.csname.Text = pickedRows[0]["csname"].ToString();
             }
         }
 
