@@ -87,12 +87,12 @@ namespace EldeRen
             this.BindingContext[this.Mytable].EndCurrentEdit();
             // The selec column stores "1" for ticked and "0" for unticked, so this filter picks
             // the ticked rows.
-            DataRow[] rowArray = this.Mytable.Select("selec = 1");
-            if (rowArray.Length > 0)
+            DataRow[] tickedRows = this.Mytable.Select("selec = 1");
+            if (tickedRows.Length > 0)
             {
                 int processed = 0;
-                MyProgress.Progressbar(rowArray.Length, true);
-                foreach (DataRow row in rowArray)
+                MyProgress.Progressbar(tickedRows.Length, true);
+                foreach (DataRow row in tickedRows)
                 {
                     string selfBank = row["selfbank"].ToString();
                     // A row with an empty selfbank stops the whole batch. Rows before it keep
@@ -225,26 +225,26 @@ namespace EldeRen
                     case "2":
                         if (isExp == "0")
                         {
-                            FrmPaymentEdit edit = new FrmPaymentEdit(billMid, "0", this.Mytable, true);
-                            edit.Owner = this;
-                            edit.Show();
+                            FrmPaymentEdit paymentEdit = new FrmPaymentEdit(billMid, "0", this.Mytable, true);
+                            paymentEdit.Owner = this;
+                            paymentEdit.Show();
                             return;
                         }
-                        FrmExpenseEdit edit2 = new FrmExpenseEdit(billMid, "0", this.Mytable, true);
-                        edit2.Owner = this;
-                        edit2.Show();
+                        FrmExpenseEdit expenseEdit = new FrmExpenseEdit(billMid, "0", this.Mytable, true);
+                        expenseEdit.Owner = this;
+                        expenseEdit.Show();
                         return;
                     case "5":
                         if (isExp == "0")
                         {
-                            FrmInpay pay = new FrmInpay(billMid, "0", this.Mytable, true);
-                            pay.Owner = this;
-                            pay.Show();
+                            FrmInpay inpay = new FrmInpay(billMid, "0", this.Mytable, true);
+                            inpay.Owner = this;
+                            inpay.Show();
                             return;
                         }
-                        FrmPreInpay pay2 = new FrmPreInpay(billMid, "0", this.Mytable, true);
-                        pay2.Owner = this;
-                        pay2.Show();
+                        FrmPreInpay preInpay = new FrmPreInpay(billMid, "0", this.Mytable, true);
+                        preInpay.Owner = this;
+                        preInpay.Show();
                         return;
                     case "5u":
                         FrmFeeOther other = new FrmFeeOther(billMid, this.Mytable, true);
