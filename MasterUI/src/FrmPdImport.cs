@@ -78,26 +78,26 @@ namespace MasterUI {
                     // added after loading. If the sheet already has a column with one of these
                     // names, Add throws, and the catch below reports it as an Excel read error.
                     this.Mytable = BaseOp.DataGridViewFromExcel(fileName, this.MainList);
-                    DataColumn column = new DataColumn {
+                    DataColumn xhColumn = new DataColumn {
                         DataType = Type.GetType("System.String"),
                         ColumnName = "xh"
                     };
-                    this.Mytable.Columns.Add(column);
-                    DataColumn column2 = new DataColumn {
+                    this.Mytable.Columns.Add(xhColumn);
+                    DataColumn empidColumn = new DataColumn {
                         DataType = Type.GetType("System.Decimal"),
                         ColumnName = "empid"
                     };
-                    this.Mytable.Columns.Add(column2);
-                    DataColumn column3 = new DataColumn {
+                    this.Mytable.Columns.Add(empidColumn);
+                    DataColumn markColumn = new DataColumn {
                         DataType = Type.GetType("System.Int32"),
                         ColumnName = "mark"
                     };
-                    this.Mytable.Columns.Add(column3);
-                    DataColumn column4 = new DataColumn {
+                    this.Mytable.Columns.Add(markColumn);
+                    DataColumn orgidColumn = new DataColumn {
                         DataType = Type.GetType("System.String"),
                         ColumnName = "orgid"
                     };
-                    this.Mytable.Columns.Add(column4);
+                    this.Mytable.Columns.Add(orgidColumn);
                     foreach (DataRow row in this.Mytable.Rows) {
                         // Each row draws its own id for CIQPDXX, and the save uses xh as its key
                         // column. One call per row means a sheet of n rows uses n ids.

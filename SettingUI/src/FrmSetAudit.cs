@@ -415,9 +415,9 @@ namespace SettingUI
             this.MainTool.BackColor = Color.FromArgb(0xed, 0xf4, 0xf9);
             this.MainTool.BackgroundImageLayout = ImageLayout.Stretch;
             this.MainTool.GripStyle = ToolStripGripStyle.Hidden;
-            ToolStripItem[] toolStripItemArray2 = new ToolStripItem[] { 
+            ToolStripItem[] mainToolItems = new ToolStripItem[] { 
                 this.Btn_Close, this.toolStripSeparator1, this.Btn_Out, this.Btn_Save, this.Btn_Del, this.Btn_Add, this.Btn_Modify };
-            this.MainTool.Items.AddRange(toolStripItemArray2);
+            this.MainTool.Items.AddRange(mainToolItems);
             this.MainTool.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.MainTool.Location = new Point(0, 0);
             this.MainTool.Name = ResourceHost.StringTable.GetString(118);
