@@ -74,15 +74,15 @@ namespace EldeRen
                 }
                 this.TxtSearch.Focus();
                 int processed = 0;
-                DataRow[] rowArray = this.Mytable.Select("selec=1");
-                if (rowArray.Length <= 0)
+                DataRow[] tickedRows = this.Mytable.Select("selec=1");
+                if (tickedRows.Length <= 0)
                 {
                     BaseOp.Msg("你没有勾选任何核销单!");
                     return;
                 }
-                MyProgress.Progressbar(rowArray.Length, true);
+                MyProgress.Progressbar(tickedRows.Length, true);
                 Application.DoEvents();
-                foreach (DataRow row in rowArray)
+                foreach (DataRow row in tickedRows)
                 {
                     billMid = long.Parse(row["accbill_MID"].ToString());
                     if ((this.Logic.isApprove(billMid) == "0") && (this.Logic.Approve(billMid, "1") > 0))
@@ -187,15 +187,15 @@ namespace EldeRen
                 }
                 this.TxtSearch.Focus();
                 int processed = 0;
-                DataRow[] rowArray = this.Mytable.Select("selec=1");
-                if (rowArray.Length <= 0)
+                DataRow[] tickedRows = this.Mytable.Select("selec=1");
+                if (tickedRows.Length <= 0)
                 {
                     BaseOp.Msg("你没有勾选任何核销单!");
                     return;
                 }
-                MyProgress.Progressbar(rowArray.Length, true);
+                MyProgress.Progressbar(tickedRows.Length, true);
                 Application.DoEvents();
-                foreach (DataRow row in rowArray)
+                foreach (DataRow row in tickedRows)
                 {
                     billMid = long.Parse(row["accbill_MID"].ToString());
                     if ((this.Logic.isApprove(billMid) == "1") && (this.Logic.Approve(billMid, "0") > 0))

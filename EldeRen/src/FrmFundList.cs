@@ -758,10 +758,10 @@ namespace EldeRen
         private void CreateReportPrint()
         {
             this.Btn_Print.DropDownItems.Clear();
-            DataRow[] rowArray = BaseOp.BillReport.Select("Billtype='fundfee'", "Reportid desc");
-            for (int i = 0; i < rowArray.Length; i++)
+            DataRow[] reportRows = BaseOp.BillReport.Select("Billtype='fundfee'", "Reportid desc");
+            for (int i = 0; i < reportRows.Length; i++)
             {
-                DataRow dr = rowArray[i];
+                DataRow dr = reportRows[i];
                 ToolStripMenuItem Newitem = new ToolStripMenuItem();
                 Newitem.Name = dr["Reportid"].ToString();
                 Newitem.Text = dr["Name"].ToString();

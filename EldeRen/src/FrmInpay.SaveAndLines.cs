@@ -444,16 +444,16 @@ namespace EldeRen
 
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] rowArray = BaseOp.SelectUseCs("CSName,CSShort", "客户资料");
-            if (rowArray != null)
+            DataRow[] pickedRows = BaseOp.SelectUseCs("CSName,CSShort", "客户资料");
+            if (pickedRows != null)
             {
                 this.isDataChanged = true;
                 // Handler is detached while the customer, currency and rate fields are written
                 // together, so Frm_ColumnChanged does not react to each field in turn.
                 this.MySet.Tables[0].ColumnChanged -= new DataColumnChangeEventHandler(this.Frm_ColumnChanged);
-                this.MySet.Tables[0].Rows[0]["CsId"] = rowArray[0]["CsId"];
-                this.MySet.Tables[0].Rows[0]["INTermQy"] = rowArray[0]["INTermQy"];
-                string csCurrency = rowArray[0]["Currency"].ToString();
+                this.MySet.Tables[0].Rows[0]["CsId"] = pickedRows[0]["CsId"];
+                this.MySet.Tables[0].Rows[0]["INTermQy"] = pickedRows[0]["INTermQy"];
+                string csCurrency = pickedRows[0]["Currency"].ToString();
                 this.MySet.Tables[0].Rows[0]["Currency"] = csCurrency;
                 // The exchange rate is stored as text with eight decimal places.
                 this.MySet.Tables[0].Rows[0]["ExchangeRate"] = BaseOp.Exchangerate(csCurrency).ToString("0.00000000");
