@@ -415,9 +415,9 @@ namespace SettingUI
             this.MainTool.BackColor = Color.FromArgb(0xed, 0xf4, 0xf9);
             this.MainTool.BackgroundImageLayout = ImageLayout.Stretch;
             this.MainTool.GripStyle = ToolStripGripStyle.Hidden;
-            ToolStripItem[] toolStripItemArray2 = new ToolStripItem[] { 
+            ToolStripItem[] mainToolItems = new ToolStripItem[] { 
                 this.Btn_Close, this.toolStripSeparator1, this.Btn_Out, this.Btn_Save, this.Btn_Del, this.Btn_Add, this.Btn_Modify };
-            this.MainTool.Items.AddRange(toolStripItemArray2);
+            this.MainTool.Items.AddRange(mainToolItems);
             this.MainTool.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.MainTool.Location = new Point(0, 0);
             this.MainTool.Name = ResourceHost.StringTable.GetString(118);
@@ -638,18 +638,18 @@ namespace SettingUI
         /// </summary>
         private void MytableChanged(object sender, DataColumnChangeEventArgs e)
         {
-            DataRow dataRow;
+            DataRow currentRow;
             this.Mytable.ColumnChanged += new DataColumnChangeEventHandler(this.MytableChanged);
             string columnName = e.Column.ColumnName.ToLower();
             if (columnName == ResourceHost.StringTable.GetString(12676))
             {
                 // Uses the grid's current row, not the row in the event arguments. This assumes
                 // the change came from editing that row.
-                dataRow = ((DataRowView) this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
-                string deputyName = (dataRow[ResourceHost.StringTable.GetString(12188)] == DBNull.Value) ? "" : dataRow[ResourceHost.StringTable.GetString(12188)].ToString();
+                currentRow = ((DataRowView) this.MainList.Rows[this.MainList.CurrentRow.Index].DataBoundItem).Row;
+                string deputyName = (currentRow[ResourceHost.StringTable.GetString(12188)] == DBNull.Value) ? "" : currentRow[ResourceHost.StringTable.GetString(12188)].ToString();
                 if (deputyName == "")
                 {
-                    dataRow[ResourceHost.StringTable.GetString(12260)] = DBNull.Value;
+                    currentRow[ResourceHost.StringTable.GetString(12260)] = DBNull.Value;
                 }
             }
             this.Mytable.ColumnChanged -= new DataColumnChangeEventHandler(this.MytableChanged);
