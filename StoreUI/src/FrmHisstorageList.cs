@@ -668,7 +668,7 @@ namespace StoreUI
             }
             this.MainList.DataSource = Mytable;
 
-            if (ShowVol == "1")
+            if (ShowVol != "1")
             {
                 this.MainList.ShowSum("i_qty#i_netweight#i_vol#outqty#outnetweight#outvol#qty#netweight#vol");
             }

@@ -150,6 +150,27 @@ namespace Tests.Store
         }
 
         [Test]
+        public void HisStorageListTotalsTheWeights()
+        {
+            // 历史库存 with both weight and volume shown (ShowVol unset): the totals row sums the weights too
+            StoreForms.Start();
+            StoreJobTests.Sql("insert into storage(trackid,storeid,inqty,innetweight,invol,qty,isdel) values(@p0,0,2,7,1,2,0)", global::BaseClient.BaseOp.GetTableId("storedetail"));
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmHisstorageList"));
+            try
+            {
+                frm.GetType().GetMethod("BeginWork", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { "" });
+                StoreForms.Pump(frm);
+                System.Data.DataTable t = ListTable(frm);
+                Assert.That(t.Rows[t.Rows.Count - 1]["netweight"], Is.Not.EqualTo(DBNull.Value));
+                Assert.That(Convert.ToDouble(t.Rows[t.Rows.Count - 1]["i_netweight"]) * 2, Is.EqualTo(Convert.ToDouble(t.Compute("Sum(i_netweight)", ""))).Within(0.001));
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
+
+        [Test]
         public void SendListExportWithNothingTickedKeepsRows()
         {
             // 发货单列表's 导出选择行 (FrmSendList.Btn_OutSelect_Click) with no row ticked: a message, and the list as it was
