@@ -115,9 +115,8 @@ namespace StoreUI
         private void Rbt_Three_Click(object sender, EventArgs e)
         {
             
-            // 360 days back from the server date, cut to midnight, as a plain day count rather
-            // than calendar months.
-            string arg_where = "createDate>='" + BaseOp.GetServerDateTime().AddDays(-360.0).ToString("yyyy-MM-dd") + " 00:00:00.000'";
+            // Three calendar months back from the server date, cut to midnight.
+            string arg_where = "createDate>='" + BaseOp.GetServerDateTime().AddMonths(-3).ToString("yyyy-MM-dd") + " 00:00:00.000'";
             this.BeginWork(arg_where);
         }
 

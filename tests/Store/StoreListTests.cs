@@ -171,6 +171,31 @@ namespace Tests.Store
         }
 
         [Test]
+        public void MoveListThreeMonthsLeavesOlderBills()
+        {
+            // 移库单列表's 三个月内数据 (FrmstorageMoveList.Rbt_Three_Click) lists a bill of two months ago, not one of five
+            StoreForms.Start();
+            long recent = global::BaseClient.BaseOp.GetTableId("whsbill"), old = global::BaseClient.BaseOp.GetTableId("whsbill");
+            DateTime now = global::BaseClient.BaseOp.GetServerDateTime();
+            foreach (long id in new[] { recent, old })
+            {
+                StoreJobTests.Sql("insert into whsmove(whsmove_mid,billno,createdate,isdel,orgid) values(@p0,@p1,@p2,0,1)", id, "MV" + id, now.AddMonths(id == old ? -5 : -2).ToString("yyyy-MM-dd"));
+                StoreJobTests.Sql("insert into whsmovedetail(whsmove_did,whsmove_mid,pdno,qty,isdel) values(@p0,@p1,'MVP',1,0)", global::BaseClient.BaseOp.GetTableId("whsmovedetail"), id);
+            }
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmstorageMoveList"));
+            try
+            {
+                StoreForms.Click(frm, "Rbt_Three_Click");
+                Assert.That(ListTable(frm).Select("whsmove_mid=" + recent), Has.Length.EqualTo(1));
+                Assert.That(ListTable(frm).Select("whsmove_mid=" + old), Is.Empty);
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
+
+        [Test]
         public void SendListExportWithNothingTickedKeepsRows()
         {
             // 发货单列表's 导出选择行 (FrmSendList.Btn_OutSelect_Click) with no row ticked: a message, and the list as it was
