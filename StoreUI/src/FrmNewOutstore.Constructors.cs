@@ -81,7 +81,7 @@ namespace StoreUI
             // Marking the header row as under approval before DataBinds runs means the bound
             // controls show the approval status from the start.
             MySet.Tables[0].Rows[0]["status"] = "审核";
-            MySet.Tables[0].Rows[0]["ConfirmMen"] = "ConfirmValue";
+            MySet.Tables[0].Rows[0]["ConfirmMen"] = BaseOp.Username;
 
             Status = "审核";
             DataBinds();

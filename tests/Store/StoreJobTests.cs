@@ -264,6 +264,17 @@ namespace Tests.Store
         }
 
         [Test]
+        public void OutboundOpenedForApprovalNamesTheApprover()
+        {
+            string pdno = NewPdno();
+            Inbound(pdno, 10, 7);
+            long outstore = Outbound(pdno, 4, 7);
+            // FrmNewOutstore's approval constructor: the header row that 保存 writes names the user approving
+            Form frm = StoreForms.Open(() => new StoreUI.FrmNewOutstore(outstore, null, 1));
+            Assert.That(((DataSet)StoreForms.Field(frm, "MySet")).Tables[0].Rows[0]["ConfirmMen"], Is.EqualTo(BaseOp.Username));
+        }
+
+        [Test]
         public void StockAlreadyTakenIsNotOfferedAgain()
         {
             string pdno = NewPdno();
