@@ -99,7 +99,7 @@ namespace StoreUI
             MySet = Logic.RetrieveRow(arg_InStoreid);
             this.MainList.DataSource = MySet.Tables[1];
             MySet.Tables[0].Rows[0]["status"] = "审核";
-            MySet.Tables[0].Rows[0]["ConfirmMen"] = "ConfirmValue";
+            MySet.Tables[0].Rows[0]["ConfirmMen"] = BaseOp.Username;
 
             Status = "审核";
             DataBinds();
