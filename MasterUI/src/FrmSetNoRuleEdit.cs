@@ -382,10 +382,6 @@ namespace MasterUI
                 bill_type = "not";
             }            
 
-            Myrow["bill_type"] = bill_type;
-            Myrow["bill_rule"] = bill_rule.Text;
-            Myrow["lshlength"] = lshlength.Text;
-
             // Both checks compare trimmed text, so input made only of spaces counts as blank.
             // Focus moves to the offending box and the dialog stays open.
             if (lshlength.Text.Trim() == "")
@@ -401,7 +397,11 @@ namespace MasterUI
                 return;
             }
 
-            // The dialog is closed only after both fields pass the blank checks.
+            // The caller's row is written and the dialog closed only after both fields pass the
+            // blank checks.
+            Myrow["bill_type"] = bill_type;
+            Myrow["bill_rule"] = bill_rule.Text;
+            Myrow["lshlength"] = lshlength.Text;
             this.Close();
         }
         private void Btn_Close_Click(object sender, EventArgs e)

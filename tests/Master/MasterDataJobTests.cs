@@ -547,5 +547,23 @@ namespace Tests.Master
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
             list.Dispose();
         }
+
+        /// <summary>编号规则编辑 › 保存 with the rule box cleared: the save stops, and the caller's row keeps its rule.</summary>
+        [Test]
+        public void NumberRuleClearedIsNotWrittenIntoTheRow()
+        {
+            MasterForms.Start();
+            DataTable rules = new DataTable();
+            foreach (string column in new[] { "bill_type", "bill_rule", "lshlength" }) rules.Columns.Add(column);
+            DataRow row = rules.Rows.Add("month", "PO<Y><M>", "4");
+            Form frm = MasterForms.Open("FrmSetNoRuleEdit", row);
+            MasterForms.Control<Control>(frm, "bill_rule").Text = "";
+            MasterForms.Click(frm, "Btn_Save_Click");
+
+            Assert.That(MasterForms.Messages, Is.EqualTo(new[] { "[编号规则]不能为空!" }));
+            Assert.That(row.ItemArray, Is.EqualTo(new[] { "month", "PO<Y><M>", "4" }), "the row as it was");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            frm.Dispose();
+        }
     }
 }
