@@ -103,9 +103,9 @@ namespace MasterUI {
                         // column. One call per row means a sheet of n rows uses n ids.
                         row["xh"] = BaseOp.GetTableId("CIQPDXX");
                         row["mark"] = 0;
-                        // The string is converted to Decimal when stored, because the empid column
-                        // is typed System.Decimal.
-                        row["empid"] = "1954";
+                        // The current user's employee id, converted to Decimal when stored, because
+                        // the empid column is typed System.Decimal.
+                        row["empid"] = BaseOp.Empid;
                         row["orgid"] = BaseOp.Orgid;
                     }
                 }
