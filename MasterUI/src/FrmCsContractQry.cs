@@ -35,7 +35,7 @@ namespace MasterUI
 				// Every clause begins with " and " so the caller can append StrWhere after an
 				// existing condition; doubling single quotes keeps the typed text inside the SQL
 				// literal.
-				this.StrWhere += " and cm11_custcode='" + this.fullname.Text.Replace("'", "''") + "' ";
+				this.StrWhere += " and fullname='" + this.fullname.Text.Replace("'", "''") + "' ";
 			}
 			if (this.saleman.Text != "")
 			{
