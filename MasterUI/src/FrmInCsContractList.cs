@@ -212,7 +212,7 @@ namespace MasterUI
             {
                 if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    this.BeginWork(f.StrWhere);
+                    this.BeginWork("1=1" + f.StrWhere);
                 }
             }
         }
