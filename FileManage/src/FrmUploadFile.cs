@@ -15,6 +15,7 @@ namespace FileManage
         private string strFilename = "";
         private int intResult;
         private bool Exist;
+        private bool Replace;
         private long filesize;
 
         public FrmUploadFile()
@@ -86,9 +87,11 @@ namespace FileManage
             // user-state argument passed to ReportProgress is not used.
             strUserState = "正在校验文件...";
             backwork.ReportProgress(1, strUserState);
-            Exist = Op.FileExists(PubVoid.LocalFilePath, strFilename);
-            // When the file already exists nothing is sent, and intResult keeps its value from the
-            // previous run, so the result shown afterwards may come from an earlier upload.
+            // A run that replaces the file (the user answered Yes) sends it without checking again.
+            Exist = !Replace && Op.FileExists(PubVoid.LocalFilePath, strFilename);
+            Replace = false;
+            // When the file already exists nothing is sent; the completed handler asks whether to
+            // replace it.
             if (!Exist)
             {
                 strUserState = "正在压缩文件...";
@@ -117,10 +120,12 @@ namespace FileManage
                 return;
             }
 
-            // The replace question comes after the work has finished, so answering Yes does not
-            // resend; it only falls through to the result message.
-            if (Exist && BaseOp.Msg("文件名已存在,是否替换文件", 2) == DialogResult.No)
+            // The replace question comes after the work has finished, so answering Yes sends the
+            // file once more, over the one on the server.
+            if (Exist)
             {
+                Replace = BaseOp.Msg("文件名已存在,是否替换文件", 2) == DialogResult.Yes;
+                if (Replace) btn_send_Click(sender, e);
                 return;
             }
             if (intResult > 0)

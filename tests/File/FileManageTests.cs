@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using BaseClient;
 using NUnit.Framework;
 using Tests.Setting;
+using Tests.Store;
 
 namespace Tests.File
 {
@@ -137,6 +138,37 @@ namespace Tests.File
 
             Service.DelFile("", newname);
             Assert.That(Listed("", newname), Is.False);
+            System.IO.File.Delete(local);
+            System.IO.File.Delete(back);
+        }
+
+        // FrmUploadFile with a name already on the server: answered Yes to 替换, the chosen file replaces it.
+        [Test]
+        public void UploadFormReplacesTheFileWhenAskedTo()
+        {
+            string local = LocalFile("new");
+            string name = Path.GetFileName(local);
+            Assert.That(Service.Decompress(Service.Compress(LocalFile("old")), "", name), Is.EqualTo(3));
+            StoreForms.Start();
+            try
+            {
+                Form frm = StoreForms.Open(() => FormProbe.FromMenu("FileManage", "FrmUploadFile"));
+                FormProbe.Field<Control>(frm, "txt_path").Text = local;
+                frm.GetType().GetField("strFilename", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, name);
+                StoreForms.Click(frm, "btn_send_Click");
+                StoreForms.Pump(frm);
+                Assert.That(StoreForms.Messages.First(), Does.Contain("文件名已存在"));
+                Assert.That(StoreForms.Messages.Last(), Does.Contain("上传成功"));
+                Assert.That(StoreForms.Problems, Is.Empty);
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+            string back = local + ".back";
+            Service.Decompress(Service.Compress("", name), back);
+            Assert.That(System.IO.File.ReadAllText(back), Is.EqualTo("new"));
+            Service.DelFile("", name);
             System.IO.File.Delete(local);
             System.IO.File.Delete(back);
         }
