@@ -12,11 +12,11 @@ namespace BaseClient
 			
 			if (BaseOp.UrlPath =="")
 			{
-				this.Service.Url = "";
+				this.Service.Url = "http://localhost/EnterpriseStorageService.asmx";
 			}
 			else
 			{
-                this.Service.Url = BaseOp.UrlPath;
+                this.Service.Url = BaseOp.UrlPath + "/EnterpriseStorageService.asmx";
 			}
 			
 			// 超时20分钟

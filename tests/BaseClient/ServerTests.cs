@@ -45,5 +45,12 @@ namespace Tests.BaseClient
             Assert.That(no1, Is.Not.Empty);
             Assert.That(no2, Is.Not.EqualTo(no1));
         }
+
+        [Test]
+        public void EnterpriseStorageClientCallsItsService()
+        {
+            new CallEnterpriseStorageService();
+            Assert.That(BaseOp.UrlFullName, Is.EqualTo(BaseOp.UrlPath + "/EnterpriseStorageService.asmx"));
+        }
     }
 }
