@@ -360,10 +360,10 @@ namespace BaseClient
             {
                 string truckNumber = ((Dgv[0, Dgv.CurrentRow.Index].Value != null) ? Dgv[0, Dgv.CurrentRow.Index].Value.ToString() : "");
                 string arg_oldtanktype = ((Dgv[1, Dgv.CurrentRow.Index].Value != null) ? Dgv[1, Dgv.CurrentRow.Index].Value.ToString() : "");
-                // Before the row goes, detail rows linked to this number have their s_truckno
-                // cleared and their s_tanktype blanked.
-                SetTruckno(truckNumber, "");
+                // Before the row goes, detail rows linked to this number have their s_tanktype
+                // blanked and then their s_truckno cleared, as the blanking finds them by s_truckno.
                 Settanktype(arg_oldtanktype, "", truckNumber);
+                SetTruckno(truckNumber, "");
                 Dgv.Rows.RemoveAt(Dgv.CurrentRow.Index);
             }
         }

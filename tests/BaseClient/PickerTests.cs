@@ -53,5 +53,29 @@ namespace Tests.BaseClient
                 BaseOp.ExcSqlP("delete from cs where csid in (@id, @id2)", names, values);
             }
         }
+
+        // FrmSetspece, the 车号 picker of 入库单 and 出库单: deleting a loaded truck blanks the tank type of the detail
+        // lines that carry it, and clears their truck number.
+        [Test]
+        public void DeletedTruckBlanksItsLinesTankType()
+        {
+            MasterForms.Start();
+            DataTable main = new DataTable();
+            main.Columns.Add("truckno");
+            main.Columns.Add("tanktype");
+            main.Columns.Add("cartot");
+            main.Rows.Add("A1", "T", "1");
+            DataTable lines = new DataTable();
+            foreach (string column in new[] { "ctnno", "contno", "s_truckno", "s_tanktype" }) lines.Columns.Add(column);
+            lines.Rows.Add("A1", "ABCDT", "A1", "T");
+            using (FrmSetspece picker = new FrmSetspece("1", new TextBox { Text = "1" }, new TextBox { Text = "A1" }, new TextBox { Text = "T" }, main, lines))
+            {
+                // no editor on the first cell: on Mono the one EditOnEnter opens there writes its empty text back over the loaded number
+                picker.Dgv.EditMode = DataGridViewEditMode.EditProgrammatically;
+                picker.Show();
+                MasterForms.Click(picker, "Btn_Del_Click");
+                Assert.That(lines.Rows[0].ItemArray, Is.EqualTo(new object[] { "A1", "ABCDT", "", "" }));
+            }
+        }
     }
 }
