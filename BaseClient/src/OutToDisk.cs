@@ -153,9 +153,9 @@ namespace BaseClient
                         }
                         else
                         {
-                            // Only DBNull dates are mapped to an empty cell here; every other type
-                            // calls ToString on the value as it stands.
-                            str = arg_Dgv[arg_colname, k].Value.ToString();
+                            // Every other type is written as text; an empty value (null in the
+                            // grid's new row, or DBNull) as an empty cell.
+                            str = Convert.ToString(arg_Dgv[arg_colname, k].Value);
                         }
                         SetValue(WorkSheet0, k + 1, i, str, stype2);
                         if (isAutoFitColumn)

@@ -218,5 +218,24 @@ namespace Tests.BaseClient
             }
             Assert.That(Sheet("lacks.xls"), Is.EqualTo(new[] { new[] { "姓名", "联系电话" }, new[] { "张三", "" } }));
         }
+
+        [Test]
+        public void GridWithItsNewRowExports()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("name");
+            dt.Rows.Add("张三");
+            using (Form frm = new Form())
+            {
+                DataGridView grid = new DataGridView { AutoGenerateColumns = false, AllowUserToAddRows = true };
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "姓名", DataPropertyName = "name" });
+                frm.Controls.Add(grid);
+                frm.Show();
+                grid.DataSource = dt;
+                Assert.That(grid.Rows[1].IsNewRow, Is.True);
+                Assert.That(new OutToDisk().ImportToExcel(Path.Combine(Dir, "newrow.xls"), grid, "newrow", false), Is.EqualTo(1), string.Join("; ", StoreForms.Messages));
+            }
+            Assert.That(Sheet("newrow.xls").Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }));
+        }
     }
 }
