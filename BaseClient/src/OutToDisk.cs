@@ -260,9 +260,9 @@ namespace BaseClient
                             }
                             else
                             {
-                                // In this version DBNull becomes an empty cell for every type, not
-                                // just dates.
-                                str = arg_Dgv[i, k].Value == DBNull.Value ? "" : arg_Dgv[i, k].Value.ToString();
+                                // In this version DBNull, and null in the grid's new row, become an
+                                // empty cell for every type, not just dates.
+                                str = Convert.ToString(arg_Dgv[i, k].Value);
                             }
                             SetValue(WorkSheet0, k + 1, i, str, stype);
                         }
