@@ -655,8 +655,8 @@ namespace MyControls
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            // This sends Tab on Enter whether or not IsEnter is set.
-            if (e.KeyData == Keys.Return)
+            // With IsEnter set, Enter is sent on as Tab, as in ProcessDialogKey.
+            if (this.IsEnter && e.KeyData == Keys.Return)
             {
                 SendKeys.Send("{TAB}");
                 e.Handled = true;

@@ -151,6 +151,22 @@ namespace Tests.MyControls
             Assert.AreEqual(1, table.DefaultView.Count);
         }
 
+        // A grid with IsEnter off: Enter is not sent on as Tab, so the cursor stays in its column
+        [Test]
+        public void GridWithIsEnterOffKeepsEnterFromMovingToTheNextCell()
+        {
+            MyDataGridView grid = new MyDataGridView { IsEnter = false, AllowUserToAddRows = false, Top = 80 };
+            grid.Columns.Add("code", "Code");
+            grid.Columns.Add("name", "Name");
+            grid.Rows.Add("001", "上海仓库");
+            grid.Rows.Add("002", "北京仓库");
+            form.Controls.Add(grid);
+            grid.Focus();
+            grid.CurrentCell = grid[0, 0];
+            Press("Return");
+            Assert.AreEqual(0, grid.CurrentCell.ColumnIndex);
+        }
+
         /// <summary>Presses and releases each key (X keysym names, space-separated) in turn.</summary>
         internal static void Press(string keys)
         {
