@@ -14,10 +14,10 @@ namespace SettingUI
         /// </summary>
         private void Btn_ReadCol_Click(object sender, EventArgs e)
         {
-            // This parse runs before the storage-type check, so an empty or non-numeric header
-            // value throws a FormatException even when no storage type has been chosen. The value
-            // is read once and written to every row tagged in the loop below.
-            long PriceType = long.Parse(this.MySet.Tables[0].Rows[0]["表头_核算价格类型"].ToString());
+            // An empty header value (a new template's) is taken as 0, as storeTypeId below. The
+            // value is read once and written to every row tagged in the loop below.
+            long PriceType;
+            long.TryParse(this.MySet.Tables[0].Rows[0]["表头_核算价格类型"].ToString(), out PriceType);
             DataRow newRow = null;
             // This stays 0 unless the loop finds at least one untagged row. It is only assigned
             // inside the loop.

@@ -304,6 +304,15 @@ namespace Tests.Setting
             Assert.That(dt.Rows.Cast<DataRow>().Select(r => r["UserName"] + "|" + r["IsValid"]), Is.EqualTo(new[] { "李四|是" }));
         }
 
+        // 自定义导出 (FrmExport), a new template, 读取表头 with no kind of data chosen: the form asks for one (the header's
+        // empty price type was parsed first, and the click threw)
+        [Test]
+        public void ExportTemplateReadColumnsAsksForTheKindOfData()
+        {
+            var problems = FormProbe.Open(() => new FrmExport(null), frm => FormProbe.Click(frm, "Btn_ReadCol_Click"));
+            Assert.That(problems.Single(), Does.StartWith("message"));
+        }
+
         [Test]
         public void MessageSentToMyselfIsInMyMessages()
         {
