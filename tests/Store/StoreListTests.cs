@@ -150,6 +150,52 @@ namespace Tests.Store
         }
 
         [Test]
+        public void HisStorageListTotalsTheWeights()
+        {
+            // 历史库存 with both weight and volume shown (ShowVol unset): the totals row sums the weights too
+            StoreForms.Start();
+            StoreJobTests.Sql("insert into storage(trackid,storeid,inqty,innetweight,invol,qty,isdel) values(@p0,0,2,7,1,2,0)", global::BaseClient.BaseOp.GetTableId("storedetail"));
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmHisstorageList"));
+            try
+            {
+                frm.GetType().GetMethod("BeginWork", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { "" });
+                StoreForms.Pump(frm);
+                System.Data.DataTable t = ListTable(frm);
+                Assert.That(t.Rows[t.Rows.Count - 1]["netweight"], Is.Not.EqualTo(DBNull.Value));
+                Assert.That(Convert.ToDouble(t.Rows[t.Rows.Count - 1]["i_netweight"]) * 2, Is.EqualTo(Convert.ToDouble(t.Compute("Sum(i_netweight)", ""))).Within(0.001));
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
+
+        [Test]
+        public void MoveListThreeMonthsLeavesOlderBills()
+        {
+            // 移库单列表's 三个月内数据 (FrmstorageMoveList.Rbt_Three_Click) lists a bill of two months ago, not one of five
+            StoreForms.Start();
+            long recent = global::BaseClient.BaseOp.GetTableId("whsbill"), old = global::BaseClient.BaseOp.GetTableId("whsbill");
+            DateTime now = global::BaseClient.BaseOp.GetServerDateTime();
+            foreach (long id in new[] { recent, old })
+            {
+                StoreJobTests.Sql("insert into whsmove(whsmove_mid,billno,createdate,isdel,orgid) values(@p0,@p1,@p2,0,1)", id, "MV" + id, now.AddMonths(id == old ? -5 : -2).ToString("yyyy-MM-dd"));
+                StoreJobTests.Sql("insert into whsmovedetail(whsmove_did,whsmove_mid,pdno,qty,isdel) values(@p0,@p1,'MVP',1,0)", global::BaseClient.BaseOp.GetTableId("whsmovedetail"), id);
+            }
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmstorageMoveList"));
+            try
+            {
+                StoreForms.Click(frm, "Rbt_Three_Click");
+                Assert.That(ListTable(frm).Select("whsmove_mid=" + recent), Has.Length.EqualTo(1));
+                Assert.That(ListTable(frm).Select("whsmove_mid=" + old), Is.Empty);
+            }
+            finally
+            {
+                StoreForms.CloseAll();
+            }
+        }
+
+        [Test]
         public void SendListExportWithNothingTickedKeepsRows()
         {
             // 发货单列表's 导出选择行 (FrmSendList.Btn_OutSelect_Click) with no row ticked: a message, and the list as it was
