@@ -640,11 +640,11 @@ namespace EldeRen
                         using (FrmBillSendEmail fse = new FrmBillSendEmail(this.Text, outfilename, email, Link, ""))
                         {
                             fse.ShowDialog();
-                            // The grid cell and the server send status are updated only when the
+                            // The list's row and the server send status are updated only when the
                             // mail dialog reports success.
                             if (fse.boolResult)
                             {
-                                MainList["Confirm_status", MainList.CurrentRow.Index].Value = "已发送";
+                                Mytable.Select("Bill_MID=" + billmid)[0]["sendstatus"] = "已发送";
                                 Logic.UpdateSendStatus(billmid);
                             }
                         }

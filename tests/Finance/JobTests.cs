@@ -1044,6 +1044,53 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
         }
 
+        // 物流转账(入账) › 发送 › 已收费用数据导出: when the mail dialog reports the statement sent, the bill is marked 已发送 on the
+        // server and in the list (the list wrote the text into a Confirm_status cell the grid does not have, which threw before the
+        // server was told, so the bill stayed unsent)
+        [Test]
+        public void BillStatementMailedIsMarkedSent()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Receivable(csid, 80, "C" + csid);
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mail" + csid), saved = BaseOp.ReadIniData("费用导出路径", "路径", "");
+            System.IO.Directory.CreateDirectory(dir);
+            BaseOp.WriteIniData("费用导出路径", "路径", dir);
+            Form list = FinanceForms.Open("FrmBillInList", new object[0]);
+            DataRow row;
+            string mid, cwd = Environment.CurrentDirectory;
+            try
+            {
+                // the mailed workbook is written under the list's title in the current folder
+                Environment.CurrentDirectory = dir;
+                mid = SavedStatement(list, csid)["Bill_MID"].ToString();
+                row = ((DataTable)FinanceForms.Field(list, "Mytable")).Select("Bill_MID=" + mid)[0];
+                row["email"] = "bill@example.com";
+                DataGridView grid = AccountsJobTests.Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Bill_MID"].Value.ToString() == mid).Cells["csname"];
+                // the mail dialog reports the mail sent, as its 发送 does; the other boxes are closed
+                Closer.Use((s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        SendMail.FrmBillSendEmail mail = f as SendMail.FrmBillSendEmail;
+                        if (mail != null) mail.boolResult = true;
+                        f.Close();
+                    }
+                });
+                AccountsJobTests.Get<ToolStripMenuItem>(list, "Btn_SendFeename").PerformClick();
+            }
+            finally
+            {
+                list.Close();
+                Environment.CurrentDirectory = cwd;
+                BaseOp.WriteIniData("费用导出路径", "路径", saved);
+            }
+            Assert.That(AccountsJobTests.Value("select sendstatus from Bill_M where Bill_MID = @p0", mid), Is.EqualTo("已发送"));
+            Assert.That(row["sendstatus"], Is.EqualTo("已发送"), "the list's row");
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+
         /// <summary>A statement of the customer's open fees, added from 物流转账(入账)'s list and saved in its editor; its head row.</summary>
         private static DataRow SavedStatement(Form list, long csid)
         {
