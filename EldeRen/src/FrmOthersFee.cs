@@ -260,7 +260,7 @@ namespace EldeRen
             if (PayList.Rows.Count > 0)
             {
                 String Mark = PayList["p_mark", PayList.CurrentRow.Index].Value.ToString();
-                if (Mark != "1")
+                if (Mark == "1")
                 {
                     BaseClient.BaseOp.Msg("系统自动收款的项目目前不能删除!");
                     return;

@@ -1642,6 +1642,31 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
+        // 其他费用 (FrmOthersFee, 新增 from its list): an expense line just added by 支出 增加 is deleted by 支出 删除, as an income
+        // line is (the expense check was inverted: every line without the system mark "1" was refused)
+        [Test]
+        public void OtherFeeExpenseLineAddedIsDeleted()
+        {
+            FinanceForms.Start();
+            Form frm = new EldeRen.FrmOthersFee((DataTable)null, "");
+            DataTable lines;
+            try
+            {
+                frm.Show();
+                FinanceForms.Pump(frm);
+                AccountsJobTests.Get<Control>(frm, "csname").Text = "客户";
+                FinanceForms.Click(frm, "Btn_AddPay_Click");
+                lines = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[2];
+                Assert.That(lines.Select().Length, Is.EqualTo(1), "the line added");
+                FinanceForms.Click(frm, "Btn_DelPay_Click");
+                Assert.That(lines.Select().Length, Is.EqualTo(0), "the line deleted");
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
+
         // 物流发票使用 › 查询: FrmCollectRegQry's 单号, 客户, 联系人 and 金额 find the receipt
         [Test]
         public void InvoiceListFindsAReceiptByItsNumber()

@@ -470,3 +470,6 @@ insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
 insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
   select '费用类型', v.c, v.n, v.s, '5' from (values ('01', '办公费', 1), ('02', '差旅费', 2), ('03', '水电费', 3)) v(c, n, s)
    where not exists (select 1 from sys_dictionary where systype = '费用类型');
+
+-- 其他费用's lines: BaseOp.AddRow marks each line it adds with isnew (FrmOthersFee's 收入/支出 增加)
+alter table othersfeeitem add column if not exists isnew int default 0;
