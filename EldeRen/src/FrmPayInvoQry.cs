@@ -228,8 +228,8 @@ namespace EldeRen
             this.Revinvo.IsExists = true;
             //费用名称
             DataView view = new DataView(BaseOp.FeeName);
-            // Only fee names whose state is 1 are offered.
-            view.RowFilter = "state=1"; //已生效的
+            // Only fee names whose isvalid is 1 are offered.
+            view.RowFilter = "isvalid=1"; //已生效的
             dt = view.ToTable();
             this.feename.DisplayField = "feename";
             this.feename.SetColName = "feename";

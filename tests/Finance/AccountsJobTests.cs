@@ -1598,6 +1598,25 @@ namespace Tests.Finance
             Assert.That(t.Rows.Cast<DataRow>().Select(r => r["csno"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { csno + " 30" }));
         }
 
+        // 发票查询条件 (FrmPayInvoQry) opens with its lists: the fee names in effect (isvalid 1) and the couriers (its load filtered
+        // the fee names on a state column they do not have, and threw before it filled the fee-name and courier boxes)
+        [Test]
+        public void InvoiceQueryOpensWithItsFeeNamesAndCouriers()
+        {
+            FinanceForms.Start();
+            Form q = FinanceForms.Open("FrmPayInvoQry", new object[] { "1" });
+            try
+            {
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                Assert.That(Get<MyComTextBox>(q, "feename").Dt.Rows.Cast<DataRow>().Select(r => r["feename"].ToString()), Does.Contain("仓储费"));
+                Assert.That(Get<MyComBox>(q, "express").Dt, Is.Not.Null);
+            }
+            finally
+            {
+                q.Close();
+            }
+        }
+
         // 会计凭证管理 › 打印账单 › 单份凭证打印 and 连续打印 of two vouchers ticked in the list: the report has both vouchers' lines
         [Test]
         public void TickedVouchersPrinted()
