@@ -260,8 +260,8 @@ namespace EldeRen
             // first returned row is used.
             if (row != null)
             {
-                // The field receives the cscode column.
-                jsdw.Text = row[0]["cscode"].ToString();
+                // The field receives the csname column.
+                jsdw.Text = row[0]["csname"].ToString();
             }
         }
         /// <summary>
@@ -275,8 +275,8 @@ namespace EldeRen
             DataRow[] row = BaseOp.SelectCs("", cstype);
             if (row != null)
             {
-                // The field receives the cscode column.
-                csname.Text = row[0]["cscode"].ToString();
+                // The field receives the csname column.
+                csname.Text = row[0]["csname"].ToString();
             }
 
         }

@@ -1617,6 +1617,44 @@ namespace Tests.Finance
             }
         }
 
+        // 发票查询条件 (FrmPayInvoQry) › … beside 客户: the customer picked in FrmFindcs fills the box with his name, which the
+        // query compares with the csname column (the box was given his code, so no invoice could match)
+        [Test]
+        public void InvoiceQueryTakesTheNameOfTheCustomerPickedBesideCustomer()
+        {
+            Assert.That(InvoiceQueryOfAPickedCustomer("Btn_FindCs_Click", "csname"), Is.EqualTo(new[] { "csname='{0}'" }));
+        }
+
+        /// <summary>FrmPayInvoQry (customer type 1): a new customer picked by the button handler, then 查询; the clauses of its
+        /// condition on column, with the customer's name as {0}.</summary>
+        private static string[] InvoiceQueryOfAPickedCustomer(string handler, string column)
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string[] seen;
+            Form q = FinanceForms.Open("FrmPayInvoQry", new object[] { "1" });
+            try
+            {
+                Get<Control>(q, column).Text = "";
+                Modal(q, handler, "FrmFindcs", picker =>
+                {
+                    Get<TextBox>(picker, "txt_csname").Text = cs;
+                    FinanceForms.Click(picker, "Btn_Qry_Click");
+                    Get<DataGridView>(picker, "MainList")["selec", 0].Value = 1;
+                    FinanceForms.Click(picker, "Btn_Ok_Click");
+                });
+                FinanceForms.Click(q, "Btn_Qry_Click");
+                seen = Get<string>(q, "StrWhere").Split(new[] { " and " }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Trim())
+                    .Where(c => c.StartsWith(column + "=")).Select(c => c.Replace(cs, "{0}")).ToArray();
+            }
+            finally
+            {
+                q.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            return seen;
+        }
+
         // 会计凭证管理 › 打印账单 › 单份凭证打印 and 连续打印 of two vouchers ticked in the list: the report has both vouchers' lines
         [Test]
         public void TickedVouchersPrinted()
