@@ -255,7 +255,7 @@ namespace EldeRen
         /// <param name="e"></param>
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] row = BaseOp.SelectCs("", "");
+            DataRow[] row = BaseOp.SelectCs("");
             // A null result means nothing was chosen, and the field is left unchanged. Only the
             // first returned row is used.
             if (row != null)

@@ -1625,6 +1625,15 @@ namespace Tests.Finance
             Assert.That(InvoiceQueryOfAPickedCustomer("Btn_FindCs_Click", "csname"), Is.EqualTo(new[] { "csname='{0}'" }));
         }
 
+        // 发票查询条件 (FrmPayInvoQry) › … beside 结算单位: the customer picker opens, and the customer picked fills the box with his
+        // name, which the query compares with the jsdw column (the two-argument SelectCs parsed its empty second as the customer
+        // flag and threw, so no picker opened)
+        [Test]
+        public void InvoiceQueryTakesTheNameOfTheCustomerPickedBesideSettlementUnit()
+        {
+            Assert.That(InvoiceQueryOfAPickedCustomer("Btn_FindCsno_Click", "jsdw"), Is.EqualTo(new[] { "jsdw='{0}'" }));
+        }
+
         /// <summary>FrmPayInvoQry (customer type 1): a new customer picked by the button handler, then 查询; the clauses of its
         /// condition on column, with the customer's name as {0}.</summary>
         private static string[] InvoiceQueryOfAPickedCustomer(string handler, string column)
