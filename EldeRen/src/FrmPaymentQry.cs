@@ -47,7 +47,7 @@ namespace EldeRen
             if (jsdw.Text != "")
                 Str_obj.Append(" and Carriage.jsdw like '%" + SqlText(jsdw.Text) + "%'");
             if (feename.Text != "")
-                Str_obj.Append(" and Feename.feename like '%" + SqlText(feename.Text) + "%'");
+                Str_obj.Append(" and Carriage.feename like '%" + SqlText(feename.Text) + "%'");
             if (truckno.Text != "")
                 Str_obj.Append(" and Carriage.truckno like '%" + SqlText(truckno.Text) + "%'");
             if (csname.Text != "")
@@ -69,7 +69,7 @@ namespace EldeRen
             if (payee.Text != "")
                 Str_sql.Append(" and ChargeOff.payee like '%" + SqlText(payee.Text) + "%'");
             // Carriage-side filters are grouped into one subquery on Carriage_guid, so the outer
-            // query needs no join to Carriage or Feename. The subquery is added only when one of
+            // query needs no join to Carriage. The subquery is added only when one of
             // those fields has text.
             if (Str_obj.Length > 0)
             {
