@@ -414,9 +414,9 @@ namespace EldeRen
                 }
                 // The inbound columns are left out of the sum list. The totals row copies their
                 // values from the last data row instead.
-                totalsRow.Cells[this.i_qty.HeaderText].Value = row.Cells[this.i_qty.HeaderText].Value;
-                totalsRow.Cells[this.i_netweight.HeaderText].Value = row.Cells[this.i_netweight.HeaderText].Value;
-                totalsRow.Cells[this.i_vol.HeaderText].Value = row.Cells[this.i_vol.HeaderText].Value;
+                totalsRow.Cells[this.i_qty.Name].Value = row.Cells[this.i_qty.Name].Value;
+                totalsRow.Cells[this.i_netweight.Name].Value = row.Cells[this.i_netweight.Name].Value;
+                totalsRow.Cells[this.i_vol.Name].Value = row.Cells[this.i_vol.Name].Value;
             }
         }
 
@@ -479,7 +479,7 @@ namespace EldeRen
             string arg_colname = "";
             this.MainList.AutoGenerateColumns = true;
             // Removes the designer columns and regenerates them from the table. This is why
-            // columns are later removed by header text and not by column object.
+            // columns are later removed by name and not by column object.
             this.MainList.Columns.Clear();
             this.MainList.DataSource = this.Mytable;
             int count = this.Mytable.Rows.Count;
@@ -490,7 +490,7 @@ namespace EldeRen
                 if (typeName.ToLower() == "decimal")
                 {
                     this.MainList.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                    if (((name != this.i_qty.HeaderText) && (name != this.i_netweight.HeaderText)) && (name != this.i_vol.HeaderText))
+                    if (((name != this.i_qty.Name) && (name != this.i_netweight.Name)) && (name != this.i_vol.Name))
                     {
                         arg_colname = arg_colname + name + ";";
                     }
@@ -507,15 +507,15 @@ namespace EldeRen
             // brought those columns back.
             if (this.ShowVol == "1")
             {
-                this.MainList.Columns.Remove(this.i_netweight.HeaderText);
-                this.MainList.Columns.Remove(this.netweight.HeaderText);
-                this.MainList.Columns.Remove(this.outnetweight.HeaderText);
+                this.MainList.Columns.Remove(this.i_netweight.Name);
+                this.MainList.Columns.Remove(this.netweight.Name);
+                this.MainList.Columns.Remove(this.outnetweight.Name);
             }
             else if (this.ShowVol == "0")
             {
-                this.MainList.Columns.Remove(this.i_vol.HeaderText);
-                this.MainList.Columns.Remove(this.vol.HeaderText);
-                this.MainList.Columns.Remove(this.outvol.HeaderText);
+                this.MainList.Columns.Remove(this.i_vol.Name);
+                this.MainList.Columns.Remove(this.vol.Name);
+                this.MainList.Columns.Remove(this.outvol.Name);
             }
             if (this.FrmMessage != null)
             {

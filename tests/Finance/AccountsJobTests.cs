@@ -1664,6 +1664,48 @@ namespace Tests.Finance
             return seen;
         }
 
+        // 账单的每日库存 (FrmStatEveryDayFee) of a statement whose customer has goods in store, with 设置 hiding the weight (1) or the
+        // volume (0): the totals row takes the inbound columns, and the three hidden columns are gone (the grid's regenerated
+        // columns were looked up by their shared header text: the totals row threw, and no column was removed)
+        [TestCase("1", "netweight")]
+        [TestCase("0", "vol")]
+        public void DailyStockOfAStatementHidesTheColumnsTheSettingHides(string showVol, string hidden)
+        {
+            FinanceForms.Start();
+            long mid = BaseOp.GetTableId("Bill_M"), csid = BaseOp.GetTableId("CS"), storeid = BaseOp.GetTableId("Store");
+            string cs = "E" + csid;
+            foreach (string sql in new[] {
+                "insert into bill_m (bill_mid, billno, csid, csname, tabdate, orgid, isdel) values (@p0, @p2, @p1, @p2, @p3, 1, 0)",
+                "insert into store (storeid, csid, csname, indate, orgid, isdel) values (@p4, @p1, @p2, @p5, 1, 0)",
+                "insert into storage (trackid, storeid, csid, csname, whsname, pdname, pdno, barcode, brand, indate, inqty, innetweight, invol, isdel)" +
+                " values (@p4, @p4, @p1, @p2, '总仓', @p2, @p2, @p2, 'B', @p5, 5, 10, 2, 0)" })
+                Assert.That(BaseOp.ExcSqlP(sql, new[] { "p0", "p1", "p2", "p3", "p4", "p5" }, new[] { mid.ToString(), csid.ToString(), cs,
+                    DateTime.Today.ToString("yyyy-MM-dd"), storeid.ToString(), DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") }), Is.GreaterThan(0), sql);
+            string saved = BaseOp.ReadIniData("Mybill", "Acc_Qty_Weight", "");
+            BaseOp.WriteIniData("Mybill", "Acc_Qty_Weight", showVol);
+            long mark = ServerLog.Mark();
+            Form frm = null;
+            string[] columns;
+            bool totals;
+            try
+            {
+                frm = FinanceForms.Open("FrmStatEveryDayFee", new object[] { mid, "" });
+                DataGridView grid = Get<DataGridView>(frm, "MainList");
+                columns = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name).Where(n => n.EndsWith("qty") || n.EndsWith("weight") || n.EndsWith("vol")).ToArray();
+                totals = grid.Rows.Cast<DataGridViewRow>().Any(r => "合计:".Equals(r.Cells[0].Value));
+            }
+            finally
+            {
+                BaseOp.WriteIniData("Mybill", "Acc_Qty_Weight", saved);
+                if (frm != null) frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            string shown = hidden == "vol" ? "netweight" : "vol";
+            Assert.That(columns, Is.EqualTo(new[] { "i_qty", "i_" + shown, "qty", shown, "outqty", "out" + shown }));
+            Assert.That(totals, Is.True, "the totals row");
+        }
+
         // 会计凭证管理 › 打印账单 › 单份凭证打印 and 连续打印 of two vouchers ticked in the list: the report has both vouchers' lines
         [Test]
         public void TickedVouchersPrinted()
