@@ -48,6 +48,8 @@ namespace EldeRen
 
 		private MyToolStripButton Btn_Out;
 
+		private MyToolStripDropDownButton Btn_Print;
+
 		private ToolStripSeparator toolStripSeparator;
 
 		private MyToolStripButton Btn_Del;
@@ -381,6 +383,7 @@ namespace EldeRen
 				toolStripMenuItem.Text = reportRow[StringTable.Get(7448)].ToString();
 				toolStripMenuItem.Tag = reportRow[StringTable.Get(7466)].ToString();
 				toolStripMenuItem.Click += Newitem_Click;
+				Btn_Print.DropDownItems.Add(toolStripMenuItem);
 			}
 		}
 
@@ -678,6 +681,7 @@ namespace EldeRen
 			toolStripSeparator1 = new ToolStripSeparator();
 			Btn_Out = new MyToolStripButton();
 			Btn_Files = new MyToolStripButton();
+			Btn_Print = new MyToolStripDropDownButton();
 			Btn_Fdx = new MyToolStripButton();
 			Btn_Cash = new MyToolStripButton();
 			toolStripSeparator = new ToolStripSeparator();
@@ -753,6 +757,7 @@ namespace EldeRen
 				toolStripSeparator1,
 				Btn_Out,
 				Btn_Files,
+				Btn_Print,
 				Btn_Fdx,
 				Btn_Cash,
 				toolStripSeparator,
@@ -798,6 +803,13 @@ namespace EldeRen
 			Btn_Files.Size = new Size(68, 24);
 			Btn_Files.Text = StringTable.Get(10676);
 			Btn_Files.Click += Btn_Files_Click;
+			Btn_Print.Alignment = ToolStripItemAlignment.Right;
+			Btn_Print.ImageTransparentColor = Color.Magenta;
+			Btn_Print.Margin = new Padding(2, 1, 2, 2);
+			Btn_Print.Name = "Btn_Print";
+			Btn_Print.Padding = new Padding(0, 0, 1, 0);
+			Btn_Print.Size = new Size(59, 24);
+			Btn_Print.Text = "打印(&P)";
 			Btn_Fdx.Alignment = ToolStripItemAlignment.Right;
 			Btn_Fdx.Image = (Image)componentResourceManager.GetObject(StringTable.Get(10794));
 			Btn_Fdx.ImageTransparentColor = Color.Magenta;
