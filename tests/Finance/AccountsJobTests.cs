@@ -1598,6 +1598,114 @@ namespace Tests.Finance
             Assert.That(t.Rows.Cast<DataRow>().Select(r => r["csno"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { csno + " 30" }));
         }
 
+        // 发票查询条件 (FrmPayInvoQry) opens with its lists: the fee names in effect (isvalid 1) and the couriers (its load filtered
+        // the fee names on a state column they do not have, and threw before it filled the fee-name and courier boxes)
+        [Test]
+        public void InvoiceQueryOpensWithItsFeeNamesAndCouriers()
+        {
+            FinanceForms.Start();
+            Form q = FinanceForms.Open("FrmPayInvoQry", new object[] { "1" });
+            try
+            {
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                Assert.That(Get<MyComTextBox>(q, "feename").Dt.Rows.Cast<DataRow>().Select(r => r["feename"].ToString()), Does.Contain("仓储费"));
+                Assert.That(Get<MyComBox>(q, "express").Dt, Is.Not.Null);
+            }
+            finally
+            {
+                q.Close();
+            }
+        }
+
+        // 发票查询条件 (FrmPayInvoQry) › … beside 客户: the customer picked in FrmFindcs fills the box with his name, which the
+        // query compares with the csname column (the box was given his code, so no invoice could match)
+        [Test]
+        public void InvoiceQueryTakesTheNameOfTheCustomerPickedBesideCustomer()
+        {
+            Assert.That(InvoiceQueryOfAPickedCustomer("Btn_FindCs_Click", "csname"), Is.EqualTo(new[] { "csname='{0}'" }));
+        }
+
+        // 发票查询条件 (FrmPayInvoQry) › … beside 结算单位: the customer picker opens, and the customer picked fills the box with his
+        // name, which the query compares with the jsdw column (the two-argument SelectCs parsed its empty second as the customer
+        // flag and threw, so no picker opened)
+        [Test]
+        public void InvoiceQueryTakesTheNameOfTheCustomerPickedBesideSettlementUnit()
+        {
+            Assert.That(InvoiceQueryOfAPickedCustomer("Btn_FindCsno_Click", "jsdw"), Is.EqualTo(new[] { "jsdw='{0}'" }));
+        }
+
+        /// <summary>FrmPayInvoQry (customer type 1): a new customer picked by the button handler, then 查询; the clauses of its
+        /// condition on column, with the customer's name as {0}.</summary>
+        private static string[] InvoiceQueryOfAPickedCustomer(string handler, string column)
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string[] seen;
+            Form q = FinanceForms.Open("FrmPayInvoQry", new object[] { "1" });
+            try
+            {
+                Get<Control>(q, column).Text = "";
+                Modal(q, handler, "FrmFindcs", picker =>
+                {
+                    Get<TextBox>(picker, "txt_csname").Text = cs;
+                    FinanceForms.Click(picker, "Btn_Qry_Click");
+                    Get<DataGridView>(picker, "MainList")["selec", 0].Value = 1;
+                    FinanceForms.Click(picker, "Btn_Ok_Click");
+                });
+                FinanceForms.Click(q, "Btn_Qry_Click");
+                seen = Get<string>(q, "StrWhere").Split(new[] { " and " }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Trim())
+                    .Where(c => c.StartsWith(column + "=")).Select(c => c.Replace(cs, "{0}")).ToArray();
+            }
+            finally
+            {
+                q.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            return seen;
+        }
+
+        // 账单的每日库存 (FrmStatEveryDayFee) of a statement whose customer has goods in store, with 设置 hiding the weight (1) or the
+        // volume (0): the totals row takes the inbound columns, and the three hidden columns are gone (the grid's regenerated
+        // columns were looked up by their shared header text: the totals row threw, and no column was removed)
+        [TestCase("1", "netweight")]
+        [TestCase("0", "vol")]
+        public void DailyStockOfAStatementHidesTheColumnsTheSettingHides(string showVol, string hidden)
+        {
+            FinanceForms.Start();
+            long mid = BaseOp.GetTableId("Bill_M"), csid = BaseOp.GetTableId("CS"), storeid = BaseOp.GetTableId("Store");
+            string cs = "E" + csid;
+            foreach (string sql in new[] {
+                "insert into bill_m (bill_mid, billno, csid, csname, tabdate, orgid, isdel) values (@p0, @p2, @p1, @p2, @p3, 1, 0)",
+                "insert into store (storeid, csid, csname, indate, orgid, isdel) values (@p4, @p1, @p2, @p5, 1, 0)",
+                "insert into storage (trackid, storeid, csid, csname, whsname, pdname, pdno, barcode, brand, indate, inqty, innetweight, invol, isdel)" +
+                " values (@p4, @p4, @p1, @p2, '总仓', @p2, @p2, @p2, 'B', @p5, 5, 10, 2, 0)" })
+                Assert.That(BaseOp.ExcSqlP(sql, new[] { "p0", "p1", "p2", "p3", "p4", "p5" }, new[] { mid.ToString(), csid.ToString(), cs,
+                    DateTime.Today.ToString("yyyy-MM-dd"), storeid.ToString(), DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") }), Is.GreaterThan(0), sql);
+            string saved = BaseOp.ReadIniData("Mybill", "Acc_Qty_Weight", "");
+            BaseOp.WriteIniData("Mybill", "Acc_Qty_Weight", showVol);
+            long mark = ServerLog.Mark();
+            Form frm = null;
+            string[] columns;
+            bool totals;
+            try
+            {
+                frm = FinanceForms.Open("FrmStatEveryDayFee", new object[] { mid, "" });
+                DataGridView grid = Get<DataGridView>(frm, "MainList");
+                columns = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name).Where(n => n.EndsWith("qty") || n.EndsWith("weight") || n.EndsWith("vol")).ToArray();
+                totals = grid.Rows.Cast<DataGridViewRow>().Any(r => "合计:".Equals(r.Cells[0].Value));
+            }
+            finally
+            {
+                BaseOp.WriteIniData("Mybill", "Acc_Qty_Weight", saved);
+                if (frm != null) frm.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            string shown = hidden == "vol" ? "netweight" : "vol";
+            Assert.That(columns, Is.EqualTo(new[] { "i_qty", "i_" + shown, "qty", shown, "outqty", "out" + shown }));
+            Assert.That(totals, Is.True, "the totals row");
+        }
+
         // 会计凭证管理 › 打印账单 › 单份凭证打印 and 连续打印 of two vouchers ticked in the list: the report has both vouchers' lines
         [Test]
         public void TickedVouchersPrinted()
