@@ -484,7 +484,7 @@ namespace StoreUI {
       }
       #endregion
 
-      string Sql = @"SELECT a.barcode,0 qty,0 checkqty,'' checktime,c.cusno,'' creater,a.dp_id,a.prtno,c.pdate,a.tranno wh_no,a.barcode_des billNo,'' result
+      string Sql = @"SELECT a.barcode,1 qty,0 checkqty,'' checktime,c.cusno,'' creater,a.dp_id,a.prtno,c.pdate,a.tranno wh_no,a.barcode_des billNo,'' result
              ,a.LGCODE+'-'+a.LGNAME+' '+a.LENGTH+'cm'+' '+a.LGTHICK+'mm'+' '+'['+a.af_lgcode+'-'+a.ALIAS+a.anqi+']'+' '+a.grade+' '+a.clsname sku
             FROM vmi_dispatch_cargo a 
             left join tk_cargo b on a.tranno=b.wh_no and a.prtno=b.prt_no and a.barcode=b.barcode
