@@ -511,6 +511,7 @@ namespace StoreUI {
         // This is only a placeholder. CheckQty and Btn_Check_Click overwrite result with the count
         // difference before anything is saved.
         dr["result"] = "FrmInCheckList";
+        dr["billno"] = dr1["billNo"];
         dr["wh_no"] = dr1["wh_no"];
         dr["barcode"] = dr1["barcode"];
         dr["cusno"] = dr1["cusno"];
@@ -648,7 +649,7 @@ namespace StoreUI {
       // This pushes any pending edit from the txtCheckqty binding into the table before the rows
       // are saved.
       MyBinding.EndCurrentEdit();
-      int result = BaseOp.SaveRow(Mytable, "billno", "barcode");
+      int result = BaseOp.SaveRow(Mytable, "tk_check_h", "barcode");
       // The screen is reset only when the save reports rows written. Otherwise the data stays on
       // screen so the save can be tried again.
       if (result > 0) {

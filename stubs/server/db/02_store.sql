@@ -1352,6 +1352,7 @@ create table if not exists outtips (
 
 create table if not exists tk_check_h (
   checkid bigint,
+  isnew int default 0,
   stype varchar(200),
   barcode varchar(200),
   billno varchar(200),
