@@ -103,6 +103,7 @@ namespace StoreUI
             MainList.AutoGenerateColumns = true;
             MainList.Columns.Clear();
             MainList.DataSource = Mytable;
+            SetShow();
 
             int rowscount = Mytable.Rows.Count;
             for (int i = 0; i < MainList.ColumnCount; i++)
@@ -330,6 +331,12 @@ namespace StoreUI
                         barcode.Visible = true;
                     else if (_colname == "pdlong")
                         pdlong.Visible = true;
+                }
+                // the grid's columns made from the data take the visibility of the designer's columns of the same names
+                foreach (DataGridViewColumn _col in new DataGridViewColumn[] { whsname, pdname, spec, pdtype, brand, country, pdtruckno, carriage_no, barcode, pdlong })
+                {
+                    if (MainList.Columns.Contains(_col.Name))
+                        MainList.Columns[_col.Name].Visible = _col.Visible;
                 }
             }
         }

@@ -215,5 +215,30 @@ namespace Tests.Store
                 StoreForms.CloseAll();
             }
         }
+
+        [Test]
+        public void WhsTabDetailShowsOnlyTheColumnsSetToShow()
+        {
+            // 库存明细 (FrmStatWhsTabDetail) with a saved column setting that shows 品名 (pdname) alone of its goods
+            // columns: after the query, the grid shows pdname and hides 仓库 (whsname)
+            StoreForms.Start();
+            string org = global::BaseClient.BaseOp.Orgid.ToString();
+            StoreJobTests.Sql("insert into ordsetcolumn(columnid,formname,userid,columnname) values(1,'FrmStatWhsTabDetail',@p0,'pdname')", org);
+            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmStatWhsTabDetail"));
+            try
+            {
+                frm.GetType().GetMethod("BeginWork", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(frm, null);
+                StoreForms.Pump(frm);
+                DataGridView grid = (DataGridView)StoreForms.Field(frm, "MainList");
+                Assert.That(StoreForms.Problems, Is.Empty);
+                Assert.That(grid.Columns["pdname"].Visible, Is.True);
+                Assert.That(grid.Columns["whsname"].Visible, Is.False);
+            }
+            finally
+            {
+                StoreJobTests.Sql("delete from ordsetcolumn where formname='FrmStatWhsTabDetail'");
+                StoreForms.CloseAll();
+            }
+        }
     }
 }

@@ -1350,6 +1350,9 @@ create table if not exists outtips (
   orgid bigint
 );
 
+-- the grid columns a user has chosen to show on a form (read by FrmStatWhsTabDetail.SetShow)
+create table if not exists ordsetcolumn (columnid bigint, formname varchar(200), userid varchar(200), columnname varchar(200));
+
 create table if not exists tk_check_h (
   checkid bigint,
   isnew int default 0,
