@@ -43,7 +43,7 @@ namespace JobLogic
             (select targetbillid,max(convert(varchar(8),addtime,112)) as addtime
              from wg_billref where sourcebilltypeid in (19339,20339)
             group by targetbillid) Y )
-            and orgid = {0})
+            and targetbillid = {0})
             union all
             select sum(qty1) as packs from wg_sale where contractid in (
              select targetbillid from
@@ -54,7 +54,7 @@ namespace JobLogic
             (select targetbillid,max(convert(varchar(8),addtime,112)) as addtime
              from wg_billref where sourcebilltypeid in (19339,20339)
             group by targetbillid) Y )
-            and orgid = {0})
+            and targetbillid = {0})
             ) q";
             Usql = string.Format(Usql, arg_ContractID);
             return decimal.Parse(BaseOp.GetValu(Usql));
@@ -77,7 +77,7 @@ namespace JobLogic
             (select targetbillid,max(convert(varchar(8),addtime,112)) as addtime
              from wg_billref where sourcebilltypeid in (22339)
             group by targetbillid) Y )
-            and orgid = {0})
+            and targetbillid = {0})
             union all
             select sum(qty1) as packs from wg_sale where contractid in (
              select targetbillid from
@@ -88,7 +88,7 @@ namespace JobLogic
             (select targetbillid,max(convert(varchar(8),addtime,112)) as addtime
              from wg_billref where sourcebilltypeid in (22339)
             group by targetbillid) Y )
-            and orgid = {0})
+            and targetbillid = {0})
             ) q";
             Usql = string.Format(Usql, arg_ContractID);
             return decimal.Parse(BaseOp.GetValu(Usql));
