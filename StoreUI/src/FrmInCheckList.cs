@@ -484,7 +484,7 @@ namespace StoreUI {
       }
       #endregion
 
-      string Sql = @"SELECT a.barcode,0 qty,0 checkqty,'' checktime,c.cusno,'' creater,a.dp_id,a.prtno,c.pdate,a.tranno wh_no,a.barcode_des billNo,'' result
+      string Sql = @"SELECT a.barcode,1 qty,0 checkqty,'' checktime,c.cusno,'' creater,a.dp_id,a.prtno,c.pdate,a.tranno wh_no,a.barcode_des billNo,'' result
              ,a.LGCODE+'-'+a.LGNAME+' '+a.LENGTH+'cm'+' '+a.LGTHICK+'mm'+' '+'['+a.af_lgcode+'-'+a.ALIAS+a.anqi+']'+' '+a.grade+' '+a.clsname sku
             FROM vmi_dispatch_cargo a 
             left join tk_cargo b on a.tranno=b.wh_no and a.prtno=b.prt_no and a.barcode=b.barcode
@@ -511,6 +511,7 @@ namespace StoreUI {
         // This is only a placeholder. CheckQty and Btn_Check_Click overwrite result with the count
         // difference before anything is saved.
         dr["result"] = "FrmInCheckList";
+        dr["billno"] = dr1["billNo"];
         dr["wh_no"] = dr1["wh_no"];
         dr["barcode"] = dr1["barcode"];
         dr["cusno"] = dr1["cusno"];
@@ -648,7 +649,7 @@ namespace StoreUI {
       // This pushes any pending edit from the txtCheckqty binding into the table before the rows
       // are saved.
       MyBinding.EndCurrentEdit();
-      int result = BaseOp.SaveRow(Mytable, "billno", "barcode");
+      int result = BaseOp.SaveRow(Mytable, "tk_check_h", "barcode");
       // The screen is reset only when the save reports rows written. Otherwise the data stays on
       // screen so the save can be tried again.
       if (result > 0) {
