@@ -55,6 +55,10 @@ if (ICCode.Text != "")
 {
 StrWhere = StrWhere + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(33436) + SqlText(ICCode.Text) + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(7226);
 }
+if (cartype.Text != "")
+{
+StrWhere = StrWhere + " and cartype like '%" + SqlText(cartype.Text) + "%' ";
+}
 if (driver.Text != "")
 {
 StrWhere = StrWhere + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(33478) + SqlText(driver.Text) + X4vckRISblwYfhcLu1.yMs8kGHnxK8u8PsnAJ.D75ygOBQH(202);

@@ -369,6 +369,34 @@ namespace Tests.Master
             list.Dispose();
         }
 
+        /// <summary>车辆资料 › 查询 (FrmVoitureQry, from FrmVoitureList): a car type typed into its box lists the vehicles of that type only.</summary>
+        [Test]
+        public void VehiclesQueriedByCarTypeAreThoseOfThatType()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string stamp = Unique();
+            MasterLogic.OparateVoiture car = new MasterLogic.OparateVoiture();
+            foreach (string type in new[] { "T" + stamp, "U" + stamp })
+            {
+                DataSet v = car.InsertRow();
+                v.Tables[0].Rows[0]["carno"] = type;
+                v.Tables[0].Rows[0]["cartype"] = type;
+                Assert.That(car.SaveData(v), Is.GreaterThan(0));
+            }
+            Form list = MasterForms.Open("FrmVoitureList");
+            MasterForms.Edit(list, "Btn_Qry_ButtonClick", "FrmVoitureQry", qry =>
+            {
+                MasterForms.Control<Control>(qry, "cartype").Text = "T" + stamp;
+                MasterForms.Click(qry, "Btn_Qry_Click");
+            });
+            MasterForms.Pump(list);
+            Assert.That(Table(list, "Mytable").Rows.Cast<DataRow>().Select(r => r["cartype"]), Is.EqualTo(new[] { "T" + stamp }));
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            list.Dispose();
+        }
+
         /// <summary>客户资料 › 冻结, then its menu's 已冻结 (FrmCsList): the frozen customer is listed, the other one not.</summary>
         [Test]
         public void CustomerFrozenInTheListIsListedUnderFrozen()
