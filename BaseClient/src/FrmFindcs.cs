@@ -141,9 +141,9 @@ namespace BaseClient
             //如果登录部位没客户权限，则根据客户等级过滤
             if (BaseClient.GetBaseData.UserCs.Rows.Count > 0)
             {
-                strbuilder.Append(" inner join E_Cstype on C_cs.cssubtypes = E_Cstype.typeid inner join  (");
+                strbuilder.Append(" inner join E_Cstype on C_cs.cssubtypes = E_Cstype.typeid inner join  (select cast(id as varchar(50)) as cstype from Code_Common where status = 1 and ftype = 1 and id in (select role_id from UserRole where user_id = ");
                 strbuilder.Append(BaseClient.BaseOp.Userid);
-                strbuilder.Append(" ) u on u.cstype = C_cs.cssubtypes");
+                strbuilder.Append(" )) u on u.cstype = C_cs.cssubtypes");
             }
             if (BaseClient.BaseOp.Userid >= 0)
             {

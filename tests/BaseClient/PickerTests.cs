@@ -54,6 +54,40 @@ namespace Tests.BaseClient
             }
         }
 
+        // The customer picker of a user with customer types of his own (GetBaseData.UserCs): only customers of those types are listed.
+        [Test]
+        public void UserWithCustomerTypesSeesCustomersOfThoseTypes()
+        {
+            MasterForms.Start();
+            long id = DateTime.Now.Ticks % 1000000000;
+            string name = "UT" + id;
+            string[] names = { "id", "id2", "name", "user", "type" }, values = { id.ToString(), (id + 1).ToString(), name, BaseOp.Userid.ToString(), id.ToString() };
+            BaseOp.ExcSqlP("insert into code_common (id, orgid, ftype, name, status) values (@id, 1, 1, @name, 1);"
+                + "insert into userrole (user_id, role_id) values (@user, @id);"
+                + "insert into e_cstype (typeid, typename, valid) values (@type, @name, 1);"
+                + "insert into cs (csid, orgid, cscode, csname, cssubtypes, ifcs, isdel) values (@id, 1, @name, @name, @type, 1, 0), (@id2, 1, @name || 'B', @name || 'B', '', 1, 0)",
+                names, values);
+            try
+            {
+                GetBaseData.UserQryRole();
+                using (FrmFindcs picker = new FrmFindcs("0"))
+                {
+                    picker.Show();
+                    MasterForms.Click(picker, "Btn_Qry_Click");
+                    Assert.That(MasterForms.Messages, Is.Empty);
+                    DataTable listed = (DataTable)MasterForms.Field(picker, "Mytable");
+                    Assert.That(listed.Rows.Count, Is.EqualTo(1));
+                    Assert.That(listed.Rows[0]["csname"], Is.EqualTo(name));
+                }
+            }
+            finally
+            {
+                BaseOp.ExcSqlP("delete from cs where csid in (@id, @id2); delete from userrole where role_id = @id; delete from e_cstype where typeid = @type; delete from code_common where id = @id",
+                    names, values);
+                GetBaseData.UserQryRole();
+            }
+        }
+
         // FrmSetspece, the 车号 picker of 入库单 and 出库单: deleting a loaded truck blanks the tank type of the detail
         // lines that carry it, and clears their truck number.
         [Test]
