@@ -349,7 +349,7 @@ namespace SettingUI
                 String user_name = rows[0]["Username"].ToString();
                 MySet.Tables[0].Rows[0]["Username"] = user_name;
                 MySet.Tables[0].Rows[0]["email"] = rows[0]["email"];
-                MySet.Tables[0].Rows[0]["dept"] = rows[0]["update"];
+                MySet.Tables[0].Rows[0]["dept"] = rows[0]["dept"];
                 MySet.Tables[0].Rows[0]["purview"] = rows[0]["purview"];
                 MySet.Tables[0].Rows[0]["QQ"] = rows[0]["QQ"];
                 MySet.Tables[0].Rows[0]["deptname"] = rows[0]["deptname"];

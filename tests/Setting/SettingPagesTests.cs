@@ -421,5 +421,23 @@ namespace Tests.Setting
             DataRow saved = BaseOp.GetDtP("select username, qq, email, deptname, deptid, rptorgmodify, displayname from users where userno=@p0", new[] { "p0" }, new[] { to }).Rows[0];
             Assert.That(string.Join("|", saved.ItemArray), Is.EqualTo("甲" + Stamp + "|q" + Stamp + "|" + from + "@example.com|综合部|1|單公司|" + BaseOp.OrgShortName + "=>甲" + Stamp));
         }
+
+        // 选择用户 of the administrator into a new user's card, 存盘: the new user's dept is the picked user's department
+        // (the picker's dept column)
+        [Test]
+        public void UserCardTakesThePickedUsersDeptColumn()
+        {
+            string to = "dep" + Stamp;
+            Func<bool> picked = PickUser(Session.UserNo);
+            Assert.That(FormProbe.Open(() => new FrmUserEdit(1, (int)BaseOp.Orgid, null), frm =>
+            {
+                FormProbe.Field<Control>(frm, "UserNO").Text = to;
+                FormProbe.Field<ComboBox>(frm, "datarang").SelectedIndex = 2;
+                FormProbe.Click(frm, "Btn_FindCsno_Click");
+                FormProbe.Click(frm, "Btn_Save_Click");
+            }), Is.Empty);
+            Assert.That(picked(), Is.True);
+            Assert.That(BaseOp.GetDtP("select dept from users where userno=@p0", new[] { "p0" }, new[] { to }).Rows[0][0], Is.EqualTo("综合部"));
+        }
     }
 }
