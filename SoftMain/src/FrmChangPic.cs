@@ -426,9 +426,9 @@ namespace SoftMain
                 {
                     BaseClient.BaseOp.Msg("非法图片！");
                 }
+                this.DialogResult = DialogResult.OK;
+                this.Close();
             }
-            this.DialogResult = DialogResult.OK;
-            this.Close();
         }
 
     }

@@ -362,6 +362,53 @@ namespace Tests.Main
             }
         }
 
+        // 更换背景 › 自定义 with its file dialog cancelled: the picker stays open, and closed, File.ini keeps the picture
+        [Test]
+        public void CustomPictureCancelledKeepsThePicture()
+        {
+            string ini = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "File.ini");
+            byte[] kept = System.IO.File.ReadAllBytes(ini);
+            FrmMain main = OpenMain();
+            try
+            {
+                BaseOp.WriteIniData(BaseOp.yssoftapp, BaseOp.picturetype, "01.jpg");
+                bool custom = false, cancelled = false, closed = false;
+                Closer.Use((s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                        OpenFileDialog dialog = owner == null ? null : owner.GetValue(f) as OpenFileDialog;
+                        if (dialog != null)
+                        {
+                            cancelled = true;
+                            Field<Button>(dialog, "cancelButton").PerformClick();
+                            return;
+                        }
+                    }
+                    FrmChangPic pic = Application.OpenForms.OfType<FrmChangPic>().FirstOrDefault(f => f.Visible);
+                    if (pic != null && !custom)
+                    {
+                        custom = true;
+                        pic.BeginInvoke((Action)(() => Field<Button>(pic, "Btn_Custom").PerformClick()));
+                    }
+                    else if (pic != null && cancelled && !closed)
+                    {
+                        closed = true;
+                        pic.BeginInvoke((Action)(() => pic.Close()));
+                    }
+                });
+                Field<ToolStripMenuItem>(main, "Menu_ChangePic").PerformClick();
+                Assert.That(cancelled, Is.True);
+                Assert.That(BaseOp.ReadIniData(BaseOp.yssoftapp, BaseOp.picturetype, ""), Is.EqualTo("01.jpg"));
+            }
+            finally
+            {
+                CloseMain(main);
+                System.IO.File.WriteAllBytes(ini, kept);
+            }
+        }
+
         [Test]
         public void LogoutGoesBackToTheLogin()
         {
