@@ -24,12 +24,12 @@ alter table users add column if not exists purview varchar(50);
 create or replace view wh_users as select userid, username from users where isdel = 0;
 -- The user picker (BaseClient's FrmFindUser, BaseOp.SelectUser) reads the users as eim_user: id, name and
 -- dept for its grid and filters, the pick's userid, userno, username and fullname (the department's full
--- name) for FrmQryDataEdit, and its email, update (the dept FrmUserEdit takes), purview, QQ, deptname and deptid
+-- name) for FrmQryDataEdit, and its email, purview, QQ, deptname and deptid
 -- for FrmUserEdit.
 create or replace view eim_user as
   select u.userid as id, u.username as name, u.deptname as dept, u.orgid,
          u.userid, u.userno, u.username, d.fullname,
-         u.email, u.dept as "update", u.purview, u.qq, u.deptname, u.deptid
+         u.email, u.purview, u.qq, u.deptname, u.deptid
     from users u left join base_dept d on d.id = u.deptid
    where u.isdel = 0;
 
