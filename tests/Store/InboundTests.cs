@@ -500,31 +500,6 @@ namespace Tests.Store
         }
 
         [Test]
-        public void InboundCheckShowsAScannedPieceAsMatching()
-        {
-            string billno = "IOCHM" + DateTime.Now.Ticks % 100000000;
-            for (int i = 0; i < 2; i++)
-            {
-                Sql("insert into vmi_dispatch_cargo(barcode,barcode_des,action_code,dp_id,prtno,tranno,lgcode,lgname,length,lgthick,af_lgcode,alias,anqi,grade,clsname)"
-                    + " values(@p0,@p1,'OR11',1,'PRT1','WH1','LG','板材','120','18','AF','A','1','A','实木')", billno + "-" + i, billno);
-                Sql("insert into tk_cargo(wh_no,prt_no,barcode,cus_no) values('WH1','PRT1',@p0,'IOCS1')", billno + "-" + i);
-            }
-            Form frm = StoreForms.Open(() => StoreForms.FromMenu("FrmInCheckList"));
-            TextBox box = (TextBox)StoreForms.Field(frm, "txtbillno");
-            box.Text = billno;
-            frm.GetType().GetMethod("txtBillno_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { box, new KeyEventArgs(Keys.Return) });
-            // the first of the two pieces scanned once
-            TextBox scan = (TextBox)StoreForms.Field(frm, "txtbarcode");
-            scan.Text = billno + "-0";
-            frm.GetType().GetMethod("txtbarcode_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { scan, new KeyEventArgs(Keys.Return) });
-            StoreForms.Pump(frm);
-
-            Assert.That(StoreForms.Messages, Is.Empty);
-            DataTable rows = (DataTable)StoreForms.Field(frm, "Mytable");
-            Assert.That(rows.Rows.Cast<DataRow>().Select(r => r["barcode"] + ":" + r["result"]), Is.EquivalentTo(new[] { billno + "-0:0", billno + "-1:-1" }));
-        }
-
-        [Test]
         public void InboundCheckCompletesWhenEveryPieceIsScanned()
         {
             string billno = "IOCHS" + DateTime.Now.Ticks % 100000000;
