@@ -228,8 +228,8 @@ namespace EldeRen
             this.Revinvo.IsExists = true;
             //费用名称
             DataView view = new DataView(BaseOp.FeeName);
-            // Only fee names whose state is 1 are offered.
-            view.RowFilter = "state=1"; //已生效的
+            // Only fee names whose isvalid is 1 are offered.
+            view.RowFilter = "isvalid=1"; //已生效的
             dt = view.ToTable();
             this.feename.DisplayField = "feename";
             this.feename.SetColName = "feename";
@@ -255,13 +255,13 @@ namespace EldeRen
         /// <param name="e"></param>
         private void Btn_FindCsno_Click(object sender, EventArgs e)
         {
-            DataRow[] row = BaseOp.SelectCs("", "");
+            DataRow[] row = BaseOp.SelectCs("");
             // A null result means nothing was chosen, and the field is left unchanged. Only the
             // first returned row is used.
             if (row != null)
             {
-                // The field receives the cscode column.
-                jsdw.Text = row[0]["cscode"].ToString();
+                // The field receives the csname column.
+                jsdw.Text = row[0]["csname"].ToString();
             }
         }
         /// <summary>
@@ -275,8 +275,8 @@ namespace EldeRen
             DataRow[] row = BaseOp.SelectCs("", cstype);
             if (row != null)
             {
-                // The field receives the cscode column.
-                csname.Text = row[0]["cscode"].ToString();
+                // The field receives the csname column.
+                csname.Text = row[0]["csname"].ToString();
             }
 
         }
