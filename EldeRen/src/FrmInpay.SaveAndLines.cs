@@ -139,8 +139,9 @@ namespace EldeRen
                             }
                             else
                             {
-                                // Flag and bank code are set before the dfeeamt loop, so an early
-                                // return on a zero fee leaves the header row already changed.
+                                // Flag and bank code are set before the dfeeamt loop; an early
+                                // return on a zero fee puts the flag back to "01", so the next save
+                                // runs these checks again.
                                 MySet.Tables[0].Rows[0]["eSelfBankCode"] = "0";
                                 MySet.Tables[0].Rows[0]["Flag"] = "02";
                                 for (int i = 0; i < PayGridList.Rows.Count; i++)
@@ -149,6 +150,7 @@ namespace EldeRen
                                     if (dfeeAmt == 0.0)
                                     {
                                         BaseOp.Msg("The Inter Paid Date");
+                                        MySet.Tables[0].Rows[0]["Flag"] = headerFlag;
                                         return;
                                     }
                                 }
