@@ -204,11 +204,13 @@ namespace EldeRen
                     }
 
                     // The check allows for the amount this row already took. For example,
-                    // remaining 500, old 200 and new 800 gives -100, so the entry is rejected. In
-                    // that case none of the derived columns are recomputed.
+                    // remaining 500, old 200 and new 800 gives -100, so the entry is rejected: the
+                    // row's amount goes back to the one it already took (0 for a new row), and
+                    // none of the derived columns are recomputed.
                     if (tem4 + temOldAmt - RAmount < 0)
                     {
                         BaseOp.Msg("收汇金额超出发票余额！");
+                        dr["showXzamt"] = temOldAmt;
                     }
                     else
                     {
