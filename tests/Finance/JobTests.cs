@@ -1667,6 +1667,34 @@ namespace Tests.Finance
             }
         }
 
+        // 还款 (FrmRepay, 新增): a contact picked from the customer's bank accounts (联系人) fills the bill's contact, bank
+        // and account from that account
+        [Test]
+        public void RepaymentContactPickedGivesItsAccount()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Sql("insert into fi_csbank (id, csid, csno, cslinker, bank, account, currency) values (@p0, @p0, @p1, @p2, @p3, @p4, 'USD')",
+                csid, "C" + csid, "联系人" + csid, "银行" + csid, "AC" + csid);
+            Form frm = new EldeRen.FrmRepay((DataTable)null);
+            try
+            {
+                frm.Show();
+                FinanceForms.Pump(frm);
+                DataRow bill = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[0].Rows[0];
+                bill["custid"] = csid;
+                AccountsJobTests.Get<Control>(frm, "csname").Text = "客户" + csid;
+                FinanceForms.Click(frm, "cslinker_Enter");
+                AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(frm, "cslinker"), "联系人" + csid);
+                Assert.That(bill["cslinker"] + " " + bill["csbank"] + " " + bill["csaccount"], Is.EqualTo("联系人" + csid + " 银行" + csid + " AC" + csid));
+            }
+            finally
+            {
+                frm.Dispose();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+
         // 物流发票使用 › 查询: FrmCollectRegQry's 单号, 客户, 联系人 and 金额 find the receipt
         [Test]
         public void InvoiceListFindsAReceiptByItsNumber()
