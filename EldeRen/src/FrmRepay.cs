@@ -521,7 +521,7 @@ namespace EldeRen
             MySet.Tables[0].Rows[0]["cslinker"] = e.Row["cslinker"];
             MySet.Tables[0].Rows[0]["csbank"] = e.Row["csbank"];
             MySet.Tables[0].Rows[0]["csaccount"] = e.Row["csaccount"];
-            MySet.Tables[0].Rows[0]["cscurrency"] = e.Row["csbank"];
+            MySet.Tables[0].Rows[0]["cscurrency"] = e.Row["currency"];
             MyBinding.EndCurrentEdit();
         }
 

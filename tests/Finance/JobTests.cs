@@ -1667,10 +1667,10 @@ namespace Tests.Finance
             }
         }
 
-        // 还款 (FrmRepay, 新增): a contact picked from the customer's bank accounts (联系人) fills the bill's contact, bank
-        // and account from that account
+        // 还款 (FrmRepay, 新增): a contact picked from the customer's bank accounts (联系人) fills the bill's contact, bank,
+        // account and the customer's currency from that account
         [Test]
-        public void RepaymentContactPickedGivesItsAccount()
+        public void RepaymentContactPickedGivesItsAccountAndCurrency()
         {
             FinanceForms.Start();
             long csid = BaseOp.GetTableId("CS");
@@ -1687,6 +1687,7 @@ namespace Tests.Finance
                 FinanceForms.Click(frm, "cslinker_Enter");
                 AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(frm, "cslinker"), "联系人" + csid);
                 Assert.That(bill["cslinker"] + " " + bill["csbank"] + " " + bill["csaccount"], Is.EqualTo("联系人" + csid + " 银行" + csid + " AC" + csid));
+                Assert.That(bill["cscurrency"], Is.EqualTo("USD"), "the customer's currency");
             }
             finally
             {
