@@ -398,7 +398,7 @@ namespace EldeRen
             bank.Dt = account;
             //收款行
             bankuser.DisplayField = "account";
-            bankuser.SetColName = "bankuserid";
+            bankuser.SetColName = "bankid";
             bankuser.SetFilterCol = "статус";
             bankuser.PopAutosize = false;
             bankuser.Dt = account;
@@ -477,7 +477,7 @@ namespace EldeRen
             DataRowView dv = e.Row;
             MySet.Tables[0].Rows[0]["bank"] = dv["bank"].ToString();
             MySet.Tables[0].Rows[0]["accountno"] = dv["account"].ToString();
-            MySet.Tables[0].Rows[0]["bankuser"] = dv["bankuserid"].ToString();
+            MySet.Tables[0].Rows[0]["bankuser"] = dv["bankid"].ToString();
             MySet.Tables[0].Rows[0]["currency"] = dv["currency"].ToString();
             //汇率
             double exchange = BaseOp.Exchangerate(currency.Text);

@@ -1696,6 +1696,31 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
         }
 
+        // 还款 (FrmRepay, 新增): the account picked as 收款银行 gives the bill its bank, number, account and currency
+        [Test]
+        public void RepaymentBankPickedGivesItsAccount()
+        {
+            FinanceForms.Start();
+            string no = "63" + DateTime.Now.Ticks;
+            Sql("insert into finaccount (accountid, orgid, bankuser, kai_name, accountno, acurrency, isstop, isdel) values (@p0, @p1, '中国银行', '总公司', @p2, 'USD', 0, 0)",
+                BaseOp.GetTableId("FinAccount"), BaseOp.Orgid, no);
+            GetBaseData.GetAccount();
+            Form frm = new EldeRen.FrmRepay((DataTable)null);
+            try
+            {
+                frm.Show();
+                FinanceForms.Pump(frm);
+                AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(frm, "bankuser"), no);
+                DataRow bill = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[0].Rows[0];
+                Assert.That(bill["bank"] + " " + bill["accountno"] + " " + bill["bankuser"] + " " + bill["currency"], Is.EqualTo("中国银行 " + no + " " + no + " USD"));
+            }
+            finally
+            {
+                frm.Dispose();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+
         // 物流发票使用 › 查询: FrmCollectRegQry's 单号, 客户, 联系人 and 金额 find the receipt
         [Test]
         public void InvoiceListFindsAReceiptByItsNumber()
