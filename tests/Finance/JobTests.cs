@@ -1696,9 +1696,10 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
         }
 
-        // 还款 (FrmRepay, 新增): the account picked as 收款银行 gives the bill its bank, number, account and currency
+        // 还款 (FrmRepay, 新增): the account picked as 收款银行 gives the bill its bank, number, account and currency, and
+        // that currency's rate
         [Test]
-        public void RepaymentBankPickedGivesItsAccount()
+        public void RepaymentBankPickedGivesItsAccountAndRate()
         {
             FinanceForms.Start();
             string no = "63" + DateTime.Now.Ticks;
@@ -1713,6 +1714,7 @@ namespace Tests.Finance
                 AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(frm, "bankuser"), no);
                 DataRow bill = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[0].Rows[0];
                 Assert.That(bill["bank"] + " " + bill["accountno"] + " " + bill["bankuser"] + " " + bill["currency"], Is.EqualTo("中国银行 " + no + " " + no + " USD"));
+                Assert.That(bill["exchange"], Is.EqualTo(7.1m), "the rate of USD");
             }
             finally
             {
