@@ -398,7 +398,7 @@ namespace EldeRen
             bank.Dt = account;
             //收款行
             bankuser.DisplayField = "account";
-            bankuser.SetColName = "bankuserid";
+            bankuser.SetColName = "bankid";
             bankuser.SetFilterCol = "статус";
             bankuser.PopAutosize = false;
             bankuser.Dt = account;
@@ -477,10 +477,10 @@ namespace EldeRen
             DataRowView dv = e.Row;
             MySet.Tables[0].Rows[0]["bank"] = dv["bank"].ToString();
             MySet.Tables[0].Rows[0]["accountno"] = dv["account"].ToString();
-            MySet.Tables[0].Rows[0]["bankuser"] = dv["bankuserid"].ToString();
+            MySet.Tables[0].Rows[0]["bankuser"] = dv["bankid"].ToString();
             MySet.Tables[0].Rows[0]["currency"] = dv["currency"].ToString();
             //汇率
-            double exchange = BaseOp.Exchangerate(currency.Text);
+            double exchange = BaseOp.Exchangerate(dv["currency"].ToString());
             // The rate is stored as text with two decimals, so 6.8765 becomes "6.88".
             MySet.Tables[0].Rows[0]["exchange"] = exchange.ToString("F2");
             MySet.Tables[0].Rows[0].EndEdit();
@@ -520,8 +520,8 @@ namespace EldeRen
         {
             MySet.Tables[0].Rows[0]["cslinker"] = e.Row["cslinker"];
             MySet.Tables[0].Rows[0]["csbank"] = e.Row["csbank"];
-            MySet.Tables[0].Rows[0]["csaccount"] = e.Row["csbankid"];
-            MySet.Tables[0].Rows[0]["cscurrency"] = e.Row["csbank"];
+            MySet.Tables[0].Rows[0]["csaccount"] = e.Row["csaccount"];
+            MySet.Tables[0].Rows[0]["cscurrency"] = e.Row["currency"];
             MyBinding.EndCurrentEdit();
         }
 
