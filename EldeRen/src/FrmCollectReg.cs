@@ -486,9 +486,8 @@ namespace EldeRen
             this.MySet.Tables[0].Rows[0]["currency"] = arg_row["currency"].ToString();
 
             double exchangerate = BaseClient.BaseOp.Exchangerate(this.currency.Text);
-            // The rate is stored as text with two decimals, so 6.4532 becomes "6.45". Writing
-            // exchange fires Frm_ColumnChanged, which recomputes rmbamt.
-            this.MySet.Tables[0].Rows[0]["exchange"] = exchangerate.ToString("#,##0.00");
+            // Writing exchange fires Frm_ColumnChanged, which recomputes rmbamt.
+            this.MySet.Tables[0].Rows[0]["exchange"] = exchangerate;
 
             this.MySet.Tables[0].Rows[0].EndEdit();
         }

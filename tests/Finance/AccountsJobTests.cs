@@ -251,7 +251,7 @@ namespace Tests.Finance
         }
         /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved; with a subject taken from its picker, or with none (its
         /// question answered No). Gives what the list then shows of the account: 银行, 币别, 科目编码 and 科目名称.</summary>
-        internal static string BankAccount(string bank, string accountno, string subject = null, string holder = "总公司")
+        internal static string BankAccount(string bank, string accountno, string subject = null, string holder = "总公司", string currency = "RMB")
         {
             Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
             try
@@ -261,7 +261,7 @@ namespace Tests.Finance
                 Get<Control>(edit, "BankUeser").Text = bank;
                 Get<Control>(edit, "Kai_name").Text = holder;
                 Get<Control>(edit, "Accountno").Text = accountno;
-                Pick(Get<MyComBox>(edit, "Currency"), "RMB");
+                Pick(Get<MyComBox>(edit, "Currency"), currency);
                 if (subject != null)
                 {
                     Modal(edit, "Btn_FindCsno_Click", "FrmEditSubject", picker => PickSubject(picker, subject));
@@ -713,6 +713,49 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Messages, Is.EqualTo(new[] { "数据已改变，是否要保存？", "请选择收款类型" }));
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 物流收款特殊业务 › 新增: the account picked in 转入账户 is of a currency of rate 0.0485; the receipt takes that rate whole
+        // and converts the amount at it (the rate was cut to two decimals, 0.05)
+        [Test]
+        public void ReceiptIntoAnAccountOfAFourDecimalRate()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string cur = "J" + DateTime.Now.Ticks % 100000, no = "87" + DateTime.Now.Ticks;
+            Assert.That(BaseOp.ExcSqlP("insert into credit_currency (id, name, exchangerate, isvalid, curcode) values (@p0, @p1, 0.0485, 1, @p1)", new[] { "p0", "p1" },
+                new[] { (DateTime.Now.Ticks % 1000000000).ToString(), cur }), Is.GreaterThan(0));
+            Form list = null;
+            try
+            {
+                GetBaseData.GetCur();
+                BankAccount("汇丰银行", no, null, "总公司", cur);
+                GetBaseData.GetAccount();
+                FinanceForms.Messages.Clear();
+                long mark = ServerLog.Mark();
+                list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = Shown("FrmCollectReg");
+                foreach (string[] v in new[] { new[] { "csname", cs }, new[] { "account", "1000" } })
+                {
+                    Control box = Get<Control>(reg, v[0]);
+                    box.Focus();
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                Pick(Get<MyComBox>(reg, "bankuser"), no);
+                DataRow row = ((DataSet)FinanceForms.Field(reg, "MySet")).Tables[0].Rows[0];
+                Assert.That(row["currency"] + " " + Convert.ToDecimal(row["exchange"]).ToString("0.0000") + " " + Convert.ToDecimal(row["rmbamt"]).ToString("0.00"),
+                    Is.EqualTo(cur + " 0.0485 48.50"));
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+                reg.Dispose();
+            }
+            finally
+            {
+                if (list != null) list.Close();
+                BaseOp.ExcSqlP("delete from credit_currency where name = @p0", new[] { "p0" }, new[] { cur });
+                GetBaseData.GetCur();
+            }
         }
         // 物流收款特殊业务 › 查询 › 未审核单据 / 未冲帐 / 已冲帐 / 部分冲帐 on registrations typed in the list: one left unaudited, three
         // audited, of which one used up and one partly used by receipts of 物流收款业务 that chose them; each item lists its
