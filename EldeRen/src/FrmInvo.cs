@@ -652,7 +652,7 @@ namespace EldeRen
             // The list is queried once, on first entry, and kept while Dt is set.
             if (becominver.Dt == null)
             {
-                DataTable tempdt = BaseClient.BaseOp.GetDt("select distinct becominver from  t_investinv where becominver is not null");
+                DataTable tempdt = BaseClient.BaseOp.GetDt("select distinct becominver, becominver_mid from  t_investinv where becominver is not null");
 
                 becominver.DisplayField = "becominver";
                 becominver.SetColName = "becominver";

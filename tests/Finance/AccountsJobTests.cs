@@ -1641,6 +1641,32 @@ namespace Tests.Finance
             Assert.That(t.Rows.Cast<DataRow>().Select(r => r["csno"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { csno + " 30" }));
         }
 
+        // 发票 (FrmInvo): a name picked in becominver's list takes its id (becominver_mid) into the invoice (the list gave the
+        // names alone, and the pick threw on the missing id)
+        [Test]
+        public void InvoiceTakesThePickedBecominverWithItsId()
+        {
+            FinanceForms.Start();
+            long id = BaseOp.GetTableId("Inv_M");
+            string name = "受票" + id;
+            Assert.That(BaseOp.ExcSqlP("insert into t_investinv (becominver, becominver_mid) values (@p0, @p1)", new[] { "p0", "p1" }, new[] { name, id.ToString() }), Is.GreaterThan(0));
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmInvo", new object[] { new DataTable() });
+            try
+            {
+                Tests.MyControls.PickerTests.Activate(frm);
+                Pick(Get<MyComBox>(frm, "becominver"), name);
+                DataRow row = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[0].Rows[0];
+                Assert.That(row["becominver"] + " " + row["becominver_mid"], Is.EqualTo(name + " " + id));
+            }
+            finally
+            {
+                frm.Dispose();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+
         // 发票查询条件 (FrmPayInvoQry) opens with its lists: the fee names in effect (isvalid 1) and the couriers (its load filtered
         // the fee names on a state column they do not have, and threw before it filled the fee-name and courier boxes)
         [Test]

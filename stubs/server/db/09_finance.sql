@@ -473,3 +473,6 @@ insert into sys_dictionary (systype, syscode, sysname, syssortno, sysver)
 
 -- 其他费用's lines: BaseOp.AddRow marks each line it adds with isnew (FrmOthersFee's 收入/支出 增加)
 alter table othersfeeitem add column if not exists isnew int default 0;
+
+-- the names FrmInvo's becominver picker offers, each with its id
+create table if not exists t_investinv (becominver varchar(200), becominver_mid bigint);
