@@ -785,6 +785,10 @@ namespace EldeRen
         /// </summary>
         private void MainList_DoubleClick(object sender, EventArgs e)
         {
+            if (this.MainList.CurrentRow == null)
+            {
+                return;
+            }
             long eventID = long.Parse(this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value.ToString());
             string Isexp = this.MainList["is_exp", this.MainList.CurrentRow.Index].Value.ToString();
             if (Isexp == "0")

@@ -1162,6 +1162,33 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // 账户期限内数据库统计 (FrmPayReport): a double click on the list that the search box left empty opens nothing (it threw on
+        // the missing current row)
+        [Test]
+        public void PrepaymentReportDoubleClickedWhenEmpty()
+        {
+            FinanceForms.Start();
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmPayReport", new object[0]);
+            try
+            {
+                Control box = Get<Control>(list, "TxtSearch");
+                Tests.MyControls.PickerTests.Activate(list);
+                box.Focus();
+                box.Text = "无此单位" + DateTime.Now.Ticks;
+                Tests.MyControls.PickerTests.Press("Return");
+                FinanceForms.Pump(list);
+                Assert.That(Get<DataGridView>(list, "MainList").Rows.Count, Is.EqualTo(0));
+                FinanceForms.Click(list, "MainList_DoubleClick");
+                Assert.That(Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == "FrmPaymentEdit" || f.GetType().Name == "FrmExpenseEdit"), Is.EqualTo(0));
+            }
+            finally
+            {
+                list.Close();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
         // 物流退款业务 › 查询 (FrmBackMoneyQry): its 账户 picker offers the accounts (GetAllAccount: 账号, 户主, …) and a pick fills in
         // the account number, which finds the refund into that account (the picker named account, Account, AccountName: a pick threw)
         [Test]
