@@ -785,7 +785,7 @@ namespace EldeRen
         /// </summary>
         private void MainList_DoubleClick(object sender, EventArgs e)
         {
-            if (this.MainList.CurrentRow == null)
+            if (this.MainList.CurrentRow == null || this.MainList["accbill_MID", this.MainList.CurrentRow.Index].Value == DBNull.Value)
             {
                 return;
             }

@@ -1162,16 +1162,26 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
-        // 账户期限内数据库统计 (FrmPayReport): a double click on the list that the search box left empty opens nothing (it threw on
-        // the missing current row)
+        // 账户期限内数据库统计 (FrmPayReport): a double click on the 合计 row under a payment slip, and one on the list that the
+        // search box left empty, open nothing (they threw on the totals row's empty id and on the missing current row)
         [Test]
-        public void PrepaymentReportDoubleClickedWhenEmpty()
+        public void PrepaymentReportDoubleClickedOnItsTotalsRowOrWhenEmpty()
         {
             FinanceForms.Start();
+            CyrivexLogic.OparateCyrivex logic = new CyrivexLogic.OparateCyrivex();
+            DataSet ds = logic.InsertRow("0", 0);
+            ds.Tables[0].Rows[0]["accbillno"] = BaseOp.GetBillNo("SA");
+            ds.Tables[0].Rows[0]["accamt"] = 40;
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
             long mark = ServerLog.Mark();
             Form list = FinanceForms.Open("FrmPayReport", new object[0]);
             try
             {
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["accbillno"];
+                Assert.That(grid.CurrentRow.Cells["accbill_MID"].Value, Is.EqualTo(DBNull.Value), "the 合计 row");
+                FinanceForms.Click(list, "MainList_DoubleClick");
+                Assert.That(Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == "FrmPaymentEdit" || f.GetType().Name == "FrmExpenseEdit"), Is.EqualTo(0));
                 Control box = Get<Control>(list, "TxtSearch");
                 Tests.MyControls.PickerTests.Activate(list);
                 box.Focus();
