@@ -1572,8 +1572,6 @@ namespace MasterUI
                 dr["VoitureID"] = mainid;
                 dr["SeqID"] = "1";
             }
-            // This leaves the copy with an empty driver list.
-            this.MySet.Tables[1].Rows.Clear();
         }
 
         private void Btn_Add_Click(object sender, System.EventArgs e)

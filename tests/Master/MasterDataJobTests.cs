@@ -369,6 +369,33 @@ namespace Tests.Master
             list.Dispose();
         }
 
+        /// <summary>车辆资料 › 修改 (FrmVoiture): a vehicle with a driver, 另存 under another plate and saved, gives a copy with that driver too.</summary>
+        [Test]
+        public void VehicleSavedAsAnotherKeepsItsDriver()
+        {
+            MasterForms.Start();
+            long mark = ServerLog.Mark();
+            string stamp = Unique();
+            MasterLogic.OparateVoiture car = new MasterLogic.OparateVoiture();
+            DataSet v = car.InsertRow();
+            v.Tables[0].Rows[0]["carno"] = "V" + stamp;
+            DataRow d = v.Tables[1].NewRow();
+            d["voituredriverid"] = global::BaseClient.BaseOp.GetTableId("VoitureDriver");
+            d["voitureid"] = v.Tables[0].Rows[0]["voitureid"];
+            d["driver"] = "司机" + stamp;
+            v.Tables[1].Rows.Add(d);
+            Assert.That(car.SaveData(v), Is.GreaterThan(0));
+            Form edit = MasterForms.Open("FrmVoiture", Convert.ToInt64(v.Tables[0].Rows[0]["voitureid"]), null);
+            MasterForms.Click(edit, "Btn_SaveAs_Click");
+            MasterForms.Control<Control>(edit, "carno").Text = "W" + stamp;
+            MasterForms.Click(edit, "Btn_Save_Click");
+            Func<string, string> drivers = plate => global::BaseClient.BaseOp.GetValue("select string_agg(d.driver,',') from voituredriver d join voiture v on v.voitureid = d.voitureid where v.carno='" + plate + "'");
+            Assert.That(new[] { drivers("V" + stamp), drivers("W" + stamp) }, Is.EqualTo(new[] { "司机" + stamp, "司机" + stamp }), "the vehicle and its copy");
+            Assert.That(MasterForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+            edit.Dispose();
+        }
+
         /// <summary>车辆资料 › 查询 (FrmVoitureQry, from FrmVoitureList): a car type typed into its box lists the vehicles of that type only.</summary>
         [Test]
         public void VehiclesQueriedByCarTypeAreThoseOfThatType()
