@@ -67,9 +67,9 @@ namespace StoreUI
                 MainList.Columns.Remove(outvol);
             }
             // Grouped headers start at column 4 and span three columns when both weight and volume
-            // show, otherwise two. So "2" gives groups at 4, 7 and 10, and the rest give 4, 6 and
-            // 8.
-            if (ShowVol == "2")
+            // show (ShowVol neither "0" nor "1"), otherwise two. So groups start at 4, 7 and 10, or
+            // at 4, 6 and 8 after the removal above.
+            if (ShowVol != "0" && ShowVol != "1")
             {
                 MainList.AddSpanHeader(4, 3, "上月结存");
                 MainList.AddSpanHeader(7, 3, "本月入库");
@@ -305,9 +305,9 @@ namespace StoreUI
 
         }
         /// <summary>
-        /// Column index picks the drill-down: 2–4 opens the balance report, 5–7 inbound, 8–10
-        /// outbound, and above 10 the retrieve detail. Boundaries assume the span layout set in
-        /// Load.
+        /// Column index picks the drill-down, by the span groups set in Load: 2 up to the end of the
+        /// balance group opens the balance report, then the inbound group, the outbound group, and
+        /// after it the retrieve detail.
         /// </summary>
         private void MainList_DoubleClick(object sender, EventArgs e)
         {
@@ -319,14 +319,15 @@ namespace StoreUI
                 // into SQL fragments with single quotes doubled.
                 string whsname = MainList["brand", m_rowindex].Value.ToString();
                 string brandname = MainList["doctype", m_rowindex].Value.ToString();
-                if (m_curcolindex > 1 && m_curcolindex < 5)//上期库存
+                int w = (ShowVol == "0" || ShowVol == "1") ? 2 : 3;//每组列数，同 Load 的表头
+                if (m_curcolindex > 1 && m_curcolindex < 4 + w)//上期库存
                 {
                     string strSql = " and whsname = '" + whsname.Replace("'", "''") + "'";
                     FrmStatWhsPd main = new FrmStatWhsPd(strSql, brandname, brandname);
                     BaseOp.Addtab(main);
                     main.Show();
                 }
-                if (m_curcolindex > 4 && m_curcolindex < 8)//本月入库
+                if (m_curcolindex >= 4 + w && m_curcolindex < 4 + 2 * w)//本月入库
                 {
                     string strSql = " and whsname = '" + whsname.Replace("'", "''") + "'";
                     // The fragment is appended with no leading space, so it depends on the quote
@@ -336,7 +337,7 @@ namespace StoreUI
                     BaseOp.Addtab(main);
                     main.Show();
                 }
-                if (m_curcolindex > 7 && m_curcolindex < 11)//本月出库 
+                if (m_curcolindex >= 4 + 2 * w && m_curcolindex < 4 + 3 * w)//本月出库 
                 {
                     string strSql = " and whsname = '" + whsname.Replace("'", "''") + "'";
                     strSql += "and sourcebilltype<9999 and brand = '" + brandname.Replace("'", "''") + "'";
@@ -344,7 +345,7 @@ namespace StoreUI
                     BaseOp.Addtab(main);
                     main.Show();
                 }
-                if (m_curcolindex > 10)
+                if (m_curcolindex >= 4 + 3 * w)
                 {
                     string strSql = " and whsname = '" + whsname.Replace("'", "''") + "'";
                     strSql += "and sourcebilltype<9999 and brand = '" + brandname.Replace("'", "''") + "'";
