@@ -301,13 +301,13 @@ namespace StoreUI
         private DataTable RetrieveList(string arg_where)
         {
             // Only confirmed entries (status 2) of the current organisation are listed. arg_where
-            // is added after these fixed conditions, and the detail sums are totals per group.
+            // is added after these fixed conditions, and the detail sums are totals per entry.
             string Sqlstr = @"SELECT 0 as 'select' ,  customer.csname, build_entry.buildentryid ,build_entry.indate , build_entry.billno , build_entry.sealno , build_entry.memo as storememo , build_entry.orderno ,sum(build_entry_d.qty) as 'sumqty' ,sum(build_entry_d.netweight) as 'sumnetweight' ,sum(build_entry_d.volume) as 'sumvol' ,sum(build_entry_d.grossweight) as 'sumgrossweight' 
 from build_entry 
 left join customer on customer.csid = build_entry.csid
 left join  build_entry_d on build_entry_d.buildentryid = build_entry.buildentryid 
 where build_entry.status = 2 and build_entry.Orgid = {1} {2} 
-group by build_entry.isneedwaybankorder , build_entry.blkind , build_entry.poid , build_entry.wpartid , customer.csid ,build_entry.memo , build_entry.orderno 
+group by build_entry.isneedwaybankorder , build_entry.blkind , build_entry.poid , build_entry.wpartid , customer.csid ,build_entry.memo , build_entry.orderno , build_entry.buildentryid , build_entry.indate , build_entry.billno , build_entry.sealno , customer.csname 
 order by build_entry.sealno desc , build_entry.buildentryid  ";
             // BaseOp.Orgid fills {1} and arg_where fills {2}.
             Sqlstr = string.Format(Sqlstr, csid, BaseOp.Orgid, arg_where);
