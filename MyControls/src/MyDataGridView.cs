@@ -593,6 +593,7 @@ namespace MyControls
                     if (str_col != "")
                         dr[str_col] = dt.Compute("Sum(" + str_col + ")", "");
                 }
+                dr.AcceptChanges();
             }
         }
 
@@ -614,6 +615,7 @@ namespace MyControls
                     if (str_col != "")
                         dgvr.Cells[dvcolname].Value = dt.Compute("Sum(" + str_col + ")", "");
                 }
+                dr.AcceptChanges();
 
             }
         }

@@ -167,6 +167,31 @@ namespace Tests.MyControls
             Assert.AreEqual(0, grid.CurrentCell.ColumnIndex);
         }
 
+        // ShowSum with the label's column (the lists' 合计 row) shows the totals without adding a row to the table's changes
+        [Test]
+        public void GridTotalsRowIsNoChangeOfTheTable()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("code", typeof(string));
+            table.Columns.Add("name", typeof(string));
+            table.Columns.Add("qty", typeof(decimal));
+            table.Rows.Add("001", "上海仓库", 2m);
+            table.Rows.Add("002", "北京仓库", 3m);
+            table.AcceptChanges();
+            MyDataGridView grid = new MyDataGridView { AllowUserToAddRows = false, ReadOnly = true, Top = 80 };
+            foreach (DataColumn c in table.Columns)
+            {
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = c.ColumnName, DataPropertyName = c.ColumnName });
+            }
+            form.Controls.Add(grid);
+            grid.DataSource = table;
+            grid.ShowSum("qty", 1);
+            Assert.AreEqual(5m, table.Rows[2]["qty"]);
+            Assert.IsNull(table.GetChanges());
+            grid.ShowSum("qty", "qty");
+            Assert.IsNull(table.GetChanges());
+        }
+
         /// <summary>Presses and releases each key (X keysym names, space-separated) in turn.</summary>
         internal static void Press(string keys)
         {
