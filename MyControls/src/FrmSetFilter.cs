@@ -903,11 +903,14 @@ namespace MyControls
 
         private string getCharSpellCode(string str)
         {
-            // Each test uses culture-sensitive string comparison against a boundary character. The
-            // first boundary the character sorts before gives its letter. Characters sorting
-            // before the first boundary return their own uppercase form. Digits return the same
-            // fixed marker as unmatched characters.
-            if (str.CompareTo("迪") < 0)
+            // Each test compares the character's GB2312 code (level-1 characters, B0A1-D7F9, are in
+            // pinyin order) with the code where the next letter starts. The first boundary the code
+            // lies below gives its letter. Characters below the first boundary (not level-1)
+            // return their own uppercase form. Digits return the same fixed marker as unmatched
+            // characters.
+            byte[] gb = Encoding.GetEncoding("gb2312").GetBytes(str.Substring(0, 1));
+            int code = gb.Length < 2 ? 0 : gb[0] * 256 + gb[1];
+            if (code < 0xB0A1)
             {
                 string ch = str.Substring(0, 1).ToUpper();
                 if (char.IsNumber(ch, 0))
@@ -919,95 +922,95 @@ namespace MyControls
                     return ch;
                 }
             }
-            if (str.CompareTo("撒") < 0)
+            if (code < 0xB0C5)
             {
                 return "A";
             }
-            if (str.CompareTo("芭") < 0)
+            if (code < 0xB2C1)
             {
                 return "B";
             }
-            if (str.CompareTo("擦") < 0)
+            if (code < 0xB4EE)
             {
                 return "C";
             }
-            if (str.CompareTo("搭") < 0)
+            if (code < 0xB6EA)
             {
                 return "D";
             }
-            if (str.CompareTo("蛾") < 0)
+            if (code < 0xB7A2)
             {
                 return "E";
             }
-            if (str.CompareTo("发") < 0)
+            if (code < 0xB8C1)
             {
                 return "F";
             }
-            if (str.CompareTo("噶") < 0)
+            if (code < 0xB9FE)
             {
                 return "G";
             }
-            if (str.CompareTo("哈") < 0)
+            if (code < 0xBBF7)
             {
                 return "H";
             }
-            if (str.CompareTo("击") < 0)
+            if (code < 0xBFA6)
             {
                 return "J";
             }
-            if (str.CompareTo("喀") < 0)
+            if (code < 0xC0AC)
             {
                 return "K";
             }
-            if (str.CompareTo("垃") < 0)
+            if (code < 0xC2E8)
             {
                 return "L";
             }
-            if (str.CompareTo("妈") < 0)
+            if (code < 0xC4C3)
             {
                 return "M";
             }
-            if (str.CompareTo("拿") < 0)
+            if (code < 0xC5B6)
             {
                 return "N";
             }
-            if (str.CompareTo("噢") < 0)
+            if (code < 0xC5BE)
             {
                 return "0";
             }
-            if (str.CompareTo("啪") < 0)
+            if (code < 0xC6DA)
             {
                 return "P";
             }
-            if (str.CompareTo("期") < 0)
+            if (code < 0xC8BB)
             {
                 return "Q";
             }
-            if (str.CompareTo("然") < 0)
+            if (code < 0xC8F6)
             {
                 return "R";
             }
-            if (str.CompareTo("撒") < 0)
+            if (code < 0xCBFA)
             {
                 return "S";
             }
-            if (str.CompareTo("塌") < 0)
+            if (code < 0xCDDA)
             {
                 return "T";
             }
-            if (str.CompareTo("哇") < 0)
+            if (code < 0xCEF4)
             {
                 return "W";
             }
-            if (str.CompareTo("昔") < 0)
+            if (code < 0xD1B9)
             {
                 return "X";
             }
-            if (str.CompareTo("压") < 0)
+            if (code < 0xD4D1)
             {
                 return "Y";
             }
-            if (str.CompareTo("匝") < 0)
+            if (code < 0xD7FA)
             {
                 return "Z";
             }

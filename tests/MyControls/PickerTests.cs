@@ -122,6 +122,26 @@ namespace Tests.MyControls
             }
         }
 
+        // FrmSetFilter's field column is searched by the initials of Chinese headers: 编号 by b h (编 gave itself: the
+        // characters were compared as strings, which Mono orders by code point, with boundaries a letter late)
+        [Test]
+        public void FilterDialogFieldColumnFindsAChineseHeaderByItsInitials()
+        {
+            MyDataGridView grid = new MyDataGridView { Name = "MainList" };
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "名称", DataPropertyName = "name" });
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "code", HeaderText = "编号", DataPropertyName = "code" });
+            form.Controls.Add(grid);
+            using (FrmSetFilter dialog = new FrmSetFilter(grid, true))
+            {
+                dialog.Show(form);
+                Activate(dialog);
+                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                Pump(300);
+                Press("b h Return");
+                Assert.AreEqual("code", dialog.MainList["FieldName", 0].Value);
+            }
+        }
+
         // 筛选 on a text column whose name holds "and" (brand) of a grid bound to a table: the condition filters its rows
         // (the link words were padded inside names, and a string column's condition was left out)
         [Test]
