@@ -976,7 +976,7 @@ namespace MyControls
             }
             if (code < 0xC5BE)
             {
-                return "0";
+                return "O";
             }
             if (code < 0xC6DA)
             {

@@ -130,6 +130,7 @@ namespace Tests.MyControls
             MyDataGridView grid = new MyDataGridView { Name = "MainList" };
             grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "名称", DataPropertyName = "name" });
             grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "code", HeaderText = "编号", DataPropertyName = "code" });
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "eur", HeaderText = "欧元", DataPropertyName = "eur" });
             form.Controls.Add(grid);
             using (FrmSetFilter dialog = new FrmSetFilter(grid, true))
             {
@@ -139,6 +140,11 @@ namespace Tests.MyControls
                 Pump(300);
                 Press("b h Return");
                 Assert.AreEqual("code", dialog.MainList["FieldName", 0].Value);
+                // 欧元 by o y (O was given as the digit 0)
+                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                Pump(300);
+                Press("o y Return");
+                Assert.AreEqual("eur", dialog.MainList["FieldName", 1].Value);
             }
         }
 
