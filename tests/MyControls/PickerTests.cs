@@ -122,6 +122,32 @@ namespace Tests.MyControls
             }
         }
 
+        // FrmSetFilter's field column is searched by the initials of Chinese headers: 编号 by b h (编 gave itself: the
+        // characters were compared as strings, which Mono orders by code point, with boundaries a letter late)
+        [Test]
+        public void FilterDialogFieldColumnFindsAChineseHeaderByItsInitials()
+        {
+            MyDataGridView grid = new MyDataGridView { Name = "MainList" };
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "名称", DataPropertyName = "name" });
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "code", HeaderText = "编号", DataPropertyName = "code" });
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "eur", HeaderText = "欧元", DataPropertyName = "eur" });
+            form.Controls.Add(grid);
+            using (FrmSetFilter dialog = new FrmSetFilter(grid, true))
+            {
+                dialog.Show(form);
+                Activate(dialog);
+                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                Pump(300);
+                Press("b h Return");
+                Assert.AreEqual("code", dialog.MainList["FieldName", 0].Value);
+                // 欧元 by o y (O was given as the digit 0)
+                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                Pump(300);
+                Press("o y Return");
+                Assert.AreEqual("eur", dialog.MainList["FieldName", 1].Value);
+            }
+        }
+
         // 筛选 on a text column whose name holds "and" (brand) of a grid bound to a table: the condition filters its rows
         // (the link words were padded inside names, and a string column's condition was left out)
         [Test]
@@ -165,6 +191,31 @@ namespace Tests.MyControls
             grid.CurrentCell = grid[0, 0];
             Press("Return");
             Assert.AreEqual(0, grid.CurrentCell.ColumnIndex);
+        }
+
+        // ShowSum with the label's column (the lists' 合计 row) shows the totals without adding a row to the table's changes
+        [Test]
+        public void GridTotalsRowIsNoChangeOfTheTable()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("code", typeof(string));
+            table.Columns.Add("name", typeof(string));
+            table.Columns.Add("qty", typeof(decimal));
+            table.Rows.Add("001", "上海仓库", 2m);
+            table.Rows.Add("002", "北京仓库", 3m);
+            table.AcceptChanges();
+            MyDataGridView grid = new MyDataGridView { AllowUserToAddRows = false, ReadOnly = true, Top = 80 };
+            foreach (DataColumn c in table.Columns)
+            {
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = c.ColumnName, DataPropertyName = c.ColumnName });
+            }
+            form.Controls.Add(grid);
+            grid.DataSource = table;
+            grid.ShowSum("qty", 1);
+            Assert.AreEqual(5m, table.Rows[2]["qty"]);
+            Assert.IsNull(table.GetChanges());
+            grid.ShowSum("qty", "qty");
+            Assert.IsNull(table.GetChanges());
         }
 
         /// <summary>Presses and releases each key (X keysym names, space-separated) in turn.</summary>
