@@ -570,6 +570,7 @@ namespace BaseClient
         public static Int32 DeleteRow(DataGridView Arg_Grid, string arg_tablename, string arg_colname, Int64 arg_keyvalue)
         {
             CallCommonService csn = new CallCommonService();
+            Int32 returnvalue = -1;
             try
             {
                 System.Text.StringBuilder str_del = new StringBuilder("delete from ");
@@ -577,7 +578,12 @@ namespace BaseClient
                 str_del.Append(" where ");
                 str_del.Append(arg_colname + "=");
                 str_del.Append(arg_keyvalue.ToString());
-                csn.ExcSql(str_del.ToString());
+                // A statement the server refuses gives -1 (its message shown); the row stays listed.
+                if (csn.ExcSql(str_del.ToString()) < 0)
+                {
+                    return -1;
+                }
+                returnvalue = 1;
                 MonoBinding.RemoveAt(Arg_Grid, Arg_Grid.CurrentRow.Index);
                 Arg_Grid.Focus();
                 Arg_Grid.Rows[Arg_Grid.CurrentRow.Index].Selected = true;
@@ -585,13 +591,15 @@ namespace BaseClient
             }
             catch (Exception err)
             {
-                return 1;
+                // -1 when the delete did not reach the server; 1 when it was done and only the grid's reselect threw.
+                return returnvalue;
             }
         }
 
         public static Int32 DeleteRow(DataGridView Arg_Grid, string arg_tablename, string arg_colname, string arg_keyvalue, bool arg_true)
         {
             CallCommonService csn = new CallCommonService();
+            Int32 returnvalue = -1;
             try
             {
                 System.Text.StringBuilder str_del = new StringBuilder("delete from ");
@@ -599,7 +607,12 @@ namespace BaseClient
                 str_del.Append(" where ");
                 str_del.Append(arg_colname + "='");
                 str_del.Append(arg_keyvalue.ToString().Replace("'", "''") + "'");
-                csn.ExcSql(str_del.ToString());
+                // A statement the server refuses gives -1 (its message shown); the row stays listed.
+                if (csn.ExcSql(str_del.ToString()) < 0)
+                {
+                    return -1;
+                }
+                returnvalue = 1;
                 MonoBinding.RemoveAt(Arg_Grid, Arg_Grid.CurrentRow.Index);
                 Arg_Grid.Focus();
                 Arg_Grid.Rows[Arg_Grid.CurrentRow.Index].Selected = true;
@@ -607,7 +620,8 @@ namespace BaseClient
             }
             catch (Exception err)
             {
-                return 1;
+                // -1 when the delete did not reach the server; 1 when it was done and only the grid's reselect threw.
+                return returnvalue;
             }
         }
 

@@ -145,6 +145,43 @@ namespace Tests.BaseClient
             }
         }
 
+        // 删除 on a list (BaseOp.DeleteRow) that the server does not carry out, its address unreachable or the statement
+        // refused: the row stays listed and the result is no success
+        [Test]
+        public void DeleteTheServerDoesNotCarryOutIsNoSuccess()
+        {
+            Session.Login();
+            DataTable dt = new DataTable();
+            dt.Columns.Add("id", typeof(long));
+            dt.Rows.Add(1L);
+            dt.Rows.Add(2L);
+            int unreached = 0, refused = 0;
+            string url = BaseOp.UrlPath;
+            System.Collections.Generic.List<string> problems = Tests.Setting.FormProbe.Run(() =>
+            {
+                using (Form frm = new Form())
+                {
+                    DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+                    frm.Controls.Add(grid);
+                    frm.Show();
+                    grid.DataSource = dt;
+                    grid.CurrentCell = grid[0, 0];
+                    BaseOp.UrlPath = "http://127.0.0.1:1";
+                    try
+                    {
+                        unreached = BaseOp.DeleteRow(grid, "wh_message", "id", 1L);
+                    }
+                    finally
+                    {
+                        BaseOp.UrlPath = url;
+                    }
+                    refused = BaseOp.DeleteRow(grid, "no_such_table", "id", "1", true);
+                }
+            });
+            Assert.That(new[] { unreached, refused }, Is.EqualTo(new[] { -1, -1 }), string.Join("; ", problems));
+            Assert.That(dt.Select().Length, Is.EqualTo(2), "both rows still listed");
+        }
+
         [TestCase(12345.67, "壹万贰仟叁佰肆拾伍元陆角柒分")]
         [TestCase(100, "壹佰元整")]
         [TestCase(1005.5, "壹仟零伍元伍角整")]
