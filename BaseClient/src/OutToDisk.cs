@@ -767,9 +767,9 @@ namespace BaseClient
                             dgv.Columns[m] is DataGridViewTextBoxColumn
                             )
                         {
-                            // ToString is called on the cell value directly. A DBNull value gives
-                            // an empty string.
-                            string s = dgv[m, i].Value.ToString();
+                            // A DBNull value, or null in the grid's new row, gives an empty
+                            // string.
+                            string s = Convert.ToString(dgv[m, i].Value);
                             if (dgv[m, i].ValueType == typeof(System.String))
                             {
                                 s = "" + s;

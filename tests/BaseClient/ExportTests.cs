@@ -237,5 +237,29 @@ namespace Tests.BaseClient
             }
             Assert.That(Sheet("newrow.xls").Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }));
         }
+
+        // 费用统计表's 导出 (OutToDisk.TabToExcel, as FrmLookFeeSum calls it): the grid with its new-entry row is written,
+        // headers on row 8 and the rows under them
+        [Test]
+        public void LetterheadReportOfAGridWithItsNewRowIsSaved()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("name");
+            dt.Rows.Add("张三");
+            using (Form frm = new Form())
+            {
+                DataGridView grid = new DataGridView { AutoGenerateColumns = false, AllowUserToAddRows = true };
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "姓名", DataPropertyName = "name" });
+                frm.Controls.Add(grid);
+                frm.Show();
+                grid.DataSource = dt;
+                Assert.That(grid.Rows[1].IsNewRow, Is.True);
+                // a failed report is told in a message box, answered here
+                StoreForms.OnDialog = box => box.BeginInvoke(new Action(() => All(box).OfType<Button>().First().PerformClick()));
+                new OutToDisk().TabToExcel(Path.Combine(Dir, "tab.xls"), grid, "tab", "", "", "", "", "", false);
+            }
+            Assert.That(System.IO.File.Exists(Path.Combine(Dir, "tab.xls")), Is.True, "the report is saved");
+            Assert.That(Sheet("tab.xls").Skip(7).Take(3).Select(r => r[0]), Is.EqualTo(new[] { "姓名", "张三", "" }));
+        }
     }
 }
