@@ -942,7 +942,7 @@ namespace BaseClient
                             dgv.Columns[m] is DataGridViewTextBoxColumn
                             )
                         {
-                            string s = dgv[m, i].Value.ToString();
+                            string s = Convert.ToString(dgv[m, i].Value);
                             if (dgv[m, i].ValueType == typeof(System.String))
                             {
                                 s = "" + s;

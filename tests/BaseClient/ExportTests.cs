@@ -238,8 +238,8 @@ namespace Tests.BaseClient
             Assert.That(Sheet("newrow.xls").Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }));
         }
 
-        // 费用统计表's 导出 (OutToDisk.TabToExcel, as FrmLookFeeSum calls it): the grid with its new-entry row is written,
-        // headers on row 8 and the rows under them
+        // 费用统计表's 导出 (OutToDisk.TabToExcel, as FrmLookFeeSum calls it, and TabToExcel2): the grid with its new-entry
+        // row is written, headers on row 8 and the rows under them
         [Test]
         public void LetterheadReportOfAGridWithItsNewRowIsSaved()
         {
@@ -254,12 +254,19 @@ namespace Tests.BaseClient
                 frm.Show();
                 grid.DataSource = dt;
                 Assert.That(grid.Rows[1].IsNewRow, Is.True);
-                // a failed report is told in a message box, answered here
-                StoreForms.OnDialog = box => box.BeginInvoke(new Action(() => All(box).OfType<Button>().First().PerformClick()));
+                // a failed report is told in a message box, answered here; TabToExcel2 offers to open the saved one: no
+                Action<Form> ok = box => box.BeginInvoke(new Action(() => All(box).OfType<Button>().First().PerformClick()));
+                StoreForms.OnDialog = ok;
                 new OutToDisk().TabToExcel(Path.Combine(Dir, "tab.xls"), grid, "tab", "", "", "", "", "", false);
+                StoreForms.OnDialog = ok;
+                StoreForms.Answer = DialogResult.No;
+                new OutToDisk().TabToExcel2(Path.Combine(Dir, "tab2.xls"), grid, "tab2", "", "", "", "", "");
             }
-            Assert.That(System.IO.File.Exists(Path.Combine(Dir, "tab.xls")), Is.True, "the report is saved");
-            Assert.That(Sheet("tab.xls").Skip(7).Take(3).Select(r => r[0]), Is.EqualTo(new[] { "姓名", "张三", "" }));
+            foreach (string file in new[] { "tab.xls", "tab2.xls" })
+            {
+                Assert.That(System.IO.File.Exists(Path.Combine(Dir, file)), Is.True, file + " is saved");
+                Assert.That(Sheet(file).Skip(7).Take(3).Select(r => r[0]), Is.EqualTo(new[] { "姓名", "张三", "" }));
+            }
         }
     }
 }
