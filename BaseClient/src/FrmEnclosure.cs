@@ -422,6 +422,7 @@ namespace BaseClient
                 if (IsFileInUse(str))
                 {
                     this.strUserState = "文件不可用,已被打开,请关闭文件再上传";
+                    base.Invoke(new MethodInvoker(() => BaseOp.Msg(this.strUserState)));
                     return;
                 }
                 this.strFileDir = str;
@@ -433,6 +434,7 @@ namespace BaseClient
                 if (Convert.ToInt64(info.Length / 1024L) > 10000L)
                 {
                     this.strUserState = "文件过大,上传失败";
+                    base.Invoke(new MethodInvoker(() => BaseOp.Msg(this.strUserState)));
                     return;
                 }
                 this.strUserState = "正在存储:";
