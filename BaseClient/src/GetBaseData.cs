@@ -148,7 +148,7 @@ namespace BaseClient
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable  GetAllAccount()
         {
-            StringBuilder lstr = new StringBuilder("Select orgid as 机构标识, crop as 公司, dept as 部门, person as 个人, bank as 银行,cardtype as 银行卡类型, accountwords as 户主, accountno as 账号, validtime as 开户时间, hastime as 有效期, cmpayno as 公司代码, overamount as 透支额, owedamount as 欠款额, limitamount as 信用额度, checkreduce as 支票扣点, flag as 状态 From Code_Account Where orgid = {0}  Order By Id");
+            StringBuilder lstr = new StringBuilder("Select orgid as 机构标识, corp as 公司, dept as 部门, person as 个人, bank as 银行,cardtype as 银行卡类型, accountwords as 户主, accountno as 账号, validtime as 开户时间, hastime as 有效期, cmpayno as 公司代码, overamount as 透支额, owedamount as 欠款额, limitamount as 信用额度, checkreduce as 支票扣点, flag as 状态 From Code_Account Where orgid = {0}  Order By Id");
             return BaseOp.GetDt(string.Format(lstr.ToString(),BaseOp.Orgid));
         }
 
