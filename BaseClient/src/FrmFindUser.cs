@@ -84,15 +84,17 @@ namespace BaseClient
         private void Btn_Qry_Click(object sender, EventArgs e)
         {
             string where = "";
+            // The customer query joins users that also have an id and a name: its conditions name the customer's (a.).
+            string table = isUser == "0" ? "a." : "";
 
             if (this.txt_driveNo.Text.Length >0)
             {
-                where = where + " and id='" + this.txt_driveNo.Text.Replace("'", "''") + "'";
+                where = where + " and " + table + "id='" + this.txt_driveNo.Text.Replace("'", "''") + "'";
             }
 
             if (this.txt_DriverName.Text.Length > 0)
             {
-                where = where + " and name='" + this.txt_DriverName.Text.Replace("'", "''") + "'";
+                where = where + " and " + table + "name='" + this.txt_DriverName.Text.Replace("'", "''") + "'";
             }
 
             if (dept.Length>0)
@@ -145,7 +147,7 @@ namespace BaseClient
             else if (isUser == "0")
             {
                 Mytable = BaseOp.GetDt(
-                    @"Select a.Id, name as Name, Billto, 
+                    @"Select a.Id, a.name as Name, Billto, 
                         a.address, Company, b.dept Fjbm, c.dept Unitcode, 
                         d.name Unitname, Business, case 
                             when shipper = 0 then'车队' 
