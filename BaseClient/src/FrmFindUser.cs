@@ -140,14 +140,14 @@ namespace BaseClient
             if (isUser == "2")
             {
                 Mytable = BaseOp.GetDt(@"
-                select id, name 
+                select 0 selec, id, name 
                 from vehicle 
                 where orgid = " + BaseOp.Orgid.ToString() + e.Argument.ToString());
             }
             else if (isUser == "0")
             {
                 Mytable = BaseOp.GetDt(
-                    @"Select a.Id, a.name as Name, Billto, 
+                    @"Select 0 selec, a.Id, a.name as Name, Billto, 
                         a.address, Company, b.dept Fjbm, c.dept Unitcode, 
                         d.name Unitname, Business, case 
                             when shipper = 0 then'车队' 

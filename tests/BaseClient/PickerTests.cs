@@ -88,6 +88,35 @@ namespace Tests.BaseClient
             }
         }
 
+        // FrmFindUser's vehicle list (BaseOp.SelectUser with "2"): a vehicle found by its number and double-clicked is picked
+        [Test]
+        public void VehicleDoubleClickedIsPicked()
+        {
+            MasterForms.Start();
+            long id = DateTime.Now.Ticks % 1000000000;
+            string name = "VH" + id;
+            string[] names = { "id", "name" }, values = { id.ToString(), name };
+            BaseOp.ExcSqlP("insert into vehicle (id, orgid, name) values (@id, 1, @name)", names, values);
+            try
+            {
+                using (FrmFindUser picker = new FrmFindUser("0", "2"))
+                {
+                    picker.Show();
+                    MasterForms.Control<TextBox>(picker, "txt_driveNo").Text = id.ToString();
+                    MasterForms.Click(picker, "Btn_Qry_Click");
+                    Assert.That(picker.MainList.Rows.Count, Is.EqualTo(1));
+                    picker.MainList.CurrentCell = picker.MainList["UserName", 0];
+                    MasterForms.Click(picker, "MainList_DoubleClick");
+                    Assert.That(picker.SelectRow, Has.Length.EqualTo(1));
+                    Assert.That(picker.SelectRow[0]["name"], Is.EqualTo(name));
+                }
+            }
+            finally
+            {
+                BaseOp.ExcSqlP("delete from vehicle where id = @id", names, values);
+            }
+        }
+
         // FrmSetspece, the 车号 picker of 入库单 and 出库单: deleting a loaded truck blanks the tank type of the detail
         // lines that carry it, and clears their truck number.
         [Test]

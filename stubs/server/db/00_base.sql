@@ -260,6 +260,9 @@ create table if not exists base_dept (
   tel varchar(50), fax varchar(50), email varchar(100), kai_name varchar(100), kai_bank varchar(100), accountno varchar(50)
 );
 
+-- The lookup's vehicles (BaseClient's FrmFindUser, its vehicle list)
+create table if not exists vehicle (id bigint primary key, orgid bigint, name varchar(100));
+
 -- Base data read at login (GetBaseData)
 create table if not exists sys_dictionary (
   systype varchar(50), syscode varchar(50), sysname varchar(100), syssortno int, syspy varchar(50), syswbm varchar(50),
