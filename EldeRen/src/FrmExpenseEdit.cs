@@ -592,7 +592,7 @@ namespace EldeRen
                 MySet.Tables[0].Rows[0]["currency"] = dlist[0]["currency"];
                 string currency = dlist[0]["currency"].ToString();
                 MySet.Tables[0].Rows[0]["currency"] = currency;
-                MySet.Tables[0].Rows[0]["exchangerate"] = BaseOp.Exchangerate(currency).ToString("##########0.00");
+                MySet.Tables[0].Rows[0]["exchangerate"] = BaseOp.Exchangerate(currency);
                 MyBinding.EndCurrentEdit();
             }
             MySet.Tables[0].ColumnChanged += new DataColumnChangeEventHandler(this.Frm_ColumnChanged);
@@ -616,7 +616,7 @@ namespace EldeRen
         private void currency_AfterSelector(object sender, MyControls.MyComBox.AfterSelectorEventArgs e)
         {
             double er = BaseOp.Exchangerate(currency.Text);
-            MySet.Tables[0].Rows[0]["exchangerate"] = er.ToString("##########0.00");
+            MySet.Tables[0].Rows[0]["exchangerate"] = er;
             this.MyBinding.EndCurrentEdit();
         }
 
@@ -624,14 +624,14 @@ namespace EldeRen
         {
             DataRowView drv = e.Row;
             // Choosing a bank fills in the account code, bank number and currency, then looks up
-            // that currency's rate. The rate is stored with two decimals.
+            // that currency's rate.
             MySet.Tables[0].Rows[0]["selfaccount"] = drv["Acccode"];
 
             this.currency.Text = drv["currency"].ToString();
             MySet.Tables[0].Rows[0]["selfbank"] = drv["Bankno"].ToString();
 
             double er = BaseOp.Exchangerate(currency.Text);
-            MySet.Tables[0].Rows[0]["exchangerate"] = er.ToString("##########0.00");
+            MySet.Tables[0].Rows[0]["exchangerate"] = er;
             this.MyBinding.EndCurrentEdit();
         }
 

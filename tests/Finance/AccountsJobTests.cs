@@ -715,9 +715,9 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
         // 物流收款特殊业务 › 新增: the account picked in 转入账户 is of a currency of rate 0.0485; the receipt takes that rate whole
-        // and converts the amount at it (the rate was cut to two decimals, 0.05)
+        // and converts the amount at it (the rate was cut to two decimals, 0.05); so does a payment slip from that account
         [Test]
-        public void ReceiptIntoAnAccountOfAFourDecimalRate()
+        public void ReceiptAndPaymentFromAnAccountOfAFourDecimalRate()
         {
             string cs = Customer();
             FinanceForms.Start();
@@ -747,8 +747,17 @@ namespace Tests.Finance
                 Assert.That(row["currency"] + " " + Convert.ToDecimal(row["exchange"]).ToString("0.0000") + " " + Convert.ToDecimal(row["rmbamt"]).ToString("0.00"),
                     Is.EqualTo(cur + " 0.0485 48.50"));
                 Assert.That(FinanceForms.Errors, Is.Empty);
-                Assert.That(ServerLog.FailedSince(mark), Is.Empty);
                 reg.Dispose();
+                // 物流付款业务 › 增加: the account picked in 转出账户 gives the slip the same rate whole
+                list.Close();
+                list = FinanceForms.Open("FrmPaymentList", new object[0]);
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form pay = Shown("FrmPaymentEdit");
+                Assert.That(Get<MyComBox>(pay, "selfbank").Enabled, Is.True);
+                Pick(Get<MyComBox>(pay, "selfbank"), no);
+                Assert.That(Convert.ToDecimal(((DataSet)FinanceForms.Field(pay, "MySet")).Tables[0].Rows[0]["exchangerate"]).ToString("0.0000"), Is.EqualTo("0.0485"));
+                Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+                pay.Dispose();
             }
             finally
             {
