@@ -249,7 +249,7 @@ create or replace view read_bankaccount as
          three_subject as subject, parent_code as subjectcode, money, in_isdef, out_isdef, isuer, isdel, bankuser || ' ' || accountno as bank
     from finaccount;
 create or replace view code_account as
-  select accountid as id, orgid, kai_name as corp, kai_name as crop, cast(null as varchar(100)) as dept, kai_name as person,
+  select accountid as id, orgid, kai_name as corp, cast(null as varchar(100)) as dept, kai_name as person,
          bankuser as bank, cast(null as varchar(50)) as cardtype, kai_name as accountwords, accountno, cast(null as timestamp) as validtime,
          cast(null as timestamp) as hastime, cast(null as varchar(50)) as cmpayno, cast(0 as numeric(18, 2)) as overamount,
          cast(0 as numeric(18, 2)) as owedamount, cast(0 as numeric(18, 2)) as limitamount, cast(0 as numeric(18, 4)) as checkreduce,
