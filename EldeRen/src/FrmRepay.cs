@@ -481,8 +481,7 @@ namespace EldeRen
             MySet.Tables[0].Rows[0]["currency"] = dv["currency"].ToString();
             //汇率
             double exchange = BaseOp.Exchangerate(dv["currency"].ToString());
-            // The rate is stored as text with two decimals, so 6.8765 becomes "6.88".
-            MySet.Tables[0].Rows[0]["exchange"] = exchange.ToString("F2");
+            MySet.Tables[0].Rows[0]["exchange"] = exchange;
             MySet.Tables[0].Rows[0].EndEdit();
         }
 

@@ -1697,14 +1697,16 @@ namespace Tests.Finance
         }
 
         // 还款 (FrmRepay, 新增): the account picked as 收款银行 gives the bill its bank, number, account and currency, and
-        // that currency's rate
+        // that currency's rate whole (it was cut to two decimals)
         [Test]
         public void RepaymentBankPickedGivesItsAccountAndRate()
         {
             FinanceForms.Start();
-            string no = "63" + DateTime.Now.Ticks;
-            Sql("insert into finaccount (accountid, orgid, bankuser, kai_name, accountno, acurrency, isstop, isdel) values (@p0, @p1, '中国银行', '总公司', @p2, 'USD', 0, 0)",
-                BaseOp.GetTableId("FinAccount"), BaseOp.Orgid, no);
+            string no = "63" + DateTime.Now.Ticks, cur = "K" + DateTime.Now.Ticks % 100000;
+            Sql("insert into credit_currency (id, name, exchangerate, isvalid, curcode) values (@p0, @p1, 7.1234, 1, @p1)", DateTime.Now.Ticks % 1000000000, cur);
+            Sql("insert into finaccount (accountid, orgid, bankuser, kai_name, accountno, acurrency, isstop, isdel) values (@p0, @p1, '中国银行', '总公司', @p2, @p3, 0, 0)",
+                BaseOp.GetTableId("FinAccount"), BaseOp.Orgid, no, cur);
+            GetBaseData.GetCur();
             GetBaseData.GetAccount();
             Form frm = new EldeRen.FrmRepay((DataTable)null);
             try
@@ -1713,12 +1715,14 @@ namespace Tests.Finance
                 FinanceForms.Pump(frm);
                 AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(frm, "bankuser"), no);
                 DataRow bill = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[0].Rows[0];
-                Assert.That(bill["bank"] + " " + bill["accountno"] + " " + bill["bankuser"] + " " + bill["currency"], Is.EqualTo("中国银行 " + no + " " + no + " USD"));
-                Assert.That(bill["exchange"], Is.EqualTo(7.1m), "the rate of USD");
+                Assert.That(bill["bank"] + " " + bill["accountno"] + " " + bill["bankuser"] + " " + bill["currency"], Is.EqualTo("中国银行 " + no + " " + no + " " + cur));
+                Assert.That(bill["exchange"], Is.EqualTo(7.1234m), "the rate of the account's currency, whole");
             }
             finally
             {
                 frm.Dispose();
+                Sql("delete from credit_currency where name = @p0", cur);
+                GetBaseData.GetCur();
             }
             Assert.That(FinanceForms.Errors, Is.Empty);
         }
