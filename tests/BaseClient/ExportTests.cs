@@ -219,6 +219,8 @@ namespace Tests.BaseClient
             Assert.That(Sheet("lacks.xls"), Is.EqualTo(new[] { new[] { "姓名", "联系电话" }, new[] { "张三", "" } }));
         }
 
+        // 导出 of a grid with its new-entry row: ExportToExcel's sheet, and the letterhead reports of 费用统计表 (OutToDisk.TabToExcel,
+        // as FrmLookFeeSum calls it, and TabToExcel2), headers on row 8 and the rows under them (the new row's null threw)
         [Test]
         public void GridWithItsNewRowExports()
         {
@@ -234,26 +236,6 @@ namespace Tests.BaseClient
                 grid.DataSource = dt;
                 Assert.That(grid.Rows[1].IsNewRow, Is.True);
                 Assert.That(new OutToDisk().ImportToExcel(Path.Combine(Dir, "newrow.xls"), grid, "newrow", false), Is.EqualTo(1), string.Join("; ", StoreForms.Messages));
-            }
-            Assert.That(Sheet("newrow.xls").Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }));
-        }
-
-        // 费用统计表's 导出 (OutToDisk.TabToExcel, as FrmLookFeeSum calls it, and TabToExcel2): the grid with its new-entry
-        // row is written, headers on row 8 and the rows under them
-        [Test]
-        public void LetterheadReportOfAGridWithItsNewRowIsSaved()
-        {
-            DataTable dt = new DataTable();
-            dt.Columns.Add("name");
-            dt.Rows.Add("张三");
-            using (Form frm = new Form())
-            {
-                DataGridView grid = new DataGridView { AutoGenerateColumns = false, AllowUserToAddRows = true };
-                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "姓名", DataPropertyName = "name" });
-                frm.Controls.Add(grid);
-                frm.Show();
-                grid.DataSource = dt;
-                Assert.That(grid.Rows[1].IsNewRow, Is.True);
                 // a failed report is told in a message box, answered here; TabToExcel2 offers to open the saved one: no
                 Action<Form> ok = box => box.BeginInvoke(new Action(() => All(box).OfType<Button>().First().PerformClick()));
                 StoreForms.OnDialog = ok;
@@ -262,6 +244,7 @@ namespace Tests.BaseClient
                 StoreForms.Answer = DialogResult.No;
                 new OutToDisk().TabToExcel2(Path.Combine(Dir, "tab2.xls"), grid, "tab2", "", "", "", "", "");
             }
+            Assert.That(Sheet("newrow.xls").Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }));
             foreach (string file in new[] { "tab.xls", "tab2.xls" })
             {
                 Assert.That(System.IO.File.Exists(Path.Combine(Dir, file)), Is.True, file + " is saved");

@@ -95,6 +95,14 @@ namespace Tests.File
             Assert.That(Service.FileExists(@"2401\" + id, name), Is.True);
             Service.DelFile(@"2401\" + id, name);
             System.IO.File.Delete(local);
+            // a file over the 10000k limit is not uploaded, and the user is told why (the batch stopped silently)
+            local = Path.Combine(Path.GetTempPath(), "enclosure-" + Guid.NewGuid().ToString("N") + ".txt");
+            using (FileStream stream = System.IO.File.Create(local))
+            {
+                stream.SetLength(10001L * 1024);
+            }
+            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => FormProbe.Click(frm, "Btn_New_Click")), Is.EqualTo(new[] { "message: 文件过大,上传失败" }));
+            System.IO.File.Delete(local);
         }
 
         // A file sent up, listed by FrmFileList, renamed through its FrmRename, fetched back and deleted.

@@ -102,33 +102,14 @@ namespace Tests.MyControls
             Assert.IsNull(chosen);
         }
 
+        // FrmSetFilter offers the grid's visible columns; its DataWindow filters them by initials, a Chinese header's by the
+        // initials of its characters' readings: 编号 by b h (编 gave itself: the characters were compared as strings, which
+        // Mono orders by code point, with boundaries a letter late), 欧元 by o y (O was given as the digit 0)
         [Test]
         public void FilterDialogFieldColumnChoosesField()
         {
-            // FrmSetFilter offers the grid's visible columns; its DataWindow filters them by initials.
             MyDataGridView grid = new MyDataGridView { Name = "MainList" };
-            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "code", HeaderText = "Code", DataPropertyName = "code" });
             grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "Name", DataPropertyName = "name" });
-            form.Controls.Add(grid);
-            using (FrmSetFilter dialog = new FrmSetFilter(grid, true))
-            {
-                dialog.Show(form);
-                Activate(dialog);
-                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-                Pump(300);
-                Press("n a Return");
-                Assert.AreEqual("name", dialog.MainList["FieldName", 0].Value);
-                Assert.AreEqual("Name", dialog.MainList["字段名称", 0].Value);
-            }
-        }
-
-        // FrmSetFilter's field column is searched by the initials of Chinese headers: 编号 by b h (编 gave itself: the
-        // characters were compared as strings, which Mono orders by code point, with boundaries a letter late)
-        [Test]
-        public void FilterDialogFieldColumnFindsAChineseHeaderByItsInitials()
-        {
-            MyDataGridView grid = new MyDataGridView { Name = "MainList" };
-            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "name", HeaderText = "名称", DataPropertyName = "name" });
             grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "code", HeaderText = "编号", DataPropertyName = "code" });
             grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "eur", HeaderText = "欧元", DataPropertyName = "eur" });
             form.Controls.Add(grid);
@@ -136,15 +117,15 @@ namespace Tests.MyControls
             {
                 dialog.Show(form);
                 Activate(dialog);
-                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-                Pump(300);
-                Press("b h Return");
-                Assert.AreEqual("code", dialog.MainList["FieldName", 0].Value);
-                // 欧元 by o y (O was given as the digit 0)
-                ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
-                Pump(300);
-                Press("o y Return");
-                Assert.AreEqual("eur", dialog.MainList["FieldName", 1].Value);
+                string[][] steps = { new[] { "n a Return", "name" }, new[] { "b h Return", "code" }, new[] { "o y Return", "eur" } };
+                for (int i = 0; i < steps.Length; i++)
+                {
+                    ((Button)typeof(FrmSetFilter).GetField("Btn_Add", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                    Pump(300);
+                    Press(steps[i][0]);
+                    Assert.AreEqual(steps[i][1], dialog.MainList["FieldName", i].Value);
+                }
+                Assert.AreEqual("Name", dialog.MainList["字段名称", 0].Value);
             }
         }
 
