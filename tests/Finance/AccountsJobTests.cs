@@ -251,7 +251,7 @@ namespace Tests.Finance
         }
         /// <summary>物流银行账户管理 › 新增: FrmBankEdit, filled and saved; with a subject taken from its picker, or with none (its
         /// question answered No). Gives what the list then shows of the account: 银行, 币别, 科目编码 and 科目名称.</summary>
-        internal static string BankAccount(string bank, string accountno, string subject = null, string holder = "总公司")
+        internal static string BankAccount(string bank, string accountno, string subject = null, string holder = "总公司", string currency = "RMB")
         {
             Form list = FinanceForms.Open("FrmBankAccount", new object[0]);
             try
@@ -261,7 +261,7 @@ namespace Tests.Finance
                 Get<Control>(edit, "BankUeser").Text = bank;
                 Get<Control>(edit, "Kai_name").Text = holder;
                 Get<Control>(edit, "Accountno").Text = accountno;
-                Pick(Get<MyComBox>(edit, "Currency"), "RMB");
+                Pick(Get<MyComBox>(edit, "Currency"), currency);
                 if (subject != null)
                 {
                     Modal(edit, "Btn_FindCsno_Click", "FrmEditSubject", picker => PickSubject(picker, subject));
@@ -714,6 +714,58 @@ namespace Tests.Finance
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
+        // 物流收款特殊业务 › 新增: the account picked in 转入账户 is of a currency of rate 0.0485; the receipt takes that rate whole
+        // and converts the amount at it (the rate was cut to two decimals, 0.05); so does a payment slip from that account
+        [Test]
+        public void ReceiptAndPaymentFromAnAccountOfAFourDecimalRate()
+        {
+            string cs = Customer();
+            FinanceForms.Start();
+            string cur = "J" + DateTime.Now.Ticks % 100000, no = "87" + DateTime.Now.Ticks;
+            Assert.That(BaseOp.ExcSqlP("insert into credit_currency (id, name, exchangerate, isvalid, curcode) values (@p0, @p1, 0.0485, 1, @p1)", new[] { "p0", "p1" },
+                new[] { (DateTime.Now.Ticks % 1000000000).ToString(), cur }), Is.GreaterThan(0));
+            Form list = null;
+            try
+            {
+                GetBaseData.GetCur();
+                BankAccount("汇丰银行", no, null, "总公司", cur);
+                GetBaseData.GetAccount();
+                FinanceForms.Messages.Clear();
+                long mark = ServerLog.Mark();
+                list = FinanceForms.Open("FrmCollectRegList", new object[0]);
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form reg = Shown("FrmCollectReg");
+                foreach (string[] v in new[] { new[] { "csname", cs }, new[] { "account", "1000" } })
+                {
+                    Control box = Get<Control>(reg, v[0]);
+                    box.Focus();
+                    box.Text = v[1];
+                    Leave(box);
+                }
+                Pick(Get<MyComBox>(reg, "bankuser"), no);
+                DataRow row = ((DataSet)FinanceForms.Field(reg, "MySet")).Tables[0].Rows[0];
+                Assert.That(row["currency"] + " " + Convert.ToDecimal(row["exchange"]).ToString("0.0000") + " " + Convert.ToDecimal(row["rmbamt"]).ToString("0.00"),
+                    Is.EqualTo(cur + " 0.0485 48.50"));
+                Assert.That(FinanceForms.Errors, Is.Empty);
+                reg.Dispose();
+                // 物流付款业务 › 增加: the account picked in 转出账户 gives the slip the same rate whole
+                list.Close();
+                list = FinanceForms.Open("FrmPaymentList", new object[0]);
+                FinanceForms.Click(list, "Btn_Add_Click");
+                Form pay = Shown("FrmPaymentEdit");
+                Assert.That(Get<MyComBox>(pay, "selfbank").Enabled, Is.True);
+                Pick(Get<MyComBox>(pay, "selfbank"), no);
+                Assert.That(Convert.ToDecimal(((DataSet)FinanceForms.Field(pay, "MySet")).Tables[0].Rows[0]["exchangerate"]).ToString("0.0000"), Is.EqualTo("0.0485"));
+                Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+                pay.Dispose();
+            }
+            finally
+            {
+                if (list != null) list.Close();
+                BaseOp.ExcSqlP("delete from credit_currency where name = @p0", new[] { "p0" }, new[] { cur });
+                GetBaseData.GetCur();
+            }
+        }
         // 物流收款特殊业务 › 查询 › 未审核单据 / 未冲帐 / 已冲帐 / 部分冲帐 on registrations typed in the list: one left unaudited, three
         // audited, of which one used up and one partly used by receipts of 物流收款业务 that chose them; each item lists its
         // registration under one 合计 row (the list's SQL gave no 审核标志, so the old rows stayed and a 合计 row was added)
@@ -1116,6 +1168,43 @@ namespace Tests.Finance
             Assert.That(shown.Select("BackMoneyID is not null").Select(r => r["billno"]), Is.EqualTo(new[] { dr["billno"] }));
             Assert.That(shown.Select("BackMoneyID is null").Length, Is.EqualTo(1), "one 合计 row");
             Assert.That(total, Is.EqualTo("10.00"), "合计 under 金额");
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
+        }
+        // 账户期限内数据库统计 (FrmPayReport): a double click on the 合计 row under a payment slip, and one on the list that the
+        // search box left empty, open nothing (they threw on the totals row's empty id and on the missing current row)
+        [Test]
+        public void PrepaymentReportDoubleClickedOnItsTotalsRowOrWhenEmpty()
+        {
+            FinanceForms.Start();
+            CyrivexLogic.OparateCyrivex logic = new CyrivexLogic.OparateCyrivex();
+            DataSet ds = logic.InsertRow("0", 0);
+            ds.Tables[0].Rows[0]["accbillno"] = BaseOp.GetBillNo("SA");
+            ds.Tables[0].Rows[0]["accamt"] = 40;
+            Assert.That(logic.SaveData(ds), Is.GreaterThan(0));
+            long mark = ServerLog.Mark();
+            Form list = FinanceForms.Open("FrmPayReport", new object[0]);
+            try
+            {
+                DataGridView grid = Get<DataGridView>(list, "MainList");
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["accbillno"];
+                Assert.That(grid.CurrentRow.Cells["accbill_MID"].Value, Is.EqualTo(DBNull.Value), "the 合计 row");
+                FinanceForms.Click(list, "MainList_DoubleClick");
+                Assert.That(Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == "FrmPaymentEdit" || f.GetType().Name == "FrmExpenseEdit"), Is.EqualTo(0));
+                Control box = Get<Control>(list, "TxtSearch");
+                Tests.MyControls.PickerTests.Activate(list);
+                box.Focus();
+                box.Text = "无此单位" + DateTime.Now.Ticks;
+                Tests.MyControls.PickerTests.Press("Return");
+                FinanceForms.Pump(list);
+                Assert.That(Get<DataGridView>(list, "MainList").Rows.Count, Is.EqualTo(0));
+                FinanceForms.Click(list, "MainList_DoubleClick");
+                Assert.That(Application.OpenForms.Cast<Form>().Count(f => f.GetType().Name == "FrmPaymentEdit" || f.GetType().Name == "FrmExpenseEdit"), Is.EqualTo(0));
+            }
+            finally
+            {
+                list.Close();
+            }
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
@@ -1596,6 +1685,32 @@ namespace Tests.Finance
             });
             Assert.That(picked, Is.EqualTo(csno));
             Assert.That(t.Rows.Cast<DataRow>().Select(r => r["csno"] + " " + Convert.ToDecimal(r["amt"]).ToString("0")), Is.EqualTo(new[] { csno + " 30" }));
+        }
+
+        // 发票 (FrmInvo): a name picked in becominver's list takes its id (becominver_mid) into the invoice (the list gave the
+        // names alone, and the pick threw on the missing id)
+        [Test]
+        public void InvoiceTakesThePickedBecominverWithItsId()
+        {
+            FinanceForms.Start();
+            long id = BaseOp.GetTableId("Inv_M");
+            string name = "受票" + id;
+            Assert.That(BaseOp.ExcSqlP("insert into t_investinv (becominver, becominver_mid) values (@p0, @p1)", new[] { "p0", "p1" }, new[] { name, id.ToString() }), Is.GreaterThan(0));
+            long mark = ServerLog.Mark();
+            Form frm = FinanceForms.Open("FrmInvo", new object[] { new DataTable() });
+            try
+            {
+                Tests.MyControls.PickerTests.Activate(frm);
+                Pick(Get<MyComBox>(frm, "becominver"), name);
+                DataRow row = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[0].Rows[0];
+                Assert.That(row["becominver"] + " " + row["becominver_mid"], Is.EqualTo(name + " " + id));
+            }
+            finally
+            {
+                frm.Dispose();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+            Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
         // 发票查询条件 (FrmPayInvoQry) opens with its lists: the fee names in effect (isvalid 1) and the couriers (its load filtered

@@ -1667,6 +1667,66 @@ namespace Tests.Finance
             }
         }
 
+        // 还款 (FrmRepay, 新增): a contact picked from the customer's bank accounts (联系人) fills the bill's contact, bank,
+        // account and the customer's currency from that account
+        [Test]
+        public void RepaymentContactPickedGivesItsAccountAndCurrency()
+        {
+            FinanceForms.Start();
+            long csid = BaseOp.GetTableId("CS");
+            Sql("insert into fi_csbank (id, csid, csno, cslinker, bank, account, currency) values (@p0, @p0, @p1, @p2, @p3, @p4, 'USD')",
+                csid, "C" + csid, "联系人" + csid, "银行" + csid, "AC" + csid);
+            Form frm = new EldeRen.FrmRepay((DataTable)null);
+            try
+            {
+                frm.Show();
+                FinanceForms.Pump(frm);
+                DataRow bill = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[0].Rows[0];
+                bill["custid"] = csid;
+                AccountsJobTests.Get<Control>(frm, "csname").Text = "客户" + csid;
+                FinanceForms.Click(frm, "cslinker_Enter");
+                AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(frm, "cslinker"), "联系人" + csid);
+                Assert.That(bill["cslinker"] + " " + bill["csbank"] + " " + bill["csaccount"], Is.EqualTo("联系人" + csid + " 银行" + csid + " AC" + csid));
+                Assert.That(bill["cscurrency"], Is.EqualTo("USD"), "the customer's currency");
+            }
+            finally
+            {
+                frm.Dispose();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+
+        // 还款 (FrmRepay, 新增): the account picked as 收款银行 gives the bill its bank, number, account and currency, and
+        // that currency's rate whole (it was cut to two decimals)
+        [Test]
+        public void RepaymentBankPickedGivesItsAccountAndRate()
+        {
+            FinanceForms.Start();
+            string no = "63" + DateTime.Now.Ticks, cur = "K" + DateTime.Now.Ticks % 100000;
+            Sql("insert into credit_currency (id, name, exchangerate, isvalid, curcode) values (@p0, @p1, 7.1234, 1, @p1)", DateTime.Now.Ticks % 1000000000, cur);
+            Sql("insert into finaccount (accountid, orgid, bankuser, kai_name, accountno, acurrency, isstop, isdel) values (@p0, @p1, '中国银行', '总公司', @p2, @p3, 0, 0)",
+                BaseOp.GetTableId("FinAccount"), BaseOp.Orgid, no, cur);
+            GetBaseData.GetCur();
+            GetBaseData.GetAccount();
+            Form frm = new EldeRen.FrmRepay((DataTable)null);
+            try
+            {
+                frm.Show();
+                FinanceForms.Pump(frm);
+                AccountsJobTests.Pick(AccountsJobTests.Get<global::MyControls.MyComBox>(frm, "bankuser"), no);
+                DataRow bill = ((DataSet)FinanceForms.Field(frm, "MySet")).Tables[0].Rows[0];
+                Assert.That(bill["bank"] + " " + bill["accountno"] + " " + bill["bankuser"] + " " + bill["currency"], Is.EqualTo("中国银行 " + no + " " + no + " " + cur));
+                Assert.That(bill["exchange"], Is.EqualTo(7.1234m), "the rate of the account's currency, whole");
+            }
+            finally
+            {
+                frm.Dispose();
+                Sql("delete from credit_currency where name = @p0", cur);
+                GetBaseData.GetCur();
+            }
+            Assert.That(FinanceForms.Errors, Is.Empty);
+        }
+
         // 物流发票使用 › 查询: FrmCollectRegQry's 单号, 客户, 联系人 and 金额 find the receipt
         [Test]
         public void InvoiceListFindsAReceiptByItsNumber()
