@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BaseClient;
@@ -180,6 +181,25 @@ namespace Tests.BaseClient
             });
             Assert.That(new[] { unreached, refused }, Is.EqualTo(new[] { -1, -1 }), string.Join("; ", problems));
             Assert.That(dt.Select().Length, Is.EqualTo(2), "both rows still listed");
+        }
+
+        // Rows copied from a spreadsheet with blank cells, pasted by BaseOp.PasteData: each value stays in its own column
+        [Test]
+        public void PastedRowsKeepTheirBlankCells()
+        {
+            Session.Login();
+            DataTable dt = new DataTable(), keyed = new DataTable();
+            foreach (string c in new[] { "a", "b", "c" }) { dt.Columns.Add(c); keyed.Columns.Add(c); }
+            keyed.Columns.Add("id", typeof(long));
+            keyed.Columns.Add("isnew");
+            Clipboard.SetText("\tb1\tc1\r\na2\t\tc2\r\n");
+            Assert.That(BaseOp.PasteData(keyed, "wh_message", "id"), Is.EqualTo(1));
+            foreach (DataTable t in new[] { keyed })
+            {
+                Assert.That(t.Rows.Count, Is.EqualTo(2));
+                Assert.That(t.Rows[0]["a"] + "|" + t.Rows[0]["b"] + "|" + t.Rows[0]["c"] + "," + t.Rows[1]["a"] + "|" + t.Rows[1]["b"] + "|" + t.Rows[1]["c"],
+                    Is.EqualTo("|b1|c1,a2||c2"));
+            }
         }
 
         [TestCase(12345.67, "壹万贰仟叁佰肆拾伍元陆角柒分")]
