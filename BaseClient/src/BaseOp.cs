@@ -2356,7 +2356,7 @@ namespace BaseClient
 
         public static int PasteData(DataTable DtTable)
         {
-            string str_Paste = System.Windows.Forms.Clipboard.GetText().Trim();
+            string str_Paste = System.Windows.Forms.Clipboard.GetText().TrimEnd();
             if (string.IsNullOrEmpty(str_Paste))
             {
                 MessageBox.Show("剪贴板中无任何有效数据!");
@@ -2365,11 +2365,11 @@ namespace BaseClient
             string[] stR;
             try
             {
-                string strTemp = str_Paste.Trim();
+                string strTemp = str_Paste.TrimEnd();
                 foreach (string str in strTemp.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    string str1 = str.Trim();
-                    stR = str1.Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+                    string str1 = str.TrimEnd();
+                    stR = str1.Split(new string[] { "\t" }, StringSplitOptions.None);
                     DataRow dtR = DtTable.NewRow();
                     DtTable.Rows.Add(dtR);
                     if (stR.Length >= DtTable.Columns.Count)

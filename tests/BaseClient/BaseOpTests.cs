@@ -193,8 +193,9 @@ namespace Tests.BaseClient
             keyed.Columns.Add("id", typeof(long));
             keyed.Columns.Add("isnew");
             Clipboard.SetText("\tb1\tc1\r\na2\t\tc2\r\n");
+            Assert.That(BaseOp.PasteData(dt), Is.EqualTo(1));
             Assert.That(BaseOp.PasteData(keyed, "wh_message", "id"), Is.EqualTo(1));
-            foreach (DataTable t in new[] { keyed })
+            foreach (DataTable t in new[] { dt, keyed })
             {
                 Assert.That(t.Rows.Count, Is.EqualTo(2));
                 Assert.That(t.Rows[0]["a"] + "|" + t.Rows[0]["b"] + "|" + t.Rows[0]["c"] + "," + t.Rows[1]["a"] + "|" + t.Rows[1]["b"] + "|" + t.Rows[1]["c"],
