@@ -882,6 +882,7 @@ namespace BaseClient
                         string linecol = "";
                         for (int j = 0; j < dgv.Columns.Count; j++)
                         {
+                            if (!dgv.Columns[j].Visible) continue;
                             if (j > 0)
                             {
                                 linecol = linecol + "\t";
