@@ -2599,7 +2599,9 @@ namespace BaseClient
                 DataRow dr = tb.NewRow();
                 for (int r = 0; r < strRows.Length; r++)
                 {
-                    dr[r] = strRows[r].Split('#')[1].Trim().Replace("，", ",").Replace("：", ":").Replace("A", "");
+                    string cell = strRows[r].Split('#')[1].Trim().Replace("，", ",").Replace("：", ":");
+                    // A value wrapped in A loses its first and last characters, as a column name does; an A inside it stays.
+                    dr[r] = cell.Length > 1 && cell.StartsWith("A") && cell.EndsWith("A") ? cell.Substring(1, cell.Length - 2) : cell;
                 }
                 tb.Rows.Add(dr);
             }
