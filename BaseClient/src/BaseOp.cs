@@ -1875,7 +1875,7 @@ namespace BaseClient
             string m_str = value;
             for (int i = 0; i < arg_dgv.Rows.Count; i++)
             {
-                m_Str = arg_dgv[arg_colname, i].Value.ToString();
+                m_Str = Convert.ToString(arg_dgv[arg_colname, i].Value);
                 if (m_Str == m_str)
                 {
                     m_index = arg_dgv.Rows.IndexOf(arg_dgv.Rows[i]);
@@ -1918,7 +1918,7 @@ namespace BaseClient
                 m_index = arg_dgv.Rows[i].Index;
                 if (m_index != arg_index)
                 {
-                    m_Str = arg_dgv[arg_colname, i].Value.ToString();
+                    m_Str = Convert.ToString(arg_dgv[arg_colname, i].Value);
                     if (m_Str == m_str)
                     {
                         retb = true;
