@@ -654,7 +654,8 @@ namespace BaseClient
                 try
                 {
                     returnvalue = csn.ExcSql(stri.ToString());
-                    arg_table.AcceptChanges();
+                    // A statement the server refuses gives -1 (its message shown); the changes stay pending for the next save.
+                    if (returnvalue >= 0) arg_table.AcceptChanges();
                 }
                 catch (Exception error)
                 {

@@ -183,6 +183,18 @@ namespace Tests.BaseClient
             Assert.That(dt.Select().Length, Is.EqualTo(2), "both rows still listed");
         }
 
+        // 保存 of a list (BaseOp.SaveRow) that the server refuses: no success, and the changes stay pending for the next 保存
+        [Test]
+        public void SaveTheServerRefusesKeepsTheChanges()
+        {
+            Session.Login();
+            DataTable dt = ChangedTable();
+            int refused = 0;
+            System.Collections.Generic.List<string> problems = Tests.Setting.FormProbe.Run(() => refused = BaseOp.SaveRow(dt, "no_such_table", "id"));
+            Assert.That(refused, Is.EqualTo(-1), string.Join("; ", problems));
+            Assert.That(dt.GetChanges(), Is.Not.Null, "the changes still pending");
+        }
+
         // 导出 of 部门列表 (BaseOp.ExportToExcel, through its save dialog) after the user hides a column (隐藏此列): each
         // row gives the shown columns' values, under their headers
         [Test]
