@@ -88,23 +88,27 @@ namespace Tests.BaseClient
             }
         }
 
-        // FrmFindUser's vehicle list (BaseOp.SelectUser with "2"): a vehicle found by its number and double-clicked is picked
+        // FrmFindUser's vehicle list (BaseOp.SelectUser with "2"): a vehicle found by its number and double-clicked is picked;
+        // a row ticked in an earlier, wider list leaves no tick behind to clear in the narrower one
         [Test]
         public void VehicleDoubleClickedIsPicked()
         {
             MasterForms.Start();
             long id = DateTime.Now.Ticks % 1000000000;
             string name = "VH" + id;
-            string[] names = { "id", "name" }, values = { id.ToString(), name };
-            BaseOp.ExcSqlP("insert into vehicle (id, orgid, name) values (@id, 1, @name)", names, values);
+            string[] names = { "id", "id2", "name" }, values = { id.ToString(), (id + 1).ToString(), name };
+            BaseOp.ExcSqlP("insert into vehicle (id, orgid, name) values (@id, 1, @name), (@id2, 1, @name || 'B')", names, values);
             try
             {
                 using (FrmFindUser picker = new FrmFindUser("0", "2"))
                 {
                     picker.Show();
+                    MasterForms.Click(picker, "Btn_Qry_Click");
+                    Tick(picker, picker.MainList, picker.MainList.Rows.Count - 1);
                     MasterForms.Control<TextBox>(picker, "txt_driveNo").Text = id.ToString();
                     MasterForms.Click(picker, "Btn_Qry_Click");
                     Assert.That(picker.MainList.Rows.Count, Is.EqualTo(1));
+                    Tick(picker, picker.MainList, 0);
                     picker.MainList.CurrentCell = picker.MainList["UserName", 0];
                     MasterForms.Click(picker, "MainList_DoubleClick");
                     Assert.That(picker.SelectRow, Has.Length.EqualTo(1));
@@ -113,7 +117,7 @@ namespace Tests.BaseClient
             }
             finally
             {
-                BaseOp.ExcSqlP("delete from vehicle where id = @id", names, values);
+                BaseOp.ExcSqlP("delete from vehicle where id in (@id, @id2)", names, values);
             }
         }
 
