@@ -219,7 +219,7 @@ namespace Tests.BaseClient
             Assert.That(Sheet("lacks.xls"), Is.EqualTo(new[] { new[] { "姓名", "联系电话" }, new[] { "张三", "" } }));
         }
 
-        // 导出 of a grid with its new-entry row: ExportToExcel's sheet, and the letterhead reports of 费用统计表 (OutToDisk.TabToExcel,
+        // 导出 of a grid with its new-entry row: ImportToExcel's sheets (with and without auto-fit), and the letterhead reports of 费用统计表 (OutToDisk.TabToExcel,
         // as FrmLookFeeSum calls it, and TabToExcel2), headers on row 8 and the rows under them (the new row's null threw)
         [Test]
         public void GridWithItsNewRowExports()
@@ -236,6 +236,7 @@ namespace Tests.BaseClient
                 grid.DataSource = dt;
                 Assert.That(grid.Rows[1].IsNewRow, Is.True);
                 Assert.That(new OutToDisk().ImportToExcel(Path.Combine(Dir, "newrow.xls"), grid, "newrow", false), Is.EqualTo(1), string.Join("; ", StoreForms.Messages));
+                Assert.That(new OutToDisk().ImportToExcel(Path.Combine(Dir, "newrow2.xls"), grid, "newrow2"), Is.EqualTo(1), string.Join("; ", StoreForms.Messages));
                 // a failed report is told in a message box, answered here; TabToExcel2 offers to open the saved one: no
                 Action<Form> ok = box => box.BeginInvoke(new Action(() => All(box).OfType<Button>().First().PerformClick()));
                 StoreForms.OnDialog = ok;
@@ -244,7 +245,8 @@ namespace Tests.BaseClient
                 StoreForms.Answer = DialogResult.No;
                 new OutToDisk().TabToExcel2(Path.Combine(Dir, "tab2.xls"), grid, "tab2", "", "", "", "", "");
             }
-            Assert.That(Sheet("newrow.xls").Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }));
+            foreach (string file in new[] { "newrow.xls", "newrow2.xls" })
+                Assert.That(Sheet(file).Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }), file);
             foreach (string file in new[] { "tab.xls", "tab2.xls" })
             {
                 Assert.That(System.IO.File.Exists(Path.Combine(Dir, file)), Is.True, file + " is saved");
