@@ -704,6 +704,12 @@ namespace BaseClient
 
         private void FrmEnclosure_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A list that was never loaded (its query failed) has nothing to save, and the parent's
+            // attachment count is left as it is.
+            if (this.Mytable == null)
+            {
+                return;
+            }
             // Commits a pending edit in the grid, such as a changed memo, before saving.
             base.BindingContext[this.Mytable].EndCurrentEdit();
             // The grid row count after uploads and deletes is written back as the parent's

@@ -105,6 +105,28 @@ namespace Tests.File
             System.IO.File.Delete(local);
         }
 
+        // 附件 opened while the server cannot be reached: the failed list is told, and 关闭 still closes the window
+        // (closing read the never-loaded table and threw, so the window stayed open).
+        [Test]
+        public void AttachmentListThatFailedStillCloses()
+        {
+            string url = BaseOp.UrlPath;
+            bool closed = false;
+            List<string> problems;
+            try
+            {
+                problems = FormProbe.Open(() => { Form f = new FrmEnclosure("2401", "单据附件", 1L); BaseOp.UrlPath = "http://127.0.0.1:1"; return f; },
+                    frm => { BaseOp.UrlPath = url; FormProbe.Click(frm, "Btn_Close_Click"); closed = frm.IsDisposed; });
+            }
+            finally
+            {
+                BaseOp.UrlPath = url;
+            }
+            Assert.That(problems.Count(p => p.StartsWith("message: ")), Is.EqualTo(1));
+            Assert.That(problems.Where(p => p.StartsWith("exception: ")), Is.Empty);
+            Assert.That(closed, Is.True);
+        }
+
         // A file sent up, listed by FrmFileList, renamed through its FrmRename, fetched back and deleted.
         [Test]
         public void FileListJob()
