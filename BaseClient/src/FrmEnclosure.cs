@@ -554,13 +554,15 @@ namespace BaseClient
         {
             if (this.GridList.Rows.Count > 0)
             {
-                if (!Directory.Exists(@"d:\tempstr"))
+                // The preview folder is tempstr in the user's temp folder, which every machine has.
+                string tempDir = Path.Combine(Path.GetTempPath(), "tempstr");
+                if (!Directory.Exists(tempDir))
                 {
-                    Directory.CreateDirectory(@"d:\tempstr");
+                    Directory.CreateDirectory(tempDir);
                 }
                 // Opens the row the cursor is on, not the checked rows.
                 string strFilename = this.GridList["FilesName", this.GridList.CurrentRow.Index].Value.ToString();
-                string arg_path = GetPathInFolder(@"d:\tempstr", strFilename);
+                string arg_path = GetPathInFolder(tempDir, strFilename);
                 if (arg_path == null)
                 {
                     return;

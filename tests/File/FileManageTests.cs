@@ -67,7 +67,8 @@ namespace Tests.File
         }
 
         // 附件 as 入库单's list opens it (FrmEnclosure("2401", "单据附件", id)): a file picked through 新增 goes up
-        // into the bill's folder and gets its t_enclosure row (size as text, "0k"), listed then and on the next opening.
+        // into the bill's folder and gets its t_enclosure row (size as text, "0k"), listed then and on the next opening,
+        // where 打开/预览 fetches it back.
         [Test]
         public void AttachmentIsStoredAndListed()
         {
@@ -90,8 +91,12 @@ namespace Tests.File
             var listed = new List<string>();
             Action<Form> list = frm => listed.Add(string.Join(",", FormProbe.Field<DataGridView>(frm, "GridList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FilesName"].Value + " " + r.Cells["FileSize"].Value)));
             Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => { FormProbe.Click(frm, "Btn_New_Click"); list(frm); }), Is.Empty);
-            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), list), Is.Empty);
+            // 打开/预览 fetches it into the temp folder's tempstr (a fixed d:\tempstr failed where there is no such drive)
+            // (Win32Exception: no program here to show a .txt)
+            Action<Form> open = frm => { try { FormProbe.Click(frm, "Btn_Open_Click"); } catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception) { } };
+            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => { list(frm); open(frm); }), Is.Empty);
             Assert.That(listed, Is.EqualTo(new[] { name + " 0k", name + " 0k" }));
+            Assert.That(System.IO.File.ReadAllText(Path.Combine(Path.GetTempPath(), "tempstr", name)), Is.EqualTo("attachment"));
             Assert.That(Service.FileExists(@"2401\" + id, name), Is.True);
             Service.DelFile(@"2401\" + id, name);
             System.IO.File.Delete(local);
