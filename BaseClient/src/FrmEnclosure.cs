@@ -572,7 +572,7 @@ namespace BaseClient
                 byte[] buffer = this.Op.Compress(this.strDir, strFilename);
                 this.Op.Decompress(buffer, arg_path);
                 FileInfo info = new FileInfo(arg_path);
-                info.OpenRead();
+                info.OpenRead().Close();
                 System.Diagnostics.Process.Start(arg_path);
             }
         }

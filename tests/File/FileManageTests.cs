@@ -91,12 +91,14 @@ namespace Tests.File
             var listed = new List<string>();
             Action<Form> list = frm => listed.Add(string.Join(",", FormProbe.Field<DataGridView>(frm, "GridList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FilesName"].Value + " " + r.Cells["FileSize"].Value)));
             Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => { FormProbe.Click(frm, "Btn_New_Click"); list(frm); }), Is.Empty);
-            // 打开/预览 fetches it into the temp folder's tempstr (a fixed d:\tempstr failed where there is no such drive)
+            // 打开/预览 fetches it into the temp folder's tempstr (a fixed d:\tempstr failed where there is no such drive), and
+            // again (the first open kept the file open, so the second could not write it)
             // (Win32Exception: no program here to show a .txt)
             Action<Form> open = frm => { try { FormProbe.Click(frm, "Btn_Open_Click"); } catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception) { } };
-            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => { list(frm); open(frm); }), Is.Empty);
+            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => { list(frm); open(frm); open(frm); }), Is.Empty);
             Assert.That(listed, Is.EqualTo(new[] { name + " 0k", name + " 0k" }));
             Assert.That(System.IO.File.ReadAllText(Path.Combine(Path.GetTempPath(), "tempstr", name)), Is.EqualTo("attachment"));
+            System.IO.File.Delete(Path.Combine(Path.GetTempPath(), "tempstr", name));
             Assert.That(Service.FileExists(@"2401\" + id, name), Is.True);
             Service.DelFile(@"2401\" + id, name);
             System.IO.File.Delete(local);
