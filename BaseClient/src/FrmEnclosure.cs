@@ -756,9 +756,10 @@ namespace BaseClient
                 FileStream stream = null;
                 try
                 {
-                    // Opening with the default share mode fails while another process has the file
-                    // open, which is the test; the stream is closed at once.
-                    stream = new FileStream(fileName, FileMode.Open);
+                    // Opening for reading with the default share mode fails while another process
+                    // has the file open for writing, which is the test; a read-only file passes. The
+                    // stream is closed at once.
+                    stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                     inUse = false;
                 }
                 catch (Exception exception)
