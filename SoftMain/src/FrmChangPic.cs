@@ -350,7 +350,8 @@ namespace SoftMain
             // Only preset MyFlatButtons are wired to this handler, and each has a non-null Tag
             // holding its image file name. A button without a Tag would throw here.
             MyControls.MyFlatButton Btn = (MyControls.MyFlatButton)sender;
-            StrPicFileName = "F:\\HIS客户端\\HISClient\\Images\\" + Btn.Tag.ToString();
+            // The preset pictures are kept in the Images folder beside the program.
+            StrPicFileName = System.IO.Path.Combine(Application.StartupPath, "Images", Btn.Tag.ToString());
             switch (Btn.Tag.ToString())
             {
                 case "default.jpg":

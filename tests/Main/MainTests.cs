@@ -338,6 +338,10 @@ namespace Tests.Main
         {
             string ini = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "File.ini");
             byte[] kept = System.IO.File.ReadAllBytes(ini);
+            // the preset pictures sit in Images beside the program (the picker named a fixed F:\HIS客户端\HISClient\Images)
+            string images = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images");
+            System.IO.Directory.CreateDirectory(images);
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(7, 5)) bmp.Save(System.IO.Path.Combine(images, "02.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
             FrmMain main = OpenMain();
             try
             {
@@ -345,6 +349,7 @@ namespace Tests.Main
                 Field<ToolStripMenuItem>(main, "Menu_ChangePic").PerformClick();
                 Assert.That(BaseOp.ReadIniData("setup", "picturetype", ""), Does.EndWith("02.jpg"));
                 Assert.That(BaseOp.MyBackColor, Is.EqualTo(System.Drawing.Color.FromArgb(80, 79, 84)));
+                Assert.That(main.BackgroundImage == null ? "none" : main.BackgroundImage.Size.ToString(), Is.EqualTo(new System.Drawing.Size(7, 5).ToString()));
 
                 Field<Button>(main, "Btn_MySet").PerformClick();
                 FrmSetMyWork set = main.OwnedForms.OfType<FrmSetMyWork>().Single();
@@ -359,6 +364,7 @@ namespace Tests.Main
             {
                 CloseMain(main);
                 System.IO.File.WriteAllBytes(ini, kept);
+                System.IO.Directory.Delete(images, true);
             }
         }
 
