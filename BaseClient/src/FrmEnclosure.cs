@@ -554,13 +554,15 @@ namespace BaseClient
         {
             if (this.GridList.Rows.Count > 0)
             {
-                if (!Directory.Exists(@"d:\tempstr"))
+                // The preview folder is tempstr in the user's temp folder, which every machine has.
+                string tempDir = Path.Combine(Path.GetTempPath(), "tempstr");
+                if (!Directory.Exists(tempDir))
                 {
-                    Directory.CreateDirectory(@"d:\tempstr");
+                    Directory.CreateDirectory(tempDir);
                 }
                 // Opens the row the cursor is on, not the checked rows.
                 string strFilename = this.GridList["FilesName", this.GridList.CurrentRow.Index].Value.ToString();
-                string arg_path = GetPathInFolder(@"d:\tempstr", strFilename);
+                string arg_path = GetPathInFolder(tempDir, strFilename);
                 if (arg_path == null)
                 {
                     return;
@@ -570,7 +572,7 @@ namespace BaseClient
                 byte[] buffer = this.Op.Compress(this.strDir, strFilename);
                 this.Op.Decompress(buffer, arg_path);
                 FileInfo info = new FileInfo(arg_path);
-                info.OpenRead();
+                info.OpenRead().Close();
                 System.Diagnostics.Process.Start(arg_path);
             }
         }
@@ -704,6 +706,12 @@ namespace BaseClient
 
         private void FrmEnclosure_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A list that was never loaded (its query failed) has nothing to save, and the parent's
+            // attachment count is left as it is.
+            if (this.Mytable == null)
+            {
+                return;
+            }
             // Commits a pending edit in the grid, such as a changed memo, before saving.
             base.BindingContext[this.Mytable].EndCurrentEdit();
             // The grid row count after uploads and deletes is written back as the parent's
@@ -748,9 +756,10 @@ namespace BaseClient
                 FileStream stream = null;
                 try
                 {
-                    // Opening with the default share mode fails while another process has the file
-                    // open, which is the test; the stream is closed at once.
-                    stream = new FileStream(fileName, FileMode.Open);
+                    // Opening for reading with the default share mode fails while another process
+                    // has the file open for writing, which is the test; a read-only file passes. The
+                    // stream is closed at once.
+                    stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
                     inUse = false;
                 }
                 catch (Exception exception)
