@@ -895,9 +895,9 @@ namespace EldeRen
         private void Rabtn_Now_Click(object sender, EventArgs e)
         {
             ActiveControl = MainList;
-            // The "today" item reuses the opening filter of Chaid equal to 0. It does not compare
-            // against today's date.
-            string arg_where = "  where accbill_item_A.Chaid=" + 0 + "  ";
+            // Receipts whose KeepDate (the receipt date, as the three-day and one-month items use)
+            // falls on the server's today.
+            string arg_where = " and datediff(day,KeepDate,getdate())=0";
 
             BeginWork(arg_where);
         }

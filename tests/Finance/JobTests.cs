@@ -150,7 +150,7 @@ namespace Tests.Finance
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
 
-        // 物流收款业务's 三天内数据, 一个月内数据 and search box, on two receipts saved through 增加, one dated two months back:
+        // 物流收款业务's 当天数据, 三天内数据, 一个月内数据 and search box, on two receipts saved through 增加, one dated two months back:
         // the list reloads with the receipts of the bill's own date, or of the typed 凭证号, 单据编码 or 账单号, under one 合计 row
         [Test]
         public void ReceiptsFoundByTheListsQuickQueries()
@@ -185,6 +185,8 @@ namespace Tests.Finance
                 today = AccountsJobTests.Value("select accbillno from Accbill where csid = @p0 and accbillno <> @p1", csid, old);
                 reg = AccountsJobTests.Value("select CollectRegNo from Accbill where accbillno = @p0", today);
                 Sql("update Accbill set accdate = @p1 where accbillno = @p0", old, DateTime.Today.AddMonths(-2).ToString("yyyy-MM-dd"));
+                FinanceForms.Click(list, "Rabtn_Now_Click");
+                look("当天");
                 FinanceForms.Click(list, "Rabtn_Three_Click");
                 look("三天内");
                 FinanceForms.Click(list, "Rabtn_Month_Click");
@@ -199,7 +201,7 @@ namespace Tests.Finance
             {
                 list.Close();
             }
-            Assert.That(seen, Is.EqualTo(new[] { "三天内: " + today + " 1", "一个月内: " + today + " 1", old + ": " + old + " 1", reg + ": " + today + " 1", "TB" + fee + ": " + old + " 1" }));
+            Assert.That(seen, Is.EqualTo(new[] { "当天: " + today + " 1", "三天内: " + today + " 1", "一个月内: " + today + " 1", old + ": " + old + " 1", reg + ": " + today + " 1", "TB" + fee + ": " + old + " 1" }));
             Assert.That(FinanceForms.Errors, Is.Empty);
             Assert.That(ServerLog.FailedSince(mark), Is.Empty);
         }
