@@ -96,9 +96,14 @@ namespace MasterUI
             int RowIndex = this.MainList.Rows.Count;
             DataRow Row = BaseOp.AddRow(this.MainList, Myset.Tables[0], "code_no", "Code_DID",false);
             Row["codetype"] = this.Billtype;
-            // The count after adding gives the number, padded to three digits: four rows give
-            // "004". From 1000 rows on, the number has four digits.
-            Row["code_no"] = this.MainList.Rows.Count.ToString("000");
+            // The number is one above the highest code in the category, padded to three digits:
+            // codes 001 and 003 give "004", so a code is not repeated after a delete. From 1000
+            // on, the number has four digits.
+            int MaxNo = 0, No;
+            foreach (DataRow Code in Myset.Tables[0].Select("codetype='" + this.Billtype + "'"))
+                if (int.TryParse(Code["code_no"].ToString(), out No) && No > MaxNo)
+                    MaxNo = No;
+            Row["code_no"] = (MaxNo + 1).ToString("000");
 
             this.MainList.Focus();
             this.MainList.CurrentCell = this.MainList[1, RowIndex];

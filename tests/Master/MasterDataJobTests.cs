@@ -79,6 +79,11 @@ namespace Tests.Master
         public void SystemCodesTypedSavedReopenedAndOneDeleted()
         {
             TypedSavedReopenedAndOneDeleted("FrmSysCode", "", "code_name");
+            // a row added after the delete takes a code that no row of the category has
+            Form frm = MasterForms.Open("FrmSysCode");
+            MasterForms.Click(frm, "Btn_Add_Click");
+            Assert.That(MasterForms.Control<DataGridView>(frm, "MainList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["code_no"].Value.ToString()), Is.Unique);
+            frm.Dispose();
         }
 
         [Test]
