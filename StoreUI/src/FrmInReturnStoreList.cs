@@ -295,7 +295,7 @@ namespace StoreUI
                     }
                 }
             }
-            catch (Exception ) { }
+            catch (Exception ex) { BaseOp.Msg(ex.Message); }
         }
         //反审核 (用的是selec，选中的行)
         private void Btn_Fdx_Click(object sender, EventArgs e)

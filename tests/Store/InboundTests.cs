@@ -392,6 +392,24 @@ namespace Tests.Store
             Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(1));
         }
 
+        // 场站入库 › 审核 of a bill whose customer was typed, not picked: the bill is audited, and that its
+        // fees could not be booked is told
+        [Test]
+        public void ReturnBillAuditTellsOfFeesNotBooked()
+        {
+            long storeid = SavedBill(0);
+            Sql("update store set auditing='90' where storeid=@p0", storeid);
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInReturnStoreList"));
+            StoreForms.Click(list, "Rbt_Now_Click");
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["storeID"].Value.ToString() == storeid.ToString()).Cells["csname"];
+            StoreForms.Messages.Clear();
+            StoreForms.Click(list, "Btn_Approve_Click");
+
+            Assert.That(new OparateInStore().isApprove(storeid), Is.EqualTo("94"));
+            Assert.That(StoreForms.Messages.Count, Is.EqualTo(2), "the question, then the failure");
+        }
+
         [Test]
         public void BondedBillIsDeletedFromItsList()
         {
