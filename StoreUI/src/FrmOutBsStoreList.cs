@@ -302,9 +302,10 @@ namespace StoreUI {
                     }
                     
                     ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
-                    // The last argument selects the copy mode, "全复" here; the head and detail
-                    // copies below pass "头复" and "明复".
-                    FrmNewInstore Frma = new FrmNewInstore(ID, Mytable, Btn_Approve.Visible, false, "全复");
+                    // The last argument selects the copy mode, "CopyData" here; the head and detail
+                    // copies below pass "CopyHead" and "CopyDetail". The copy keeps the slip's
+                    // bill type, so it is saved as a bonded outbound slip.
+                    FrmNewBsInstore Frma = new FrmNewBsInstore(ID, Mytable, "CopyData");
                     Frma.Owner = this;
                     Frma.Show();
                 }
@@ -319,7 +320,7 @@ namespace StoreUI {
                         string jobtype = MainList["Jobtype", MainList.CurrentRow.Index].Value.ToString();
                     }
                     ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
-                    FrmNewInstore Frma = new FrmNewInstore(ID, Mytable,Btn_Approve.Visible, false, "头复");
+                    FrmNewBsInstore Frma = new FrmNewBsInstore(ID, Mytable, "CopyHead");
                     Frma.Owner = this;
                     Frma.Show();
                 }
@@ -334,7 +335,7 @@ namespace StoreUI {
                         string jobtype = MainList["Jobtype", MainList.CurrentRow.Index].Value.ToString();
                     }
                     ID = long.Parse(MainList["StoreID", MainList.CurrentRow.Index].Value.ToString());
-                    FrmNewInstore Frma = new FrmNewInstore(ID, Mytable, Btn_Approve.Visible, false, "明复");
+                    FrmNewBsInstore Frma = new FrmNewBsInstore(ID, Mytable, "CopyDetail");
                     Frma.Owner = this;
                     Frma.Show();
                 }

@@ -479,6 +479,26 @@ namespace Tests.Store
             Assert.That(new OparateBsStore().isApprove(storeid), Is.EqualTo("True"));
         }
 
+        // 保税出库 › 全复: the copy, saved, is another bonded 出库单 with the slip's line
+        [Test]
+        public void BondedOutboundSlipIsCopied()
+        {
+            long storeid = BaseOp.GetTableId("store");
+            Sql("insert into bsstore(storeid,billtype,billno,indate,csname,isdel) values(@p0,'8303',@p1,getdate(),'IOCS1',0)", storeid, "BSOUT" + storeid);
+            Sql("insert into bsstoredetail(storedetailid,storeid,pdno,qty) values(@p0,@p1,'BP0',4)", BaseOp.GetTableId("bsstoredetail"), storeid);
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmOutBsStoreList"));
+            Select((DataGridView)StoreForms.Field(list, "MainList"), storeid);
+            StoreForms.Click(list, "Btn_CopyData_Click");
+            Form frm = Last<StoreUI.FrmGridBill>();
+            Assert.That(frm, Is.Not.Null, "the bonded editor opened");
+            Press(frm, "Btn_Save");
+            long copy = Convert.ToInt64(((DataSet)StoreForms.Field(frm, "MySet")).Tables[0].Rows[0]["storeid"]);
+
+            Assert.That(copy, Is.Not.EqualTo(storeid));
+            Assert.That(Num("select count(*) from bsstore where storeid=@p0 and billtype='8303' and csname='IOCS1'", copy), Is.EqualTo(1));
+            Assert.That(Num("select sum(qty) from bsstoredetail where storeid=@p0", copy), Is.EqualTo(4));
+        }
+
         // 保税仓储费 › 当天: a bonded 入库单 of today is listed
         [Test]
         public void TodaysBondedBillIsListedInBondedStorageFees()
