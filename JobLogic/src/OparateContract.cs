@@ -1470,7 +1470,7 @@ namespace JobLogic
             {
                 string cont = r["contractno"].ToString();
                 string id = r["instoreid"].ToString();
-                DataRow[] rows = Udt1.Select("contractno=" + cont + " and instoreid=" + id + "  ");
+                DataRow[] rows = Udt1.Select("contractno='" + cont.Replace("'", "''") + "' and instoreid=" + id + "  ");
                 if (rows.Length == 0)
                 {
                     r.SetAdded();
