@@ -392,6 +392,24 @@ namespace Tests.Store
             Assert.That(Num("select count(*) from store where storeid=@p0", storeid), Is.EqualTo(1));
         }
 
+        // 场站入库 › 审核 of a bill whose customer was typed, not picked: the bill is audited, and that its
+        // fees could not be booked is told
+        [Test]
+        public void ReturnBillAuditTellsOfFeesNotBooked()
+        {
+            long storeid = SavedBill(0);
+            Sql("update store set auditing='90' where storeid=@p0", storeid);
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmInReturnStoreList"));
+            StoreForms.Click(list, "Rbt_Now_Click");
+            DataGridView grid = (DataGridView)StoreForms.Field(list, "MainList");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["storeID"].Value.ToString() == storeid.ToString()).Cells["csname"];
+            StoreForms.Messages.Clear();
+            StoreForms.Click(list, "Btn_Approve_Click");
+
+            Assert.That(new OparateInStore().isApprove(storeid), Is.EqualTo("94"));
+            Assert.That(StoreForms.Messages.Count, Is.EqualTo(2), "the question, then the failure");
+        }
+
         [Test]
         public void BondedBillIsDeletedFromItsList()
         {
@@ -459,6 +477,26 @@ namespace Tests.Store
             Assert.That(Num("select count(*) from bsstoredetail where storeid=@p0", storeid), Is.EqualTo(2));
             Assert.That(Num("select sumqty from bsstore where storeid=@p0", storeid), Is.EqualTo(13));
             Assert.That(new OparateBsStore().isApprove(storeid), Is.EqualTo("True"));
+        }
+
+        // 保税出库 › 全复: the copy, saved, is another bonded 出库单 with the slip's line
+        [Test]
+        public void BondedOutboundSlipIsCopied()
+        {
+            long storeid = BaseOp.GetTableId("store");
+            Sql("insert into bsstore(storeid,billtype,billno,indate,csname,isdel) values(@p0,'8303',@p1,getdate(),'IOCS1',0)", storeid, "BSOUT" + storeid);
+            Sql("insert into bsstoredetail(storedetailid,storeid,pdno,qty) values(@p0,@p1,'BP0',4)", BaseOp.GetTableId("bsstoredetail"), storeid);
+            Form list = StoreForms.Open(() => StoreForms.FromMenu("FrmOutBsStoreList"));
+            Select((DataGridView)StoreForms.Field(list, "MainList"), storeid);
+            StoreForms.Click(list, "Btn_CopyData_Click");
+            Form frm = Last<StoreUI.FrmGridBill>();
+            Assert.That(frm, Is.Not.Null, "the bonded editor opened");
+            Press(frm, "Btn_Save");
+            long copy = Convert.ToInt64(((DataSet)StoreForms.Field(frm, "MySet")).Tables[0].Rows[0]["storeid"]);
+
+            Assert.That(copy, Is.Not.EqualTo(storeid));
+            Assert.That(Num("select count(*) from bsstore where storeid=@p0 and billtype='8303' and csname='IOCS1'", copy), Is.EqualTo(1));
+            Assert.That(Num("select sum(qty) from bsstoredetail where storeid=@p0", copy), Is.EqualTo(4));
         }
 
         // 保税仓储费 › 当天: a bonded 入库单 of today is listed
