@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BaseClient;
@@ -193,54 +192,6 @@ namespace Tests.BaseClient
             System.Collections.Generic.List<string> problems = Tests.Setting.FormProbe.Run(() => refused = BaseOp.SaveRow(dt, "no_such_table", "id"));
             Assert.That(refused, Is.EqualTo(-1), string.Join("; ", problems));
             Assert.That(dt.GetChanges(), Is.Not.Null, "the changes still pending");
-        }
-
-        // 导出 of 部门列表 (BaseOp.ExportToExcel, through its save dialog) after the user hides a column (隐藏此列): each
-        // row gives the shown columns' values, under their headers
-        [Test]
-        public void ExportAfterHidingAColumnKeepsValuesUnderTheirHeaders()
-        {
-            Tests.Store.StoreForms.Start();
-            string file = Path.Combine(Path.GetTempPath(), "basecli_" + Guid.NewGuid().ToString("N") + ".xls");
-            try
-            {
-                Form list = Tests.Store.StoreForms.Open(() => Tests.Setting.FormProbe.FromMenu("SettingUI", "FrmDeptList"));
-                global::MyControls.MyDataGridView grid = (global::MyControls.MyDataGridView)Tests.Store.StoreForms.Field(list, "MainList");
-                System.Drawing.Rectangle tel = grid.GetCellDisplayRectangle(grid.Columns["tel"].Index, 0, false);
-                typeof(global::MyControls.MyDataGridView).GetField("IntX", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(grid, tel.X + 2);
-                typeof(global::MyControls.MyDataGridView).GetField("IntY", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(grid, tel.Y + 2);
-                grid.ItemHide_Click(null, EventArgs.Empty);
-                Assert.That(grid.Columns["tel"].Visible, Is.False);
-                // Mono's save dialog: the file name, 保存, then OK to create the file
-                int step = 0;
-                Action<Form> answer = null;
-                answer = f =>
-                {
-                    Tests.Store.StoreForms.OnDialog = answer;
-                    string press = step == 0 && f.GetType().Name == "DialogForm" ? "Save" : step == 1 && f.GetType().Name == "MessageBoxForm" ? "OK" : null;
-                    if (press == null) return;
-                    if (step++ == 0) All(f).Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = file;
-                    Button button = All(f).OfType<Button>().First(b => b.Text == press);
-                    f.BeginInvoke(new Action(() => button.PerformClick()));
-                };
-                Tests.Store.StoreForms.OnDialog = answer;
-                Tests.Store.StoreForms.Click(list, "Btn_Out_Click");
-                Assert.That(step, Is.EqualTo(2));
-                DataGridViewColumn[] shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToArray();
-                Assert.That(System.IO.File.ReadAllLines(file, System.Text.Encoding.UTF8),
-                    Is.EqualTo(new[] { string.Join("\t", shown.Select(c => c.HeaderText)) }.Concat(grid.Rows.Cast<DataGridViewRow>()
-                        .Select(r => string.Join("\t", shown.Select(c => Convert.ToString(r.Cells[c.Index].Value).Trim()))))));
-            }
-            finally
-            {
-                Tests.Store.StoreForms.CloseAll();
-                System.IO.File.Delete(file);
-            }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control arg_control)
-        {
-            return arg_control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         // Rows copied from a spreadsheet with blank cells, pasted by BaseOp.PasteData: each value stays in its own column

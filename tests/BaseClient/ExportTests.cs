@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -141,6 +142,12 @@ namespace Tests.BaseClient
         {
             Form list = StoreForms.Open(() => FormProbe.FromMenu("SettingUI", "FrmDeptList"));
             string file = Path.Combine(Dir, "部门列表.xls");
+            // 隐藏此列 on 电话 first: the rows skip it as the header does
+            global::MyControls.MyDataGridView grid = (global::MyControls.MyDataGridView)Grid(list);
+            System.Drawing.Rectangle tel = grid.GetCellDisplayRectangle(grid.Columns["tel"].Index, 0, false);
+            typeof(global::MyControls.MyDataGridView).GetField("IntX", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(grid, tel.X + 2);
+            typeof(global::MyControls.MyDataGridView).GetField("IntY", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(grid, tel.Y + 2);
+            grid.ItemHide_Click(null, EventArgs.Empty);
             // Mono's save dialog: the file name, 保存, then OK to create the file
             int step = 0;
             Action<Form> answer = null;
@@ -158,8 +165,9 @@ namespace Tests.BaseClient
             Assert.That(step, Is.EqualTo(2));
             Assert.That(StoreForms.Problems, Is.Empty);
             string[] lines = System.IO.File.ReadAllLines(file, Encoding.UTF8);
-            Assert.That(lines.Length, Is.EqualTo(Grid(list).Rows.Count + 1));
-            Assert.That(lines[0], Does.Contain(Grid(list).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).HeaderText));
+            DataGridViewColumn[] shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToArray();
+            Assert.That(lines, Is.EqualTo(new[] { string.Join("\t", shown.Select(c => c.HeaderText)) }.Concat(grid.Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join("\t", shown.Select(c => Convert.ToString(r.Cells[c.Index].Value).Trim()))))));
             Assert.That(string.Join("\n", lines), Does.Contain("综合部").And.Not.Contain("?"));
         }
 
