@@ -654,7 +654,8 @@ namespace BaseClient
                 try
                 {
                     returnvalue = csn.ExcSql(stri.ToString());
-                    arg_table.AcceptChanges();
+                    // A statement the server refuses gives -1 (its message shown); the changes stay pending for the next save.
+                    if (returnvalue >= 0) arg_table.AcceptChanges();
                 }
                 catch (Exception error)
                 {
@@ -882,6 +883,7 @@ namespace BaseClient
                         string linecol = "";
                         for (int j = 0; j < dgv.Columns.Count; j++)
                         {
+                            if (!dgv.Columns[j].Visible) continue;
                             if (j > 0)
                             {
                                 linecol = linecol + "\t";
@@ -1874,7 +1876,7 @@ namespace BaseClient
             string m_str = value;
             for (int i = 0; i < arg_dgv.Rows.Count; i++)
             {
-                m_Str = arg_dgv[arg_colname, i].Value.ToString();
+                m_Str = Convert.ToString(arg_dgv[arg_colname, i].Value);
                 if (m_Str == m_str)
                 {
                     m_index = arg_dgv.Rows.IndexOf(arg_dgv.Rows[i]);
@@ -1917,7 +1919,7 @@ namespace BaseClient
                 m_index = arg_dgv.Rows[i].Index;
                 if (m_index != arg_index)
                 {
-                    m_Str = arg_dgv[arg_colname, i].Value.ToString();
+                    m_Str = Convert.ToString(arg_dgv[arg_colname, i].Value);
                     if (m_Str == m_str)
                     {
                         retb = true;
@@ -2315,7 +2317,7 @@ namespace BaseClient
 
         public static int PasteData(DataTable DtTable, string tablename, string keyname)
         {
-            string str_Paste = System.Windows.Forms.Clipboard.GetText().Trim();
+            string str_Paste = System.Windows.Forms.Clipboard.GetText().TrimEnd();
             if (string.IsNullOrEmpty(str_Paste))
             {
                 MessageBox.Show("剪贴板中无任何有效数据!");
@@ -2324,11 +2326,11 @@ namespace BaseClient
             string[] stR;
             try
             {
-                string strTemp = str_Paste.Trim();
+                string strTemp = str_Paste.TrimEnd();
                 foreach (string str in strTemp.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    string str1 = str.Trim();
-                    stR = str1.Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+                    string str1 = str.TrimEnd();
+                    stR = str1.Split(new string[] { "\t" }, StringSplitOptions.None);
                     DataRow dtR = DtTable.NewRow();
 
                     dtR[keyname] = GetTableId(tablename);
@@ -2356,7 +2358,7 @@ namespace BaseClient
 
         public static int PasteData(DataTable DtTable)
         {
-            string str_Paste = System.Windows.Forms.Clipboard.GetText().Trim();
+            string str_Paste = System.Windows.Forms.Clipboard.GetText().TrimEnd();
             if (string.IsNullOrEmpty(str_Paste))
             {
                 MessageBox.Show("剪贴板中无任何有效数据!");
@@ -2365,11 +2367,11 @@ namespace BaseClient
             string[] stR;
             try
             {
-                string strTemp = str_Paste.Trim();
+                string strTemp = str_Paste.TrimEnd();
                 foreach (string str in strTemp.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    string str1 = str.Trim();
-                    stR = str1.Split(new string[] { "\t" }, StringSplitOptions.RemoveEmptyEntries);
+                    string str1 = str.TrimEnd();
+                    stR = str1.Split(new string[] { "\t" }, StringSplitOptions.None);
                     DataRow dtR = DtTable.NewRow();
                     DtTable.Rows.Add(dtR);
                     if (stR.Length >= DtTable.Columns.Count)
@@ -2598,7 +2600,9 @@ namespace BaseClient
                 DataRow dr = tb.NewRow();
                 for (int r = 0; r < strRows.Length; r++)
                 {
-                    dr[r] = strRows[r].Split('#')[1].Trim().Replace("，", ",").Replace("：", ":").Replace("A", "");
+                    string cell = strRows[r].Split('#')[1].Trim().Replace("，", ",").Replace("：", ":");
+                    // A value wrapped in A loses its first and last characters, as a column name does; an A inside it stays.
+                    dr[r] = cell.Length > 1 && cell.StartsWith("A") && cell.EndsWith("A") ? cell.Substring(1, cell.Length - 2) : cell;
                 }
                 tb.Rows.Add(dr);
             }

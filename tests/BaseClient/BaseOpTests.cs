@@ -182,6 +182,38 @@ namespace Tests.BaseClient
             Assert.That(dt.Select().Length, Is.EqualTo(2), "both rows still listed");
         }
 
+        // 保存 of a list (BaseOp.SaveRow) that the server refuses: no success, and the changes stay pending for the next 保存
+        [Test]
+        public void SaveTheServerRefusesKeepsTheChanges()
+        {
+            Session.Login();
+            DataTable dt = ChangedTable();
+            int refused = 0;
+            System.Collections.Generic.List<string> problems = Tests.Setting.FormProbe.Run(() => refused = BaseOp.SaveRow(dt, "no_such_table", "id"));
+            Assert.That(refused, Is.EqualTo(-1), string.Join("; ", problems));
+            Assert.That(dt.GetChanges(), Is.Not.Null, "the changes still pending");
+        }
+
+        // Rows copied from a spreadsheet with blank cells, pasted by BaseOp.PasteData: each value stays in its own column
+        [Test]
+        public void PastedRowsKeepTheirBlankCells()
+        {
+            Session.Login();
+            DataTable dt = new DataTable(), keyed = new DataTable();
+            foreach (string c in new[] { "a", "b", "c" }) { dt.Columns.Add(c); keyed.Columns.Add(c); }
+            keyed.Columns.Add("id", typeof(long));
+            keyed.Columns.Add("isnew");
+            Clipboard.SetText("\tb1\tc1\r\na2\t\tc2\r\n");
+            Assert.That(BaseOp.PasteData(dt), Is.EqualTo(1));
+            Assert.That(BaseOp.PasteData(keyed, "wh_message", "id"), Is.EqualTo(1));
+            foreach (DataTable t in new[] { dt, keyed })
+            {
+                Assert.That(t.Rows.Count, Is.EqualTo(2));
+                Assert.That(t.Rows[0]["a"] + "|" + t.Rows[0]["b"] + "|" + t.Rows[0]["c"] + "," + t.Rows[1]["a"] + "|" + t.Rows[1]["b"] + "|" + t.Rows[1]["c"],
+                    Is.EqualTo("|b1|c1,a2||c2"));
+            }
+        }
+
         [TestCase(12345.67, "壹万贰仟叁佰肆拾伍元陆角柒分")]
         [TestCase(100, "壹佰元整")]
         [TestCase(1005.5, "壹仟零伍元伍角整")]

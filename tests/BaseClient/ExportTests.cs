@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -141,6 +142,12 @@ namespace Tests.BaseClient
         {
             Form list = StoreForms.Open(() => FormProbe.FromMenu("SettingUI", "FrmDeptList"));
             string file = Path.Combine(Dir, "部门列表.xls");
+            // 隐藏此列 on 电话 first: the rows skip it as the header does
+            global::MyControls.MyDataGridView grid = (global::MyControls.MyDataGridView)Grid(list);
+            System.Drawing.Rectangle tel = grid.GetCellDisplayRectangle(grid.Columns["tel"].Index, 0, false);
+            typeof(global::MyControls.MyDataGridView).GetField("IntX", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(grid, tel.X + 2);
+            typeof(global::MyControls.MyDataGridView).GetField("IntY", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(grid, tel.Y + 2);
+            grid.ItemHide_Click(null, EventArgs.Empty);
             // Mono's save dialog: the file name, 保存, then OK to create the file
             int step = 0;
             Action<Form> answer = null;
@@ -158,8 +165,9 @@ namespace Tests.BaseClient
             Assert.That(step, Is.EqualTo(2));
             Assert.That(StoreForms.Problems, Is.Empty);
             string[] lines = System.IO.File.ReadAllLines(file, Encoding.UTF8);
-            Assert.That(lines.Length, Is.EqualTo(Grid(list).Rows.Count + 1));
-            Assert.That(lines[0], Does.Contain(Grid(list).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).HeaderText));
+            DataGridViewColumn[] shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToArray();
+            Assert.That(lines, Is.EqualTo(new[] { string.Join("\t", shown.Select(c => c.HeaderText)) }.Concat(grid.Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join("\t", shown.Select(c => Convert.ToString(r.Cells[c.Index].Value).Trim()))))));
             Assert.That(string.Join("\n", lines), Does.Contain("综合部").And.Not.Contain("?"));
         }
 
@@ -219,7 +227,7 @@ namespace Tests.BaseClient
             Assert.That(Sheet("lacks.xls"), Is.EqualTo(new[] { new[] { "姓名", "联系电话" }, new[] { "张三", "" } }));
         }
 
-        // 导出 of a grid with its new-entry row: ExportToExcel's sheet, and the letterhead reports of 费用统计表 (OutToDisk.TabToExcel,
+        // 导出 of a grid with its new-entry row: ImportToExcel's sheets (with and without auto-fit), and the letterhead reports of 费用统计表 (OutToDisk.TabToExcel,
         // as FrmLookFeeSum calls it, and TabToExcel2), headers on row 8 and the rows under them (the new row's null threw)
         [Test]
         public void GridWithItsNewRowExports()
@@ -236,6 +244,7 @@ namespace Tests.BaseClient
                 grid.DataSource = dt;
                 Assert.That(grid.Rows[1].IsNewRow, Is.True);
                 Assert.That(new OutToDisk().ImportToExcel(Path.Combine(Dir, "newrow.xls"), grid, "newrow", false), Is.EqualTo(1), string.Join("; ", StoreForms.Messages));
+                Assert.That(new OutToDisk().ImportToExcel(Path.Combine(Dir, "newrow2.xls"), grid, "newrow2"), Is.EqualTo(1), string.Join("; ", StoreForms.Messages));
                 // a failed report is told in a message box, answered here; TabToExcel2 offers to open the saved one: no
                 Action<Form> ok = box => box.BeginInvoke(new Action(() => All(box).OfType<Button>().First().PerformClick()));
                 StoreForms.OnDialog = ok;
@@ -244,7 +253,8 @@ namespace Tests.BaseClient
                 StoreForms.Answer = DialogResult.No;
                 new OutToDisk().TabToExcel2(Path.Combine(Dir, "tab2.xls"), grid, "tab2", "", "", "", "", "");
             }
-            Assert.That(Sheet("newrow.xls").Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }));
+            foreach (string file in new[] { "newrow.xls", "newrow2.xls" })
+                Assert.That(Sheet(file).Take(2), Is.EqualTo(new[] { new[] { "姓名" }, new[] { "张三" } }), file);
             foreach (string file in new[] { "tab.xls", "tab2.xls" })
             {
                 Assert.That(System.IO.File.Exists(Path.Combine(Dir, file)), Is.True, file + " is saved");

@@ -67,7 +67,8 @@ namespace Tests.File
         }
 
         // 附件 as 入库单's list opens it (FrmEnclosure("2401", "单据附件", id)): a file picked through 新增 goes up
-        // into the bill's folder and gets its t_enclosure row (size as text, "0k"), listed then and on the next opening.
+        // into the bill's folder and gets its t_enclosure row (size as text, "0k"), listed then and on the next opening,
+        // where 打开/预览 fetches it back.
         [Test]
         public void AttachmentIsStoredAndListed()
         {
@@ -90,8 +91,14 @@ namespace Tests.File
             var listed = new List<string>();
             Action<Form> list = frm => listed.Add(string.Join(",", FormProbe.Field<DataGridView>(frm, "GridList").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FilesName"].Value + " " + r.Cells["FileSize"].Value)));
             Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => { FormProbe.Click(frm, "Btn_New_Click"); list(frm); }), Is.Empty);
-            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), list), Is.Empty);
+            // 打开/预览 fetches it into the temp folder's tempstr (a fixed d:\tempstr failed where there is no such drive), and
+            // again (the first open kept the file open, so the second could not write it)
+            // (Win32Exception: no program here to show a .txt)
+            Action<Form> open = frm => { try { FormProbe.Click(frm, "Btn_Open_Click"); } catch (TargetInvocationException e) when (e.InnerException is System.ComponentModel.Win32Exception) { } };
+            Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => { list(frm); open(frm); open(frm); }), Is.Empty);
             Assert.That(listed, Is.EqualTo(new[] { name + " 0k", name + " 0k" }));
+            Assert.That(System.IO.File.ReadAllText(Path.Combine(Path.GetTempPath(), "tempstr", name)), Is.EqualTo("attachment"));
+            System.IO.File.Delete(Path.Combine(Path.GetTempPath(), "tempstr", name));
             Assert.That(Service.FileExists(@"2401\" + id, name), Is.True);
             Service.DelFile(@"2401\" + id, name);
             System.IO.File.Delete(local);
@@ -103,6 +110,28 @@ namespace Tests.File
             }
             Assert.That(FormProbe.Open(() => new FrmEnclosure("2401", "单据附件", id), frm => FormProbe.Click(frm, "Btn_New_Click")), Is.EqualTo(new[] { "message: 文件过大,上传失败" }));
             System.IO.File.Delete(local);
+        }
+
+        // 附件 opened while the server cannot be reached: the failed list is told, and 关闭 still closes the window
+        // (closing read the never-loaded table and threw, so the window stayed open).
+        [Test]
+        public void AttachmentListThatFailedStillCloses()
+        {
+            string url = BaseOp.UrlPath;
+            bool closed = false;
+            List<string> problems;
+            try
+            {
+                problems = FormProbe.Open(() => { Form f = new FrmEnclosure("2401", "单据附件", 1L); BaseOp.UrlPath = "http://127.0.0.1:1"; return f; },
+                    frm => { BaseOp.UrlPath = url; FormProbe.Click(frm, "Btn_Close_Click"); closed = frm.IsDisposed; });
+            }
+            finally
+            {
+                BaseOp.UrlPath = url;
+            }
+            Assert.That(problems.Count(p => p.StartsWith("message: ")), Is.EqualTo(1));
+            Assert.That(problems.Where(p => p.StartsWith("exception: ")), Is.Empty);
+            Assert.That(closed, Is.True);
         }
 
         // A file sent up, listed by FrmFileList, renamed through its FrmRename, fetched back and deleted.
